@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+using Common.DataSet.Exp;
+
+
+namespace Common.DataContract.EXP
+{
+    /// <summary>
+    /// RowCount is the query total, so it may exceed the rows in DataSetData.
+    /// </summary>
+    [DataContract]
+    public class ResultPageSetCarsroute
+    {
+        [DataMember]
+        public int RowCount;
+
+        [DataMember]
+        public SetCarsroute_DS DataSetData;
+    }
+}

@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.Configuration;
+using System.Runtime.CompilerServices;
+
+
+namespace Designer.Properties
+{
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFile" + "Generator", "10.0.0.0")]
+		internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase
+	{
+		
+		private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+		
+		public static Settings Default {
+			get {
+				return defaultInstance;
+			}
+		}
+	}
+}

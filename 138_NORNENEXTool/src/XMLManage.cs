@@ -1,0 +1,9 @@
+namespace NORNENEX.Tool
+{
+    public class XMLManage
+    {
+        public XMLManage()
+        {
+        }
+    }
+}
