@@ -29,7 +29,7 @@ namespace Common.CommonTools.Pub
         /// <param name="ms">内存流</param>
         private static DataTable ReadDataTableFromXml(MemoryStream ms)
         {
-            DataSet ds = new DataSet();
+            System.Data.DataSet ds = new System.Data.DataSet();
 
             ds.ReadXml(ms);
             if (ds.Tables.Count > 0)

@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Client.Pub.WinFormsUI.Docking;
+
+namespace Client
+{
+    /// <summary>
+    /// The main window: every job form in the build, grouped by its part's namespace; a double
+    /// click opens the form as a child window.
+    /// </summary>
+    public class MainForm : Form
+    {
+        public TreeView tv_Forms = new TreeView();
+        public ToolStripStatusLabel lb_SystemMessages = new ToolStripStatusLabel();
+
+        public MainForm()
+        {
+            Text = "Back end - " + DockContent.userinfo.EmployeeName;
+            IsMdiContainer = true;
+            Size = new System.Drawing.Size(1200, 800);
+            WindowState = FormWindowState.Maximized;
+            tv_Forms.Dock = DockStyle.Left;
+            tv_Forms.Width = 280;
+            tv_Forms.NodeMouseDoubleClick += (s, e) => OpenForm(e.Node.Tag as Type);
+            StatusStrip status = new StatusStrip();
+            status.Items.Add(lb_SystemMessages);
+            Controls.Add(tv_Forms);
+            Controls.Add(status);
+            foreach (var part in JobForms().GroupBy(t => t.Namespace).OrderBy(g => g.Key))
+            {
+                TreeNode node = tv_Forms.Nodes.Add(part.Key);
+                foreach (Type form in part.OrderBy(t => t.Name))
+                {
+                    node.Nodes.Add(form.Name).Tag = form;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Every BaseForm of the client with a public parameterless constructor.
+        /// </summary>
+        public static Type[] JobForms()
+        {
+            return typeof(MainForm).Assembly.GetTypes()
+                .Where(t => t.IsSubclassOf(typeof(BaseForm)) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+                .ToArray();
+        }
+
+        public Form OpenForm(Type formType)
+        {
+            if (formType == null) return null;
+            BaseForm form = (BaseForm)Activator.CreateInstance(formType);
+            form.MdiParent = this;
+            form.Activated += (s, e) => lb_SystemMessages.Text = form.SystemMessages;
+            form.SystemMessagesChanged += (s, e) => lb_SystemMessages.Text = form.SystemMessages;
+            form.Show();
+            lb_SystemMessages.Text = form.SystemMessages;
+            return form;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+using Common.DataType.Pub;
+
+namespace Client.Pub.WinFormsUI.Docking
+{
+    /// <summary>
+    /// A window the main window hosts as a child. Holds the logged-in user for every form.
+    /// </summary>
+    public class DockContent : Form
+    {
+        public static UserInfo userinfo;
+    }
+}

@@ -1,0 +1,48 @@
+// Stand-in for the application server: one WCF service per service contract, at url + contract name.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+
+namespace Server
+{
+    public static class ServerHost
+    {
+        private static readonly List<ServiceHost> hosts = new List<ServiceHost>();
+
+        public static void Start(string url)
+        {
+            foreach (Type service in typeof(ServerHost).Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract))
+            {
+                foreach (Type contract in service.GetInterfaces().Where(i => i.IsDefined(typeof(ServiceContractAttribute), false)))
+                {
+                    ServiceHost host = new ServiceHost(service);
+                    host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+                    host.AddServiceEndpoint(contract, Binding(), url.TrimEnd('/') + "/" + contract.Name);
+                    host.Open();
+                    hosts.Add(host);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Basic HTTP with generous message sizes, as the client's binding.
+        /// </summary>
+        private static BasicHttpBinding Binding()
+        {
+            BasicHttpBinding binding = new BasicHttpBinding();
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferSize = int.MaxValue;
+            binding.MaxBufferPoolSize = int.MaxValue;
+            binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
+            return binding;
+        }
+
+        public static void Stop()
+        {
+            foreach (ServiceHost host in hosts) host.Close();
+            hosts.Clear();
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Pub;
+using Common.CommonTools.Pub;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("Server")]
+    public class StartTests
+    {
+        /// <summary>
+        /// Logs in through the login window as the program does.
+        /// </summary>
+        public static LoginForm Login(string code, string passWord)
+        {
+            LoginForm login = new LoginForm();
+            login.Show();
+            login.tb_EmployeeCode.Text = code;
+            login.tb_PassWord.Text = passWord;
+            login.bt_Login.PerformClick();
+            return login;
+        }
+
+        [Fact]
+        public void AdminLogsInAndTheMainWindowOpensEveryJobForm()
+        {
+            using (LoginForm login = Login("1000", "admin"))
+            {
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
+            Assert.Equal("管理员", GetUserInfo.GetCurUserInfo.EmployeeName);
+            DataTable popedom = CacheTableRead.ReadDataTableFromXml(Application.StartupPath + @"\CacheTable\PUB\Popedom.xml");
+            Assert.Equal(Server.Database.Query("SELECT * FROM Popedom").Rows.Count, popedom.Rows.Count);
+            using (MainForm main = new MainForm())
+            {
+                var listed = main.tv_Forms.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Select(n => (Type)n.Tag).ToList();
+                Assert.Equal(MainForm.JobForms().OrderBy(t => t.FullName), listed.OrderBy(t => t.FullName));
+                foreach (Type form in listed)
+                {
+                    main.OpenForm(form).Close();
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData("1000", "wrong")]
+        [InlineData("", "admin")]
+        public void AWrongOrEmptyLoginIsRefused(string code, string passWord)
+        {
+            using (LoginForm login = Login(code, passWord))
+            {
+                Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                Assert.NotEqual(string.Empty, login.lb_Message.Text);
+            }
+        }
+    }
+}
