@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI.Docking;
+using Client.Pub.WinFormsUI.Docking;
 using System.IO;
 using Common.OperaContract.EXP;
 using Common.DataContract.EXP;

@@ -1,14 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Common.DataContract.BA;
-using Common.DataContract.TMS;
-using Common.DataContract.OUTSRC;
-using Common.DataContract.SM;
 using Common.DataContract.EXP;
-using Common.DataContract.SYS;
-using Common.DataContract.BSE;
-using Common.DataContract.WT;
-using Common.DataContract.ENV;
 
 namespace Common.DataContract.Exp
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Common.DataType.Exp;
 using Common.DataSet;
 using Common.DataSet.Exp;
 using Common.DataType.Base;

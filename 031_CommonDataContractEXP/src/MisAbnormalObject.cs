@@ -1,6 +1,5 @@
 namespace Common.DataContract.EXP {
     using System;
-    using Common.DataType.Exp;
     using System.Runtime.Serialization;
     using Common.DataSet;
     using Common.DataSet.Exp;

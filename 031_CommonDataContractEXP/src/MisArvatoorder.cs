@@ -1,15 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Common.DataContract.BA;
-using Common.DataContract.TMS;
-using Common.DataContract.OUTSRC;
-using Common.DataContract.SM;
-using Common.DataContract.SYS;
 using Common.DataType.Base;
-using Common.DataContract.RPT;
-using Common.DataContract.BSE;
-using Common.DataContract.WT;
-using Common.DataContract.ENV;
 
 namespace Common.DataContract.EXP
 {

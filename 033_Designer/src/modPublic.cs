@@ -7,6 +7,7 @@ internal sealed class modPublic
 	private const int PS_SOLID = 0;
 	private const int NULL_BRUSH = 5;
 	private const int HALFTONE = 4;
+	public const int SRCCOPY = 0x00CC0020;
 
 	public modPublic()
 	{
@@ -31,7 +32,7 @@ internal sealed class modPublic
 
 	}
 
-	public static void DrawLine(IntPtr hDC, int X1, int Y1, int X2, int Y2, int lpPenColor, int LineWidth, int LineStyle)
+	public static void DrawLine(IntPtr hDC, int X1, int Y1, int X2, int Y2, int lpPenColor, int LineWidth = 1, int LineStyle = PS_SOLID)
 	{
 
 		IntPtr NewPen;
@@ -53,7 +54,7 @@ internal sealed class modPublic
 	}
 
 
-	public static void DrawPicture(IntPtr hDC, int X, int Y, int Width, int Height, System.Drawing.Bitmap Source, int RopCode)
+	public static void DrawPicture(IntPtr hDC, int X, int Y, int Width, int Height, System.Drawing.Bitmap Source, int RopCode = SRCCOPY)
 	{
 
 		IntPtr hMemDC;
@@ -106,7 +107,7 @@ internal sealed class modPublic
 	/// A negative width or height draws nothing. Rectangle excludes the right and bottom edges,
 	/// e.g. X = 0, cx = 23 paints columns 0 to 22.
 	/// </summary>
-	public static void DrawRectangle(IntPtr hDC, int X, int Y, int cx, int cy, int lpPenColor, int lpBrushColor, bool blnTransparent, int LineWidth)
+	public static void DrawRectangle(IntPtr hDC, int X, int Y, int cx, int cy, int lpPenColor, int lpBrushColor, bool blnTransparent, int LineWidth = 1)
 	{
 
 		if (cx >= 0 && cy >= 0)

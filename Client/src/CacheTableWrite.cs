@@ -19,6 +19,18 @@ namespace Client
         public static readonly string[,] Tables =
         {
             { "PUB/Popedom.xml", "Popedom" },
+            { "PUB/Company.xml", "Company" },
+            { "PUB/IDReplace.xml", "PUB_IDREPLACE" },
+            { "PUB/Employee.xml", "PUB_EMPLOYEE" },
+            { "PUB/EmployeeTree.xml", "EmployeeTree" },
+            { "EXP/Client.xml", "ClientInfo" },
+            { "EXP/SetWorkcodeset.xml", "SetWorkcodeset" },
+            { "EXP/SetRoute.xml", "SetRoute" },
+            { "EXP/SetSignunit.xml", "SetSignunit" },
+            { "EXP/SetAddress.xml", "SetAddress" },
+            { "EXP/NetPdaaddress.xml", "NetPdaaddress" },
+            { "EXP/SetCityarea.xml", "SetCityarea" },
+            { "EXP/SetCarsroute.xml", "SetCarsroute" },
         };
 
         public static void WriteAll(ILogin login, string decKey)

@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.ServiceModel;
+using System.Threading;
 
 namespace Client.Pub.ServiceProxyFactoryLib
 {
@@ -10,7 +14,7 @@ namespace Client.Pub.ServiceProxyFactoryLib
     /// Every endpoint name of a contract reaches the one service of that contract at
     /// ServerUrl + contract name (basicHttpBinding); ServerUrl is set in Client.exe.config.
     /// </summary>
-    public static class SPF
+    public class SPF
     {
         private static readonly Dictionary<Type, ChannelFactory> factories = new Dictionary<Type, ChannelFactory>();
 
@@ -25,7 +29,42 @@ namespace Client.Pub.ServiceProxyFactoryLib
                     factory = new ChannelFactory<T>(CreateBinding(), new EndpointAddress(url.TrimEnd('/') + "/" + typeof(T).Name));
                     factories[typeof(T)] = factory;
                 }
-                return ((ChannelFactory<T>)factory).CreateChannel();
+                return (T)new CallProxy(typeof(T), ((ChannelFactory<T>)factory).CreateChannel()).GetTransparentProxy();
+            }
+        }
+
+        /// <summary>
+        /// Makes each call on the channel with no synchronization context: Mono's channel would
+        /// otherwise wait for a window's thread that is itself blocked in the call.
+        /// </summary>
+        private class CallProxy : RealProxy
+        {
+            private readonly object channel;
+
+            public CallProxy(Type contract, object channel) : base(contract)
+            {
+                this.channel = channel;
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)msg;
+                SynchronizationContext context = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                try
+                {
+                    object[] args = call.Args;
+                    object result = call.MethodBase.Invoke(channel, args);
+                    return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+                }
+                catch (TargetInvocationException e)
+                {
+                    return new ReturnMessage(e.InnerException, call);
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(context);
+                }
             }
         }
 
@@ -43,5 +82,15 @@ namespace Client.Pub.ServiceProxyFactoryLib
             binding.ReceiveTimeout = TimeSpan.FromMinutes(10);
             return binding;
         }
+    }
+}
+
+namespace Client.ServiceProxyFactoryLib
+{
+    /// <summary>
+    /// The same factory for the parts that write ServiceProxyFactoryLib.SPF with only Client.Pub in use.
+    /// </summary>
+    public class SPF : Client.Pub.ServiceProxyFactoryLib.SPF
+    {
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the application server: its database, a SQLite file whose tables are the typed
-// DataSets' tables of Common, with the seed data of seed.sql loaded on first start.
+// DataSets' tables of Common, with the keys of schema.sql and the seed data of seed.sql made on first start.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -22,6 +22,10 @@ namespace Server
         {
             bool isNew = !File.Exists(path);
             connectionString = "Data Source=" + path;
+            if (isNew)
+            {
+                Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
+            }
             foreach (DataTable table in SchemaTables())
             {
                 CreateTable(table);
@@ -49,8 +53,10 @@ namespace Server
         private static void CreateTable(DataTable table)
         {
             var existing = new HashSet<string>(Query("PRAGMA table_info(\"" + table.TableName + "\")").Rows.Cast<DataRow>().Select(r => (string)r["name"]), StringComparer.OrdinalIgnoreCase);
-            var columns = table.Columns.Cast<DataColumn>().Where(c => !existing.Contains(c.ColumnName)).ToList();
-            if (existing.Count == 0)
+            // SQLite's column names ignore case: a second column that differs only in case is the same column.
+            var columns = table.Columns.Cast<DataColumn>().Where(c => !existing.Contains(c.ColumnName))
+                .GroupBy(c => c.ColumnName, StringComparer.OrdinalIgnoreCase).Select(g => g.First()).ToList();
+            if (existing.Count == 0 && columns.Count > 0)
             {
                 Execute("CREATE TABLE \"" + table.TableName + "\" (" + string.Join(", ", columns.Select(ColumnDefinition)) + ")");
                 return;

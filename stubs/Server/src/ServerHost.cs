@@ -19,6 +19,8 @@ namespace Server
                 {
                     ServiceHost host = new ServiceHost(service);
                     host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+                    // Calls run on the server's own threads, not on a window's thread of the process that opened it.
+                    host.Description.Behaviors.Find<ServiceBehaviorAttribute>().UseSynchronizationContext = false;
                     host.AddServiceEndpoint(contract, Binding(), url.TrimEnd('/') + "/" + contract.Name);
                     host.Open();
                     hosts.Add(host);

@@ -1,0 +1,8 @@
+-- Local store of the scan forms: tables of SendScan.db, created when the file is first opened.
+CREATE TABLE IF NOT EXISTS "AbnormalData" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "AbnormalInfo" TEXT, "AbnormalProcess" TEXT, "Address" TEXT, "ClientName" TEXT, "NextCompany" TEXT, "WorkCode" TEXT);
+CREATE TABLE IF NOT EXISTS "ActWeightTable" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "ActWeight" REAL, "WorkCode" TEXT);
+CREATE TABLE IF NOT EXISTS "InterceptData" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "IS_INTERCEPT" TEXT, "SubCode" TEXT, "WorkCode" TEXT);
+CREATE TABLE IF NOT EXISTS "OfflineInfo" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "DestinationName" TEXT, "LineName" TEXT, "LineNum" INTEGER, "WORKCODE" TEXT, "WriteUnit" TEXT, "WriteUnitName" TEXT);
+CREATE TABLE IF NOT EXISTS "ScanData" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "ActWeight" REAL, "Address" TEXT, "ClientName" TEXT, "ClientPerson" TEXT, "Freight" REAL, "GetPerson" TEXT, "GoodsNum" INTEGER, "GoodsWeight" REAL, "IsLoad" TEXT, "NextCompany" TEXT, "ReplCost" REAL, "ScanCompany" TEXT, "ScanGoodsNum" INTEGER, "ScanTime" TEXT, "Settlementway" TEXT, "SubCodes" TEXT, "WorkCode" TEXT, "WorkID" INTEGER, "WorkType" TEXT);
+CREATE TABLE IF NOT EXISTS "SubCode" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "SubCode" TEXT, "WorkCode" TEXT, "WorkId" INTEGER, "WsId" INTEGER);
+CREATE TABLE IF NOT EXISTS "WaitScanData" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "WorkCode" TEXT, "上一环节" TEXT, "上一环节操作时间" TEXT, "代收款" REAL, "件数" INTEGER, "体积" REAL, "包裹号" TEXT, "受理单位" TEXT, "受理时间" TEXT, "地址" TEXT, "客户名称" TEXT, "寄件人" TEXT, "异常信息" TEXT, "所在单位" TEXT, "扫描件数" INTEGER, "收件人" TEXT, "是否返货" TEXT, "结算方式" TEXT, "运单ID" INTEGER, "运单号" TEXT, "运单类型" TEXT, "运费" REAL, "配送站点" TEXT, "重量" REAL);

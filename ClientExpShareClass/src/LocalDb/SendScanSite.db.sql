@@ -1,0 +1,6 @@
+-- Local store of the scan forms: tables of SendScanSite.db, created when the file is first opened.
+CREATE TABLE IF NOT EXISTS "AbnormalData" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "AbnormalInfo" TEXT, "Address" TEXT, "ClientName" TEXT, "NextCompany" TEXT, "WorkCode" TEXT, "WriteUnit" TEXT);
+CREATE TABLE IF NOT EXISTS "InterceptData" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "IS_INTERCEPT" TEXT, "SubCode" TEXT, "WorkCode" TEXT);
+CREATE TABLE IF NOT EXISTS "OfflineInfo" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "DestinationName" TEXT, "LineName" TEXT, "LineNum" INTEGER, "SubCode" TEXT, "WORKCODE" TEXT, "WriteUnit" TEXT, "WriteUnitName" TEXT);
+CREATE TABLE IF NOT EXISTS "ScanData" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "ABBREVIATION" TEXT, "ActWeight" REAL, "Address" TEXT, "ClientName" TEXT, "ClientPerson" TEXT, "Freight" REAL, "GetPerson" TEXT, "GoodsNum" INTEGER, "GoodsWeight" REAL, "NextCompany" TEXT, "NextCompanyID" INTEGER, "ReplCost" REAL, "ScanGoodsNum" INTEGER, "ScanTime" TEXT, "Settlementway" TEXT, "SubCodes" TEXT, "WorkCode" TEXT, "WorkID" INTEGER, "WorkType" TEXT, "WriteUnit" TEXT);
+CREATE TABLE IF NOT EXISTS "SubCode" ("ID" INTEGER PRIMARY KEY AUTOINCREMENT, "SubCode" TEXT, "WorkCode" TEXT, "WorkId" INTEGER, "WsId" INTEGER);
