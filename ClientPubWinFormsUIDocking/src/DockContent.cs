@@ -9,5 +9,10 @@ namespace Client.Pub.WinFormsUI.Docking
     public class DockContent : Form
     {
         public static UserInfo userinfo;
+
+        /// <summary>
+        /// The caption of the form's tab in the main window.
+        /// </summary>
+        public string TabText { get; set; }
     }
 }

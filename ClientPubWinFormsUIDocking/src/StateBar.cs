@@ -30,5 +30,11 @@ namespace Client.Pub.WinFormsUI.Docking
             Show();
             Refresh();
         }
+
+        public void Show(string text, bool topMost)
+        {
+            TopMost = topMost;
+            Show(text);
+        }
     }
 }

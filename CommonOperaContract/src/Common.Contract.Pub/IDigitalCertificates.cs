@@ -15,5 +15,8 @@ namespace Common.Contract.Pub
 
         [OperationContract]
         Pub_DigitalCertificates.AuthExpDataTable DataExport(DigitalCertificates_DataContract_Object objSetting);
+
+        [OperationContract]
+        int UpdateDigitalCertificates(DigitalCertificates_DataContract_Object objSetting);
     }
 }
