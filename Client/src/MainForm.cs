@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Client.Pub.WinFormsUI.Docking;
 
@@ -38,13 +41,23 @@ namespace Client
         }
 
         /// <summary>
-        /// Every BaseForm of the client with a public parameterless constructor.
+        /// Every BaseForm of the client, and of the parts built as libraries beside it
+        /// (Client.*.dll), with a public parameterless constructor.
         /// </summary>
         public static Type[] JobForms()
         {
-            return typeof(MainForm).Assembly.GetTypes()
+            return JobAssemblies().SelectMany(a => a.GetTypes())
                 .Where(t => t.IsSubclassOf(typeof(BaseForm)) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .ToArray();
+        }
+
+        private static IEnumerable<Assembly> JobAssemblies()
+        {
+            yield return typeof(MainForm).Assembly;
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "Client.*.dll"))
+            {
+                yield return Assembly.LoadFrom(file);
+            }
         }
 
         public Form OpenForm(Type formType)

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 
 namespace Client.Pub.WinFormsUI.Docking
 {
@@ -25,10 +26,20 @@ namespace Client.Pub.WinFormsUI.Docking
         public event EventHandler SystemMessagesChanged;
 
         /// <summary>
-        /// Whether the main window's Add, Export buttons are enabled for this form; their clicks raise the events below.
+        /// Whether the form shows the toolbar's add button; a click raises Add__Click.
         /// </summary>
         public bool AddButtonState { get; set; }
+
+        /// <summary>
+        /// Whether the form shows the toolbar's export button; a click raises Export__Click.
+        /// </summary>
         public bool ExportButtonState { get; set; }
+
+        /// <summary>
+        /// Whether the form shows the toolbar's delete button; a click raises Delete__Click.
+        /// </summary>
+        public bool DeleteButtonState { get; set; }
+
         public event EventHandler Add__Click;
         public event EventHandler Delete__Click;
         public event EventHandler Export__Click;
@@ -37,5 +48,27 @@ namespace Client.Pub.WinFormsUI.Docking
         /// The focus highlighter the forms' designers register their controls with.
         /// </summary>
         protected DevComponents.DotNetBar.Validator.Highlighter highlighter1 = new DevComponents.DotNetBar.Validator.Highlighter();
+
+        /// <summary>
+        /// Puts the toolbar with the buttons the form asks for above its controls.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (AddButtonState || ExportButtonState || DeleteButtonState)
+            {
+                ToolStrip bar = new ToolStrip();
+                bar.Name = "toolBar";
+                if (AddButtonState) bar.Items.Add(new ToolStripButton("添加", null, (s, a) => { if (Add__Click != null) Add__Click(this, a); }, "Add"));
+                if (DeleteButtonState) bar.Items.Add(new ToolStripButton("作废", null, (s, a) => { if (Delete__Click != null) Delete__Click(this, a); }, "Delete"));
+                if (ExportButtonState) bar.Items.Add(new ToolStripButton("导出", null, (s, a) => { if (Export__Click != null) Export__Click(this, a); }, "Export"));
+                foreach (Control c in Controls)
+                {
+                    if (c.Dock == DockStyle.None) c.Top += bar.Height;
+                }
+                Height += bar.Height;
+                Controls.Add(bar);
+            }
+            base.OnLoad(e);
+        }
     }
 }
