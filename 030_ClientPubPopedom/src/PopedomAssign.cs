@@ -8,13 +8,9 @@ using Common.Contract.Pub;
 using Client.Pub.ServiceProxyFactoryLib;
 using Common.DataType.Pub;
 using Client.Pub.Tools;
-using Client.Pub.WinFormsUI.Controls.DataGrid;
 using Common.CommonTools.Pub;
 using Client.Pub.WinFormsUI.Controls.CompanySelect;
 using Client.Pub.WinFormsUI.Controls;
-using Client.Pub.Login;
-using Client.Pub.Resources;
-using Client.Pub.WinFormsUI.Controls.Print;
 
 namespace Client.Pub.Popedom
 {

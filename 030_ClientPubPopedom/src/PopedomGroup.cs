@@ -46,7 +46,7 @@ namespace Client.Pub.Popedom
             // Fills in the delete link text for rows loaded from the service.
             foreach (DataGridViewRow dr in xDataGridView1.Rows)
             {
-                dr.Cells["DEL"].Value = "删除";
+                if (!dr.IsNewRow) dr.Cells["DEL"].Value = "删除";
             }
 
             formLoadFlag = false;
@@ -101,7 +101,7 @@ namespace Client.Pub.Popedom
             // Writes the delete link text again after saving.
             foreach (DataGridViewRow dr in xDataGridView1.Rows)
             {
-                dr.Cells["DEL"].Value = "删除";
+                if (!dr.IsNewRow) dr.Cells["DEL"].Value = "删除";
             }
         }
 
@@ -181,7 +181,7 @@ namespace Client.Pub.Popedom
             // text.
             foreach (DataGridViewRow dr in xDataGridView1.Rows)
             {
-                dr.Cells["DEL"].Value = "删除";
+                if (!dr.IsNewRow) dr.Cells["DEL"].Value = "删除";
             }
         }
 

@@ -20,11 +20,11 @@ namespace Client.Pub.Popedom
         /// <summary>
         /// 人员权限临时存储容器,只存储选中的人员权限
         /// </summary>
-        public Dictionary<int, bool> checkStateTemp;
+        public Dictionary<int, bool> checkStateTemp = new Dictionary<int, bool>();
         /// <summary>
         /// 待分配权限的人员
         /// </summary>
-        public Employee_DataContract_Object[] EmployeeData;
+        public Employee_DataContract_Object[] EmployeeData = new Employee_DataContract_Object[0];
         /// <summary>
         /// 带分配权限的人员
         /// </summary>

@@ -47,3 +47,18 @@ INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO) V
 INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO) VALUES (6, 1, '地址错误', '0', 3);
 INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO) VALUES (7, 1, '超区', '0', 4);
 INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO) VALUES (8, 1, '收件人拒收', '0', 5);
+
+-- More rights (part 030): a group's rights string covers the rights up to the largest ID.
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (8, 1, '权限组', 1);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (9, 1, '人员权限分配', 1);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (10, 1, '登录日志', 0);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (11, 5, '收件扫描', 0);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (12, 5, '发件扫描', 0);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (13, 5, '签收录入', 0);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (14, 5, '问题件', 0);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (15, 5, '运单录入', 0);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (16, 0, '财务管理', 0);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (17, 16, '客户账单', 0);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (18, 16, '应收款查询', 0);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (19, 16, '报表统计', 0);
+INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (20, 16, '数据导出', 0);
