@@ -7,10 +7,8 @@ using Common.CommonTools.Pub;
 using Common.DataSet.Pub;
 using Client.Excel;
 using Client.Pub.WinFormsUI.Docking;
-using Client.Pub.WinFormsUI.Controls.TabPipel.Core;
 using System.IO;
 using System.Windows.Forms;
-using Client.Pub.WinFormsUI.Controls.Report.OfficeReport.Core;
 
 namespace Client.Pub.Employee
 {

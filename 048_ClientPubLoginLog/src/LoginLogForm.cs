@@ -12,6 +12,8 @@ namespace Client.Pub.LoginLog
 {
     public partial class LoginLogForm : BaseForm
     {
+        private DevComponents.DotNetBar.Validator.Highlighter highlighter1 = new DevComponents.DotNetBar.Validator.Highlighter();
+
         public LoginLogForm()
         {
             InitializeComponent();

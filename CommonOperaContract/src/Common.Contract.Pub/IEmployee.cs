@@ -15,5 +15,8 @@ namespace Common.Contract.Pub
 
         [OperationContract]
         ResultPageingObject_Employee EmployeeSearch(Employee_SearchObject searchObj);
+
+        [OperationContract]
+        int EmployeeSave(Employee_DataContract_Object employee);
     }
 }

@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Pub.Employee;
+using Common.DataType.Pub;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Part 028: the staff list as the main window opens it, against the server.</summary>
+    [Collection("Server")]
+    public class ClientPubEmployeeTests
+    {
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Fills the add/edit dialog from a timer once it is open, then presses save.</summary>
+        private static void WhenOperaOpens(Action<Opera> fill)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Opera opera = Application.OpenForms.OfType<Opera>().FirstOrDefault();
+                if (opera == null) return;
+                timer.Dispose();
+                fill(opera);
+                opera.bt_Save.PerformClick();
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void SearchFindsByNameAndAnAddedThenEditedEmployeeShowsAfterTheReload()
+        {
+            StartTests.Login("1000", "admin").Dispose();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(EmployeeSet));
+                DataGridView grid = Find<DataGridView>(form, "xDataGridView1");
+                Find<Control>(form, "tb_EmployeeName").Text = "李";
+                Find<Button>(form, "button_Search1").PerformClick();
+                Assert.Equal(new[] { "李四" }, ((Employee_DataContract_Object[])grid.DataSource).Select(x => x.EMPLOYEENAME));
+
+                // Add from the form's toolbar, a name left empty first: the dialog stays open.
+                Find<Control>(form, "tb_EmployeeName").Text = "赵六";
+                string warned = null;
+                WhenOperaOpens(o =>
+                {
+                    o.tb_Code.Text = "2199";
+                    Timer close = new Timer { Interval = 50 };
+                    close.Tick += (s, e) => { Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox")); if (box == null) return; close.Dispose(); warned = box.Text; box.Close(); };
+                    close.Start();
+                    o.bt_Save.PerformClick();
+                    Assert.Equal(DialogResult.None, o.DialogResult);
+                    o.tb_Name.Text = "赵六";
+                });
+                ((ToolStrip)form.Controls["toolBar"]).Items["Add"].PerformClick();
+                Assert.Equal("提示", warned);
+                Employee_DataContract_Object added = ((Employee_DataContract_Object[])grid.DataSource).Single();
+                Assert.Equal(2199, added.EMPLOYEECODE);
+                Assert.Equal(1, added.FIRSTCOMPANYID);
+
+                // Edit the row by a double click; the change shows after the reload.
+                WhenOperaOpens(o => { o.tb_Name.Text = "赵六六"; o.ck_AllowLogin.Checked = false; });
+                grid.GetType().GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 0) });
+                Employee_DataContract_Object edited = ((Employee_DataContract_Object[])grid.DataSource).Single();
+                Assert.Equal("赵六六", edited.EMPLOYEENAME);
+                Assert.Equal(0, edited.ALLOWLOGIN);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ExportWritesTheStaffOfTheChosenPosition()
+        {
+            StartTests.Login("1000", "admin").Dispose();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(EmployeeSet));
+                Find<ComboBox>(form, "cb_Position").SelectedValue = 2;
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "staff-" + Guid.NewGuid().ToString("N") + ".xls");
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file);
+                ((ToolStrip)form.Controls["toolBar"]).Items["Export"].PerformClick();
+                using (var stream = System.IO.File.OpenRead(file))
+                {
+                    var sheet = NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheet("员工基本信息");
+                    Assert.Equal(Server.Database.Query("SELECT * FROM PUB_EMPLOYEE WHERE POSITION = 2").Rows.Count, sheet.LastRowNum);
+                }
+                System.IO.File.Delete(file);
+                form.Close();
+            }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Pub.LoginLog;
+using Common.DataType.Pub;
+using NPOI.SS.UserModel;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Part 048: the login log as the main window opens it, against the server.</summary>
+    [Collection("Server")]
+    public class ClientPubLoginLogTests
+    {
+        /// <summary>Types the file name into the save dialog the export opens and saves.</summary>
+        public static void WhenSaveDialogOpens(string file)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("FileDialog") || f.GetType().Name.Contains("DialogForm"));
+                if (dialog == null) return;
+                timer.Dispose();
+                foreach (ComboBox box in All(dialog).OfType<ComboBox>().Where(c => c.DropDownStyle != ComboBoxStyle.DropDownList)) box.Text = file;
+                All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+            };
+            timer.Start();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        [Fact]
+        public void SearchShowsTheAdminsLoginsAndExportWritesThem()
+        {
+            StartTests.Login("1000", "admin").Dispose();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(LoginLogForm));
+                form.Controls.Find("tb_EmployeeCode", true).Single().Text = "1000";
+                form.Controls.Find("button_Search1", true).OfType<Button>().Single().PerformClick();
+                LoginLogTable[] rows = (LoginLogTable[])form.Controls.Find("xDataGridView1", true).OfType<DataGridView>().Single().DataSource;
+                Assert.NotEmpty(rows);
+                Assert.All(rows, r => Assert.Equal(1000, r.EmployeeCode));
+                Assert.Equal(Server.Database.Query("SELECT * FROM LoginLog WHERE EmployeeCode = 1000").Rows.Count, rows.Length);
+
+                string file = Path.Combine(Path.GetTempPath(), "loginlog-" + Guid.NewGuid().ToString("N") + ".xls");
+                WhenSaveDialogOpens(file);
+                ((ToolStrip)form.Controls["toolBar"]).Items["Export"].PerformClick();
+                using (FileStream stream = File.OpenRead(file))
+                {
+                    Assert.Equal(rows.Length, WorkbookFactory.Create(stream).GetSheet("登录日志").LastRowNum);
+                }
+                File.Delete(file);
+                form.Close();
+            }
+        }
+    }
+}
