@@ -7,7 +7,6 @@ using Client.Pub.WinFormsUI.Docking;
 using System.Windows.Forms;
 using Client.Pub.Tools;
 using Client.Pub;
-using Client.Pub.DataReport;
 using Client.Pub.WinFormsUI;
 using Common.DataContract.EXP;
 using DevExpress.XtraGrid.Views.Grid;

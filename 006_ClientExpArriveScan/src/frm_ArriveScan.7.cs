@@ -15,7 +15,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using Client.Pub.WinFormsUI.Multiple;
 using Client.Exp.ShareClass;
-using Client.Exp.ShareClass.RegularQueryInfo;
 
 namespace Client.Exp.ArriveScan
 {

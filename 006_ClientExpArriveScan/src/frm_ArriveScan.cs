@@ -4,11 +4,7 @@ using System.Data;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using Client.Exp.ShareClass;
-using Client.Pub.Printer;
-using Client.Pub.SqliteDataControler;
 using Client.Pub.Tools;
-using Client.Pub.Tools.Barcode;
-using Client.Pub.WinFormsUI.MessageTips;
 using Common.DataContract.EXP;
 using Common.DataContract.EXP.SqlTabColumn;
 using Common.DataContract.EXP.Tables;
@@ -21,12 +17,10 @@ using DevExpress.XtraEditors.Repository;
 using Client.Pub;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
-using Client.Pub.WinFormsUI.Messager;
 using Common.DataContract.EXP.SqliteTable;
 using FlexCell;
 using System.Data.SqlClient;
 using Common.OperaContract.MIS.MISOperaService;
-using Client.Exp.ShareClass.ViewApp;
 
 
 namespace Client.Exp.ArriveScan

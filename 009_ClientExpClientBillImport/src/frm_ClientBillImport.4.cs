@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Common.DataContract.EXP;
 using Client.Pub.WinFormsUI.Docking;
 using Common.OperaContract.EXP;
-using Client.Pub.WinFormsUI.TabForm;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;

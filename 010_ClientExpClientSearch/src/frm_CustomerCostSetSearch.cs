@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Client.Exp.OperaCommon;
 using Client.Exp.OperaCommon.CommonDataCache;
 using Client.Exp.ShareClass;
-using Client.Pub.OperaCommon;
 using Common.DataContract.Exp;
 using Common.DataType.Base;
 using Common.DataType.Pub.PlatformConfigRelation;

@@ -5,7 +5,6 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using Client.Pub;
-using Client.Pub.Local;
 using Client.Pub.Tools;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;

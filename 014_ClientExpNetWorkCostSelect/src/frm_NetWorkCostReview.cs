@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Client.Pub.WinFormsUI.Docking;
-using Client.Pub.ShareClass;
 using Client.Pub.Tools;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -13,7 +13,6 @@ using Client.Pub;
 using Common.DataType.Pub;
 using Common.DataType;
 using Client.Exp.ShareClass;
-using Client.Pub.WinFormsUI.Query;
 using DevExpress.XtraEditors;
 
 namespace Client.Exp.SendScan

@@ -13,7 +13,6 @@ using Client.Exp.ShareClass.CacheTable;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;
-using Client.Pub.Services;
 using Client.Pub.ServiceProxyFactoryLib;
 using Client.Pub.Tools;
 using Common.DataSet.Pub;

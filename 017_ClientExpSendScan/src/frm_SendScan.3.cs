@@ -13,15 +13,11 @@ using Client.Exp.ShareClass.CacheTable;
 using Client.Pub;
 using Common.DataContract.Pub;
 using Common.OperaContract.EXP;
-using Client.Pub.RightControl;
 using Client.Pub.WinFormsUI.Controls;
-using Client.Exp.ShareClass.Control;
 using DevComponents.DotNetBar;
 using Client.Exp.ShareClass.SqliteHelper;
 using Client.Exp.ShareClass;
-using Client.Pub.Communication;
 using Common.OperaContract.Pub;
-using Client.Pub.LogHelper;
 using Client.Pub.Tools;
 namespace Client.Exp.SendScan
 {

@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Columns;
 
 using Common.DataContract.EXP;
 using Common.DataContract.Base;
-using Client.Exp.ShareClass.Print;
 
 using Client.Exp.ShareClass.SqliteHelper;
 

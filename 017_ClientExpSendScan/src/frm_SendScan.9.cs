@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Client.Exp.ShareClass;
-using Client.Exp.ShareClass.CacheDelayLoad;
 using Client.Exp.ShareClass.CacheTable;
 using Client.Exp.ShareClass.SqliteHelper;
 using Client.Pub;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Client.Exp.ShareClass;
 using Common.Server.Lib.DataContract.Exp;
-using Client.Pub.Lib;
 using Common.Lib.DataType.Pub;
 using Common.Lib.Const.Exp;
 using Common.Lib.Const.Pub;

@@ -16,7 +16,6 @@ using ExpressShareBll.Operation;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
 using DevComponents.DotNetBar2.Controls;
-using Client.Pub.WinFormsUI.Containers;
 
 namespace Client.Exp.ShareOperation
 {

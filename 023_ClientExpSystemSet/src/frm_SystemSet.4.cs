@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils.Menu;
 using Common.DataType.Pub;
 using Client.Pub.Tools;
-using Client.Pub.WinFormsUI.Controls.CompanySelect.Class;
 using Common.OperaContract.EXP;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.EXP;

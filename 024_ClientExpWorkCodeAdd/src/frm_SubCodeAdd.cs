@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Client.Exp.ShareClass;
 using Client.Exp.ShareClass.CacheTable;
 using Client.Pub;
-using Client.Pub.Utilities;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataSet.Exp;
 using Common.OperaContract.EXP;

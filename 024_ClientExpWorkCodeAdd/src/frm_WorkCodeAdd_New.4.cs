@@ -2,20 +2,14 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Client.Pub;
-using Client.Pub.IOperate;
-using Client.Pub.Operate;
-using Client.Pub.Common;
-using Client.Pub.UtilityTool;
 using Client.Pub.WinFormsUI.Docking;
 using Client.Pub.WinFormsUI.Controls;
-using Client.Pub.WinFormsUI.UIStyleBuilder;
 using Common.DataType.Pub;
 using Common.DataContract.EXP;
 using Common.DataSet.EXP;
 using Common.DataSet.Pub;
 using Client.Exp.ShareClass;
 using DevExpress.XtraEditors.Repository;
-using Client.Pub.WinFormsUI.Controls.XRepositoryItem;
 
 namespace Client.Exp.WorkCodeAdd
 {

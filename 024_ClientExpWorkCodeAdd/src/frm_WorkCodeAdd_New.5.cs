@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using Client.Pub.WinFormsUI.Docking;
-using Client.Pub.WCFServiceConn;
 using Client.Pub;
 using Common.DataContract.EXP;
 using Client.Exp.ShareClass.SqliteHelper;

@@ -7,7 +7,6 @@ using Client.Exp.ShareClass;
 using Client.Exp.ShareClass.CacheTable;
 using Client.Pub;
 using Client.Pub.Tools;
-using Client.Pub.WinFormsUI.ApplicationUtili;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Controls.CompanySelect;
 using Client.Pub.WinFormsUI.Docking;

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using Common.OperaContract.EXP;
 using Client.Exp.ShareClass;
 using Client.Pub;
-using Client.Pub.ConstDefine;
 using Client.Pub.WinFormsUI.Docking;
 using Client.Pub.WinFormsUI.Controls.CompanySelect.Core;
 

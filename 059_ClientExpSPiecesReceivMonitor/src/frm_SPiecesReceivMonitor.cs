@@ -10,7 +10,6 @@ using Common.DataType.Base;
 using Common.OperaContract.EXP;
 using Client.Pub;
 using Client.Pub.Tools;
-using Client.Exp.ShareClass.DataFormat;
 using Client.Exp.ShareClass.CacheTable;
 using Client.Exp.ShareClass;
 

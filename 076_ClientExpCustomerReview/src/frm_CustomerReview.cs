@@ -7,7 +7,6 @@ using Client.Pub;
 using Client.Pub.ServiceProxyFactoryLib;
 using Client.Pub.Tools;
 using Client.Exp.ShareClass;
-using Client.Pub.WinFormsUI.Base;
 using Client.Pub.WinFormsUI.Docking;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Common.DataContract.EXP;

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Printing;
 using Client.Pub;
-using Client.Pub.Authority;
 using Client.Exp.ShareClass;
 
 namespace Client.Exp.SendPayment

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Base;
 using Client.Exp.ShareClass.CacheTable;
 using Common.DataContract.EXP;
 using Common.DataType.Pub;
-using Client.Exp.ShareClass.WorkCode;
 using Client.Exp.ShareClass;
 using Client.Pub;
 using Client.Pub.WinFormsUI.Docking;

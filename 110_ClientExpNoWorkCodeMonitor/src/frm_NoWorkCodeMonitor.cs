@@ -8,9 +8,7 @@ using DevExpress.Data;
 using Common.DataSet.Pub;
 using DevExpress.XtraGrid.Columns;
 using Client.Pub.Tools;
-using Client.Pub.WinFormsUI.Report;
 using Common.OperaContract.EXP;
-using Client.Pub.Tools.GridTool;
 
 
 namespace Client.Exp.NoWorkCodeMonitor
@@ -57,7 +55,7 @@ namespace Client.Exp.NoWorkCodeMonitor
 
             this.cboBuildAction.DisplayMember = "ItemName";
             this.cboBuildAction.ValueMember = "Value";
-            List<CHESSIDNAMEEntity> cHESSIDNAMEEntity = replace.GetIdFromName("生成方式");
+            PubDataSet.IDReplaceDataTable cHESSIDNAMEEntity = replace.GetIdFromName("生成方式");
             this.cboBuildAction.DataSource = cHESSIDNAMEEntity;
             this.cboBuildAction.Text = "系统生成";
 

@@ -8,8 +8,6 @@ using Client.Pub;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Controls.CompanySelect;
 using Client.Pub.WinFormsUI.Docking;
-using Client.Pub.WinFormsUI.Drawing;
-using Client.Pub.WinFormsUI.Web;
 using Client.Exp.SmsSearch.WebReference; 
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

@@ -6,7 +6,6 @@ using Client.Pub;
 using Client.Pub.Tools;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
-using Client.Pub.WinFormsUI.Widget;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Client.Pub.MsgBox;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;

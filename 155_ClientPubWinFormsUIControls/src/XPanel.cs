@@ -22,5 +22,9 @@ namespace Client.Pub.WinFormsUI.Controls
 			// An angle of 90 makes the gradient between the two background colors vertical.
 			base.Style.GradientAngle = 90;
 		}
+
+		/// <summary>The element style some forms' designers set (corners, text colour); the panel paints by its Style.</summary>
+		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
+		public ElementStyle BackgroundStyle { get; } = new ElementStyle();
     }
 }

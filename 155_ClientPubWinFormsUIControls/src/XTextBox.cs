@@ -17,5 +17,9 @@ namespace Client.Pub.WinFormsUI.Controls
 		public XTextBox()
 		{
 		}
+
+		/// <summary>The border style some forms' designers set (class, corners); the box keeps its own border.</summary>
+		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
+		public DevComponents.DotNetBar.ElementStyle Border { get; } = new DevComponents.DotNetBar.ElementStyle();
 	} 
 }

@@ -12,7 +12,7 @@ namespace Client
     /// The main window: every job form in the build, grouped by its part's namespace; a double
     /// click opens the form as a child window.
     /// </summary>
-    public class MainForm : Form
+    public class MainForm : Form, IMainWindow, IMessageSender
     {
         public TreeView tv_Forms = new TreeView();
         public ToolStripStatusLabel lb_SystemMessages = new ToolStripStatusLabel();
@@ -30,6 +30,7 @@ namespace Client
             status.Items.Add(lb_SystemMessages);
             Controls.Add(tv_Forms);
             Controls.Add(status);
+            BaseForm.ProgramWindow = this;
             foreach (var part in JobForms().GroupBy(t => t.Namespace).OrderBy(g => g.Key))
             {
                 TreeNode node = tv_Forms.Nodes.Add(part.Key);
@@ -70,6 +71,23 @@ namespace Client
             form.Show();
             lb_SystemMessages.Text = form.SystemMessages;
             return form;
+        }
+
+        public void OpenNewFormInDockPanel(string pathOrClass, string formID, string text, string parameter)
+        {
+            Form form = OpenForm(JobForms().FirstOrDefault(t => t.FullName == formID));
+            if (form != null && !string.IsNullOrEmpty(text)) form.Text = text;
+        }
+
+        public IMessageSender SendMessage { get { return this; } }
+
+        /// <summary>
+        /// Stand-in for the message server's client: no message server runs here, so the message is
+        /// only reported in the status bar.
+        /// </summary>
+        public void SendBroadcast(string sendUser, string[] reciveUser, string messageContent, bool popWindow)
+        {
+            lb_SystemMessages.Text = sendUser + " → " + string.Join(",", reciveUser) + "：" + messageContent;
         }
     }
 }

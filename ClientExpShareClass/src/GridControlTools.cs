@@ -11,7 +11,7 @@ namespace Client.Exp.ShareClass
     /// 表格列设置（显示与否、顺序、宽度）的保存与应用。
     /// 每个表格一个文件：StartupPath\GridSetting\&lt;key&gt;.xml，表 GridColumn（FieldName, Caption, Visible, VisibleIndex, Width）
     /// </summary>
-    public class GridControlTools
+    public static class GridControlTools
     {
         /// <summary>
         /// 把保存的列设置应用到表格
@@ -19,7 +19,7 @@ namespace Client.Exp.ShareClass
         /// <param name="gridView">表格</param>
         /// <param name="key">表格的设置名，如 "CarInSearch_frm_CarInList"</param>
         /// <param name="gridSetting">窗体上放的列设置数据集（设置直接从文件读，不经过它）</param>
-        public static void data_search(GridView gridView, string key, DataSet gridSetting)
+        public static void data_search(this GridView gridView, string key, DataSet gridSetting)
         {
             DataTable setting = Load(key);
             if (setting == null)

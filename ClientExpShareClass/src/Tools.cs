@@ -117,5 +117,13 @@ namespace Client.Exp.ShareClass
             int start = (phone.Length - 4) / 2;
             return phone.Substring(0, start) + "****" + phone.Substring(start + 4);
         }
+
+        /// <summary>
+        /// 代收货款手续费：规则在回款核销（frm_CustomerReview.GetFee）
+        /// </summary>
+        public static decimal GetFee(string cost)
+        {
+            return Client.Exp.CustomerReview.frm_CustomerReview.GetFee(cost);
+        }
     }
 }

@@ -84,13 +84,3 @@ namespace Client.Pub.ServiceProxyFactoryLib
         }
     }
 }
-
-namespace Client.ServiceProxyFactoryLib
-{
-    /// <summary>
-    /// The same factory for the parts that write ServiceProxyFactoryLib.SPF with only Client.Pub in use.
-    /// </summary>
-    public class SPF : Client.Pub.ServiceProxyFactoryLib.SPF
-    {
-    }
-}

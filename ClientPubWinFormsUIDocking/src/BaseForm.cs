@@ -26,6 +26,16 @@ namespace Client.Pub.WinFormsUI.Docking
         public event EventHandler SystemMessagesChanged;
 
         /// <summary>
+        /// The program's main window, set by the start.
+        /// </summary>
+        public static IMainWindow ProgramWindow { get; set; }
+
+        /// <summary>
+        /// The main window: job forms open other forms and send messages to users through it.
+        /// </summary>
+        public IMainWindow MainWindow { get { return ProgramWindow; } }
+
+        /// <summary>
         /// Whether the form shows the toolbar's add button; a click raises Add__Click.
         /// </summary>
         public bool AddButtonState { get; set; }
