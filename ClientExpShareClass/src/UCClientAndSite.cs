@@ -16,6 +16,8 @@ namespace Client.Exp.ShareClass
 
         public UCClientAndSite()
         {
+            // The forms' designers give it a transparent background.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             DropDownStyle = ComboBoxStyle.DropDown;
             AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             AutoCompleteSource = AutoCompleteSource.ListItems;
