@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Client.Pub.WinFormsUI.Docking;
-using Common.DataType.EXP;
 using Common.OperaContract.EXP;
 using System.Collections.Generic;
 using Client.Pub;

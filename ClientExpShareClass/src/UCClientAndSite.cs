@@ -16,12 +16,19 @@ namespace Client.Exp.ShareClass
 
         public UCClientAndSite()
         {
-            // The forms' designers give it a transparent background.
-            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             DropDownStyle = ComboBoxStyle.DropDown;
             AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             AutoCompleteSource = AutoCompleteSource.ListItems;
             DisplayMember = "Name";
+        }
+
+        /// <summary>
+        /// 窗体设计器给的透明背景不被下拉框支持：透明时保留原背景
+        /// </summary>
+        public override System.Drawing.Color BackColor
+        {
+            get { return base.BackColor; }
+            set { if (value.A == 255) base.BackColor = value; }
         }
 
         /// <summary>
