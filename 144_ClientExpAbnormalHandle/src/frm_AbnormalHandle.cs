@@ -15,7 +15,6 @@ using Common.OperaContract.EXP;
 using Client.Pub.WinFormsUI.Docking;
 using Client.Exp.ShareClass.CacheTable;
 
-using Common.DataSet.Exp.DataAbnormalScan;
 using Client.Pub.Tools;
 
 namespace Client.Exp.AbnormalHandle

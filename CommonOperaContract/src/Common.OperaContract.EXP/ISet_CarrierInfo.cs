@@ -24,6 +24,9 @@ namespace Common.OperaContract.EXP
         List<SetCarrierspriceObject> SearchCarriersPrice(SetCarrierspriceObject searchEntity);
 
         [OperationContract]
+        int UpdateCarriersSetPrice(SetCarrierspriceObject cPriceObj);
+
+        [OperationContract]
         int UpdateTra_CarrierInfo(D_Set_CarrierInfoObject traCarrierInfo);
     }
 }

@@ -12,5 +12,8 @@ namespace Common.OperaContract.EXP
     {
         [OperationContract]
         List<D_Set_CustomerPriceObject> GetCustomerPriceObjList(D_Set_CustomerPriceObject obj);
+
+        [OperationContract]
+        int SaveCustomerPrice(List<D_Set_CustomerPriceObject> objList);
     }
 }
