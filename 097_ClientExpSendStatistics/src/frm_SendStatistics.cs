@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Common.DataType.Exp;
 using Client.Exp.ShareClass;
 using System.IO;
 using Common.OperaContract.Pub;
