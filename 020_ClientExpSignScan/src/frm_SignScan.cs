@@ -13,8 +13,6 @@ using Client.Pub.Tools;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.EXP;
-using Common.DataSet.Exp.DsSignWorkbillInfoTableAdapters;
-using Common.DataSet.Pub.PubDataSetOtherTableAdapters;
 using Common.DataType.Pub;
 using Common.OperaContract.EXP;
 using DevExpress.XtraGrid.Columns;

@@ -16,8 +16,6 @@ using Microsoft.SqlServer.Server;
 using Client.Pub.Tools;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;
-using Common.OperaContract.PUB;
-using Common.DataType.PUB;
 using System.Configuration;
 
 namespace Client.Exp.SmsSearch

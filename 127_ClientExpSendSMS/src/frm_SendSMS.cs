@@ -21,8 +21,6 @@ using Common.DataType.Base;
 using Common.DataType.Pub;
 using Common.DataSet.Exp;
 
-using Common.DataType.Pub.Enumeration;
-using Common.DataType.Pub.Condition;
 
 namespace Client.Exp.SendSMS
 {

@@ -24,6 +24,11 @@ namespace Client.Exp.ShareClass
 
         public D_Set_CarrierInfoObject returnObj = new D_Set_CarrierInfoObject();
 
+        /// <summary>
+        /// 所选承运商的名称（没有选时为空）
+        /// </summary>
+        public string CarriersNameForPrice { get; set; }
+
         public frm_CarriersSearch()
         {
             dgvCarriers.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "CarriersCode", HeaderText = "承运商编码", Width = 100 });
@@ -60,6 +65,7 @@ namespace Client.Exp.ShareClass
             if (dgvCarriers.CurrentRow == null)
                 return;
             returnObj = (D_Set_CarrierInfoObject)dgvCarriers.CurrentRow.DataBoundItem;
+            CarriersNameForPrice = returnObj.CarriersName;
             DialogResult = DialogResult.OK;
             Close();
         }

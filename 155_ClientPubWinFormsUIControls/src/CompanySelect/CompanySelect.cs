@@ -72,9 +72,9 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
         /// 树根公司的ID
         /// </summary>
         [Browsable(false)]
-        public int SetTopCompany
+        public long SetTopCompany
         {
-            set { _topCompany = value; }
+            set { _topCompany = (int)value; }
         }
 
         /// <summary>
