@@ -28,7 +28,7 @@ namespace Client.Exp.DeliveryScan
         {
             DbHelperSQLite.connectionString = connectionString;
             string strSql = string.Format(@"select  [Settlementway],[freight],[work_id],[client_num],[cilien_name],[goods_num],[current_time],[workcode_type],[target_code],[employeename],[get_address],[get_person],[get_phone],[goods_weight],[repl_cost],[workcode],SUB_CODE      
-                                       from Mis_DeliveryScan  where [workcode]='{0}'",Escape(misOperationstatusObject.WorkId));
+                                       from Mis_DeliveryScan  where [workcode]='{0}'",Escape(Convert.ToString(misOperationstatusObject.WorkId)));
             DataSet dataSet= DbHelperSQLite.Query(strSql);
             return dataSet.Tables[0];
         }

@@ -11,7 +11,7 @@ namespace Client.Exp.DeliveryScan
     using Client.Pub.WinFormsUI.Controls;
     using Client.Pub.WinFormsUI.Docking;
     using Common.DataContract.EXP;
-    using Common.OperaContract.Exp;
+    using Common.OperaContract.EXP;
     using DevExpress.Data;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
@@ -29,7 +29,7 @@ namespace Client.Exp.DeliveryScan
             SqliteHelper.DbHelperSQLite.connectionString = "Data Source=" + Application.StartupPath + @"\LocalDb\DeliveryScan.db";
             // Every call wipes the whole pending cache first, so the table afterwards holds only
             // the rows passed in this call; a null table leaves it empty.
-            SqliteHelper.DbHelperSQLite.ExecuteSql("delete from Mis_DeliveryScan", "DeliveryScan.mdb");
+            SqliteHelper.DbHelperSQLite.ExecuteSql("delete from Mis_DeliveryScan");
 
             MIS_DeliveryScanObject deliver;
             if (resultPageSetAbnormal != null)

@@ -17,7 +17,6 @@ using Client.Pub.Tools;
 using Client.Pub.WinFormsUI.Docking;
 using ScanInfo_DS = Common.DataSet.Exp.MIS.DeliveryScan.ScanInfo_DS;
 using ScanInfo_DSLocal = Common.DataSet.Exp.MIS.DeliveryScan.ScanInfo_DSLocal;
-using Common.DataType.Expe;
 
 namespace Client.Exp.DeliveryScan
 {

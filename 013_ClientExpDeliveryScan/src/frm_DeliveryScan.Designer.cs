@@ -826,7 +826,7 @@ namespace Client.Exp.DeliveryScan
             // scanInfoBindingSource
             // 
             this.scanInfoBindingSource.DataMember = "ScanInfo";
-            this.scanInfoBindingSource.DataSource = typeof(Common.DataSet.Exp.ScanInfo_DS);
+            this.scanInfoBindingSource.DataSource = typeof(Common.DataSet.Exp.MIS.DeliveryScan.ScanInfo_DS);
             // 
             // gridToSendBillList
             // 

@@ -14,6 +14,7 @@ using Common.OperaContract.EXP;
 using DevExpress.XtraEditors.Controls;
 using Client.Exp.ShareClass;
 using DevExpress.XtraGrid.Views.Grid;
+using ScanInfo_DS = Common.DataSet.Exp.MIS.DeliveryScan.ScanInfo_DS;
 
 namespace Client.Exp.DeliveryScan
 {
