@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Client.Pub.ServiceProxyFactoryLib;
 using Common.DataContract.EXP;
 using Common.DataType.Base;
-using Common.OperaContract.DataDictionaryOpera;
 using Common.OperaContract.EXP;
 using Client.Pub.WinFormsUI.Docking;
 using Client.Pub.WinFormsUI.Controls;

@@ -1,6 +1,5 @@
 namespace Client.Exp.PosConfirm
 {
-    using Client.Exp.PosConfirm.OrderAccount;
     using Client.Exp.ShareClass;
     using Client.Pub.ServiceProxyFactoryLib;
     using Client.Pub.WinFormsUI.Docking;

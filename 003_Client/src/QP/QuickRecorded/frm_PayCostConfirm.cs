@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Client.Pub.WinFormsUI;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.Exp;
-using Common.OperaContract.Exp;
 
 namespace Client.QP.QuickRecorded
 {

@@ -6,9 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.Exp;
-using Common.OperaContract.Exp.Maintain;
 using Common.DataType.Pub;
-using Common.OperaContract.Exp;
 
 using Client.Pub.Tools;
 
