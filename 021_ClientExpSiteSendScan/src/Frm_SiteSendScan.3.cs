@@ -12,7 +12,6 @@ namespace Client.Exp.SiteSendScan
 
     public partial class frm_SiteSendScan : BaseForm
     {
-        private static string connectionString = "Data Source=" + Path.Combine(SystemPath.DataBasePath, @"Exp\ScanData.db");
 
         /// <summary>
         /// Restores scans saved by an earlier session. Each row is loaded into _workInfo and pushed

@@ -17,7 +17,6 @@ namespace Client.Exp.SiteSendScan
 {   
     public partial class frm_SiteSendScan : BaseForm
     {
-        private static string connectionString;
         #region 运单列表委托
 
         /// <summary>

@@ -20,7 +20,6 @@ namespace Client.Exp.SiteSendScan
 {
     public partial class frm_SiteSendScan : BaseForm
     {
-        private static string connectionString;  //拦截连接数据库
 
         private void SearchCurWorkCodeInfo(string workcode)     //扫描方法
         {

@@ -25,7 +25,6 @@ namespace Client.Exp.SiteSendScan
     {
         #region 变量
 
-        private static string connectionString;
 
         #endregion
 
@@ -311,8 +310,6 @@ namespace Client.Exp.SiteSendScan
             MisOperatingTraces.BeginInvoke(workCode, null, null);
         }
 
-        private delegate void DelegateMisOperatingTraces(string workCode);
-        private static DelegateMisOperatingTraces MisOperatingTraces = OperationLogInsert;
 
         private static void OperationLogInsert(string workCode)
         {

@@ -5,7 +5,6 @@ using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.Exp;
 using Common.DataSet.Pub;
 using Common.DataType.Pub;
-using Common.OperaContract.Exp;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevExpress.XtraGrid;

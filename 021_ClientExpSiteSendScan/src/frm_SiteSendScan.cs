@@ -10,7 +10,6 @@ using Client.Pub.Tools;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.EXP;
-using Common.DataType.EXP;
 using Common.OperaContract.EXP;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

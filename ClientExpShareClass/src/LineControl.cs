@@ -94,6 +94,30 @@ namespace Client.Exp.ShareClass
             _binding = false;
         }
 
+        /// <summary>
+        /// 按线路简称、目的网点名称或目的网点 ID 选中一条线路；找不到时 Abbreviation 为空
+        /// </summary>
+        public void SelectData(string value)
+        {
+            value = (value ?? string.Empty).Trim();
+            if (Route != null)
+            {
+                CompanyXML company = new CompanyXML();
+                for (int i = 0; i < Route.Rows.Count; i++)
+                {
+                    DataRow row = Route.Rows[i];
+                    if (row["ABBREVIATION"].ToString() == value || row["DESTINATION"].ToString() == value
+                        || company.GetCompanyNameFromID(Convert.ToInt32(row["DESTINATION"])) == value)
+                    {
+                        SelectedIndex = i;
+                        return;
+                    }
+                }
+            }
+            SelectedIndex = -1;
+            Abbreviation = string.Empty;
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
