@@ -18,7 +18,7 @@ namespace Client.Exp.TurnThirdSendQuery
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
 
-    public class frm_TurnThirdSendMasterQuery : Form
+    public class frm_TurnThirdSendMasterQuery : Client.Pub.WinFormsUI.Docking.BaseForm
     {
         private XButton btn_Export;
         private XButton btnOneSearch;
@@ -33,7 +33,7 @@ namespace Client.Exp.TurnThirdSendQuery
         private DevExpress.XtraGrid.Columns.GridColumn GET_ADDRESS;
         private DevExpress.XtraGrid.Views.Grid.GridView gvTurnThirdListQuery;
         private DevExpress.XtraGrid.Views.Grid.GridView gvTurnThirdMasterQuery;
-        private Client.Pub.IDReplace _idr;
+        private Client.Pub.IDReplace _idr = new Client.Pub.IDReplace();
         private Client.Pub.Tools.CompanyXML _company;
         private bool _flag;
         private bool _flaglist;

@@ -24,6 +24,15 @@ namespace Server
         }
 
         /// <summary>
+        /// Adds a term that takes no value.
+        /// </summary>
+        public SearchTerms Add(string term)
+        {
+            terms.Add(term);
+            return this;
+        }
+
+        /// <summary>
         /// Adds "column IN (...)" for a comma-separated list of IDs, when the list is set.
         /// </summary>
         public SearchTerms In(string column, string ids)
@@ -99,6 +108,27 @@ namespace Server
                 list.Add(o);
             }
             return list;
+        }
+    
+        /// <summary>
+        /// Inserts the object as a row of the table: each set property goes to the column of its name,
+        /// underscores and case aside; the extra columns given are written too.
+        /// </summary>
+        public static void Insert(string table, object o, params KeyValuePair<string, object>[] extra)
+        {
+            Func<string, string> key = n => n.Replace("_", "").ToUpperInvariant();
+            var columns = Database.Query("PRAGMA table_info(\"" + table + "\")").Rows.Cast<DataRow>().Select(r => (string)r["name"])
+                .GroupBy(key).ToDictionary(g => g.Key, g => g.First());
+            var fields = new Dictionary<string, object>();
+            foreach (var p in o.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0))
+            {
+                object v = p.GetValue(o, null);
+                string k = key(p.Name);
+                if (v != null && columns.ContainsKey(k) && !fields.ContainsKey(columns[k]) && (v is string || v is DateTime || v.GetType().IsPrimitive || v is decimal)) fields[columns[k]] = v;
+            }
+            foreach (var f in extra) fields[f.Key] = f.Value;
+            Database.Execute("INSERT INTO \"" + table + "\" (" + string.Join(", ", fields.Keys.Select(c => "\"" + c + "\"")) + ") VALUES ("
+                + string.Join(", ", fields.Keys.Select((c, i) => "@p" + i)) + ")", fields.Values.ToArray());
         }
     }
 }

@@ -1,0 +1,61 @@
+// Stand-in for the application server: the clients' orders (part 112), table MisOrderform; an
+// order accepted becomes a waybill (MisWorkcodeinfo) and is marked received.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Common.DataContract.EXP;
+using Common.DataSet.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class MisOrderformService : IMisOrderform
+    {
+        /// <summary>
+        /// The orders of the order code, client, state and received flag set, written in the time
+        /// range; at most rowcount rows, with their totals.
+        /// </summary>
+        public ResultPageMisOrderform SelectInFoPage(MisOrderformObject searchObj)
+        {
+            SearchTerms s = new SearchTerms().Add("ORDER_CODE = @p", searchObj.OrderCode).Add("CLIENT_NUM = @p", searchObj.ClientNum)
+                .Add("DSTATE = @p", searchObj.Dstate).Add("COALESCE(IS_RECEIVE, '0') = @p", searchObj.IsReceive)
+                .Add("WRITE_TIME >= @p", searchObj.WriteTimeStart).Add("WRITE_TIME <= @p", searchObj.WriteTimeEnd);
+            ResultPageMisOrderform result = new ResultPageMisOrderform();
+            result.RowCount = s.Count("MisOrderform");
+            result.DataSetData = new MisOrderform_DS();
+            SearchTerms.Copy(s.Rows("SELECT *, 0 AS \"check\" FROM MisOrderform", "WRITE_TIME, OF_ID", 1, searchObj.rowcount), result.DataSetData.MisOrderform);
+            result.DataSetDataTotal = new MisOrderform_DS();
+            SearchTerms.Copy(Database.Query("SELECT COALESCE(SUM(GOODS_NUM), 0) AS GOODS_NUM, COALESCE(SUM(REPL_COST), 0) AS REPL_COST, COALESCE(SUM(GOODS_WEIGHT), 0) AS GOODS_WEIGHT FROM MisOrderform" + s.Where, s.Values.ToArray()),
+                result.DataSetDataTotal.MisOrderform);
+            return result;
+        }
+
+        /// <summary>
+        /// Makes each order a waybill and marks its orders received; answers the table of waybill
+        /// numbers that stood already (those are not saved).
+        /// </summary>
+        public DataSet SaveWorkCodeObj(WorkCodeObj[] objList)
+        {
+            DataSet ds = new DataSet();
+            DataTable existing = ds.Tables.Add("Existing");
+            existing.Columns.Add("WORKCODE", typeof(string));
+            foreach (WorkCodeObj o in objList)
+            {
+                string code = o.WorkCode.Workcode;
+                if (Database.Query("SELECT WORK_ID FROM MisWorkcodeinfo WHERE WORKCODE = @p0", code).Rows.Count > 0)
+                {
+                    existing.Rows.Add(code);
+                    continue;
+                }
+                long id = Convert.ToInt64(Database.Query("SELECT COALESCE(MAX(WORK_ID), 0) + 1 FROM MisWorkcodeinfo").Rows[0][0]);
+                SearchTerms.Insert("MisWorkcodeinfo", o.WorkCodeInfo, new KeyValuePair<string, object>("WORK_ID", id),
+                    new KeyValuePair<string, object>("WORKCODE", code), new KeyValuePair<string, object>("DSTATE", o.WorkCode.Dstate ?? "0"));
+                foreach (MisOrderformObject order in o.OrderObj)
+                {
+                    Database.Execute("UPDATE MisOrderform SET IS_RECEIVE = @p0, WORK_ID = @p1, WORKCODE = @p2 WHERE OF_ID = @p3", order.IsReceive ?? "1", id, code, order.OfId);
+                }
+            }
+            return ds;
+        }
+    }
+}

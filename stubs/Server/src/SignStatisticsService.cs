@@ -1,0 +1,33 @@
+// Stand-in for the application server: the sign rate by site (part 147): the waybills a site
+// scanned out for delivery (MIS_DeliveryScan) against those signed for there (MisSignlist).
+using System;
+using System.Data;
+using Common.DataContract.EXP;
+using Common.DataSet.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class SignStatisticsService : ISignStatistics
+    {
+        /// <summary>
+        /// One row per site chosen (every site when none is) that had deliveries in the time range.
+        /// </summary>
+        public ResultPageSignStatistics SendStatisticsSelect(SignStatisticsObject send)
+        {
+            SearchTerms s = new SearchTerms().In("c.ID", send.SendUnits);
+            int t1 = s.Values.Count;
+            s.Values.Add(send.Time1 ?? DateTime.MinValue);
+            s.Values.Add(send.Time2 ?? DateTime.MaxValue);
+            string sql = "SELECT * FROM (SELECT c.ID AS SendUnit,"
+                + " (SELECT COUNT(*) FROM MIS_DeliveryScan d WHERE d.CURRENT_UNIT = c.ID AND d.SCANTIME >= @p" + t1 + " AND d.SCANTIME <= @p" + (t1 + 1) + ") AS SendSum,"
+                + " (SELECT COUNT(*) FROM MisSignlist g WHERE g.WRITE_UNIT = c.ID AND COALESCE(g.DSTATE, '0') = '0' AND g.WRITE_TIME >= @p" + t1 + " AND g.WRITE_TIME <= @p" + (t1 + 1) + ") AS SignSum"
+                + " FROM Company c" + s.Where + ") WHERE SendSum > 0 ORDER BY SendUnit";
+            ResultPageSignStatistics result = new ResultPageSignStatistics();
+            result.DataSetData = new SignStatistics_DS();
+            SearchTerms.Copy(Database.Query(sql, s.Values.ToArray()), result.DataSetData.SignStatistics);
+            result.RowCount = result.DataSetData.SignStatistics.Rows.Count;
+            return result;
+        }
+    }
+}
