@@ -93,6 +93,10 @@ namespace Client.Exp.ShareClass.CacheTable
         private DataTable ToTable(DataRow[] rows)
         {
             DataTable dt = _employee.Clone();
+            // Callers add rows of their own (a blank or "全部" choice): the copy keeps the columns, not the keys.
+            dt.PrimaryKey = null;
+            dt.Constraints.Clear();
+            foreach (DataColumn column in dt.Columns) column.AllowDBNull = true;
             foreach (DataRow row in rows)
                 dt.ImportRow(row);
             return dt;
