@@ -1,0 +1,36 @@
+// Stand-in for the application server: pickup sign slips (table MIS_PickUp).
+using System.Collections.Generic;
+using Common.DataContract.EXP;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class MisPickupService : IMisPickup
+    {
+        private static readonly string[] Skip = { "WritetimeStart", "WritetimeEnd", "Rowcount" };
+
+        /// <summary>
+        /// The slips written between WritetimeStart and WritetimeEnd that match the members set,
+        /// newest first, at most Rowcount.
+        /// </summary>
+        public List<MisPickupObject> SelectInFoList(MisPickupObject misPickUpObj)
+        {
+            misPickUpObj.rowcount = (int)(misPickUpObj.Rowcount ?? 0);
+            int count;
+            return ObjectTable.ToList<MisPickupObject>(ObjectTable.Select("MIS_PickUp", misPickUpObj, "WRITETIME", misPickUpObj.WritetimeStart, misPickUpObj.WritetimeEnd, "WRITETIME DESC, ID DESC", out count, Skip));
+        }
+
+        /// <summary>
+        /// Saves each slip (a new one when it has no Id; else the members set, such as State "1"
+        /// to void it); 1 when done.
+        /// </summary>
+        public int UpdateMisPickupArray(MisPickupObject[] delMisPickUpObjList)
+        {
+            foreach (MisPickupObject slip in delMisPickUpObjList)
+            {
+                ObjectTable.Save("MIS_PickUp", "ID", slip, Skip);
+            }
+            return 1;
+        }
+    }
+}
