@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using Client.Pub.ServiceProxyFactoryLib;
 using Common.DataContract.EXP;
@@ -20,6 +21,15 @@ namespace Client.Exp.ShareClass
             AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             AutoCompleteSource = AutoCompleteSource.ListItems;
             DisplayMember = "Name";
+        }
+
+        /// <summary>
+        /// 背景色：组合框不能透明，设计器给的 Transparent 保留原色
+        /// </summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { if (value.A == 255) base.BackColor = value; }
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using Common.DataContract.EXP;
+using Common.DataContract.Exp;
 
 namespace Common.OperaContract.EXP
 {
@@ -21,6 +22,15 @@ namespace Common.OperaContract.EXP
 
         [OperationContract]
         MisBillofladingmanageObject SelectOneMisBillofladingmanageInfo(MisBillofladingmanageObject searchBillInfoObj);
+
+        [OperationContract]
+        List<MisBillofladingmanageObject> SelectSendCarBillList(MisBillsendcarmainObject searchInfoObj);
+
+        [OperationContract]
+        List<SET_DriverInfoObject> SelectDriverInfoList(SET_DriverInfoObject searchObj);
+
+        [OperationContract]
+        List<SET_CarInfoObject> SelectCarInfoList(SET_CarInfoObject searchObj);
 
         [OperationContract]
         int UpdateMisBillofladingmanageArray(MisBillofladingmanageObject[] selectListObj, MisBillsendcarmainObject msSCmObj, List<MisBillsendcarlistObject> msSClObjs, MisBillmessageinfoObject model);
