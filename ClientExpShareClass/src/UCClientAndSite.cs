@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 using Client.Pub.ServiceProxyFactoryLib;
 using Common.DataContract.EXP;
@@ -24,9 +23,9 @@ namespace Client.Exp.ShareClass
         }
 
         /// <summary>
-        /// 背景色：组合框不能透明，设计器给的 Transparent 保留原色
+        /// 窗体设计器给的透明背景不被下拉框支持：透明时保留原背景
         /// </summary>
-        public override Color BackColor
+        public override System.Drawing.Color BackColor
         {
             get { return base.BackColor; }
             set { if (value.A == 255) base.BackColor = value; }
