@@ -10,6 +10,12 @@ namespace Common.OperaContract.EXP
     [ServiceContract]
     public interface IMisOpercostlist
     {
+        /// <summary>
+        /// 取消配载编号 SomId 在 Operunit 的有效分摊（Dstate 由 "0" 改为 "1"）；0 为成功
+        /// </summary>
+        [OperationContract]
+        int CancelMisOpercostlist(MisOpercostlistObject obj);
+
         [OperationContract]
         int InsertMisOpercostlistArray(MisOpercostlistObject[] listObj);
 
