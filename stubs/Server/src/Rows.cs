@@ -1,0 +1,158 @@
+// Stand-in for the application server: what the services of parts 012-153 share to filter, page,
+// save and hand back rows (values always as @p parameters).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Common.DataType.Base;
+
+namespace Server
+{
+    /// <summary>
+    /// A WHERE clause built from the fields a caller set; unset (null or empty) fields filter nothing.
+    /// </summary>
+    public class Filter
+    {
+        private readonly List<string> parts = new List<string>();
+        private readonly List<object> values = new List<object>();
+
+        private static bool IsSet(object v)
+        {
+            return v != null && !(v is string && ((string)v).Trim() == "");
+        }
+
+        /// <summary>
+        /// Adds a condition whose {0}, {1}, ... are the values.
+        /// </summary>
+        public Filter Add(string condition, params object[] vs)
+        {
+            string[] names = vs.Select((v, i) => "@p" + (values.Count + i)).ToArray();
+            parts.Add(string.Format(condition, names));
+            values.AddRange(vs);
+            return this;
+        }
+
+        public Filter Eq(string column, object v)
+        {
+            return IsSet(v) ? Add(column + " = {0}", v) : this;
+        }
+
+        public Filter Like(string column, string v)
+        {
+            return IsSet(v) ? Add(column + " LIKE {0}", "%" + v.Trim() + "%") : this;
+        }
+
+        /// <summary>
+        /// From t1 to t2, either may be unset.
+        /// </summary>
+        public Filter Between(string column, DateTime? t1, DateTime? t2)
+        {
+            if (t1 != null) Add(column + " >= {0}", t1.Value);
+            if (t2 != null) Add(column + " <= {0}", t2.Value);
+            return this;
+        }
+
+        /// <summary>
+        /// One of a list the client joins with commas: "1,2,3" or "'A','B'".
+        /// </summary>
+        public Filter In(string column, string list)
+        {
+            if (!IsSet(list)) return this;
+            object[] items = list.Split(',').Select(s => s.Trim().Trim('\'').Replace("''", "'")).Where(s => s != "").Cast<object>().ToArray();
+            if (items.Length == 0) return this;
+            return Add(column + " IN (" + string.Join(", ", items.Select((s, i) => "{" + i + "}")) + ")", items);
+        }
+
+        public string Sql
+        {
+            get { return parts.Count == 0 ? "" : " WHERE " + string.Join(" AND ", parts); }
+        }
+
+        public object[] Values
+        {
+            get { return values.ToArray(); }
+        }
+    }
+
+    public static class Rows
+    {
+        /// <summary>
+        /// The page the object asks for (page from 1, pagecount rows); all rows when pagecount is 0.
+        /// </summary>
+        public static string Page(D_ObjectBase o)
+        {
+            return o.pagecount > 0 ? " LIMIT " + o.pagecount + " OFFSET " + (Math.Max(o.page, 1) - 1) * o.pagecount : "";
+        }
+
+        /// <summary>
+        /// Copies the rows into the typed table, column by column name.
+        /// </summary>
+        public static void Copy(DataTable from, DataTable to)
+        {
+            foreach (DataRow row in from.Rows)
+            {
+                DataRow r = to.NewRow();
+                foreach (DataColumn c in to.Columns)
+                {
+                    if (from.Columns.Contains(c.ColumnName) && row[c.ColumnName] != DBNull.Value)
+                        r[c] = Convert.ChangeType(row[c.ColumnName], c.DataType);
+                }
+                to.Rows.Add(r);
+            }
+        }
+
+        /// <summary>
+        /// The set members as (column, value) pairs, from alternating column names and values.
+        /// </summary>
+        public static List<KeyValuePair<string, object>> Fields(params object[] pairs)
+        {
+            var list = new List<KeyValuePair<string, object>>();
+            for (int i = 0; i + 1 < pairs.Length; i += 2)
+            {
+                if (pairs[i + 1] != null) list.Add(new KeyValuePair<string, object>((string)pairs[i], pairs[i + 1]));
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Inserts the fields as a new row and returns its rowid.
+        /// </summary>
+        public static long Insert(string table, List<KeyValuePair<string, object>> fields)
+        {
+            return Convert.ToInt64(Database.Query("INSERT INTO " + table + " (" + string.Join(", ", fields.Select(f => f.Key)) + ") VALUES ("
+                + string.Join(", ", fields.Select((f, i) => "@p" + i)) + "); SELECT last_insert_rowid()", fields.Select(f => f.Value).ToArray()).Rows[0][0]);
+        }
+
+        /// <summary>
+        /// Writes the fields to the rows whose key column holds key; returns the rows changed.
+        /// </summary>
+        public static int Update(string table, string keyColumn, object key, List<KeyValuePair<string, object>> fields)
+        {
+            var set = fields.Where(f => !string.Equals(f.Key, keyColumn, StringComparison.OrdinalIgnoreCase)).ToList();
+            if (set.Count == 0) return 0;
+            return Database.Execute("UPDATE " + table + " SET " + string.Join(", ", set.Select((f, i) => f.Key + " = @p" + i))
+                + " WHERE " + keyColumn + " = @p" + set.Count, set.Select(f => f.Value).Concat(new[] { key }).ToArray());
+        }
+
+        /// <summary>
+        /// The rows of a query as objects of T, each property from the column of the same name (case ignored).
+        /// </summary>
+        public static List<T> Objects<T>(DataTable table) where T : new()
+        {
+            var list = new List<T>();
+            foreach (DataRow row in table.Rows)
+            {
+                T o = new T();
+                foreach (var p in typeof(T).GetProperties().Where(p => p.CanWrite))
+                {
+                    DataColumn c = table.Columns.Cast<DataColumn>().FirstOrDefault(x => string.Equals(x.ColumnName, p.Name, StringComparison.OrdinalIgnoreCase));
+                    if (c == null || row[c] == DBNull.Value) continue;
+                    Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                    p.SetValue(o, Convert.ChangeType(row[c], t));
+                }
+                list.Add(o);
+            }
+            return list;
+        }
+    }
+}
