@@ -115,6 +115,19 @@ namespace Server
         }
 
         /// <summary>
+        /// The object's set members that are columns of the table, each under its own name (an empty
+        /// string counts as set; members in skip are left out).
+        /// </summary>
+        public static List<KeyValuePair<string, object>> FieldsOf(object o, string table, params string[] skip)
+        {
+            var columns = new HashSet<string>(Database.Query("PRAGMA table_info(\"" + table + "\")").Rows.Cast<DataRow>().Select(r => (string)r["name"]), StringComparer.OrdinalIgnoreCase);
+            return o.GetType().GetProperties()
+                .Where(p => columns.Contains(p.Name) && !skip.Contains(p.Name, StringComparer.OrdinalIgnoreCase) && p.GetIndexParameters().Length == 0)
+                .Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(o)))
+                .Where(f => f.Value != null).ToList();
+        }
+
+        /// <summary>
         /// Inserts the fields as a new row and returns its rowid.
         /// </summary>
         public static long Insert(string table, List<KeyValuePair<string, object>> fields)
