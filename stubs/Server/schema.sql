@@ -24,3 +24,5 @@ CREATE TABLE SET_CARACCOUNTINFO (Id INTEGER PRIMARY KEY, Name TEXT, Password TEX
 -- part 089
 CREATE TABLE SET_DRIVERINFO (Id INTEGER PRIMARY KEY, Name TEXT, Tel TEXT, Password TEXT, Type TEXT, State TEXT, CarCode TEXT, Remark TEXT, Writename TEXT, Writeunit TEXT, Writetime DATETIME, Workingid INTEGER);
 CREATE TABLE SET_DRIVERRELATIONUNIT (Id INTEGER PRIMARY KEY, Driverid INTEGER, Unit INTEGER);
+-- part 117: the export requests the statistics forms hand to the server.
+CREATE TABLE IF NOT EXISTS ExportServicercord (Id INTEGER PRIMARY KEY, Dstate TEXT, WriteCode INTEGER, WriteUnit INTEGER, WriteTime DATETIME, IsExp TEXT, UpdateTime DATETIME, Sqlstr TEXT, Filename TEXT);
