@@ -26,3 +26,5 @@ CREATE TABLE SET_DRIVERINFO (Id INTEGER PRIMARY KEY, Name TEXT, Tel TEXT, Passwo
 CREATE TABLE SET_DRIVERRELATIONUNIT (Id INTEGER PRIMARY KEY, Driverid INTEGER, Unit INTEGER);
 -- part 145
 CREATE TABLE SetRoute (SR_ID INTEGER PRIMARY KEY);
+-- part 117: the export requests the statistics forms hand to the server.
+CREATE TABLE IF NOT EXISTS ExportServicercord (Id INTEGER PRIMARY KEY, Dstate TEXT, WriteCode INTEGER, WriteUnit INTEGER, WriteTime DATETIME, IsExp TEXT, UpdateTime DATETIME, Sqlstr TEXT, Filename TEXT);
