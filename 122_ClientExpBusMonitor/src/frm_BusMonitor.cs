@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Client.Exp.SendScanSearch;
 using Client.Exp.ShareClass;
 using Client.Pub;
 using Client.Pub.Tools;

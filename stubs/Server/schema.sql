@@ -26,3 +26,10 @@ CREATE TABLE SET_DRIVERINFO (Id INTEGER PRIMARY KEY, Name TEXT, Tel TEXT, Passwo
 CREATE TABLE SET_DRIVERRELATIONUNIT (Id INTEGER PRIMARY KEY, Driverid INTEGER, Unit INTEGER);
 -- part 145
 CREATE TABLE SetRoute (SR_ID INTEGER PRIMARY KEY);
+-- part 008: carriers and their price segments (the other columns are the data contracts' members).
+CREATE TABLE Set_CarrierInfo (ID INTEGER PRIMARY KEY, CarriersCode TEXT, CarriersName TEXT, Abbreviation TEXT, LinkMan TEXT, Phone TEXT, State INTEGER, OperateTime DATETIME);
+CREATE TABLE Set_CarriersPrice (Id INTEGER PRIMARY KEY, Carrierscode INTEGER, Carriersname TEXT, Stateplace TEXT, Endplace TEXT, Minprice REAL, Substate REAL, Subend REAL, Subprice REAL, Dstate TEXT, Remark TEXT, Pricetype TEXT, Effectivedate REAL, Writetime DATETIME);
+-- part 154: the pay order registered for a waybill.
+CREATE TABLE PayOrder (WayCode TEXT, PayCode TEXT, PayType TEXT, PayName TEXT, PayRemark TEXT, PayPath TEXT, PayFee REAL, PayKHH TEXT, PayTel TEXT, InUserID TEXT, InUserName TEXT, InCompanyName TEXT, InDateTime TEXT);
+-- part 137 (contract of part 066): the money registered for a cash-on-delivery waybill.
+CREATE TABLE CodRegister (WayCode TEXT, SFee REAL, OtherFee REAL, SumFee REAL, PayOutName TEXT, Receiver TEXT, InUserID TEXT, InUserName TEXT, InCompanyName TEXT, InTime DATETIME, DeliveryState TEXT);

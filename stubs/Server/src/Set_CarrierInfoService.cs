@@ -1,0 +1,76 @@
+// Stand-in for the application server: the carriers and their price segments (tables
+// Set_CarrierInfo and Set_CarriersPrice, one column per member of the data contracts).
+using System;
+using System.Collections.Generic;
+using Common.DataContract.EXP;
+using Common.DataContract.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class Set_CarrierInfoService : ISet_CarrierInfo
+    {
+        /// <summary>
+        /// Carriers by code, short name, name (part of it), state and entry time, each when set.
+        /// </summary>
+        public List<D_Set_CarrierInfoObject> GetCarrierInfoObjList(D_Set_CarrierInfoObject carrierInfo)
+        {
+            Filter filter = new Filter()
+                .Equal("CarriersCode", carrierInfo.CarriersCode)
+                .Equal("Abbreviation", carrierInfo.Abbreviation)
+                .Like("CarriersName", carrierInfo.CarriersName)
+                .Equal("State", carrierInfo.State)
+                .Between("OperateTime", carrierInfo.BeginTime, carrierInfo.EndTime);
+            return ObjectRows.Select<D_Set_CarrierInfoObject>("Set_CarrierInfo", filter, "ID");
+        }
+
+        /// <summary>
+        /// Adds the carrier: 2 when its code or name is taken already.
+        /// </summary>
+        public int InsertTra_CarrierInfo(D_Set_CarrierInfoObject traCarrierInfo)
+        {
+            if (Database.Query("SELECT 1 FROM Set_CarrierInfo WHERE CarriersName = @p0 OR (@p1 IS NOT NULL AND CarriersCode = @p1)",
+                traCarrierInfo.CarriersName, traCarrierInfo.CarriersCode).Rows.Count > 0)
+                return 2;
+            ObjectRows.Insert("Set_CarrierInfo", traCarrierInfo, "ID");
+            return 0;
+        }
+
+        public int UpdateTra_CarrierInfo(D_Set_CarrierInfoObject traCarrierInfo)
+        {
+            return ObjectRows.Update("Set_CarrierInfo", traCarrierInfo, "ID", traCarrierInfo.ID) == 1 ? 0 : -1;
+        }
+
+        /// <summary>
+        /// Price segments by carrier name (part of it), places, charging type and entry time, each when set.
+        /// </summary>
+        public List<SetCarrierspriceObject> SearchCarriersPrice(SetCarrierspriceObject searchEntity)
+        {
+            Filter filter = new Filter()
+                .Like("Carriersname", searchEntity.Carriersname)
+                .Equal("Stateplace", searchEntity.Stateplace)
+                .Equal("Endplace", searchEntity.Endplace)
+                .Equal("Pricetype", searchEntity.Pricetype)
+                .Between("Writetime", searchEntity.Time1, searchEntity.Time2);
+            return ObjectRows.Select<SetCarrierspriceObject>("Set_CarriersPrice", filter, "Id");
+        }
+
+        /// <summary>
+        /// Saves the segments, each stamped with the time of entry.
+        /// </summary>
+        public int InsertCarriersSetPrice(List<SetCarrierspriceObject> cPriceObj)
+        {
+            foreach (SetCarrierspriceObject price in cPriceObj)
+            {
+                price.Writetime = DateTime.Now;
+                ObjectRows.Insert("Set_CarriersPrice", price, "Id");
+            }
+            return 0;
+        }
+
+        public int UpdateCarriersSetPrice(SetCarrierspriceObject cPriceObj)
+        {
+            return ObjectRows.Update("Set_CarriersPrice", cPriceObj, "Id", cPriceObj.Id, "Writetime") == 1 ? 0 : -1;
+        }
+    }
+}

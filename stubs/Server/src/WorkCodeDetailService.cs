@@ -1,0 +1,116 @@
+// Stand-in for the application server: waybill details and their operation trail (tables
+// MisWorkcodeinfo and MisOperationstatus) and the pay orders of waybills (table PayOrder).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Common.DataContract.EXP;
+using Common.DataContract.Exp;
+using Common.DataSet.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public partial class WorkCodeDetailService : IWorkCodeDetail
+    {
+        /// <summary>
+        /// The waybill WorkCode, or the waybills (or orders, IsLikeOrderCode "0") of the list Workcode.
+        /// </summary>
+        private static Filter WaybillFilter(MisWorkcodeinfoObject searchObject)
+        {
+            return new Filter()
+                .Equal("WORKCODE", searchObject.WorkCode)
+                .In(searchObject.IsLikeOrderCode == "0" ? "ORDER_CODE" : "WORKCODE", searchObject.Workcode);
+        }
+
+        public WorkCodeDetailResult SearchWorkCodeInfo(MisWorkcodeinfoObject searchObject)
+        {
+            Filter filter = WaybillFilter(searchObject);
+            WorkCodeDetailResult result = new WorkCodeDetailResult();
+            result.DataSetData = new WorkCodeDetail_DS();
+            DataTable rows = Database.Query("SELECT * FROM MisWorkcodeinfo" + filter.Where + " ORDER BY WORKCODE", filter.Values.ToArray());
+            TypedRows.Fill(rows, result.DataSetData.Tables["WorkCodeDetaildt"]);
+            result.RowCount = rows.Rows.Count;
+            return result;
+        }
+
+        /// <summary>
+        /// The waybill and the operations done on it, oldest first.
+        /// </summary>
+        public WorkCodeDetailInfoObject SearchWorkCodeFlowInfo(MisWorkcodeinfoObject searchObj)
+        {
+            WorkCodeDetailInfoObject result = new WorkCodeDetailInfoObject();
+            Filter filter = WaybillFilter(searchObj);
+            DataTable waybills = Database.Query("SELECT * FROM MisWorkcodeinfo" + filter.Where, filter.Values.ToArray());
+            if (waybills.Rows.Count == 0)
+                return result;
+            DataRow waybill = waybills.Rows[0];
+            result.WorkCodeInfo.WorkCode = waybill["WORKCODE"].ToString();
+            result.WorkCodeInfo.Workcode = waybill["WORKCODE"].ToString();
+            TypedRows.Fill(Database.Query("SELECT * FROM MisOperationstatus WHERE workcode = @p0 ORDER BY OPERATION_TIME", waybill["WORKCODE"].ToString()),
+                result.OperateInfo.Tables["MisOperationstatus"]);
+            return result;
+        }
+
+        /// <summary>
+        /// The waybills of the companies and time range with the pay order entered for each (registered or not).
+        /// </summary>
+        public List<PayOrderSearchObject> GetPayList(PayOrderSearchObject objQuery)
+        {
+            Filter filter = new Filter()
+                .In("w.WRITE_UNIT", objQuery.OpenCompanyStr)
+                .Between("w.RECEIVE_TIME", objQuery.OpenStartTime, objQuery.OpenEndTime)
+                .Equal("w.WORKCODE", objQuery.WayCode)
+                .Equal("p.PayCode", objQuery.PayCode)
+                .Like("p.PayName", objQuery.PayName);
+            string where = filter.Where;
+            if (objQuery.InputState == "已登记" || objQuery.InputState == "未登记")
+            {
+                where += (where == "" ? " WHERE " : " AND ") + "p.WayCode IS " + (objQuery.InputState == "已登记" ? "NOT NULL" : "NULL");
+            }
+            DataTable rows = Database.Query("SELECT w.WORKCODE, w.RECEIVE_TIME, w.WRITE_UNIT, w.REPL_COST, p.* FROM MisWorkcodeinfo w LEFT JOIN PayOrder p ON p.WayCode = w.WORKCODE"
+                + where + " ORDER BY w.WORKCODE", filter.Values.ToArray());
+            List<PayOrderSearchObject> list = new List<PayOrderSearchObject>();
+            foreach (DataRow row in rows.Rows)
+            {
+                bool registered = row["WayCode"] != DBNull.Value;
+                list.Add(new PayOrderSearchObject
+                {
+                    WayCode = row["WORKCODE"].ToString(),
+                    OpenTime = row["RECEIVE_TIME"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(row["RECEIVE_TIME"]),
+                    OpenCompanyStr = row["WRITE_UNIT"].ToString(),
+                    PayCode = row["PayCode"] as string,
+                    PayType = row["PayType"] as string,
+                    PayName = row["PayName"] as string,
+                    PayRemark = row["PayRemark"] as string,
+                    PayPath = row["PayPath"] as string,
+                    PayKHH = row["PayKHH"] as string,
+                    PayTel = row["PayTel"] as string,
+                    PayFee = Convert.ToDecimal(registered ? row["PayFee"] : row["REPL_COST"] == DBNull.Value ? 0 : row["REPL_COST"]),
+                    InputState = registered ? "已登记" : "未登记",
+                    InUserID = row["InUserID"] as string,
+                    InUserName = row["InUserName"] as string,
+                    InCompanyName = row["InCompanyName"] as string,
+                    InDateTime = row["InDateTime"] as string,
+                });
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Registers the pay order of each waybill (a new one replaces the one before).
+        /// </summary>
+        public int SavePayList(List<PayOrderSearchObject> objList)
+        {
+            foreach (PayOrderSearchObject pay in objList)
+            {
+                Database.Execute("DELETE FROM PayOrder WHERE WayCode = @p0", pay.WayCode);
+                Database.Execute("INSERT INTO PayOrder (WayCode, PayCode, PayType, PayName, PayRemark, PayPath, PayFee, PayKHH, PayTel, InUserID, InUserName, InCompanyName, InDateTime)"
+                    + " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12)",
+                    pay.WayCode, pay.PayCode, pay.PayType, pay.PayName, pay.PayRemark, pay.PayPath, pay.PayFee, pay.PayKHH, pay.PayTel,
+                    pay.InUserID, pay.InUserName, pay.InCompanyName, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            }
+            return 0;
+        }
+    }
+}

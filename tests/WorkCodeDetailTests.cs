@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Client;
+using Common.DataContract.EXP;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Parts 066 and 154: the waybill flow search and the pay orders of waybills, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class WorkCodeDetailTests
+    {
+        private static object Field(Form form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void TheFlowSearchShowsTheWaybillsTyped()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(Client.Exp.WorkCodeFlow.frm_WorkCodeFlow));
+                CarrierInfoManagementTests.Find<Control>(form, "txtWorkCodes").Text = "660000000002\r\n660000000001";
+                CarrierInfoManagementTests.Call(form, "BtnOneSearchClick", null, EventArgs.Empty);
+                GridView grid = (GridView)Field(form, "gvWorkCodeInfo");
+                Assert.Equal(2, grid.RowCount);
+                Assert.Equal("660000000001", grid.GetRowCellValue(0, "WORKCODE"));
+                Assert.Equal("普通运单", grid.GetRowCellValue(0, "WORKCODE_TYPE"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void APayOrderRegisteredForAWaybillIsShownRegistered()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(Client.Exp.PayOrderSearch.frm_PayOrderSearch));
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpWriteTimeStart").Value = new DateTime(2026, 1, 6);
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpWriteTimeEnd").Value = new DateTime(2026, 1, 6, 23, 59, 0);
+                CarrierInfoManagementTests.Find<Control>(form, "txt_WayBillCode").Text = "660000000002";
+                CarrierInfoManagementTests.Call(form, "btnSearch_Click", null, EventArgs.Empty);
+                var list = (List<PayOrderSearchObject>)Field(form, "ObjList");
+                PayOrderSearchObject pay = Assert.Single(list);
+                Assert.Equal("未登记", pay.InputState);
+                Assert.Equal(150m, pay.PayFee);
+
+                // A ticked row lacking its account is refused; filled in, it is saved and shown again registered.
+                pay.Check = true;
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                CarrierInfoManagementTests.Call(form, "btn_Save_Click", null, EventArgs.Empty);
+                Assert.Equal(0, Server.Database.Query("SELECT * FROM PayOrder WHERE WayCode = @p0", "660000000002").Rows.Count);
+                pay.PayCode = "6222000011112222";
+                pay.PayType = "个人";
+                pay.PayName = "丙客户";
+                pay.PayRemark = "货款";
+                pay.PayPath = "银行";
+                pay.PayKHH = "102100000000";
+                pay.PayTel = "13800000660";
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                CarrierInfoManagementTests.Call(form, "btn_Save_Click", null, EventArgs.Empty);
+                pay = Assert.Single((List<PayOrderSearchObject>)Field(form, "ObjList"));
+                Assert.Equal("已登记", pay.InputState);
+                Assert.Equal("丙客户", pay.PayName);
+                form.Close();
+            }
+        }
+    }
+}
