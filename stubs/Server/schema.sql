@@ -33,3 +33,5 @@ CREATE TABLE Set_CarriersPrice (Id INTEGER PRIMARY KEY, Carrierscode INTEGER, Ca
 CREATE TABLE PayOrder (WayCode TEXT, PayCode TEXT, PayType TEXT, PayName TEXT, PayRemark TEXT, PayPath TEXT, PayFee REAL, PayKHH TEXT, PayTel TEXT, InUserID TEXT, InUserName TEXT, InCompanyName TEXT, InDateTime TEXT);
 -- part 137 (contract of part 066): the money registered for a cash-on-delivery waybill.
 CREATE TABLE CodRegister (WayCode TEXT, SFee REAL, OtherFee REAL, SumFee REAL, PayOutName TEXT, Receiver TEXT, InUserID TEXT, InUserName TEXT, InCompanyName TEXT, InTime DATETIME, DeliveryState TEXT);
+-- part 010: the customers' price segments (the other columns are the data contract's members).
+CREATE TABLE Set_CustomerPrice (ID INTEGER PRIMARY KEY, CustomerID INTEGER, CustomerName TEXT, Origin TEXT, destin TEXT, Pricetype TEXT, MinPrice REAL, SubStart REAL, SubEnd REAL, SubPrice REAL, Effectivedate REAL, State INTEGER, Note TEXT, OperateTime DATETIME);

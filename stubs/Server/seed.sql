@@ -141,3 +141,12 @@ INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, ORDER_CODE, GOODS_NAME, GOODS_NU
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, ORDER_CODE, GOODS_NAME, GOODS_NUM, GOODS_WEIGHT, REPL_COST, GET_PERSON, GET_CITY, CILIEN_NAME, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, WORKCODE_TYPE, DSTATE) VALUES (66002, '660000000002', 'DD66002', '衣服', 2, 3.0, 150, '孙八', '上海', '丙客户', 1, 1000, '2026-01-06 10:00:00', 0, '0');
 INSERT INTO MisOperationstatus (OS_ID, WORK_ID, workcode, OPERATION_NAME, OPERATION_UNIT, OPERATION_UNITNAME, OPERATION_TIME, OPERATION_TYPE, DSTATE) VALUES (66001, 66001, '660000000001', '收件', 1, '总部', '2026-01-06 09:00:00', 0, '0');
 INSERT INTO MisOperationstatus (OS_ID, WORK_ID, workcode, OPERATION_NAME, OPERATION_UNIT, OPERATION_UNITNAME, OPERATION_TIME, OPERATION_TYPE, DSTATE) VALUES (66002, 66001, '660000000001', '发件', 1, '总部', '2026-01-06 18:00:00', 2, '0');
+
+-- part 010: a customer and its two price segments from Shanghai to Beijing.
+INSERT INTO CrmBasic (CLIENT_NUM, CLIENT_NAME, SHORT_NAME, BELONG_UNIT, ADDRESS, CONTACTS, MOBILE, PHONE, DSTATE, WRITE_CODE, WRITE_UNIT, WRITE_TIME) VALUES (10001, '丁贸易公司', '丁贸易', 1, '上海市徐汇区三号路', '丁一', '13800010001', '021-10001', '0', 1000, 1, '2026-01-07 09:00:00');
+INSERT INTO Set_CustomerPrice (ID, CustomerID, CustomerName, Origin, destin, Pricetype, MinPrice, SubStart, SubEnd, SubPrice, Effectivedate, State, Note, OperateTime) VALUES (1, 10001, '丁贸易公司', '上海', '北京', '0', 10, 0, 10, 2, 2, 0, '', '2026-01-07 09:00:00');
+INSERT INTO Set_CustomerPrice (ID, CustomerID, CustomerName, Origin, destin, Pricetype, MinPrice, SubStart, SubEnd, SubPrice, Effectivedate, State, Note, OperateTime) VALUES (2, 10001, '丁贸易公司', '上海', '北京', '0', 10, 10, 100, 1.5, 2, 0, '', '2026-01-07 09:00:00');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1001, '运单号', 'WORKCODE', 'string', '20', '0', '0', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1002, '收件人', 'GET_PERSON', 'string', '50', '0', '0', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1003, '收件地址', 'GET_ADDRESS', 'string', '200', '0', '0', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1004, '重量', 'GOODS_WEIGHT', 'decimal', '10', '1', '2', '0');

@@ -25,8 +25,8 @@ namespace Server
         {
             Filter filter = new Filter().In("WORKCODE", misGarbage.WorkCodes);
             if (misGarbage.WorkCodeLong != null && misGarbage.Symbol != null && Symbols.ContainsKey(misGarbage.Symbol))
-                filter.Add("LENGTH(WORKCODE) " + Symbols[misGarbage.Symbol] + " @p{0}", misGarbage.WorkCodeLong);
-            DataTable rows = Database.Query("SELECT * FROM MisWorkcodeinfo" + filter.Where + " ORDER BY WORKCODE", filter.Values.ToArray());
+                filter.Add("LENGTH(WORKCODE) " + Symbols[misGarbage.Symbol] + " {0}", misGarbage.WorkCodeLong);
+            DataTable rows = Database.Query("SELECT * FROM MisWorkcodeinfo" + filter.Sql + " ORDER BY WORKCODE", filter.Values);
             return rows.Rows.Cast<DataRow>().Select(row => new MisGarbageClearObject
             {
                 WorkId = row["WORK_ID"].ToString(),
@@ -49,10 +49,10 @@ namespace Server
         public int DeleteWorkCode(MisGarbageClearObject misGarbage)
         {
             Filter filter = new Filter().In("WORK_ID", misGarbage.WorkId);
-            if (filter.Values.Count == 0)
+            if (filter.Values.Length == 0)
                 return -1;
-            Database.Execute("DELETE FROM MisOperationstatus" + filter.Where, filter.Values.ToArray());
-            Database.Execute("DELETE FROM MisWorkcodeinfo" + filter.Where, filter.Values.ToArray());
+            Database.Execute("DELETE FROM MisOperationstatus" + filter.Sql, filter.Values);
+            Database.Execute("DELETE FROM MisWorkcodeinfo" + filter.Sql, filter.Values);
             return 0;
         }
     }

@@ -138,7 +138,7 @@ namespace Server
         public static List<T> Select<T>(string table, Filter filter, string orderBy) where T : new()
         {
             Ensure(table, typeof(T));
-            DataTable rows = Database.Query("SELECT * FROM \"" + table + "\"" + filter.Where + (orderBy == null ? "" : " ORDER BY " + orderBy), filter.Values.ToArray());
+            DataTable rows = Database.Query("SELECT * FROM \"" + table + "\"" + filter.Sql + (orderBy == null ? "" : " ORDER BY " + orderBy), filter.Values);
             var members = Members(typeof(T)).ToList();
             var list = new List<T>();
             foreach (DataRow row in rows.Rows)
@@ -154,99 +154,6 @@ namespace Server
                 list.Add(o);
             }
             return list;
-        }
-    }
-
-    public static class TypedRows
-    {
-        /// <summary>
-        /// Copies the rows into the typed table, column by column name (the others stay empty).
-        /// </summary>
-        public static void Fill(DataTable from, DataTable to)
-        {
-            foreach (DataRow row in from.Rows)
-            {
-                DataRow r = to.NewRow();
-                foreach (DataColumn c in to.Columns)
-                {
-                    if (from.Columns.Contains(c.ColumnName) && row[c.ColumnName] != DBNull.Value)
-                        r[c] = c.DataType == typeof(string) ? row[c.ColumnName].ToString() : Convert.ChangeType(row[c.ColumnName], c.DataType);
-                }
-                to.Rows.Add(r);
-            }
-        }
-    }
-
-    /// <summary>
-    /// A WHERE clause built from the conditions whose value the caller set (@p0, @p1, ...).
-    /// </summary>
-    public class Filter
-    {
-        private readonly List<string> conditions = new List<string>();
-        public readonly List<object> Values = new List<object>();
-
-        /// <summary>
-        /// column = value, when the value is set.
-        /// </summary>
-        public Filter Equal(string column, object value)
-        {
-            return Add(Quote(column) + " = @p{0}", value);
-        }
-
-        /// <summary>
-        /// column contains the text, when it is set.
-        /// </summary>
-        public Filter Like(string column, string value)
-        {
-            return Add(Quote(column) + " LIKE @p{0}", string.IsNullOrEmpty(value) ? null : "%" + value + "%");
-        }
-
-        /// <summary>
-        /// column &gt;= from and column &lt;= to, each when set.
-        /// </summary>
-        public Filter Between(string column, object from, object to)
-        {
-            Add(Quote(column) + " >= @p{0}", from);
-            return Add(Quote(column) + " <= @p{0}", to);
-        }
-
-        /// <summary>
-        /// column is one of the comma-separated values, when they are set.
-        /// </summary>
-        public Filter In(string column, string values)
-        {
-            if (string.IsNullOrEmpty(values))
-                return this;
-            string[] items = values.Split(',').Select(v => v.Trim().Trim('\'')).Where(v => v != "").ToArray();
-            conditions.Add(Quote(column) + " IN (" + string.Join(", ", items.Select((v, i) => "@p" + (Values.Count + i))) + ")");
-            Values.AddRange(items);
-            return this;
-        }
-
-        /// <summary>
-        /// A condition of its own with one value ({0} is the value's number), when the value is set.
-        /// </summary>
-        public Filter Add(string condition, object value)
-        {
-            if (value == null)
-                return this;
-            conditions.Add(string.Format(condition, Values.Count));
-            Values.Add(value);
-            return this;
-        }
-
-        /// <summary>
-        /// "t.C" as t."C", "C" as "C".
-        /// </summary>
-        private static string Quote(string column)
-        {
-            int dot = column.IndexOf('.');
-            return dot < 0 ? "\"" + column + "\"" : column.Substring(0, dot + 1) + "\"" + column.Substring(dot + 1) + "\"";
-        }
-
-        public string Where
-        {
-            get { return conditions.Count == 0 ? "" : " WHERE " + string.Join(" AND ", conditions); }
         }
     }
 }

@@ -16,10 +16,10 @@ namespace Server
         public List<D_Set_CarrierInfoObject> GetCarrierInfoObjList(D_Set_CarrierInfoObject carrierInfo)
         {
             Filter filter = new Filter()
-                .Equal("CarriersCode", carrierInfo.CarriersCode)
-                .Equal("Abbreviation", carrierInfo.Abbreviation)
+                .Eq("CarriersCode", carrierInfo.CarriersCode)
+                .Eq("Abbreviation", carrierInfo.Abbreviation)
                 .Like("CarriersName", carrierInfo.CarriersName)
-                .Equal("State", carrierInfo.State)
+                .Eq("State", carrierInfo.State)
                 .Between("OperateTime", carrierInfo.BeginTime, carrierInfo.EndTime);
             return ObjectRows.Select<D_Set_CarrierInfoObject>("Set_CarrierInfo", filter, "ID");
         }
@@ -48,9 +48,9 @@ namespace Server
         {
             Filter filter = new Filter()
                 .Like("Carriersname", searchEntity.Carriersname)
-                .Equal("Stateplace", searchEntity.Stateplace)
-                .Equal("Endplace", searchEntity.Endplace)
-                .Equal("Pricetype", searchEntity.Pricetype)
+                .Eq("Stateplace", searchEntity.Stateplace)
+                .Eq("Endplace", searchEntity.Endplace)
+                .Eq("Pricetype", searchEntity.Pricetype)
                 .Between("Writetime", searchEntity.Time1, searchEntity.Time2);
             return ObjectRows.Select<SetCarrierspriceObject>("Set_CarriersPrice", filter, "Id");
         }

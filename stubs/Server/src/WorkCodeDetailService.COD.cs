@@ -19,13 +19,13 @@ namespace Server
             Filter filter = new Filter()
                 .In("w.WRITE_UNIT", param.OpenCompanyStr)
                 .Between(param.OpenTimeType == 1 ? "c.InTime" : "w.RECEIVE_TIME", param.OpenStartTime, param.OpenEndTime)
-                .Equal("w.WORKCODE", param.WayCode)
-                .Add("IFNULL(c.DeliveryState, '0') = @p{0}", param.DeliveryState == null ? null : param.DeliveryState == "已派送" ? "1" : "0");
-            string where = filter.Where + (filter.Where == "" ? " WHERE " : " AND ") + "w.REPL_COST > 0";
+                .Eq("w.WORKCODE", param.WayCode)
+                .Eq("IFNULL(c.DeliveryState, '0')", param.DeliveryState == null ? null : param.DeliveryState == "已派送" ? "1" : "0");
+            string where = filter.Sql + (filter.Sql == "" ? " WHERE " : " AND ") + "w.REPL_COST > 0";
             if (param.InputState == "已登记" || param.InputState == "未登记")
                 where += " AND c.PayOutName IS " + (param.InputState == "已登记" ? "NOT NULL" : "NULL");
             DataTable rows = Database.Query("SELECT w.WORKCODE, w.RECEIVE_TIME, w.WRITE_UNIT, w.REPL_COST, w.CILIEN_NAME, w.GET_PERSON, c.* FROM MisWorkcodeinfo w"
-                + " LEFT JOIN CodRegister c ON c.WayCode = w.WORKCODE" + where + " ORDER BY w.WORKCODE", filter.Values.ToArray());
+                + " LEFT JOIN CodRegister c ON c.WayCode = w.WORKCODE" + where + " ORDER BY w.WORKCODE", filter.Values);
             List<CODSearchObject> list = new List<CODSearchObject>();
             foreach (DataRow row in rows.Rows)
             {

@@ -19,7 +19,7 @@ namespace Server
         private static Filter WaybillFilter(MisWorkcodeinfoObject searchObject)
         {
             return new Filter()
-                .Equal("WORKCODE", searchObject.WorkCode)
+                .Eq("WORKCODE", searchObject.WorkCode)
                 .In(searchObject.IsLikeOrderCode == "0" ? "ORDER_CODE" : "WORKCODE", searchObject.Workcode);
         }
 
@@ -28,8 +28,8 @@ namespace Server
             Filter filter = WaybillFilter(searchObject);
             WorkCodeDetailResult result = new WorkCodeDetailResult();
             result.DataSetData = new WorkCodeDetail_DS();
-            DataTable rows = Database.Query("SELECT * FROM MisWorkcodeinfo" + filter.Where + " ORDER BY WORKCODE", filter.Values.ToArray());
-            TypedRows.Fill(rows, result.DataSetData.Tables["WorkCodeDetaildt"]);
+            DataTable rows = Database.Query("SELECT * FROM MisWorkcodeinfo" + filter.Sql + " ORDER BY WORKCODE", filter.Values);
+            Rows.Copy(rows, result.DataSetData.Tables["WorkCodeDetaildt"]);
             result.RowCount = rows.Rows.Count;
             return result;
         }
@@ -41,13 +41,13 @@ namespace Server
         {
             WorkCodeDetailInfoObject result = new WorkCodeDetailInfoObject();
             Filter filter = WaybillFilter(searchObj);
-            DataTable waybills = Database.Query("SELECT * FROM MisWorkcodeinfo" + filter.Where, filter.Values.ToArray());
+            DataTable waybills = Database.Query("SELECT * FROM MisWorkcodeinfo" + filter.Sql, filter.Values);
             if (waybills.Rows.Count == 0)
                 return result;
             DataRow waybill = waybills.Rows[0];
             result.WorkCodeInfo.WorkCode = waybill["WORKCODE"].ToString();
             result.WorkCodeInfo.Workcode = waybill["WORKCODE"].ToString();
-            TypedRows.Fill(Database.Query("SELECT * FROM MisOperationstatus WHERE workcode = @p0 ORDER BY OPERATION_TIME", waybill["WORKCODE"].ToString()),
+            Rows.Copy(Database.Query("SELECT * FROM MisOperationstatus WHERE workcode = @p0 ORDER BY OPERATION_TIME", waybill["WORKCODE"].ToString()),
                 result.OperateInfo.Tables["MisOperationstatus"]);
             return result;
         }
@@ -60,16 +60,16 @@ namespace Server
             Filter filter = new Filter()
                 .In("w.WRITE_UNIT", objQuery.OpenCompanyStr)
                 .Between("w.RECEIVE_TIME", objQuery.OpenStartTime, objQuery.OpenEndTime)
-                .Equal("w.WORKCODE", objQuery.WayCode)
-                .Equal("p.PayCode", objQuery.PayCode)
+                .Eq("w.WORKCODE", objQuery.WayCode)
+                .Eq("p.PayCode", objQuery.PayCode)
                 .Like("p.PayName", objQuery.PayName);
-            string where = filter.Where;
+            string where = filter.Sql;
             if (objQuery.InputState == "已登记" || objQuery.InputState == "未登记")
             {
                 where += (where == "" ? " WHERE " : " AND ") + "p.WayCode IS " + (objQuery.InputState == "已登记" ? "NOT NULL" : "NULL");
             }
             DataTable rows = Database.Query("SELECT w.WORKCODE, w.RECEIVE_TIME, w.WRITE_UNIT, w.REPL_COST, p.* FROM MisWorkcodeinfo w LEFT JOIN PayOrder p ON p.WayCode = w.WORKCODE"
-                + where + " ORDER BY w.WORKCODE", filter.Values.ToArray());
+                + where + " ORDER BY w.WORKCODE", filter.Values);
             List<PayOrderSearchObject> list = new List<PayOrderSearchObject>();
             foreach (DataRow row in rows.Rows)
             {

@@ -1,0 +1,92 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.ClientSearch;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 010: customers and their price segments, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ClientSearchTests
+    {
+        [Fact]
+        public void TheCustomerSearchShowsTheSeededCustomer()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_CrmBasicSearch));
+                CarrierInfoManagementTests.Find<Client.Exp.ShareClass.ClientControl1>(form, "ucClientName").ClientName = "丁贸易";
+                CarrierInfoManagementTests.Call(form, "BtnSearchArrayClick", null, EventArgs.Empty);
+                var grid = (DevExpress.XtraGrid.GridControl)form.GetType().GetField("gridInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("丁贸易公司", row["CLIENT_NAME"]);
+                Assert.Equal("正常", row["DSTATE"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ACustomerNeedsAFreeNameAndIsSavedUnderANewNumber()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_CrmBasicAddOrUpdate));
+                CarrierInfoManagementTests.Find<Control>(form, "txtClientName").Text = "丁贸易公司";
+                CarrierInfoManagementTests.Find<Control>(form, "txtShortName").Text = "戊";
+                CarrierInfoManagementTests.Find<Control>(form, "txtContacts").Text = "戊一";
+                CarrierInfoManagementTests.Find<Control>(form, "txtMobile").Text = "13800010002";
+                CarrierInfoManagementTests.Find<Control>(form, "txtAddress").Text = "上海市长宁区四号路";
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                CarrierInfoManagementTests.Call(form, "BtnClientBaseSaveClick", null, EventArgs.Empty);
+                Assert.Equal(1, Server.Database.Query("SELECT * FROM CrmBasic WHERE CLIENT_NAME = @p0", "丁贸易公司").Rows.Count);
+
+                CarrierInfoManagementTests.Find<Control>(form, "txtClientName").Text = "戊物流公司";
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                CarrierInfoManagementTests.Call(form, "BtnClientBaseSaveClick", null, EventArgs.Empty);
+                DataTable saved = Server.Database.Query("SELECT CLIENT_NUM, CONTACTS, WRITE_CODE FROM CrmBasic WHERE CLIENT_NAME = @p0", "戊物流公司");
+                Assert.Equal("戊一", saved.Rows.Cast<DataRow>().Single()["CONTACTS"]);
+                Assert.True(Convert.ToInt64(saved.Rows[0]["CLIENT_NUM"]) > 10001);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void APriceSegmentChangedInTheInputFormIsSavedAndShownAgain()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_CustomerCostSetSearch));
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpBeginTime").Value = new DateTime(2026, 1, 7);
+                CarrierInfoManagementTests.Call(form, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = CarrierInfoManagementTests.Find<DataGridView>(form, "dgvSet_CustomerPrice");
+                Assert.Equal(2, grid.Rows.Count);
+
+                AbnormalTypeTests.WhenOpen<frm_CustomerCostSetInput>(d =>
+                {
+                    Assert.Equal("1,2", d.txt_IDStr.Text);
+                    DataView tiers = (DataView)d.dgv1.DataSource;
+                    Assert.Equal(2, tiers.Count);
+                    tiers[1]["Price"] = 1.2m;
+                    CarrierInfoManagementTests.Call(d, "btn_Save_Click", null, EventArgs.Empty);
+                });
+                CarrierInfoManagementTests.Call(form, "dgvSet_CustomerPrice_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal(1.2m, grid.Rows[1].Cells["SubPrice"].Value);
+                Assert.Equal("重量", grid.Rows[1].Cells["Pricetype"].Value);
+                form.Close();
+            }
+        }
+    }
+}
