@@ -35,3 +35,5 @@ CREATE TABLE PayOrder (WayCode TEXT, PayCode TEXT, PayType TEXT, PayName TEXT, P
 CREATE TABLE CodRegister (WayCode TEXT, SFee REAL, OtherFee REAL, SumFee REAL, PayOutName TEXT, Receiver TEXT, InUserID TEXT, InUserName TEXT, InCompanyName TEXT, InTime DATETIME, DeliveryState TEXT);
 -- part 010: the customers' price segments (the other columns are the data contract's members).
 CREATE TABLE Set_CustomerPrice (ID INTEGER PRIMARY KEY, CustomerID INTEGER, CustomerName TEXT, Origin TEXT, destin TEXT, Pricetype TEXT, MinPrice REAL, SubStart REAL, SubEnd REAL, SubPrice REAL, Effectivedate REAL, State INTEGER, Note TEXT, OperateTime DATETIME);
+-- part 111 (contract of part 063): the goods returned to the sender registered for a waybill (DSTATE '1': cancelled).
+CREATE TABLE ReturnGoods (ID INTEGER PRIMARY KEY, WORK_ID INTEGER, WORKCODE TEXT, COMPANY_ID INTEGER, COMPANY_NAME TEXT, EMPLOYEE_CODE INTEGER, EMPLOYEE_NAME TEXT, WRITE_TIME DATETIME, DSTATE TEXT, UPDATE_UNIT INTEGER, UPDATE_TIME DATETIME);
