@@ -28,3 +28,14 @@ CREATE TABLE SET_DRIVERRELATIONUNIT (Id INTEGER PRIMARY KEY, Driverid INTEGER, U
 CREATE TABLE SetRoute (SR_ID INTEGER PRIMARY KEY);
 -- part 117: the export requests the statistics forms hand to the server.
 CREATE TABLE IF NOT EXISTS ExportServicercord (Id INTEGER PRIMARY KEY, Dstate TEXT, WriteCode INTEGER, WriteUnit INTEGER, WriteTime DATETIME, IsExp TEXT, UpdateTime DATETIME, Sqlstr TEXT, Filename TEXT);
+-- part 008: carriers and their price segments (the other columns are the data contracts' members).
+CREATE TABLE Set_CarrierInfo (ID INTEGER PRIMARY KEY, CarriersCode TEXT, CarriersName TEXT, Abbreviation TEXT, LinkMan TEXT, Phone TEXT, State INTEGER, OperateTime DATETIME);
+CREATE TABLE Set_CarriersPrice (Id INTEGER PRIMARY KEY, Carrierscode INTEGER, Carriersname TEXT, Stateplace TEXT, Endplace TEXT, Minprice REAL, Substate REAL, Subend REAL, Subprice REAL, Dstate TEXT, Remark TEXT, Pricetype TEXT, Effectivedate REAL, Writetime DATETIME);
+-- part 154: the pay order registered for a waybill.
+CREATE TABLE PayOrder (WayCode TEXT, PayCode TEXT, PayType TEXT, PayName TEXT, PayRemark TEXT, PayPath TEXT, PayFee REAL, PayKHH TEXT, PayTel TEXT, InUserID TEXT, InUserName TEXT, InCompanyName TEXT, InDateTime TEXT);
+-- part 137 (contract of part 066): the money registered for a cash-on-delivery waybill.
+CREATE TABLE CodRegister (WayCode TEXT, SFee REAL, OtherFee REAL, SumFee REAL, PayOutName TEXT, Receiver TEXT, InUserID TEXT, InUserName TEXT, InCompanyName TEXT, InTime DATETIME, DeliveryState TEXT);
+-- part 010: the customers' price segments (the other columns are the data contract's members).
+CREATE TABLE Set_CustomerPrice (ID INTEGER PRIMARY KEY, CustomerID INTEGER, CustomerName TEXT, Origin TEXT, destin TEXT, Pricetype TEXT, MinPrice REAL, SubStart REAL, SubEnd REAL, SubPrice REAL, Effectivedate REAL, State INTEGER, Note TEXT, OperateTime DATETIME);
+-- part 111 (contract of part 063): the goods returned to the sender registered for a waybill (DSTATE '1': cancelled).
+CREATE TABLE ReturnGoods (ID INTEGER PRIMARY KEY, WORK_ID INTEGER, WORKCODE TEXT, COMPANY_ID INTEGER, COMPANY_NAME TEXT, EMPLOYEE_CODE INTEGER, EMPLOYEE_NAME TEXT, WRITE_TIME DATETIME, DSTATE TEXT, UPDATE_UNIT INTEGER, UPDATE_TIME DATETIME);
