@@ -11,7 +11,6 @@ using Common.DataContract.EXP;
 using Common.DataContract.Exp;
 using Common.DataType.Pub;
 using Common.OperaContract.EXP;
-using Common.OperaContract.Exp;
 using Com.Alipay;
 using Client.Pub.ServiceProxyFactoryLib;
 using WxPayAPI.business;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.Exp;
 using Client.Pub;
-using Client.Exp.SystemSet.Controls;
 using Client.Exp.ShareClass;
 using DevExpress.XtraGrid.Columns;
 using System.Linq.Expressions;
