@@ -11,17 +11,13 @@ using Client.Pub.WinFormsUI;
 using Common.DataContract.EXP;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using Common.DataContract.CTM;
 using Common.DataSet.EXP;
-using Common.DataType.EXP;
 using Client.Exp.ShareClass.CacheTable;
 using Client.Exp.ShareClass;
 using System.Drawing.Printing;
 using System.IO;
 using Common.OperaContract.EXP;
-using Common.DataContract.PUB;
 using System.Reflection.Emit;
-using ClientMessage;
 
 namespace Client.Exp.ArriveScan
 {
@@ -59,6 +55,7 @@ namespace Client.Exp.ArriveScan
         /// </summary>
         private Workcode_DS.WorkCodesDataTable _workDt = new Workcode_DS.WorkCodesDataTable();
 
+        private AbnormalInfoObject _abnormalInfoObject;//异常记录
         private int _scanCount = 0;//合计数量
         private int _alreadyscanCount = 0;//已扫描数量
 

@@ -14,7 +14,6 @@ using Client.Pub;
 using Client.Pub.WinFormsUI.Forms;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
-using Common.OperaContract.Exp;
 
 namespace Client.Exp.ArriveScan
 {

@@ -7,7 +7,6 @@ using Client.Pub;
 using Client.Pub.ServiceProxyFactoryLib;
 using System.Data;
 using Common.DataContract.EXP;
-using Common.DataType.Lib;
 using Common.DataType.Pub;
 using Common.DataSet.Pub;
 using Common.OperaContract.EXP;
@@ -17,7 +16,6 @@ using Client.Exp.ShareClass.CacheTable;
 using Client.Exp.ShareClass.用户自定义控件;
 using DevComponents.DotNetBar.SuperGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Common.OperaContract.Lib;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using GridColumn = DevExpress.XtraGrid.Columns.GridColumn;
 

@@ -1202,7 +1202,7 @@ namespace Client.Exp.ArriveScan
             // workCodesBindingSource
             // 
             this.workCodesBindingSource.DataMember = "WorkCodes";
-            this.workCodesBindingSource.DataSource = typeof(Workcode_DS);
+            this.workCodesBindingSource.DataSource = typeof(Common.DataSet.EXP.Workcode_DS);
             // 
             // gridView1
             // 
@@ -1268,7 +1268,7 @@ namespace Client.Exp.ArriveScan
             // scanInfoBindingSource
             // 
             this.scanInfoBindingSource.DataMember = "ScanInfo";
-            this.scanInfoBindingSource.DataSource = typeof(ScanInfo_DS);
+            this.scanInfoBindingSource.DataSource = typeof(Common.DataSet.EXP.ScanInfo_DS);
             // 
             // dgvScanInfo
             // 
@@ -1597,7 +1597,7 @@ namespace Client.Exp.ArriveScan
             // 
             // scanInfoDataTableBindingSource
             // 
-            this.scanInfoDataTableBindingSource.DataSource = typeof(Client.Exp.ArriveScan.ScanInfo_DS.ScanInfoDataTable);
+            this.scanInfoDataTableBindingSource.DataSource = typeof(Common.DataSet.EXP.ScanInfo_DS.ScanInfoDataTable);
             // 
             // tabControl1
             // 

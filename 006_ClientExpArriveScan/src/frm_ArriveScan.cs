@@ -6,21 +6,16 @@ using System.Windows.Forms;
 using Client.Exp.ShareClass;
 using Client.Pub.Tools;
 using Common.DataContract.EXP;
-using Common.DataContract.EXP.SqlTabColumn;
-using Common.DataContract.EXP.Tables;
 using Common.DataSet.EXP;
 using Common.DataSet.Pub;
-using Common.DataType.Exp;
 using Common.OperaContract.EXP;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Client.Pub;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
-using Common.DataContract.EXP.SqliteTable;
 using FlexCell;
 using System.Data.SqlClient;
-using Common.OperaContract.MIS.MISOperaService;
 
 
 namespace Client.Exp.ArriveScan

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Common.DataContract.EXP;
+using Common.DataType.Base;
 using Client.Pub.ServiceProxyFactoryLib;
 using Common.OperaContract.EXP;
 using Client.Pub.Tools;

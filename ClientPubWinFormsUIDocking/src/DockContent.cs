@@ -14,5 +14,10 @@ namespace Client.Pub.WinFormsUI.Docking
         /// The caption of the form's tab in the main window.
         /// </summary>
         public string TabText { get; set; }
+
+        /// <summary>
+        /// Whether closing the docked tab only hides the form; kept for the forms that set it.
+        /// </summary>
+        public bool HideOnClose { get; set; }
     }
 }
