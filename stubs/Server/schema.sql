@@ -39,3 +39,6 @@ CREATE TABLE CodRegister (WayCode TEXT, SFee REAL, OtherFee REAL, SumFee REAL, P
 CREATE TABLE Set_CustomerPrice (ID INTEGER PRIMARY KEY, CustomerID INTEGER, CustomerName TEXT, Origin TEXT, destin TEXT, Pricetype TEXT, MinPrice REAL, SubStart REAL, SubEnd REAL, SubPrice REAL, Effectivedate REAL, State INTEGER, Note TEXT, OperateTime DATETIME);
 -- part 111 (contract of part 063): the goods returned to the sender registered for a waybill (DSTATE '1': cancelled).
 CREATE TABLE ReturnGoods (ID INTEGER PRIMARY KEY, WORK_ID INTEGER, WORKCODE TEXT, COMPANY_ID INTEGER, COMPANY_NAME TEXT, EMPLOYEE_CODE INTEGER, EMPLOYEE_NAME TEXT, WRITE_TIME DATETIME, DSTATE TEXT, UPDATE_UNIT INTEGER, UPDATE_TIME DATETIME);
+-- part 011, 065: the waybills and their interceptions.
+CREATE TABLE MisWorkcodeinfo (WORK_ID INTEGER PRIMARY KEY, WORKCODE TEXT);
+CREATE TABLE MisIntercept (MI_ID INTEGER PRIMARY KEY, WORK_ID INTEGER);
