@@ -25,6 +25,18 @@ namespace Server
             return this;
         }
 
+        /// <summary>
+        /// Adds "column IN (@pN, ...)" when there are values.
+        /// </summary>
+        public Conditions In(string column, IEnumerable<object> values)
+        {
+            var list = values.ToList();
+            if (list.Count == 0) return this;
+            parts.Add(column + " IN (" + string.Join(", ", list.Select((v, i) => "@p" + (Values.Count + i))) + ")");
+            Values.AddRange(list);
+            return this;
+        }
+
         public string Where
         {
             get { return parts.Count == 0 ? "" : " WHERE " + string.Join(" AND ", parts); }
