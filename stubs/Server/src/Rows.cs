@@ -37,6 +37,15 @@ namespace Server
             return this;
         }
 
+        /// <summary>
+        /// Adds a condition with no value.
+        /// </summary>
+        public Conditions Add(string condition)
+        {
+            parts.Add(condition);
+            return this;
+        }
+
         public string Where
         {
             get { return parts.Count == 0 ? "" : " WHERE " + string.Join(" AND ", parts); }

@@ -1,0 +1,51 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.SendPayment;
+using Xunit;
+using static Tests.AbnormalTypeTests;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 090: the freight collected at sending, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class SendPaymentTests
+    {
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void WaybillsAreFoundByNumberAndByWriteTimeAndSignState()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_SendPayment));
+                var grid = Find<DevExpress.XtraGrid.GridControl>(form, "gcInfo");
+                Answer(DialogResult.OK);
+                Find<Button>(form, "btnSearchByWorkcode").PerformClick();
+                Assert.Null(grid.DataSource);
+
+                Find<TextBox>(form, "txtWorkCodes").Text = "P900001";
+                Find<Button>(form, "btnSearchByWorkcode").PerformClick();
+                DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("已签收", row["SIGN_TYPE"]);
+                Assert.Equal("现金", row["SETTLEMENTWAY"]);
+
+                Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 1);
+                Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 31);
+                Find<ComboBox>(form, "cboSignState").Text = "未签收";
+                Find<Button>(form, "btnSearch").PerformClick();
+                Assert.Equal("P900002", ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single()["WORKCODE"]);
+                form.Close();
+            }
+        }
+    }
+}
