@@ -101,3 +101,9 @@ INSERT INTO SendPanymentDetails (WORK_ID, WORKCODE, SETTLEMENTWAY, SIGN_TYPE, WR
 -- The traces of one waybill: its pickup and its sending scan.
 INSERT INTO MisOperatingTraces (OT_ID, OPCODE, WRITECODE, WRITEUNIT, WRITETIME, OPLINK) VALUES (4601, 'P460001', 1000, 2, '2026-01-05 08:00:00', '收件扫描');
 INSERT INTO MisOperatingTraces (OT_ID, OPCODE, WRITECODE, WRITEUNIT, WRITETIME, OPLINK) VALUES (4602, 'P460001', 2101, 2, '2026-01-05 18:00:00', '发件扫描');
+
+-- part 095
+-- Two delivery charge models with their client charges; the Shanghai branch uses the first.
+INSERT INTO NetDeliverychargesmode (DCM_ID, MODELNAME, CLIENT_NUM, CLIENT_NAME, SUCCEED_COST, FAILLED_COST, DSTATE) VALUES (9501, '标准派费', 9001, '星光贸易', 1.5, 0.5, '0');
+INSERT INTO NetDeliverychargesmode (DCM_ID, MODELNAME, CLIENT_NUM, CLIENT_NAME, SUCCEED_COST, FAILLED_COST, DSTATE) VALUES (9502, '优惠派费', 9001, '星光贸易', 1.0, 0.3, '0');
+INSERT INTO NetDeliverychargesset (DCS_ID, MODELNAME, COMPANY_ID, DSTATE) VALUES (9501, '标准派费', 2, '0');
