@@ -24,7 +24,7 @@ namespace Server
             ResultPageMisOperatingTraces result = new ResultPageMisOperatingTraces();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MisOperatingTraces" + c.Where, c.Array).Rows[0][0]);
             result.DataSetData = new MisOperatingTraces_DS();
-            Rows.Copy(Database.Query("SELECT * FROM MisOperatingTraces" + c.Where + " ORDER BY WRITETIME, OT_ID" + (obj.rowcount > 0 ? " LIMIT " + obj.rowcount : ""), c.Array),
+            Store.Copy(Database.Query("SELECT * FROM MisOperatingTraces" + c.Where + " ORDER BY WRITETIME, OT_ID" + (obj.rowcount > 0 ? " LIMIT " + obj.rowcount : ""), c.Array),
                 result.DataSetData.MisOperatingTraces);
             return result;
         }

@@ -28,7 +28,7 @@ namespace Server
             }
             ResultPageMisPack result = new ResultPageMisPack();
             result.DataSetData = new MisPack_DS();
-            Rows.Copy(Database.Query("SELECT * FROM MisPack" + c.Where + " ORDER BY PACKID" + Rows.Page(misPack.page, misPack.pagecount), c.Array), result.DataSetData.MisPack);
+            Store.Copy(Database.Query("SELECT * FROM MisPack" + c.Where + " ORDER BY PACKID" + Store.Page(misPack.page, misPack.pagecount), c.Array), result.DataSetData.MisPack);
             result.RowCount = result.DataSetData.MisPack.Rows.Count;
             return result;
         }
@@ -44,10 +44,10 @@ namespace Server
             {
                 return "2";
             }
-            long id = Rows.Insert("MisPack", "PACKID", new[]
+            long id = Store.Insert("MisPack", "PACKID", new[]
             {
-                Rows.F("PACKCODE", misPackObject.Packcode), Rows.F("RECEIVE_UNIT", misPackObject.ReceiveUnit), Rows.F("PACKNOTE", misPackObject.Packnote),
-                Rows.F("DSTATE", misPackObject.Dstate), Rows.F("WRITECODE", misPackObject.Writecode), Rows.F("WRITEUNIT", misPackObject.Writeunit), Rows.F("WRITETIME", DateTime.Now),
+                Store.F("PACKCODE", misPackObject.Packcode), Store.F("RECEIVE_UNIT", misPackObject.ReceiveUnit), Store.F("PACKNOTE", misPackObject.Packnote),
+                Store.F("DSTATE", misPackObject.Dstate), Store.F("WRITECODE", misPackObject.Writecode), Store.F("WRITEUNIT", misPackObject.Writeunit), Store.F("WRITETIME", DateTime.Now),
             });
             string code = string.IsNullOrEmpty(misPackObject.Packcode) ? "HB" + id.ToString("D8") : misPackObject.Packcode;
             Database.Execute("UPDATE MisPack SET PACKCODE = @p0 WHERE PACKID = @p1", code, id);
@@ -60,10 +60,10 @@ namespace Server
         /// </summary>
         public int UpdateMisPack(MisPackObject misPack)
         {
-            if (Rows.Update("MisPack", "PACKID", misPack.Packid, new[]
+            if (Store.Update("MisPack", "PACKID", misPack.Packid, new[]
             {
-                Rows.F("PACKNOTE", misPack.Packnote), Rows.F("DSTATE", misPack.Dstate), Rows.F("UPDATECODE", misPack.Updatecode),
-                Rows.F("UPDATEUNIT", misPack.Updateunit), Rows.F("UPDATETIME", DateTime.Now),
+                Store.F("PACKNOTE", misPack.Packnote), Store.F("DSTATE", misPack.Dstate), Store.F("UPDATECODE", misPack.Updatecode),
+                Store.F("UPDATEUNIT", misPack.Updateunit), Store.F("UPDATETIME", DateTime.Now),
             }) != 1) return 1;
             SaveDetails(misPack.Packid.Value, Database.Query("SELECT PACKCODE FROM MisPack WHERE PACKID = @p0", misPack.Packid).Rows[0][0] as string, misPack.ListMisPackdetailsObject);
             return 0;
@@ -75,14 +75,14 @@ namespace Server
             {
                 var fields = new[]
                 {
-                    Rows.F("PACKID", packId), Rows.F("PACK_CODE", packCode), Rows.F("WORK_ID", d.WorkId), Rows.F("WORKCODE", d.Workcode),
-                    Rows.F("ACTNUMBER", d.Actnumber), Rows.F("ACT_NUM", d.ActNum), Rows.F("DSTATE", d.Dstate), Rows.F("WRITECODE", d.Writecode), Rows.F("WRITEUNIT", d.Writeunit),
-                    Rows.F("UPDATECODE", d.Updatecode), Rows.F("UPDATEUNIT", d.Updateunit),
+                    Store.F("PACKID", packId), Store.F("PACK_CODE", packCode), Store.F("WORK_ID", d.WorkId), Store.F("WORKCODE", d.Workcode),
+                    Store.F("ACTNUMBER", d.Actnumber), Store.F("ACT_NUM", d.ActNum), Store.F("DSTATE", d.Dstate), Store.F("WRITECODE", d.Writecode), Store.F("WRITEUNIT", d.Writeunit),
+                    Store.F("UPDATECODE", d.Updatecode), Store.F("UPDATEUNIT", d.Updateunit),
                 };
                 if (d.Id != null)
-                    Rows.Update("MisPackdetails", "ID", d.Id, fields.Concat(new[] { Rows.F("UPDATETIME", DateTime.Now) }));
+                    Store.Update("MisPackdetails", "ID", d.Id, fields.Concat(new[] { Store.F("UPDATETIME", DateTime.Now) }));
                 else
-                    Rows.Insert("MisPackdetails", "ID", fields.Concat(new[] { Rows.F("WRITETIME", DateTime.Now) }));
+                    Store.Insert("MisPackdetails", "ID", fields.Concat(new[] { Store.F("WRITETIME", DateTime.Now) }));
             }
         }
     }

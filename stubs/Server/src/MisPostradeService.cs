@@ -23,7 +23,7 @@ namespace Server
         {
             ResultPageMisPostrade result = new ResultPageMisPostrade();
             result.DataSetData = new MIS_POSTRADE_DS();
-            Rows.Copy(Database.Query("SELECT * FROM MisPostrade" + c.Where + " ORDER BY PT_ID" + (rowcount > 0 ? " LIMIT " + rowcount : ""), c.Array), result.DataSetData.MisPostrade);
+            Store.Copy(Database.Query("SELECT * FROM MisPostrade" + c.Where + " ORDER BY PT_ID" + (rowcount > 0 ? " LIMIT " + rowcount : ""), c.Array), result.DataSetData.MisPostrade);
             result.RowCount = result.DataSetData.MisPostrade.Rows.Count;
             return result;
         }
@@ -64,9 +64,9 @@ namespace Server
         public int SavePosTradeInfo(List<MisPostradeObject> updateObjects, List<MisPostradeObject> insertObjects)
         {
             foreach (MisPostradeObject o in updateObjects ?? new List<MisPostradeObject>())
-                Rows.Update("MisPostrade", "PT_ID", o.PtId, Fields(o));
+                Store.Update("MisPostrade", "PT_ID", o.PtId, Fields(o));
             foreach (MisPostradeObject o in insertObjects ?? new List<MisPostradeObject>())
-                Rows.Insert("MisPostrade", "PT_ID", Fields(o));
+                Store.Insert("MisPostrade", "PT_ID", Fields(o));
             return 0;
         }
 
@@ -74,13 +74,13 @@ namespace Server
         {
             return new[]
             {
-                Rows.F("WORK_ID", o.WorkId), Rows.F("WORK_CODE", o.WorkCode), Rows.F("PAY_TYPE", o.PayType), Rows.F("DSTATE", o.Dstate), Rows.F("IS_SUB", o.IsSub),
-                Rows.F("PAYABLE_AMOUNT", o.PayableAmount), Rows.F("TRAC_NO", o.TracNo), Rows.F("DELIVERY_MAN", o.DeliveryMan), Rows.F("DELIVERY_NAME", o.DeliveryName),
-                Rows.F("DELIVERY_DEPT_NO", o.DeliveryDeptNo), Rows.F("DELIVERY_DEPT", o.DeliveryDept), Rows.F("TRANSACTION_TYPE", o.TransactionType),
-                Rows.F("REQUEST_TIME", o.RequestTime), Rows.F("EX_DESC", o.ExDesc), Rows.F("EX_CODE", o.ExCode), Rows.F("POS_OPERATORS", o.PosOperators),
-                Rows.F("TRANSACTION_NUM", o.TransactionNum), Rows.F("CERTIFICATE_NUM", o.CertificateNum), Rows.F("TERMINAL_NUM", o.TerminalNum),
-                Rows.F("RECORD_SOURCE", o.RecordSource), Rows.F("IS_CONFORMSTATE", o.IsConformstate), Rows.F("CONFORM_CODE", o.ConformCode),
-                Rows.F("CONFIRM_TIME", o.ConfirmTime), Rows.F("CONFIRM_UNIT", o.ConfirmUnit),
+                Store.F("WORK_ID", o.WorkId), Store.F("WORK_CODE", o.WorkCode), Store.F("PAY_TYPE", o.PayType), Store.F("DSTATE", o.Dstate), Store.F("IS_SUB", o.IsSub),
+                Store.F("PAYABLE_AMOUNT", o.PayableAmount), Store.F("TRAC_NO", o.TracNo), Store.F("DELIVERY_MAN", o.DeliveryMan), Store.F("DELIVERY_NAME", o.DeliveryName),
+                Store.F("DELIVERY_DEPT_NO", o.DeliveryDeptNo), Store.F("DELIVERY_DEPT", o.DeliveryDept), Store.F("TRANSACTION_TYPE", o.TransactionType),
+                Store.F("REQUEST_TIME", o.RequestTime), Store.F("EX_DESC", o.ExDesc), Store.F("EX_CODE", o.ExCode), Store.F("POS_OPERATORS", o.PosOperators),
+                Store.F("TRANSACTION_NUM", o.TransactionNum), Store.F("CERTIFICATE_NUM", o.CertificateNum), Store.F("TERMINAL_NUM", o.TerminalNum),
+                Store.F("RECORD_SOURCE", o.RecordSource), Store.F("IS_CONFORMSTATE", o.IsConformstate), Store.F("CONFORM_CODE", o.ConformCode),
+                Store.F("CONFIRM_TIME", o.ConfirmTime), Store.F("CONFIRM_UNIT", o.ConfirmUnit),
             };
         }
 
@@ -91,7 +91,7 @@ namespace Server
         {
             ResultPageCrmPosnormaltemplate result = new ResultPageCrmPosnormaltemplate();
             result.DataSetData = new CrmPosnormaltemplate_DS();
-            Rows.Copy(Database.Query("SELECT * FROM CrmPosnormaltemplate WHERE COALESCE(DSTATE, '0') = '0' ORDER BY PT_ID"), result.DataSetData.CrmPosnormaltemplate);
+            Store.Copy(Database.Query("SELECT * FROM CrmPosnormaltemplate WHERE COALESCE(DSTATE, '0') = '0' ORDER BY PT_ID"), result.DataSetData.CrmPosnormaltemplate);
             result.RowCount = result.DataSetData.CrmPosnormaltemplate.Rows.Count;
             return result;
         }
@@ -104,7 +104,7 @@ namespace Server
             Conditions c = new Conditions().Add("CTM_ID", conditionObject.CtmId).Add("TEMPLATE_NAME", conditionObject.TemplateName).Add("DSTATE", conditionObject.Dstate);
             ResultPageCrmPostemplatemaster result = new ResultPageCrmPostemplatemaster();
             result.DataSetData = new CrmPostemplatemaster_DS();
-            Rows.Copy(Database.Query("SELECT * FROM CrmPostemplatemaster" + c.Where + " ORDER BY CTM_ID", c.Array), result.DataSetData.CrmPostemplatemaster);
+            Store.Copy(Database.Query("SELECT * FROM CrmPostemplatemaster" + c.Where + " ORDER BY CTM_ID", c.Array), result.DataSetData.CrmPostemplatemaster);
             result.RowCount = result.DataSetData.CrmPostemplatemaster.Rows.Count;
             return result;
         }
@@ -117,7 +117,7 @@ namespace Server
             Conditions c = new Conditions().Add("CTM_ID", crmPostemplatelist.CtmId).Add("DSTATE", crmPostemplatelist.Dstate);
             ResultPageCrmPostemplatelist result = new ResultPageCrmPostemplatelist();
             result.DataSetData = new CrmPostemplatelist_DS();
-            Rows.Copy(Database.Query("SELECT * FROM CrmPostemplatelist" + c.Where + " ORDER BY CTL_ID", c.Array), result.DataSetData.CrmPostemplatelist);
+            Store.Copy(Database.Query("SELECT * FROM CrmPostemplatelist" + c.Where + " ORDER BY CTL_ID", c.Array), result.DataSetData.CrmPostemplatelist);
             result.RowCount = result.DataSetData.CrmPostemplatelist.Rows.Count;
             return result;
         }
@@ -129,31 +129,31 @@ namespace Server
         {
             var master = new[]
             {
-                Rows.F("TEMPLATE_NAME", masterObject.TemplateName), Rows.F("DSTATE", masterObject.Dstate), Rows.F("WRITE_CODE", masterObject.WriteCode),
-                Rows.F("WRITE_UNIT", masterObject.WriteUnit), Rows.F("WRITE_TIME", masterObject.WriteTime), Rows.F("UPDATE_CODE", masterObject.UpdateCode),
-                Rows.F("UPDATE_UNIT", masterObject.UpdateUnit), Rows.F("UPDATE_TIME", masterObject.UpdateTime),
+                Store.F("TEMPLATE_NAME", masterObject.TemplateName), Store.F("DSTATE", masterObject.Dstate), Store.F("WRITE_CODE", masterObject.WriteCode),
+                Store.F("WRITE_UNIT", masterObject.WriteUnit), Store.F("WRITE_TIME", masterObject.WriteTime), Store.F("UPDATE_CODE", masterObject.UpdateCode),
+                Store.F("UPDATE_UNIT", masterObject.UpdateUnit), Store.F("UPDATE_TIME", masterObject.UpdateTime),
             };
             long ctmId;
             if (saveType == 0)
             {
-                ctmId = Rows.Insert("CrmPostemplatemaster", "CTM_ID", master);
+                ctmId = Store.Insert("CrmPostemplatemaster", "CTM_ID", master);
             }
             else
             {
-                if (Rows.Update("CrmPostemplatemaster", "CTM_ID", masterObject.CtmId, master) != 1) return 1;
+                if (Store.Update("CrmPostemplatemaster", "CTM_ID", masterObject.CtmId, master) != 1) return 1;
                 ctmId = masterObject.CtmId.Value;
             }
             foreach (CrmPostemplatelistObject l in templateList ?? new List<CrmPostemplatelistObject>())
             {
                 var fields = new[]
                 {
-                    Rows.F("CTM_ID", ctmId), Rows.F("TEMPLATE_KEY", l.TemplateKey), Rows.F("TEMPLATE_VALUE", l.TemplateValue),
-                    Rows.F("TEMPLATE_NAME", l.TemplateName), Rows.F("DSTATE", l.Dstate),
+                    Store.F("CTM_ID", ctmId), Store.F("TEMPLATE_KEY", l.TemplateKey), Store.F("TEMPLATE_VALUE", l.TemplateValue),
+                    Store.F("TEMPLATE_NAME", l.TemplateName), Store.F("DSTATE", l.Dstate),
                 };
                 if (saveType == 1 && l.CtlId != null)
-                    Rows.Update("CrmPostemplatelist", "CTL_ID", l.CtlId, fields);
+                    Store.Update("CrmPostemplatelist", "CTL_ID", l.CtlId, fields);
                 else
-                    Rows.Insert("CrmPostemplatelist", "CTL_ID", fields);
+                    Store.Insert("CrmPostemplatelist", "CTL_ID", fields);
             }
             return 0;
         }

@@ -18,12 +18,12 @@ namespace Server
             Conditions c = new Conditions().Add("MODELNAME", oSet.Modelname).Add("COMPANY_ID", oSet.CompanyId).Add("DSTATE", oSet.Dstate);
             ResultPageNetDeliverychargesset result = new ResultPageNetDeliverychargesset();
             result.DataSetData = new NetDeliverychargesset_DS();
-            Rows.Copy(Database.Query("SELECT * FROM NetDeliverychargesset" + c.Where + " ORDER BY DCS_ID", c.Array), result.DataSetData.NetDeliverychargesset);
+            Store.Copy(Database.Query("SELECT * FROM NetDeliverychargesset" + c.Where + " ORDER BY DCS_ID", c.Array), result.DataSetData.NetDeliverychargesset);
             if (oSet.CompanyId == null)
             {
                 Conditions m = new Conditions().Add("MODELNAME", oSet.Modelname).Add("COALESCE(DSTATE, '0') = '0'")
                     .Add("MODELNAME NOT IN (SELECT MODELNAME FROM NetDeliverychargesset WHERE COALESCE(DSTATE, '0') = '0' AND MODELNAME IS NOT NULL)");
-                Rows.Copy(Database.Query("SELECT DISTINCT MODELNAME FROM NetDeliverychargesmode" + m.Where + " ORDER BY MODELNAME", m.Array), result.DataSetData.NetDeliverychargesset);
+                Store.Copy(Database.Query("SELECT DISTINCT MODELNAME FROM NetDeliverychargesmode" + m.Where + " ORDER BY MODELNAME", m.Array), result.DataSetData.NetDeliverychargesset);
             }
             result.RowCount = result.DataSetData.NetDeliverychargesset.Rows.Count;
             return result;
@@ -37,7 +37,7 @@ namespace Server
             Conditions c = new Conditions().Add("MODELNAME", oObjectModel.Modelname).Add("DSTATE", oObjectModel.Dstate).Add("CLIENT_NUM", oObjectModel.ClientNum);
             ResultPageNetDeliverychargesmode result = new ResultPageNetDeliverychargesmode();
             result.DataSetData = new NetDeliverychargesmode_DS();
-            Rows.Copy(Database.Query("SELECT * FROM NetDeliverychargesmode" + c.Where + " ORDER BY DCM_ID", c.Array), result.DataSetData.NetDeliverychargesmode);
+            Store.Copy(Database.Query("SELECT * FROM NetDeliverychargesmode" + c.Where + " ORDER BY DCM_ID", c.Array), result.DataSetData.NetDeliverychargesmode);
             result.RowCount = result.DataSetData.NetDeliverychargesmode.Rows.Count;
             return result;
         }
@@ -52,17 +52,17 @@ namespace Server
                 DataTable row = Database.Query("SELECT DCS_ID FROM NetDeliverychargesset WHERE COMPANY_ID = @p0 AND DSTATE = '0'", o.CompanyId);
                 if (row.Rows.Count > 0)
                 {
-                    Rows.Update("NetDeliverychargesset", "DCS_ID", row.Rows[0][0], new[]
+                    Store.Update("NetDeliverychargesset", "DCS_ID", row.Rows[0][0], new[]
                     {
-                        Rows.F("MODELNAME", o.Modelname), Rows.F("UPDATE_CODE", o.WriteCode), Rows.F("UPDATE_UNIT", o.WriteUnit), Rows.F("UPDATE_TIME", DateTime.Now),
+                        Store.F("MODELNAME", o.Modelname), Store.F("UPDATE_CODE", o.WriteCode), Store.F("UPDATE_UNIT", o.WriteUnit), Store.F("UPDATE_TIME", DateTime.Now),
                     });
                 }
                 else
                 {
-                    Rows.Insert("NetDeliverychargesset", "DCS_ID", new[]
+                    Store.Insert("NetDeliverychargesset", "DCS_ID", new[]
                     {
-                        Rows.F("COMPANY_ID", o.CompanyId), Rows.F("MODELNAME", o.Modelname), Rows.F("DSTATE", o.Dstate ?? "0"),
-                        Rows.F("WRITE_CODE", o.WriteCode), Rows.F("WRITE_UNIT", o.WriteUnit), Rows.F("WRITE_TIME", DateTime.Now),
+                        Store.F("COMPANY_ID", o.CompanyId), Store.F("MODELNAME", o.Modelname), Store.F("DSTATE", o.Dstate ?? "0"),
+                        Store.F("WRITE_CODE", o.WriteCode), Store.F("WRITE_UNIT", o.WriteUnit), Store.F("WRITE_TIME", DateTime.Now),
                     });
                 }
             }

@@ -32,7 +32,7 @@ namespace Server
             }
             ResultPageNetSendPayment result = new ResultPageNetSendPayment();
             result.DataSetData = new NetSendPayment_DS();
-            Rows.Copy(Database.Query("SELECT * FROM SendPanymentDetails" + c.Where + " ORDER BY WORKCODE" + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), c.Array),
+            Store.Copy(Database.Query("SELECT * FROM SendPanymentDetails" + c.Where + " ORDER BY WORKCODE" + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), c.Array),
                 result.DataSetData.SendPanymentDetails);
             return result;
         }

@@ -12,10 +12,10 @@ namespace Server
         /// </summary>
         public int ExportNetVerificationsmsgInfo(ExportServicercordObject vo)
         {
-            Rows.Insert("ExportServicercord", "ES_ID", new[]
+            Store.Insert("ExportServicercord", "ES_ID", new[]
             {
-                Rows.F("DSTATE", vo.Dstate), Rows.F("WRITE_CODE", vo.WriteCode), Rows.F("WRITE_UNIT", vo.WriteUnit),
-                Rows.F("WRITE_TIME", vo.WriteTime ?? DateTime.Now), Rows.F("IS_EXP", vo.IsExp), Rows.F("SQLSTR", vo.Sqlstr), Rows.F("FILENAME", vo.Filename),
+                Store.F("DSTATE", vo.Dstate), Store.F("WRITE_CODE", vo.WriteCode), Store.F("WRITE_UNIT", vo.WriteUnit),
+                Store.F("WRITE_TIME", vo.WriteTime ?? DateTime.Now), Store.F("IS_EXP", vo.IsExp), Store.F("SQLSTR", vo.Sqlstr), Store.F("FILENAME", vo.Filename),
             });
             return 0;
         }

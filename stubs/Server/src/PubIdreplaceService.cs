@@ -14,8 +14,8 @@ namespace Server
         {
             return new[]
             {
-                Rows.F("TYPENAME", o.Typename), Rows.F("ITEMNAME", o.Itemname), Rows.F("VALUE", o.Value), Rows.F("ORDERID", o.Orderid),
-                Rows.F("STATE", o.State), Rows.F("ALLOWEDIT", o.Allowedit), Rows.F("SYSTYPE", o.Systype), Rows.F("REMARK", o.Remark),
+                Store.F("TYPENAME", o.Typename), Store.F("ITEMNAME", o.Itemname), Store.F("VALUE", o.Value), Store.F("ORDERID", o.Orderid),
+                Store.F("STATE", o.State), Store.F("ALLOWEDIT", o.Allowedit), Store.F("SYSTYPE", o.Systype), Store.F("REMARK", o.Remark),
             };
         }
 
@@ -37,10 +37,10 @@ namespace Server
             ResultPagePubIdreplace result = new ResultPagePubIdreplace();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM PUB_IDREPLACE" + c.Where, c.Array).Rows[0][0]);
             string sql = "SELECT * FROM PUB_IDREPLACE" + c.Where + " ORDER BY TYPENAME, ORDERID, ID";
-            sql += pubIdreplaceObject.pagecount > 0 ? Rows.Page(pubIdreplaceObject.page, pubIdreplaceObject.pagecount)
+            sql += pubIdreplaceObject.pagecount > 0 ? Store.Page(pubIdreplaceObject.page, pubIdreplaceObject.pagecount)
                 : pubIdreplaceObject.rowcount > 0 ? " LIMIT " + pubIdreplaceObject.rowcount : "";
             result.DataSetData = new PubIdreplace_DS();
-            Rows.Copy(Database.Query(sql, c.Array), result.DataSetData.PubIdreplace);
+            Store.Copy(Database.Query(sql, c.Array), result.DataSetData.PubIdreplace);
             return result;
         }
 
@@ -52,7 +52,7 @@ namespace Server
             Conditions c = new Conditions().Add("COALESCE(STATE, 0)", pubIdreplaceObject.State);
             ResultPagePubIdreplace result = new ResultPagePubIdreplace();
             result.DataSetData = new PubIdreplace_DS();
-            Rows.Copy(Database.Query("SELECT TYPENAME FROM PUB_IDREPLACE" + c.Where + (c.Where == "" ? " WHERE" : " AND")
+            Store.Copy(Database.Query("SELECT TYPENAME FROM PUB_IDREPLACE" + c.Where + (c.Where == "" ? " WHERE" : " AND")
                 + " TYPENAME IS NOT NULL GROUP BY TYPENAME ORDER BY MIN(ID)", c.Array), result.DataSetData.PubIdreplace);
             result.RowCount = result.DataSetData.PubIdreplace.Rows.Count;
             return result;
@@ -83,7 +83,7 @@ namespace Server
         /// </summary>
         public int InsertPubIdreplace(PubIdreplaceObject pubIdObject)
         {
-            Rows.Insert("PUB_IDREPLACE", "ID", Fields(pubIdObject));
+            Store.Insert("PUB_IDREPLACE", "ID", Fields(pubIdObject));
             return 0;
         }
 
@@ -92,7 +92,7 @@ namespace Server
         /// </summary>
         public int UpdatePubIdreplace(PubIdreplaceObject pubIdObject)
         {
-            return Rows.Update("PUB_IDREPLACE", "ID", pubIdObject.Id, Fields(pubIdObject)) == 1 ? 0 : 1;
+            return Store.Update("PUB_IDREPLACE", "ID", pubIdObject.Id, Fields(pubIdObject)) == 1 ? 0 : 1;
         }
     }
 }

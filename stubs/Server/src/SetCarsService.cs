@@ -15,9 +15,9 @@ namespace Server
         {
             return new[]
             {
-                Rows.F("CARS_NAME", o.CarsName), Rows.F("CARS_TYPE", o.CarsType), Rows.F("CARS_ATTRIBUTE", o.CarsAttribute), Rows.F("CARS_CODE", o.CarsCode),
-                Rows.F("REMARK", o.Remark), Rows.F("WRITE_CODE", o.WriteCode), Rows.F("WRITE_UNIT", o.WriteUnit), Rows.F("UPDATE_CODE", o.UpdateCode),
-                Rows.F("UPDATE_UNIT", o.UpdateUnit), Rows.F("DSTATE", o.Dstate), Rows.F("DEPART_SITE_UNIT", o.DepartSiteUnit), Rows.F("ARRIVE_SITE_UNIT", o.ArriveSiteUnit),
+                Store.F("CARS_NAME", o.CarsName), Store.F("CARS_TYPE", o.CarsType), Store.F("CARS_ATTRIBUTE", o.CarsAttribute), Store.F("CARS_CODE", o.CarsCode),
+                Store.F("REMARK", o.Remark), Store.F("WRITE_CODE", o.WriteCode), Store.F("WRITE_UNIT", o.WriteUnit), Store.F("UPDATE_CODE", o.UpdateCode),
+                Store.F("UPDATE_UNIT", o.UpdateUnit), Store.F("DSTATE", o.Dstate), Store.F("DEPART_SITE_UNIT", o.DepartSiteUnit), Store.F("ARRIVE_SITE_UNIT", o.ArriveSiteUnit),
             };
         }
 
@@ -25,8 +25,8 @@ namespace Server
         {
             return new[]
             {
-                Rows.F("CID", o.CId ?? cid), Rows.F("DRIVER_NAME", o.DriverName), Rows.F("MOBILE", o.Mobile), Rows.F("DSTATE", o.Dstate),
-                Rows.F("WRITE_CODE", o.WriteCode), Rows.F("WRITE_UNIT", o.WriteUnit), Rows.F("UPDATE_CODE", o.UpdateCode), Rows.F("UPDATE_UNIT", o.UpdateUnit),
+                Store.F("CID", o.CId ?? cid), Store.F("DRIVER_NAME", o.DriverName), Store.F("MOBILE", o.Mobile), Store.F("DSTATE", o.Dstate),
+                Store.F("WRITE_CODE", o.WriteCode), Store.F("WRITE_UNIT", o.WriteUnit), Store.F("UPDATE_CODE", o.UpdateCode), Store.F("UPDATE_UNIT", o.UpdateUnit),
             };
         }
 
@@ -34,9 +34,9 @@ namespace Server
         {
             return new[]
             {
-                Rows.F("CID", o.CId ?? cid), Rows.F("DEPART_SITE_UNIT", o.DepartSiteUnit), Rows.F("ARRIVE_SITE_UNIT", o.ArriveSiteUnit),
-                Rows.F("AGING_HOUR", o.AgingHour), Rows.F("AGING_MINUTE", o.AgingMinute), Rows.F("LATE_TIME", o.LateTime), Rows.F("DISTANCE", o.Distance),
-                Rows.F("DSTATE", o.Dstate), Rows.F("WRITE_CODE", o.WriteCode), Rows.F("WRITE_UNIT", o.WriteUnit), Rows.F("UPDATE_CODE", o.UpdateCode), Rows.F("UPDATE_UNIT", o.UpdateUnit),
+                Store.F("CID", o.CId ?? cid), Store.F("DEPART_SITE_UNIT", o.DepartSiteUnit), Store.F("ARRIVE_SITE_UNIT", o.ArriveSiteUnit),
+                Store.F("AGING_HOUR", o.AgingHour), Store.F("AGING_MINUTE", o.AgingMinute), Store.F("LATE_TIME", o.LateTime), Store.F("DISTANCE", o.Distance),
+                Store.F("DSTATE", o.Dstate), Store.F("WRITE_CODE", o.WriteCode), Store.F("WRITE_UNIT", o.WriteUnit), Store.F("UPDATE_CODE", o.UpdateCode), Store.F("UPDATE_UNIT", o.UpdateUnit),
             };
         }
 
@@ -60,9 +60,9 @@ namespace Server
             ResultPageSetCars result = new ResultPageSetCars();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM SetCars" + c.Where, c.Array).Rows[0][0]);
             string sql = "SELECT * FROM SetCars" + c.Where + " ORDER BY C_ID";
-            sql += selectObj.pagecount > 0 ? Rows.Page(selectObj.page, selectObj.pagecount) : selectObj.rowcount > 0 ? " LIMIT " + selectObj.rowcount : "";
+            sql += selectObj.pagecount > 0 ? Store.Page(selectObj.page, selectObj.pagecount) : selectObj.rowcount > 0 ? " LIMIT " + selectObj.rowcount : "";
             result.DataSetData = new SetCars_DS();
-            Rows.Copy(Database.Query(sql, c.Array), result.DataSetData.SetCars);
+            Store.Copy(Database.Query(sql, c.Array), result.DataSetData.SetCars);
             return result;
         }
 
@@ -88,9 +88,9 @@ namespace Server
         {
             Conditions c = new Conditions().Add("CID", obj.CId).Add("DSTATE", obj.Dstate);
             SetCarsDriver_DS drivers = new SetCarsDriver_DS();
-            Rows.Copy(Database.Query("SELECT * FROM SetCarsDriver" + c.Where + " ORDER BY CD_ID", c.Array), drivers.SetCarsDriver);
+            Store.Copy(Database.Query("SELECT * FROM SetCarsDriver" + c.Where + " ORDER BY CD_ID", c.Array), drivers.SetCarsDriver);
             SetCarsroute_DS routes = new SetCarsroute_DS();
-            Rows.Copy(Database.Query("SELECT * FROM SetCarsroute" + c.Where + " ORDER BY CR_ID", c.Array), routes.SetCarsroute);
+            Store.Copy(Database.Query("SELECT * FROM SetCarsroute" + c.Where + " ORDER BY CR_ID", c.Array), routes.SetCarsroute);
             DataSet result = new DataSet("SetCars");
             result.Tables.Add(drivers.SetCarsDriver.Copy());
             result.Tables.Add(routes.SetCarsroute.Copy());
@@ -102,7 +102,7 @@ namespace Server
         /// </summary>
         public int InsertSetCars(SetCarsObject carsObj, List<SetCarsDriverObject> driverObj, List<SetCarsrouteObject> carsrouteObj)
         {
-            long cid = Rows.Insert("SetCars", "C_ID", Fields(carsObj).Concat(new[] { Rows.F("WRITE_TIME", DateTime.Now) }));
+            long cid = Store.Insert("SetCars", "C_ID", Fields(carsObj).Concat(new[] { Store.F("WRITE_TIME", DateTime.Now) }));
             Save(cid, driverObj, carsrouteObj);
             return 0;
         }
@@ -112,7 +112,7 @@ namespace Server
         /// </summary>
         public int UpdateOrAddSetCars(SetCarsObject carsObj, List<SetCarsDriverObject> driverObj, List<SetCarsrouteObject> carsrouteObj)
         {
-            if (Rows.Update("SetCars", "C_ID", carsObj.CId, Fields(carsObj).Concat(new[] { Rows.F("UPDATE_TIME", DateTime.Now) })) != 1) return 1;
+            if (Store.Update("SetCars", "C_ID", carsObj.CId, Fields(carsObj).Concat(new[] { Store.F("UPDATE_TIME", DateTime.Now) })) != 1) return 1;
             Save(carsObj.CId.Value, driverObj, carsrouteObj);
             return 0;
         }
@@ -122,16 +122,16 @@ namespace Server
             foreach (SetCarsDriverObject d in drivers ?? new List<SetCarsDriverObject>())
             {
                 if (d.UpdateFlag == 1 && d.CdId != null)
-                    Rows.Update("SetCarsDriver", "CD_ID", d.CdId, Fields(d, cid).Concat(new[] { Rows.F("UPDATE_TIME", DateTime.Now) }));
+                    Store.Update("SetCarsDriver", "CD_ID", d.CdId, Fields(d, cid).Concat(new[] { Store.F("UPDATE_TIME", DateTime.Now) }));
                 else
-                    Rows.Insert("SetCarsDriver", "CD_ID", Fields(d, cid).Concat(new[] { Rows.F("WRITE_TIME", DateTime.Now) }));
+                    Store.Insert("SetCarsDriver", "CD_ID", Fields(d, cid).Concat(new[] { Store.F("WRITE_TIME", DateTime.Now) }));
             }
             foreach (SetCarsrouteObject r in routes ?? new List<SetCarsrouteObject>())
             {
                 if (r.UpdateFlag == 1 && r.CrId != null)
-                    Rows.Update("SetCarsroute", "CR_ID", r.CrId, Fields(r, cid).Concat(new[] { Rows.F("UPDATE_TIME", DateTime.Now) }));
+                    Store.Update("SetCarsroute", "CR_ID", r.CrId, Fields(r, cid).Concat(new[] { Store.F("UPDATE_TIME", DateTime.Now) }));
                 else
-                    Rows.Insert("SetCarsroute", "CR_ID", Fields(r, cid).Concat(new[] { Rows.F("WRITE_TIME", DateTime.Now) }));
+                    Store.Insert("SetCarsroute", "CR_ID", Fields(r, cid).Concat(new[] { Store.F("WRITE_TIME", DateTime.Now) }));
             }
         }
     }

@@ -15,9 +15,9 @@ namespace Server
         {
             return new[]
             {
-                Rows.F("NOTE_TEXT", o.NoteText), Rows.F("CLIENT_NUM", o.ClientNum), Rows.F("SENDEE", o.Sendee), Rows.F("CILIEN_NAME", o.CilienName),
-                Rows.F("DSTATE", o.Dstate), Rows.F("WRITE_CODE", o.WriteCode), Rows.F("WRITE_UNIT", o.WriteUnit), Rows.F("UPDATE_CODE", o.UpdateCode),
-                Rows.F("UPDATE_UNIT", o.UpdateUnit), Rows.F("OPERATE_NODE", o.OperateNode),
+                Store.F("NOTE_TEXT", o.NoteText), Store.F("CLIENT_NUM", o.ClientNum), Store.F("SENDEE", o.Sendee), Store.F("CILIEN_NAME", o.CilienName),
+                Store.F("DSTATE", o.Dstate), Store.F("WRITE_CODE", o.WriteCode), Store.F("WRITE_UNIT", o.WriteUnit), Store.F("UPDATE_CODE", o.UpdateCode),
+                Store.F("UPDATE_UNIT", o.UpdateUnit), Store.F("OPERATE_NODE", o.OperateNode),
             };
         }
 
@@ -42,10 +42,10 @@ namespace Server
             ResultPageSetSmstemplate result = new ResultPageSetSmstemplate();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM SetSmstemplate" + c.Where, c.Array).Rows[0][0]);
             string sql = "SELECT * FROM SetSmstemplate" + c.Where + " ORDER BY SMS_ID";
-            sql += setsmstemplateobject.pagecount > 0 ? Rows.Page(setsmstemplateobject.page, setsmstemplateobject.pagecount)
+            sql += setsmstemplateobject.pagecount > 0 ? Store.Page(setsmstemplateobject.page, setsmstemplateobject.pagecount)
                 : setsmstemplateobject.rowcount > 0 ? " LIMIT " + setsmstemplateobject.rowcount : "";
             result.DataSetData = new SetSmstemplate_DS();
-            Rows.Copy(Database.Query(sql, c.Array), result.DataSetData.SetSmstemplate);
+            Store.Copy(Database.Query(sql, c.Array), result.DataSetData.SetSmstemplate);
             return result;
         }
 
@@ -95,7 +95,7 @@ namespace Server
         /// </summary>
         public int InsertSetSmstemplate(SetSmstemplateObject setDate)
         {
-            Rows.Insert("SetSmstemplate", "SMS_ID", Fields(setDate).Concat(new[] { Rows.F("WRITE_TIME", DateTime.Now) }));
+            Store.Insert("SetSmstemplate", "SMS_ID", Fields(setDate).Concat(new[] { Store.F("WRITE_TIME", DateTime.Now) }));
             return 0;
         }
 
@@ -104,7 +104,7 @@ namespace Server
         /// </summary>
         public int UpdateSetSmstemplate(SetSmstemplateObject setDate)
         {
-            return Rows.Update("SetSmstemplate", "SMS_ID", setDate.SmsId, Fields(setDate).Concat(new[] { Rows.F("UPDATE_TIME", DateTime.Now) })) == 1 ? 0 : 1;
+            return Store.Update("SetSmstemplate", "SMS_ID", setDate.SmsId, Fields(setDate).Concat(new[] { Store.F("UPDATE_TIME", DateTime.Now) })) == 1 ? 0 : 1;
         }
     }
 }

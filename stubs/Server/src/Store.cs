@@ -57,7 +57,7 @@ namespace Server
         }
     }
 
-    public static class Rows
+    public static class Store
     {
         /// <summary>
         /// " LIMIT .. OFFSET .." for page (from 1) of pagecount rows; nothing when pagecount is 0.
