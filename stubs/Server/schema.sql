@@ -42,3 +42,6 @@ CREATE TABLE ReturnGoods (ID INTEGER PRIMARY KEY, WORK_ID INTEGER, WORKCODE TEXT
 -- part 011, 065: the waybills and their interceptions.
 CREATE TABLE MisWorkcodeinfo (WORK_ID INTEGER PRIMARY KEY, WORKCODE TEXT);
 CREATE TABLE MisIntercept (MI_ID INTEGER PRIMARY KEY, WORK_ID INTEGER);
+
+-- part 001: the export requests of the search forms (INetVerificationsmsg): the query and file name of each export asked for.
+CREATE TABLE ExportServicercord (ES_ID INTEGER PRIMARY KEY, DSTATE TEXT, WRITE_CODE INTEGER, WRITE_UNIT INTEGER, WRITE_TIME DATETIME, IS_EXP TEXT, UPDATE_TIME DATETIME, SQLSTR TEXT, FILENAME TEXT);
