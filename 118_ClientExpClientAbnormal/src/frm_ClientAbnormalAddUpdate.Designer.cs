@@ -217,6 +217,7 @@ namespace Client.Exp.ClientAbnormal
             this.txtClientNum.ShortName = "";
             this.txtClientNum.Size = new System.Drawing.Size(121, 20);
             this.txtClientNum.TabIndex = 12;
+            this.txtClientNum.AfterSelector += (s, e) => this.txtClientNum_RefreshDataClick();
             // 
             // llaTemplateDownLoad
             // 
