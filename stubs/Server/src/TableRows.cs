@@ -57,6 +57,39 @@ namespace Server
         }
 
         /// <summary>
+        /// The search terms "column = @pN" of the members the caller set (an empty text is not set),
+        /// leaving out the columns named; their values are added to values.
+        /// </summary>
+        public static List<string> Filter(object o, string table, List<object> values, params string[] except)
+        {
+            return Equal(Fields(o, table).Where(f => !"".Equals(f.Value) && !except.Contains(f.Key, StringComparer.OrdinalIgnoreCase)), values);
+        }
+
+        /// <summary>
+        /// "column IN (@pN, ...)" of a comma-separated list of numbers, such as a company picker's selection.
+        /// </summary>
+        public static void In(List<string> terms, List<object> values, string column, string list)
+        {
+            if (string.IsNullOrEmpty(list)) return;
+            var names = new List<string>();
+            foreach (string item in list.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                names.Add("@p" + values.Count);
+                values.Add(Convert.ToInt64(item.Trim().Trim('\'')));
+            }
+            terms.Add("\"" + column + "\" IN (" + string.Join(", ", names) + ")");
+        }
+
+        /// <summary>
+        /// The time window of Time1 and Time2 on the column, where the caller set them.
+        /// </summary>
+        public static void Between(List<string> terms, List<object> values, string column, Common.DataType.Base.D_ObjectBase o)
+        {
+            if (o.Time1 != null) { terms.Add("\"" + column + "\" >= @p" + values.Count); values.Add(o.Time1); }
+            if (o.Time2 != null) { terms.Add("\"" + column + "\" <= @p" + values.Count); values.Add(o.Time2); }
+        }
+
+        /// <summary>
         /// "column = @pN" for each field, its value added to values.
         /// </summary>
         public static List<string> Equal(IEnumerable<KeyValuePair<string, object>> fields, List<object> values)
