@@ -45,3 +45,9 @@ CREATE TABLE MisIntercept (MI_ID INTEGER PRIMARY KEY, WORK_ID INTEGER);
 
 -- part 001: the export requests of the search forms (INetVerificationsmsg): the query and file name of each export asked for.
 CREATE TABLE ExportServicercord (ES_ID INTEGER PRIMARY KEY, DSTATE TEXT, WRITE_CODE INTEGER, WRITE_UNIT INTEGER, WRITE_TIME DATETIME, IS_EXP TEXT, UPDATE_TIME DATETIME, SQLSTR TEXT, FILENAME TEXT);
+-- part 118
+CREATE TABLE SetClientAbnormal (CA_ID INTEGER PRIMARY KEY);
+-- part 060
+CREATE TABLE MisWaybillcode (WB_ID INTEGER PRIMARY KEY);
+-- part 038
+CREATE TABLE AppJurisdiction (ID INTEGER PRIMARY KEY);
