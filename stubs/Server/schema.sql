@@ -26,7 +26,7 @@ CREATE TABLE SET_DRIVERINFO (Id INTEGER PRIMARY KEY, Name TEXT, Tel TEXT, Passwo
 CREATE TABLE SET_DRIVERRELATIONUNIT (Id INTEGER PRIMARY KEY, Driverid INTEGER, Unit INTEGER);
 -- part 145
 CREATE TABLE SetRoute (SR_ID INTEGER PRIMARY KEY);
--- part 117: the export requests the statistics forms hand to the server.
+-- parts 001, 117: the export requests the search and statistics forms hand to the server.
 CREATE TABLE IF NOT EXISTS ExportServicercord (Id INTEGER PRIMARY KEY, Dstate TEXT, WriteCode INTEGER, WriteUnit INTEGER, WriteTime DATETIME, IsExp TEXT, UpdateTime DATETIME, Sqlstr TEXT, Filename TEXT);
 -- part 008: carriers and their price segments (the other columns are the data contracts' members).
 CREATE TABLE Set_CarrierInfo (ID INTEGER PRIMARY KEY, CarriersCode TEXT, CarriersName TEXT, Abbreviation TEXT, LinkMan TEXT, Phone TEXT, State INTEGER, OperateTime DATETIME);
@@ -43,8 +43,6 @@ CREATE TABLE ReturnGoods (ID INTEGER PRIMARY KEY, WORK_ID INTEGER, WORKCODE TEXT
 CREATE TABLE MisWorkcodeinfo (WORK_ID INTEGER PRIMARY KEY, WORKCODE TEXT);
 CREATE TABLE MisIntercept (MI_ID INTEGER PRIMARY KEY, WORK_ID INTEGER);
 
--- part 001: the export requests of the search forms (INetVerificationsmsg): the query and file name of each export asked for.
-CREATE TABLE ExportServicercord (ES_ID INTEGER PRIMARY KEY, DSTATE TEXT, WRITE_CODE INTEGER, WRITE_UNIT INTEGER, WRITE_TIME DATETIME, IS_EXP TEXT, UPDATE_TIME DATETIME, SQLSTR TEXT, FILENAME TEXT);
 -- part 118
 CREATE TABLE SetClientAbnormal (CA_ID INTEGER PRIMARY KEY);
 -- part 060

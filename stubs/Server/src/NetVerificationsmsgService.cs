@@ -12,10 +12,10 @@ namespace Server
         /// </summary>
         public int ExportNetVerificationsmsgInfo(ExportServicercordObject vo)
         {
-            Store.Insert("ExportServicercord", "ES_ID", new[]
+            Store.Insert("ExportServicercord", "Id", new[]
             {
-                Store.F("DSTATE", vo.Dstate), Store.F("WRITE_CODE", vo.WriteCode), Store.F("WRITE_UNIT", vo.WriteUnit),
-                Store.F("WRITE_TIME", vo.WriteTime ?? DateTime.Now), Store.F("IS_EXP", vo.IsExp), Store.F("SQLSTR", vo.Sqlstr), Store.F("FILENAME", vo.Filename),
+                Store.F("Dstate", vo.Dstate), Store.F("WriteCode", vo.WriteCode), Store.F("WriteUnit", vo.WriteUnit),
+                Store.F("WriteTime", vo.WriteTime ?? DateTime.Now), Store.F("IsExp", vo.IsExp), Store.F("Sqlstr", vo.Sqlstr), Store.F("Filename", vo.Filename),
             });
             return 0;
         }
