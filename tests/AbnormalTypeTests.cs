@@ -89,6 +89,7 @@ namespace Tests
         /// </summary>
         public static void Answer(params DialogResult[] answers)
         {
+            Forget();
             int next = 0;
             Form last = null;
             EventHandler idle = null;
@@ -98,10 +99,22 @@ namespace Tests
                 if (box == null) return;
                 last = box;
                 DialogResult answer = answers[next++];
-                if (next == answers.Length) Application.Idle -= idle;
+                if (next == answers.Length) Forget();
                 box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == answer.ToString()).PerformClick();
             };
+            pending = idle;
             Application.Idle += idle;
+        }
+
+        private static EventHandler pending;
+
+        /// <summary>
+        /// Drops the answers a test asked for and no message box took, so they answer no later test's box.
+        /// </summary>
+        public static void Forget()
+        {
+            Application.Idle -= pending;
+            pending = null;
         }
     }
 }

@@ -17,6 +17,7 @@ namespace Tests
         /// </summary>
         public static LoginForm Login(string code, string passWord)
         {
+            AbnormalTypeTests.Forget();
             LoginForm login = new LoginForm();
             login.Show();
             login.tb_EmployeeCode.Text = code;
