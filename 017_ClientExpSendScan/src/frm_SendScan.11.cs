@@ -9,7 +9,6 @@ using Common.OperaContract.EXP;
 using Client.Exp.ShareClass.SqliteHelper;
 using Common.DataContract.EXP;
 using Common.DataContract.Pub;
-using CellarManagement;
 using Common.DataType.Pub;
 using Client.Pub.Tools;
 using Client.Exp.ShareClass;

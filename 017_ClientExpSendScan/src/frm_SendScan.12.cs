@@ -171,7 +171,7 @@ namespace Client.Exp.SendScan
                     this.GvScanInitNewRow(null, null);
                     // The row is removed from the waiting store right after it is added to the
                     // scan list. The next rebind then cannot show it twice.
-                    this.DeleteWaitScanInfo(gvOuting.GetRowCellValue(i, "运单ID").ToString());
+                    DeleteWaitScanInfo(gvOuting.GetRowCellValue(i, "运单ID").ToString());
                     lbWaitOutCount.Text = this.GetOutingGoodsNum().ToString();
                     lblSumNum.Text = GetSumNum().ToString();//待发件数量
                     lblDispatchNum.Text = GetDispatchNum().ToString();//已派件数量
@@ -180,7 +180,7 @@ namespace Client.Exp.SendScan
                     lblSendNum.Text = (Convert.ToInt32(lblSumNum.Text) - Convert.ToInt32(lblDispatchNum.Text)).ToString();//派件件数量
                 }
                 //关联刷新数据源,
-                gcOuting.DataSource = this.selectWaitScanInfo();
+                gcOuting.DataSource = selectWaitScanInfo();
                 // The grid is rebound once after the loop. Row indexes stay valid while the loop
                 // reads gvOuting.
                 gvOuting.AddNewRow();
@@ -656,7 +656,7 @@ namespace Client.Exp.SendScan
         {
             // timer2 only rereads the local store. timer1 fetches from the server, and the
             // checkbox below switches both timers together.
-            gcOuting.DataSource = this.selectWaitScanInfo();
+            gcOuting.DataSource = selectWaitScanInfo();
             lbWaitOutCount.Text = GetOutingGoodsNum().ToString();
             lblSumNum.Text = GetSumNum().ToString();//待发件数量
             lblDispatchNum.Text = GetDispatchNum().ToString();//已派件数量
@@ -694,7 +694,7 @@ namespace Client.Exp.SendScan
             // The refresh button loads synchronously, so the rebind right after it sees the new
             // rows.
             SearchWaitStorageInfo(strworkcodes);
-            gcOuting.DataSource = this.selectWaitScanInfo();  
+            gcOuting.DataSource = selectWaitScanInfo();  
             gvOuting.AddNewRow();
             lbWaitOutCount.Text = GetOutingGoodsNum().ToString();
             lblSumNum.Text = GetSumNum().ToString();//待发件数量

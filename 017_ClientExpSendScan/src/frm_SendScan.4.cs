@@ -18,7 +18,6 @@ using System.Media;
 using DevExpress.XtraGrid.Columns;
 
 using Common.DataContract.EXP;
-using Common.DataContract.Base;
 
 using Client.Exp.ShareClass.SqliteHelper;
 
@@ -96,15 +95,6 @@ namespace Client.Exp.SendScan
             DbHelperSQLite.ExecuteSqlTran(array);
         }
 
-        /// <summary>
-        /// 转义SQL字符串中的单引号
-        /// </summary>
-        private static string EscapeSql(string text)
-        {
-            // Doubling single quotes keeps quoted values inside SQL string literals; null becomes
-            // an empty string.
-            return text == null ? "" : text.Replace("'", "''");
-        }
 
         #endregion
 

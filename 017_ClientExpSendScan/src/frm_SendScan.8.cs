@@ -12,9 +12,7 @@ using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.EXP;
 using Common.DataSet;
-using Common.DataType.Exp;
 using Common.DataType.Pub;
-using Common.DataType.SQLiteData;
 using Common.OperaContract.EXP;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
@@ -335,15 +333,6 @@ namespace Client.Exp.SendScan
         #endregion
 
         #region 操作sqlite数据库(线路)
-        /// <summary>
-        /// 转义SQL字符串中的单引号
-        /// </summary>
-        private static string EscapeSqlValue(string value)
-        {
-            // Doubling single quotes lets a value sit inside a quoted SQLite literal; null is
-            // passed through as is and ends up as an empty literal when concatenated.
-            return value == null ? value : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// 插入脱机操作时的信息

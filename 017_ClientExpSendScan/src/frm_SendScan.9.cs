@@ -9,7 +9,6 @@ using Client.Pub;
 using Client.Pub.Tools;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
-using Common.DataContract.Base;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;
 using DevExpress.XtraGrid.Columns;

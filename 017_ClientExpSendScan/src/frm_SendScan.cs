@@ -14,15 +14,11 @@ using Client.Pub.WinFormsUI.Docking;
 
 using Common.DataContract;
 using Common.DataContract.EXP;
-using Common.DataContract.EXP.Controls;
-using Common.DataContract.EXP.MisOperaBLL;
-using Common.DataContract.EXP.Net;
-using Common.DataContract.EXP.Net.CacheDataCenter;
+using Common.DataSet.EXP;
 using Common.DataContract.Pub;
 using Common.DataType;
 using Common.OperaContract.EXP;
 using Common.OperaContract.Pub;
-using Common.OperaContract.Report;
 
 using DevExpress.XtraGrid.Views.Grid;
 
