@@ -231,7 +231,7 @@ namespace Client.Exp.SendScan
             // 
             // esaidControl1
             // 
-            this.esaidControl1.Location = new System.Drawing.Point(540, 32);
+            this.esaidControl1.Location = new System.Drawing.Point(560, 86);
             this.esaidControl1.Name = "esaidControl1";
             this.esaidControl1.Size = new System.Drawing.Size(283, 44);
             // 
@@ -309,7 +309,7 @@ namespace Client.Exp.SendScan
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(830, 9);
+            this.btnSave.Location = new System.Drawing.Point(540, 35);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(90, 25);
             this.btnSave.Text = "保存(&S)";
@@ -317,7 +317,7 @@ namespace Client.Exp.SendScan
             // 
             // btnNotCar
             // 
-            this.btnNotCar.Location = new System.Drawing.Point(830, 37);
+            this.btnNotCar.Location = new System.Drawing.Point(630, 35);
             this.btnNotCar.Name = "btnNotCar";
             this.btnNotCar.Size = new System.Drawing.Size(90, 25);
             this.btnNotCar.Text = "无车辆保存";
@@ -325,7 +325,7 @@ namespace Client.Exp.SendScan
             // 
             // CompulsoryScanout
             // 
-            this.CompulsoryScanout.Location = new System.Drawing.Point(830, 65);
+            this.CompulsoryScanout.Location = new System.Drawing.Point(720, 35);
             this.CompulsoryScanout.Name = "CompulsoryScanout";
             this.CompulsoryScanout.Size = new System.Drawing.Size(90, 25);
             this.CompulsoryScanout.Text = "强制发件";
@@ -333,7 +333,7 @@ namespace Client.Exp.SendScan
             // 
             // btnRefresh
             // 
-            this.btnRefresh.Location = new System.Drawing.Point(926, 9);
+            this.btnRefresh.Location = new System.Drawing.Point(450, 64);
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Size = new System.Drawing.Size(80, 25);
             this.btnRefresh.Text = "刷新";
@@ -341,7 +341,7 @@ namespace Client.Exp.SendScan
             // 
             // btnCollector
             // 
-            this.btnCollector.Location = new System.Drawing.Point(926, 37);
+            this.btnCollector.Location = new System.Drawing.Point(530, 64);
             this.btnCollector.Name = "btnCollector";
             this.btnCollector.Size = new System.Drawing.Size(80, 25);
             this.btnCollector.Text = "采集器";
@@ -349,7 +349,7 @@ namespace Client.Exp.SendScan
             // 
             // btnImport
             // 
-            this.btnImport.Location = new System.Drawing.Point(926, 65);
+            this.btnImport.Location = new System.Drawing.Point(610, 64);
             this.btnImport.Name = "btnImport";
             this.btnImport.Size = new System.Drawing.Size(80, 25);
             this.btnImport.Text = "导入";
@@ -357,7 +357,7 @@ namespace Client.Exp.SendScan
             // 
             // lkTemplateDown
             // 
-            this.lkTemplateDown.Location = new System.Drawing.Point(926, 96);
+            this.lkTemplateDown.Location = new System.Drawing.Point(694, 69);
             this.lkTemplateDown.Name = "lkTemplateDown";
             this.lkTemplateDown.Size = new System.Drawing.Size(80, 20);
             this.lkTemplateDown.Text = "模板下载";
@@ -802,7 +802,7 @@ namespace Client.Exp.SendScan
             this.xPanel1.Controls.Add(this.lblLinePrevailMark);
             this.xPanel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.xPanel1.Name = "xPanel1";
-            this.xPanel1.Size = new System.Drawing.Size(1016, 122);
+            this.xPanel1.Size = new System.Drawing.Size(1016, 136);
             this.pnlOuting.Controls.Add(this.xButton1);
             this.pnlOuting.Controls.Add(this.ckAutoRefresh);
             this.pnlOuting.Controls.Add(this.xLabelSum);
