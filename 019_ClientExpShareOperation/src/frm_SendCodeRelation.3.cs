@@ -4,7 +4,6 @@ using Client.Pub.WinFormsUI.Docking;
 using System.Data.SqlClient;
 using System.Drawing;
 using Common.DataType.Pub;
-using Common.OperaContract.Exp;
 using Client.Exp.ShareClass;
 using Client.Pub;
 using Common.DataContract.Exp;

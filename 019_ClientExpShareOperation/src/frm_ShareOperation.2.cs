@@ -4,11 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Client.Exp.ShareClass;
-using Common.Server.Lib.DataContract.Exp;
-using Common.Lib.DataType.Pub;
-using Common.Lib.Const.Exp;
-using Common.Lib.Const.Pub;
-using Common.Server.Lib.OperaContract.Exp;
 using Client.Pub.WinFormsUI.Docking;
 
 namespace Client.Exp.ShareOperation

@@ -13,7 +13,6 @@ namespace Client.Exp.ShareOperation
 {
     public partial class frm_ShareOperation : Client.Pub.WinFormsUI.Docking.BaseForm
     {
-        private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// Holds the volume most recently entered on either share button; it is set only after that
         /// text parses as a number.

@@ -8,11 +8,9 @@ using Client.Pub;
 using Client.Pub.Tools;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
-using Common.DataContract.Base;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
 using Common.DataType.Base;
-using Common.OperaContract.Base;
 using Common.OperaContract.EXP;
 
 
