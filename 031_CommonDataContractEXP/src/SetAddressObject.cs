@@ -7,8 +7,8 @@ namespace Common.DataContract.EXP
     public class SetAddressObject : D_ObjectBase
     {
         /// <summary>
-        /// Check, ID, WorkId, Address, SignUnit and SignUnitName carry no DataMember, and an opt-in
-        /// DataContract does not serialize them. They keep their values only within one process.
+        /// Check and SignUnitName carry no DataMember, and an opt-in DataContract does not
+        /// serialize them. They keep their values only within one process.
         /// </summary>
         private bool check;
 
@@ -23,6 +23,7 @@ namespace Common.DataContract.EXP
        
         private long? id;
 
+        [DataMember()]
         public long? ID
         {
             get { return id; }
@@ -30,6 +31,7 @@ namespace Common.DataContract.EXP
         }
         private long? workId;
 
+        [DataMember()]
         public long? WorkId
         {
             get { return workId; }
@@ -37,6 +39,7 @@ namespace Common.DataContract.EXP
         }
         private string address;
 
+        [DataMember()]
         public string Address
         {
             get { return address; }
@@ -44,6 +47,7 @@ namespace Common.DataContract.EXP
         }
         private long? signUnit;
 
+        [DataMember()]
         public long? SignUnit
         {
             get { return signUnit; }
@@ -62,8 +66,7 @@ namespace Common.DataContract.EXP
         private string path;
         private string mark;
         /// <summary>
-        /// Only the six address parts from Province to Mansion cross a WCF boundary. A receiver
-        /// sees the other members at their defaults, false and null.
+        /// A receiver sees Check and SignUnitName at their defaults, false and null.
         /// </summary>
         private string mansion;
         /// <summary>

@@ -73,6 +73,17 @@ INSERT INTO PUB_EMPLOYEE (ID, EMPLOYEECODE, EMPLOYEENAME, PASSWORD, COMPANYID, F
 INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, POST_CODE, SITE_UNIT, IS_OPERATE_COD, IS_OPERATE, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (1, 1001, '上海', '上海市', '浦东新区', '世纪大道', '100号', '200120', 1, '1', '1', '0', '2026-01-05 09:00:00', '1000', 1);
 INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, POST_CODE, SITE_UNIT, IS_OPERATE_COD, IS_OPERATE, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (2, 1002, '上海', '上海市', '徐汇区', '漕溪北路', '8号', '200030', 1, '0', '1', '0', '2026-01-05 09:00:00', '1000', 1);
 
+-- The province, city and district lists.
+INSERT INTO Province (Province) VALUES ('上海');
+INSERT INTO Province (Province) VALUES ('北京');
+INSERT INTO City (Province, City) VALUES ('上海', '上海市');
+INSERT INTO City (Province, City) VALUES ('北京', '北京市');
+INSERT INTO District (Province, City, District) VALUES ('上海', '上海市', '浦东新区');
+INSERT INTO District (Province, City, District) VALUES ('上海', '上海市', '徐汇区');
+INSERT INTO District (Province, City, District) VALUES ('北京', '北京市', '朝阳区');
+-- A signing address not yet matched to a city area.
+INSERT INTO SetAddress (ID, WORK_ID, ADDRESS, SIGN_UNIT) VALUES (1, 1, '上海上海市浦东新区世纪大道200号', 1);
+
 -- part 094
 -- A courier's delivery address of the head office.
 INSERT INTO SetSitecityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, MANSION, POSTCODE, DELIVERY_UNIT, DELIVERY_CODE, DELIVERY_NAME, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (1, 5001, '上海', '上海市', '浦东新区', '世纪大道', '100号', '金茂大厦', '200120', 1, '1000', '管理员', '0', '2026-01-05 09:00:00', '1000', 1);
