@@ -87,3 +87,13 @@ INSERT INTO SetAddress (ID, WORK_ID, ADDRESS, SIGN_UNIT) VALUES (1, 1, '上海�
 -- part 094
 -- A courier's delivery address of the head office.
 INSERT INTO SetSitecityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, MANSION, POSTCODE, DELIVERY_UNIT, DELIVERY_CODE, DELIVERY_NAME, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (1, 5001, '上海', '上海市', '浦东新区', '世纪大道', '100号', '金茂大厦', '200120', 1, '1000', '管理员', '0', '2026-01-05 09:00:00', '1000', 1);
+
+-- part 137
+-- Two cash-on-delivery waybills opened by the head office; neither is registered nor delivered.
+INSERT INTO CODRegister (ID, WAY_CODE, OPEN_TIME, OPEN_COMPANY, SEND_PERSON, GET_PERSON, COD_FEE, S_FEE, OTHER_FEE, COURIER_NAME, DELIVERY_STATE, SIGN_COMPANY) VALUES (1, 'C0001', '2026-01-05 10:00:00', 1, '王先生', '李女士', 120, 120, 2.5, '管理员', '0', 0);
+INSERT INTO CODRegister (ID, WAY_CODE, OPEN_TIME, OPEN_COMPANY, SEND_PERSON, GET_PERSON, COD_FEE, S_FEE, OTHER_FEE, COURIER_NAME, DELIVERY_STATE, SIGN_COMPANY) VALUES (2, 'C0002', '2026-01-05 11:00:00', 1, '王先生', '赵先生', 80, 80, 0, '管理员', '0', 0);
+
+-- part 071
+-- The operations of a waybill of the head office.
+INSERT INTO MisOperationstatus (OS_ID, workcode, OPERATION_CODE, OPERATION_UNIT, OPERATION_TIME, OPERATION_TYPE, DSTATE, EXPORTFLAG) VALUES (1, 'W0001', 1000, 1, '2026-01-05 09:00:00', 1, '0', '0');
+INSERT INTO MisOperationstatus (OS_ID, workcode, OPERATION_CODE, OPERATION_UNIT, OPERATION_TIME, OPERATION_TYPE, DSTATE, EXPORTFLAG) VALUES (2, 'W0001', 1000, 1, '2026-01-05 15:00:00', 2, '0', '0');

@@ -81,6 +81,21 @@ namespace Server
                 return this;
             }
 
+            /// <summary>
+            /// column IN the values; left out when there are none.
+            /// </summary>
+            public Filter In(string column, IEnumerable<object> values)
+            {
+                var names = new List<string>();
+                foreach (object v in values)
+                {
+                    names.Add("@p" + Values.Count);
+                    Values.Add(v);
+                }
+                if (names.Count > 0) terms.Add(column + " IN (" + string.Join(",", names) + ")");
+                return this;
+            }
+
             public Filter Between(string column, DateTime? from, DateTime? to)
             {
                 Add(column + " >= @p", from);
