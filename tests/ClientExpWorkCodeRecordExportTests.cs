@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+using Client;
+using Client.Exp.WorkCodeRecordExport;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 071: the operation records of waybills, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ClientExpWorkCodeRecordExportTests
+    {
+        [Fact]
+        public void AWaybillsOperationsAreFoundAndAnEmptyCodeIsRefused()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeRecordExport));
+                Assert.Equal(new[] { "请输入运单号！" }, PartForms.Click(form, "btnSearchByWorkCode"));
+                PartForms.Find<Control>(form, "txtWorkCode").Text = "W0001\r\nW0009";
+                PartForms.Click(form, "btnSearchByWorkCode");
+                Assert.Equal(2, PartForms.Rows(form, "gcFlowInfo").Select("workcode = 'W0001'").Length);
+                Assert.Equal("管理员", PartForms.Rows(form, "gcFlowInfo").Rows[0]["OPERATION_NAME"]);
+                form.Close();
+            }
+        }
+    }
+}
