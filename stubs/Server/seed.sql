@@ -97,3 +97,9 @@ INSERT INTO CODRegister (ID, WAY_CODE, OPEN_TIME, OPEN_COMPANY, SEND_PERSON, GET
 -- The operations of a waybill of the head office.
 INSERT INTO MisOperationstatus (OS_ID, workcode, OPERATION_CODE, OPERATION_UNIT, OPERATION_TIME, OPERATION_TYPE, DSTATE, EXPORTFLAG) VALUES (1, 'W0001', 1000, 1, '2026-01-05 09:00:00', 1, '0', '0');
 INSERT INTO MisOperationstatus (OS_ID, workcode, OPERATION_CODE, OPERATION_UNIT, OPERATION_TIME, OPERATION_TYPE, DSTATE, EXPORTFLAG) VALUES (2, 'W0001', 1000, 1, '2026-01-05 15:00:00', 2, '0', '0');
+
+-- part 136
+-- Three waybills the administrator took out for delivery: one signed, one refused, one without a state.
+INSERT INTO MisSendStatisticalList1 (SDL_ID, DELIVER_CODE, WRITE_UNIT, WORKCODE, SCAN_TIME, CilienName, ReplCost, SIGN_PERSON, SignWriteUnit, SignWriteTime) VALUES (1, '1000', 1, 'S0001', '2026-01-05 08:30:00', '甲公司', 0, '李女士', '1', '2026-01-05 11:00:00');
+INSERT INTO MisSendStatisticalList1 (SDL_ID, DELIVER_CODE, WRITE_UNIT, WORKCODE, SCAN_TIME, CilienName, ReplCost, RejOperationName, RejOperationTime) VALUES (2, '1000', 1, 'S0002', '2026-01-05 08:31:00', '甲公司', 50, '管理员', '2026-01-05 12:00:00');
+INSERT INTO MisSendStatisticalList1 (SDL_ID, DELIVER_CODE, WRITE_UNIT, WORKCODE, SCAN_TIME, CilienName, ReplCost) VALUES (3, '1000', 1, 'S0003', '2026-01-05 08:32:00', '乙公司', 0);
