@@ -14,7 +14,18 @@ namespace Client.Pub.WinFormsUI.Controls
 		public XComboBox_ShowRows()
 		{
 			this.DropDownStyle = ComboBoxStyle.DropDownList;
-			Clear();
+		}
+
+		/// <summary>
+		/// The default row counts, unless the form gave the list its own items.
+		/// </summary>
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			if (this.Items.Count == 0)
+			{
+				Clear();
+			}
 		}
 
 		/// <summary>

@@ -108,6 +108,14 @@ namespace Server
             }
         }
 
+        /// <summary>
+        /// The items of a list such as 'A1','B2' or A1,B2.
+        /// </summary>
+        public static IEnumerable<object> List(string list)
+        {
+            return (list ?? "").Split(',').Select(c => c.Trim().Trim('\'').Replace("''", "'")).Where(c => c != "").Cast<object>().ToList();
+        }
+
         public static int Count(string from, Filter filter)
         {
             return Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM " + from + filter.Sql, filter.Values.ToArray()).Rows[0][0]);

@@ -14,14 +14,6 @@ namespace Server
     public class WorkCodeDetailService : IWorkCodeDetail
     {
         /// <summary>
-        /// The waybill codes of a list such as 'A1','B2' or A1,B2.
-        /// </summary>
-        private static IEnumerable<object> Codes(string list)
-        {
-            return (list ?? "").Split(',').Select(c => c.Trim().Trim('\'').Replace("''", "'")).Where(c => c != "").Cast<object>();
-        }
-
-        /// <summary>
         /// The filter of a register search: the opening companies, the time range (OpenTimeType 1: the registering time), the waybill.
         /// </summary>
         private static Rows.Filter Filter(string companies, int timeType, DateTime? from, DateTime? to, string wayCode)
@@ -97,10 +89,10 @@ namespace Server
         public WorkCodeDetailInfoObject SearchWorkCodeFlowInfo(MisWorkcodeinfoObject searchObj)
         {
             WorkCodeDetailInfoObject result = new WorkCodeDetailInfoObject();
-            Rows.Filter filter = new Rows.Filter().In("workcode", Codes(searchObj.WorkCode)).In("OPERATION_UNIT", searchObj.WriteUnits)
+            Rows.Filter filter = new Rows.Filter().In("workcode", Rows.List(searchObj.WorkCode)).In("OPERATION_UNIT", searchObj.WriteUnits)
                 .Between("OPERATION_TIME", searchObj.WriteTimeStart, searchObj.WriteTimeEnd);
             Rows.Copy(Rows.Page("SELECT * FROM MisOperationstatus", filter, "workcode, OPERATION_TIME", 0, 0), result.OperateInfo.MisOperationstatus);
-            result.WorkCodeInfo = Rows.Objects<MisWorkcodeinfoObject>(Rows.Page("SELECT * FROM MisWorkcodeinfo", new Rows.Filter().In("WORKCODE", Codes(searchObj.WorkCode)), "WORK_ID", 1, 1)).FirstOrDefault() ?? result.WorkCodeInfo;
+            result.WorkCodeInfo = Rows.Objects<MisWorkcodeinfoObject>(Rows.Page("SELECT * FROM MisWorkcodeinfo", new Rows.Filter().In("WORKCODE", Rows.List(searchObj.WorkCode)), "WORK_ID", 1, 1)).FirstOrDefault() ?? result.WorkCodeInfo;
             return result;
         }
 
@@ -111,7 +103,7 @@ namespace Server
         {
             WorkCodeDetailResult result = new WorkCodeDetailResult();
             result.DataSetData = new WorkCodeDetail_DS();
-            Rows.Copy(Rows.Page("SELECT * FROM MisWorkcodeinfo", new Rows.Filter().In("WORKCODE", Codes(searchObject.WorkCode)), "WORK_ID", 0, 0), result.DataSetData.WorkCodeDetaildt);
+            Rows.Copy(Rows.Page("SELECT * FROM MisWorkcodeinfo", new Rows.Filter().In("WORKCODE", Rows.List(searchObject.WorkCode)), "WORK_ID", 0, 0), result.DataSetData.WorkCodeDetaildt);
             result.RowCount = result.DataSetData.WorkCodeDetaildt.Rows.Count;
             return result;
         }

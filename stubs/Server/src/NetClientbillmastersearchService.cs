@@ -1,0 +1,78 @@
+// Stand-in for the application server: the clients' bills (tables NetClientbillmaster, NetClientbilllist
+// and the waybills of MisWorkcodeinfo), their search, audit and cancelling, part 114.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Common.DataContract.EXP;
+using Common.DataSet.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class NetClientbillmastersearchService : INetClientbillmastersearch
+    {
+        /// <summary>
+        /// Cancels the bill: the bill and its lines are removed, their waybills may be billed again.
+        /// </summary>
+        public int CancelClientBill(long value)
+        {
+            Database.Execute("DELETE FROM NetClientbilllist WHERE CBM_ID = @p0", value);
+            return Database.Execute("DELETE FROM NetClientbillmaster WHERE CBM_ID = @p0", value) == 1 ? 0 : 1;
+        }
+
+        /// <summary>
+        /// Removes the lines from the bill and writes the bill's new totals.
+        /// </summary>
+        public int DeleteClientBillDetails(List<NetClientbilllistObject> billList, NetClientbillmasterObject billMast)
+        {
+            foreach (NetClientbilllistObject line in billList)
+                Database.Execute("DELETE FROM NetClientbilllist WHERE NCB_ID = @p0", line.NcbId);
+            Rows.Update("NetClientbillmaster", Rows.Fields(billMast, new NetClientbillmaster_DS().NetClientbillmaster), "CBM_ID", billMast.CbmId);
+            return 0;
+        }
+
+        /// <summary>
+        /// Audits the bill: the members of the bill set are written, the waybills' settle states added.
+        /// </summary>
+        public int SaveMessage(List<MisSettlestatusObject> misObjectList, NetClientbillmasterObject auditobject)
+        {
+            foreach (MisSettlestatusObject o in misObjectList)
+                Rows.Insert("MisSettlestatus", Rows.Fields(o, new MisSettlestatus_DS().MisSettlestatus), "ID");
+            auditobject.AuditTime = auditobject.AuditTime ?? DateTime.Now;
+            Rows.Update("NetClientbillmaster", Rows.Fields(auditobject, new NetClientbillmaster_DS().NetClientbillmaster), "CBM_ID", auditobject.CbmId);
+            return 0;
+        }
+
+        /// <summary>
+        /// The bills written in the time range, of the clients named (a quoted list) and in the audit state, at most rowcount of them.
+        /// </summary>
+        public ResultPageNetClientbillmastersearch SelectInFoPage(NetClient netClientBill)
+        {
+            NetClientbillmasterserachObject s = netClientBill.NetClientBill;
+            Rows.Filter filter = new Rows.Filter().Between("WRITE_TIME", s.WriteTimestart, s.WriteTimeEnd)
+                .In("CUSTOMER_NAME", Rows.List(s.CustomerName)).Add("AUDIT_STATUS = @p", s.AuditStatus).Add("CBM_ID = @p", s.CbmId);
+            ResultPageNetClientbillmastersearch result = new ResultPageNetClientbillmastersearch();
+            result.DataSetData = new NetClientbillmastesearch_DS();
+            result.RowCount = Rows.Count("NetClientbillmaster", filter);
+            Rows.Copy(Rows.Page("SELECT *, BILL_TYPE AS BillType, CUSTOMER_NUMBER AS CLIENT_NUM, CUSTOMER_NAME AS CLIENT_NAME, SETTLEAMOUNT AS SumCost, WRITE_TIME AS bill_time FROM NetClientbillmaster",
+                filter, "WRITE_TIME DESC", s.page, s.pagecount > 0 ? s.pagecount : s.rowcount), result.DataSetData.NetClientbillmastersearch);
+            return result;
+        }
+
+        /// <summary>
+        /// The lines of the bill CbmId with their waybills.
+        /// </summary>
+        public ResultPageNetClientbillmastersearch SelectInFoPageByCbmid(NetClient netclient)
+        {
+            ResultPageNetClientbillmastersearch result = new ResultPageNetClientbillmastersearch();
+            result.DataSetData = new NetClientbillmastesearch_DS();
+            DataTable lines = Database.Query("SELECT l.NCB_ID, l.WORK_ID AS Work_ID, l.BILL_TYPE AS Bill_Type, l.ROUTING AS routing, l.REPLACE_COST AS replace_cost, l.RUN_COST AS Runcost, "
+                + "l.BACK_COST AS Backcost, l.BILL_TIME AS bill_time, w.WORKCODE AS workcode, w.CILIEN_NAME, w.GET_PERSON, w.GET_ADDRESS "
+                + "FROM NetClientbilllist l LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID WHERE l.CBM_ID = @p0 ORDER BY l.NCB_ID", netclient.NetClientBill.CbmId);
+            Rows.Copy(lines, result.DataSetData.NetClientBillListAudit);
+            result.RowCount = lines.Rows.Count;
+            return result;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.ClientBillSearch;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 114: the clients' bills and their lines, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ClientExpClientBillSearchTests
+    {
+        [Fact]
+        public void TheSeededBillIsFoundWithItsWaybill()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientBillSearch));
+                PartForms.Find<DateTimePicker>(form, "dtpStart").Value = new DateTime(2026, 1, 5);
+                PartForms.Find<DateTimePicker>(form, "dtpEnd").Value = new DateTime(2026, 1, 6);
+                Assert.Empty(PartForms.Click(form, "btnCheck"));
+                System.Data.DataRow bill = PartForms.Rows(form, "gcClientBill").Rows[0];
+                Assert.Equal("甲公司", bill["CUSTOMER_NAME"]);
+                Assert.Equal("未确认", bill["AUDIT_STATUS"]);
+
+                frm_ClientBillListSearchAudit audit = new frm_ClientBillListSearchAudit("1", "0", "", "0") { MdiParent = main };
+                audit.Show();
+                Assert.Equal("B0901", PartForms.Rows(audit, "gcReplBill").Rows[0]["workcode"]);
+                audit.Close();
+                form.Close();
+            }
+        }
+    }
+}
