@@ -1,20 +1,23 @@
+// Stand-in for the third-party goods tracking control (the panel that looks a waybill up at the
+// partner express company it was handed to). No partner's tracking service can be reached here:
+// the panel shows the company and waybill it was given and no tracking lines.
 using System.Windows.Forms;
 
 namespace GoodsTracking
 {
     /// <summary>
-    /// 第三方快递跟踪：显示转第三方快递的单号
+    /// 第三方物流跟踪
     /// </summary>
     public class ThirdPartyGoodsTrac : UserControl
     {
-        private readonly Label _label = new Label();
+        private readonly Label _lbInfo = new Label();
         private string _expressType;
         private string _workCode;
 
         public ThirdPartyGoodsTrac()
         {
-            _label.Dock = DockStyle.Fill;
-            Controls.Add(_label);
+            _lbInfo.Dock = DockStyle.Fill;
+            Controls.Add(_lbInfo);
         }
 
         /// <summary>
@@ -23,18 +26,26 @@ namespace GoodsTracking
         public string ExpressType
         {
             get { return _expressType; }
-            set { _expressType = value; _label.Text = _expressType + " " + _workCode; }
+            set { _expressType = value; ShowInfo(); }
         }
 
         /// <summary>
-        /// 第三方快递单号
+        /// 第三方单号
         /// </summary>
         public string WorkCode
         {
             get { return _workCode; }
-            set { _workCode = value; _label.Text = _expressType + " " + _workCode; }
+            set { _workCode = value; ShowInfo(); }
         }
 
+        /// <summary>
+        /// 是否校验单号
+        /// </summary>
         public bool IsValidate { get; set; }
+
+        private void ShowInfo()
+        {
+            _lbInfo.Text = string.IsNullOrEmpty(_workCode) ? string.Empty : _expressType + " " + _workCode;
+        }
     }
 }

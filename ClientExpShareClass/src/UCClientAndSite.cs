@@ -23,6 +23,15 @@ namespace Client.Exp.ShareClass
         }
 
         /// <summary>
+        /// 窗体设计器给的透明背景不被下拉框支持：透明时保留原背景
+        /// </summary>
+        public override System.Drawing.Color BackColor
+        {
+            get { return base.BackColor; }
+            set { if (value.A == 255) base.BackColor = value; }
+        }
+
+        /// <summary>
         /// 列表最前面是否有"全部"（ID 为 0）
         /// </summary>
         public bool IfShowAll { get; set; }

@@ -13,7 +13,7 @@ namespace Server
         public int UpdateMisOperationstatusList(List<MisOperationstatusObject> list)
         {
             foreach (MisOperationstatusObject o in list)
-                Rows.Update("MisOperationstatus", Rows.Fields(o, Database.Query("SELECT * FROM MisOperationstatus LIMIT 0")), "OS_ID", o.OsId);
+                ServiceRows.Update("MisOperationstatus", ServiceRows.Fields(o, Database.Query("SELECT * FROM MisOperationstatus LIMIT 0")), "OS_ID", o.OsId);
             return 0;
         }
     }

@@ -18,9 +18,9 @@ namespace Server
                 return 2;
             if (postobj.Id == null) postobj.WriteTime = DateTime.Now;
             else postobj.UpdateTime = DateTime.Now;
-            var fields = Rows.Fields(postobj, Database.Query("SELECT * FROM NetAfterpaysiteadmin LIMIT 0"));
-            if (postobj.Id == null) Rows.Insert("NetAfterpaysiteadmin", fields, "ID");
-            else Rows.Update("NetAfterpaysiteadmin", fields, "ID", postobj.Id);
+            var fields = ServiceRows.Fields(postobj, Database.Query("SELECT * FROM NetAfterpaysiteadmin LIMIT 0"));
+            if (postobj.Id == null) ServiceRows.Insert("NetAfterpaysiteadmin", fields, "ID");
+            else ServiceRows.Update("NetAfterpaysiteadmin", fields, "ID", postobj.Id);
             return 0;
         }
 
@@ -29,8 +29,8 @@ namespace Server
         /// </summary>
         public NetAfterpaysiteadminObject SearchInfoByID(NetAfterpaysiteadminObject searchobj)
         {
-            Rows.Filter filter = new Rows.Filter().Add("ID = @p", searchobj.Id).Add("DSTATE = @p", searchobj.Dstate);
-            return Rows.Objects<NetAfterpaysiteadminObject>(Rows.Page("SELECT * FROM NetAfterpaysiteadmin", filter, "ID", 1, 1)).FirstOrDefault()
+            ServiceRows.Filter filter = new ServiceRows.Filter().Add("ID = @p", searchobj.Id).Add("DSTATE = @p", searchobj.Dstate);
+            return ServiceRows.Objects<NetAfterpaysiteadminObject>(ServiceRows.Page("SELECT * FROM NetAfterpaysiteadmin", filter, "ID", 1, 1)).FirstOrDefault()
                 ?? new NetAfterpaysiteadminObject { Id = 0 };
         }
     }

@@ -28,7 +28,7 @@ namespace Server
         {
             foreach (NetClientbilllistObject line in billList)
                 Database.Execute("DELETE FROM NetClientbilllist WHERE NCB_ID = @p0", line.NcbId);
-            Rows.Update("NetClientbillmaster", Rows.Fields(billMast, new NetClientbillmaster_DS().NetClientbillmaster), "CBM_ID", billMast.CbmId);
+            ServiceRows.Update("NetClientbillmaster", ServiceRows.Fields(billMast, new NetClientbillmaster_DS().NetClientbillmaster), "CBM_ID", billMast.CbmId);
             return 0;
         }
 
@@ -38,9 +38,9 @@ namespace Server
         public int SaveMessage(List<MisSettlestatusObject> misObjectList, NetClientbillmasterObject auditobject)
         {
             foreach (MisSettlestatusObject o in misObjectList)
-                Rows.Insert("MisSettlestatus", Rows.Fields(o, new MisSettlestatus_DS().MisSettlestatus), "ID");
+                ServiceRows.Insert("MisSettlestatus", ServiceRows.Fields(o, new MisSettlestatus_DS().MisSettlestatus), "ID");
             auditobject.AuditTime = auditobject.AuditTime ?? DateTime.Now;
-            Rows.Update("NetClientbillmaster", Rows.Fields(auditobject, new NetClientbillmaster_DS().NetClientbillmaster), "CBM_ID", auditobject.CbmId);
+            ServiceRows.Update("NetClientbillmaster", ServiceRows.Fields(auditobject, new NetClientbillmaster_DS().NetClientbillmaster), "CBM_ID", auditobject.CbmId);
             return 0;
         }
 
@@ -50,12 +50,12 @@ namespace Server
         public ResultPageNetClientbillmastersearch SelectInFoPage(NetClient netClientBill)
         {
             NetClientbillmasterserachObject s = netClientBill.NetClientBill;
-            Rows.Filter filter = new Rows.Filter().Between("WRITE_TIME", s.WriteTimestart, s.WriteTimeEnd)
-                .In("CUSTOMER_NAME", Rows.List(s.CustomerName)).Add("AUDIT_STATUS = @p", s.AuditStatus).Add("CBM_ID = @p", s.CbmId);
+            ServiceRows.Filter filter = new ServiceRows.Filter().Between("WRITE_TIME", s.WriteTimestart, s.WriteTimeEnd)
+                .In("CUSTOMER_NAME", ServiceRows.List(s.CustomerName)).Add("AUDIT_STATUS = @p", s.AuditStatus).Add("CBM_ID = @p", s.CbmId);
             ResultPageNetClientbillmastersearch result = new ResultPageNetClientbillmastersearch();
             result.DataSetData = new NetClientbillmastesearch_DS();
-            result.RowCount = Rows.Count("NetClientbillmaster", filter);
-            Rows.Copy(Rows.Page("SELECT *, BILL_TYPE AS BillType, CUSTOMER_NUMBER AS CLIENT_NUM, CUSTOMER_NAME AS CLIENT_NAME, SETTLEAMOUNT AS SumCost, WRITE_TIME AS bill_time FROM NetClientbillmaster",
+            result.RowCount = ServiceRows.Count("NetClientbillmaster", filter);
+            ServiceRows.Copy(ServiceRows.Page("SELECT *, BILL_TYPE AS BillType, CUSTOMER_NUMBER AS CLIENT_NUM, CUSTOMER_NAME AS CLIENT_NAME, SETTLEAMOUNT AS SumCost, WRITE_TIME AS bill_time FROM NetClientbillmaster",
                 filter, "WRITE_TIME DESC", s.page, s.pagecount > 0 ? s.pagecount : s.rowcount), result.DataSetData.NetClientbillmastersearch);
             return result;
         }
@@ -70,7 +70,7 @@ namespace Server
             DataTable lines = Database.Query("SELECT l.NCB_ID, l.WORK_ID AS Work_ID, l.BILL_TYPE AS Bill_Type, l.ROUTING AS routing, l.REPLACE_COST AS replace_cost, l.RUN_COST AS Runcost, "
                 + "l.BACK_COST AS Backcost, l.BILL_TIME AS bill_time, w.WORKCODE AS workcode, w.CILIEN_NAME, w.GET_PERSON, w.GET_ADDRESS "
                 + "FROM NetClientbilllist l LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID WHERE l.CBM_ID = @p0 ORDER BY l.NCB_ID", netclient.NetClientBill.CbmId);
-            Rows.Copy(lines, result.DataSetData.NetClientBillListAudit);
+            ServiceRows.Copy(lines, result.DataSetData.NetClientBillListAudit);
             result.RowCount = lines.Rows.Count;
             return result;
         }

@@ -1,170 +1,93 @@
-// Stand-in for the application server: the steps the express services share. A request object's
-// members name the table's columns without their underscores (DeliveryCode: DELIVERY_CODE); the
-// members it sets filter a search or fill a save; searches page by page/pagecount; every value is a
-// @p parameter.
+// Stand-in for the application server: what the services of parts 012-153 share to filter, page,
+// save and hand back rows (values always as @p parameters).
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
+using Common.DataType.Base;
 
 namespace Server
 {
+    /// <summary>
+    /// A WHERE clause built from the fields a caller set; unset (null or empty) fields filter nothing.
+    /// </summary>
+    public class Filter
+    {
+        private readonly List<string> parts = new List<string>();
+        private readonly List<object> values = new List<object>();
+
+        private static bool IsSet(object v)
+        {
+            return v != null && !(v is string && ((string)v).Trim() == "");
+        }
+
+        /// <summary>
+        /// Adds a condition whose {0}, {1}, ... are the values.
+        /// </summary>
+        public Filter Add(string condition, params object[] vs)
+        {
+            string[] names = vs.Select((v, i) => "@p" + (values.Count + i)).ToArray();
+            parts.Add(string.Format(condition, names));
+            values.AddRange(vs);
+            return this;
+        }
+
+        public Filter Eq(string column, object v)
+        {
+            return IsSet(v) ? Add(column + " = {0}", v) : this;
+        }
+
+        public Filter Like(string column, string v)
+        {
+            return IsSet(v) ? Add(column + " LIKE {0}", "%" + v.Trim() + "%") : this;
+        }
+
+        /// <summary>
+        /// From t1 to t2, either may be unset.
+        /// </summary>
+        public Filter Between(string column, DateTime? t1, DateTime? t2)
+        {
+            if (t1 != null) Add(column + " >= {0}", t1.Value);
+            if (t2 != null) Add(column + " <= {0}", t2.Value);
+            return this;
+        }
+
+        /// <summary>
+        /// One of a list the client joins with commas: "1,2,3" or "'A','B'".
+        /// </summary>
+        public Filter In(string column, string list)
+        {
+            if (!IsSet(list)) return this;
+            object[] items = list.Split(',').Select(s => s.Trim().Trim('\'').Replace("''", "'")).Where(s => s != "").Cast<object>().ToArray();
+            if (items.Length == 0) return this;
+            return Add(column + " IN (" + string.Join(", ", items.Select((s, i) => "{" + i + "}")) + ")", items);
+        }
+
+        public string Sql
+        {
+            get { return parts.Count == 0 ? "" : " WHERE " + string.Join(" AND ", parts); }
+        }
+
+        public object[] Values
+        {
+            get { return values.ToArray(); }
+        }
+    }
+
     public static class Rows
     {
-        private static string Key(string name)
-        {
-            return name.Replace("_", "").ToUpperInvariant();
-        }
-
-        private static bool IsSet(object value)
-        {
-            return value != null && !(value is string && ((string)value).Trim() == "");
-        }
-
         /// <summary>
-        /// The columns of the table whose members the object sets, by column name (minus skip).
+        /// The page the object asks for (page from 1, pagecount rows); all rows when pagecount is 0.
         /// </summary>
-        public static List<KeyValuePair<string, object>> Fields(object o, DataTable table, params string[] skip)
+        public static string Page(D_ObjectBase o)
         {
-            var members = o.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.GetIndexParameters().Length == 0)
-                .GroupBy(p => Key(p.Name)).ToDictionary(g => g.Key, g => g.First());
-            var fields = new List<KeyValuePair<string, object>>();
-            foreach (DataColumn c in table.Columns)
-            {
-                PropertyInfo p;
-                if (skip.Contains(c.ColumnName, StringComparer.OrdinalIgnoreCase) || !members.TryGetValue(Key(c.ColumnName), out p)) continue;
-                object value = p.GetValue(o, null);
-                if (IsSet(value)) fields.Add(new KeyValuePair<string, object>(c.ColumnName, value));
-            }
-            return fields;
-        }
-
-        /// <summary>
-        /// The terms of a WHERE clause, with their values as @p0, @p1...
-        /// </summary>
-        public class Filter
-        {
-            private readonly List<string> terms = new List<string>();
-            public readonly List<object> Values = new List<object>();
-
-            /// <summary>
-            /// A term with "@p" where the value goes; left out when the value is not set.
-            /// </summary>
-            public Filter Add(string term, object value)
-            {
-                if (!IsSet(value)) return this;
-                terms.Add(term.Replace("@p", "@p" + Values.Count));
-                Values.Add(value);
-                return this;
-            }
-
-            public Filter Equal(IEnumerable<KeyValuePair<string, object>> fields)
-            {
-                foreach (var f in fields) Add(f.Key + " = @p", f.Value);
-                return this;
-            }
-
-            /// <summary>
-            /// column IN the comma-separated IDs (a company selection); left out when there are none.
-            /// </summary>
-            public Filter In(string column, string ids)
-            {
-                if (!IsSet(ids)) return this;
-                var names = new List<string>();
-                foreach (string id in ids.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
-                {
-                    names.Add("@p" + Values.Count);
-                    Values.Add(Convert.ToInt64(id.Trim()));
-                }
-                terms.Add(column + " IN (" + string.Join(",", names) + ")");
-                return this;
-            }
-
-            /// <summary>
-            /// column IN the values; left out when there are none.
-            /// </summary>
-            public Filter In(string column, IEnumerable<object> values)
-            {
-                var names = new List<string>();
-                foreach (object v in values)
-                {
-                    names.Add("@p" + Values.Count);
-                    Values.Add(v);
-                }
-                if (names.Count > 0) terms.Add(column + " IN (" + string.Join(",", names) + ")");
-                return this;
-            }
-
-            public Filter Between(string column, DateTime? from, DateTime? to)
-            {
-                Add(column + " >= @p", from);
-                return Add(column + " <= @p", to);
-            }
-
-            public string Sql
-            {
-                get { return terms.Count == 0 ? "" : " WHERE " + string.Join(" AND ", terms); }
-            }
-        }
-
-        /// <summary>
-        /// The items of a list such as 'A1','B2' or A1,B2.
-        /// </summary>
-        public static IEnumerable<object> List(string list)
-        {
-            return (list ?? "").Split(',').Select(c => c.Trim().Trim('\'').Replace("''", "'")).Where(c => c != "").Cast<object>().ToList();
-        }
-
-        public static int Count(string from, Filter filter)
-        {
-            return Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM " + from + filter.Sql, filter.Values.ToArray()).Rows[0][0]);
-        }
-
-        /// <summary>
-        /// The rows of page (from 1) of pagecount rows; all of them when pagecount is 0.
-        /// </summary>
-        public static DataTable Page(string select, Filter filter, string orderBy, int page, int pagecount)
-        {
-            var values = filter.Values.ToList();
-            string sql = select + filter.Sql + " ORDER BY " + orderBy;
-            if (pagecount > 0)
-            {
-                sql += " LIMIT @p" + values.Count + " OFFSET @p" + (values.Count + 1);
-                values.Add(pagecount);
-                values.Add((long)(Math.Max(page, 1) - 1) * pagecount);
-            }
-            return Database.Query(sql, values.ToArray());
-        }
-
-        /// <summary>
-        /// Inserts the fields as a new row; the key column gets the next number when not given. Returns the key.
-        /// </summary>
-        public static long Insert(string table, List<KeyValuePair<string, object>> fields, string key)
-        {
-            var row = fields.Where(f => !f.Key.Equals(key, StringComparison.OrdinalIgnoreCase)).ToList();
-            long id = Convert.ToInt64(Database.Query("SELECT IFNULL(MAX(" + key + "), 0) + 1 FROM " + table).Rows[0][0]);
-            row.Insert(0, new KeyValuePair<string, object>(key, id));
-            Database.Execute("INSERT INTO " + table + " (" + string.Join(", ", row.Select(f => f.Key)) + ") VALUES ("
-                + string.Join(", ", row.Select((f, i) => "@p" + i)) + ")", row.Select(f => f.Value).ToArray());
-            return id;
-        }
-
-        /// <summary>
-        /// Writes the fields (but the key) to the row of the key's value; returns the rows changed.
-        /// </summary>
-        public static int Update(string table, List<KeyValuePair<string, object>> fields, string key, object id)
-        {
-            var set = fields.Where(f => !f.Key.Equals(key, StringComparison.OrdinalIgnoreCase)).ToList();
-            if (set.Count == 0) return 0;
-            return Database.Execute("UPDATE " + table + " SET " + string.Join(", ", set.Select((f, i) => f.Key + " = @p" + i))
-                + " WHERE " + key + " = @p" + set.Count, set.Select(f => f.Value).Concat(new[] { id }).ToArray());
+            return o.pagecount > 0 ? " LIMIT " + o.pagecount + " OFFSET " + (Math.Max(o.page, 1) - 1) * o.pagecount : "";
         }
 
         /// <summary>
         /// Copies the rows into the typed table, column by column name.
         /// </summary>
-        public static T Copy<T>(DataTable from, T to) where T : DataTable
+        public static void Copy(DataTable from, DataTable to)
         {
             foreach (DataRow row in from.Rows)
             {
@@ -176,25 +99,69 @@ namespace Server
                 }
                 to.Rows.Add(r);
             }
-            return to;
         }
 
         /// <summary>
-        /// The rows as objects, each member from the column of its name.
+        /// The set members as (column, value) pairs, from alternating column names and values.
         /// </summary>
-        public static List<T> Objects<T>(DataTable rows) where T : new()
+        public static List<KeyValuePair<string, object>> Fields(params object[] pairs)
         {
-            var columns = rows.Columns.Cast<DataColumn>().GroupBy(c => Key(c.ColumnName)).ToDictionary(g => g.Key, g => g.First());
-            var members = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanWrite && columns.ContainsKey(Key(p.Name))).ToList();
+            var list = new List<KeyValuePair<string, object>>();
+            for (int i = 0; i + 1 < pairs.Length; i += 2)
+            {
+                if (pairs[i + 1] != null) list.Add(new KeyValuePair<string, object>((string)pairs[i], pairs[i + 1]));
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// The object's set members that are columns of the table, each under its own name (an empty
+        /// string counts as set; members in skip are left out).
+        /// </summary>
+        public static List<KeyValuePair<string, object>> FieldsOf(object o, string table, params string[] skip)
+        {
+            var columns = new HashSet<string>(Database.Query("PRAGMA table_info(\"" + table + "\")").Rows.Cast<DataRow>().Select(r => (string)r["name"]), StringComparer.OrdinalIgnoreCase);
+            return o.GetType().GetProperties()
+                .Where(p => columns.Contains(p.Name) && !skip.Contains(p.Name, StringComparer.OrdinalIgnoreCase) && p.GetIndexParameters().Length == 0)
+                .Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(o)))
+                .Where(f => f.Value != null).ToList();
+        }
+
+        /// <summary>
+        /// Inserts the fields as a new row and returns its rowid.
+        /// </summary>
+        public static long Insert(string table, List<KeyValuePair<string, object>> fields)
+        {
+            return Convert.ToInt64(Database.Query("INSERT INTO " + table + " (" + string.Join(", ", fields.Select(f => f.Key)) + ") VALUES ("
+                + string.Join(", ", fields.Select((f, i) => "@p" + i)) + "); SELECT last_insert_rowid()", fields.Select(f => f.Value).ToArray()).Rows[0][0]);
+        }
+
+        /// <summary>
+        /// Writes the fields to the rows whose key column holds key; returns the rows changed.
+        /// </summary>
+        public static int Update(string table, string keyColumn, object key, List<KeyValuePair<string, object>> fields)
+        {
+            var set = fields.Where(f => !string.Equals(f.Key, keyColumn, StringComparison.OrdinalIgnoreCase)).ToList();
+            if (set.Count == 0) return 0;
+            return Database.Execute("UPDATE " + table + " SET " + string.Join(", ", set.Select((f, i) => f.Key + " = @p" + i))
+                + " WHERE " + keyColumn + " = @p" + set.Count, set.Select(f => f.Value).Concat(new[] { key }).ToArray());
+        }
+
+        /// <summary>
+        /// The rows of a query as objects of T, each property from the column of the same name (case ignored).
+        /// </summary>
+        public static List<T> Objects<T>(DataTable table) where T : new()
+        {
             var list = new List<T>();
-            foreach (DataRow row in rows.Rows)
+            foreach (DataRow row in table.Rows)
             {
                 T o = new T();
-                foreach (PropertyInfo p in members)
+                foreach (var p in typeof(T).GetProperties().Where(p => p.CanWrite))
                 {
-                    object value = row[columns[Key(p.Name)]];
-                    if (value == DBNull.Value) continue;
-                    p.SetValue(o, Convert.ChangeType(value, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType), null);
+                    DataColumn c = table.Columns.Cast<DataColumn>().FirstOrDefault(x => string.Equals(x.ColumnName, p.Name, StringComparison.OrdinalIgnoreCase));
+                    if (c == null || row[c] == DBNull.Value) continue;
+                    Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                    p.SetValue(o, Convert.ChangeType(row[c], t));
                 }
                 list.Add(o);
             }

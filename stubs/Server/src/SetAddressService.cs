@@ -11,7 +11,7 @@ namespace Server
         public int DeleteSetAddress(List<int> list)
         {
             if (list.Count == 0) return 0;
-            Rows.Filter filter = new Rows.Filter().In("ID", string.Join(",", list));
+            ServiceRows.Filter filter = new ServiceRows.Filter().In("ID", string.Join(",", list));
             Database.Execute("DELETE FROM SetAddress" + filter.Sql, filter.Values.ToArray());
             return 0;
         }
@@ -27,7 +27,7 @@ namespace Server
 
         public List<SetAddressObject> SelectSignAddress()
         {
-            return Rows.Objects<SetAddressObject>(Database.Query("SELECT * FROM SetAddress ORDER BY ID"));
+            return ServiceRows.Objects<SetAddressObject>(Database.Query("SELECT * FROM SetAddress ORDER BY ID"));
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Server
     {
         private static List<KeyValuePair<string, object>> Fields(SetCityareaObject o)
         {
-            return Rows.Fields(o, new SetCityarea_DS().SetCityarea, "SITE_NAME", "STR_SITE_UNIT");
+            return ServiceRows.Fields(o, new SetCityarea_DS().SetCityarea, "SITE_NAME", "STR_SITE_UNIT");
         }
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace Server
         /// </summary>
         public DataTable CheckWorkCodeisExist(ArrayList ht)
         {
-            DataTable found = Rows.Page("SELECT * FROM SetCityarea", new Rows.Filter().In("AREACODE", string.Join(",", ht.Cast<object>())).Add("DSTATE = @p", "0"), "AREACODE", 0, 0);
+            DataTable found = ServiceRows.Page("SELECT * FROM SetCityarea", new ServiceRows.Filter().In("AREACODE", string.Join(",", ht.Cast<object>())).Add("DSTATE = @p", "0"), "AREACODE", 0, 0);
             found.TableName = "SetCityarea";
             return found;
         }
@@ -34,7 +34,7 @@ namespace Server
         public int ExportSetCityarea(ExportServicercordObject record)
         {
             record.WriteTime = DateTime.Now;
-            Rows.Insert("ExportServicercord", Rows.Fields(record, Database.Query("SELECT * FROM ExportServicercord LIMIT 0")), "ES_ID");
+            ServiceRows.Insert("ExportServicercord", ServiceRows.Fields(record, Database.Query("SELECT * FROM ExportServicercord LIMIT 0")), "ES_ID");
             return 0;
         }
 
@@ -45,7 +45,7 @@ namespace Server
         {
             CityAreaDs ds = new CityAreaDs();
             foreach (DataTable t in ds.Tables)
-                Rows.Copy(Database.Query("SELECT * FROM \"" + t.TableName + "\""), t);
+                ServiceRows.Copy(Database.Query("SELECT * FROM \"" + t.TableName + "\""), t);
             DataSet plain = new DataSet(ds.DataSetName);
             plain.Merge(ds);
             return plain;
@@ -54,7 +54,7 @@ namespace Server
         public int InsertSetCityarea(SetCityareaObject saveCondition)
         {
             saveCondition.WriteTime = DateTime.Now;
-            Rows.Insert("SetCityarea", Fields(saveCondition), "ID");
+            ServiceRows.Insert("SetCityarea", Fields(saveCondition), "ID");
             return 0;
         }
 
@@ -77,11 +77,11 @@ namespace Server
         /// </summary>
         public ResultPageSetCityarea SelectInFoPage(SetCityareaObject condition)
         {
-            Rows.Filter filter = new Rows.Filter().In("SITE_UNIT", condition.StrSiteUnit).Equal(Fields(condition));
+            ServiceRows.Filter filter = new ServiceRows.Filter().In("SITE_UNIT", condition.StrSiteUnit).Equal(Fields(condition));
             ResultPageSetCityarea result = new ResultPageSetCityarea();
-            result.RowCount = Rows.Count("SetCityarea", filter);
+            result.RowCount = ServiceRows.Count("SetCityarea", filter);
             result.DataSetData = new SetCityarea_DS();
-            Rows.Copy(Rows.Page("SELECT * FROM SetCityarea", filter, "AREACODE", condition.page, condition.pagecount > 0 ? condition.pagecount : condition.rowcount), result.DataSetData.SetCityarea);
+            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM SetCityarea", filter, "AREACODE", condition.page, condition.pagecount > 0 ? condition.pagecount : condition.rowcount), result.DataSetData.SetCityarea);
             return result;
         }
 
@@ -90,14 +90,14 @@ namespace Server
         /// </summary>
         public SetCityareaObject SelectOneSetCityareaInfo(SetCityareaObject setCityarea)
         {
-            return Rows.Objects<SetCityareaObject>(Rows.Page("SELECT * FROM SetCityarea", new Rows.Filter().Equal(Fields(setCityarea)), "ID", 1, 1)).FirstOrDefault()
+            return ServiceRows.Objects<SetCityareaObject>(ServiceRows.Page("SELECT * FROM SetCityarea", new ServiceRows.Filter().Equal(Fields(setCityarea)), "ID", 1, 1)).FirstOrDefault()
                 ?? new SetCityareaObject();
         }
 
         public int UpdateSetCityarea(SetCityareaObject saveCondition)
         {
             saveCondition.UpdateTime = DateTime.Now;
-            return Rows.Update("SetCityarea", Fields(saveCondition), "ID", saveCondition.Id) == 1 ? 0 : 1;
+            return ServiceRows.Update("SetCityarea", Fields(saveCondition), "ID", saveCondition.Id) == 1 ? 0 : 1;
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Server
         /// </summary>
         public int UpdateSetCityareaAll(SetCityareaObject cityareObj)
         {
-            Rows.Filter filter = new Rows.Filter().Add("SITE_UNIT = @p", cityareObj.SiteUnit);
+            ServiceRows.Filter filter = new ServiceRows.Filter().Add("SITE_UNIT = @p", cityareObj.SiteUnit);
             Database.Execute("UPDATE SetCityarea SET DSTATE = @p" + filter.Values.Count + filter.Sql, filter.Values.Concat(new object[] { cityareObj.Dstate }).ToArray());
             return 0;
         }

@@ -16,10 +16,10 @@ namespace Server
         {
             foreach (SetCollectoremployeeObject o in listCollectorEmployee)
             {
-                var fields = Rows.Fields(o, new SetCollectoremployee_DS().CollectorEmployee, "COLLECTOR_CODE_STR", "EMPLOYEE_COMPANY_ID", "USER_STATE", "ZDSTR", "NAME");
+                var fields = ServiceRows.Fields(o, new SetCollectoremployee_DS().CollectorEmployee, "COLLECTOR_CODE_STR", "EMPLOYEE_COMPANY_ID", "USER_STATE", "ZDSTR", "NAME");
                 DataTable found = Database.Query("SELECT ID FROM CollectorEmployee WHERE COLLECTORCODE = @p0", o.Collectorcode);
-                if (found.Rows.Count == 0) Rows.Insert("CollectorEmployee", fields, "ID");
-                else Rows.Update("CollectorEmployee", fields, "ID", found.Rows[0][0]);
+                if (found.Rows.Count == 0) ServiceRows.Insert("CollectorEmployee", fields, "ID");
+                else ServiceRows.Update("CollectorEmployee", fields, "ID", found.Rows[0][0]);
             }
             return 0;
         }
@@ -29,11 +29,11 @@ namespace Server
         /// </summary>
         public ResultPageSetCollectoremployee SelectEmployeeInFo(SetCollectoremployeeObject collectorEmployee)
         {
-            Rows.Filter filter = new Rows.Filter().Add("COMPANYID = @p", collectorEmployee.EmployeeCompanyID)
+            ServiceRows.Filter filter = new ServiceRows.Filter().Add("COMPANYID = @p", collectorEmployee.EmployeeCompanyID)
                 .Add("STATE = @p", collectorEmployee.UserState).In("EMPLOYEECODE", collectorEmployee.CollectorCodeStr);
             ResultPageSetCollectoremployee result = new ResultPageSetCollectoremployee();
             result.DataSetDataUser = new PubEmployee_DS();
-            Rows.Copy(Rows.Page("SELECT * FROM PUB_EMPLOYEE", filter, "EMPLOYEECODE", 0, 0), result.DataSetDataUser.pub_employee);
+            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM PUB_EMPLOYEE", filter, "EMPLOYEECODE", 0, 0), result.DataSetDataUser.pub_employee);
             result.RowCountUser = result.DataSetDataUser.pub_employee.Rows.Count;
             return result;
         }
@@ -43,11 +43,11 @@ namespace Server
         /// </summary>
         public ResultPageSetCollectoremployee SelectInFoPage(SetCollectoremployeeObject collector)
         {
-            Rows.Filter filter = new Rows.Filter().In("COMPANY_ID", collector.ZDStr).Add("COMPANY_ID = @p", collector.CompanyId).Add("IFNULL(STATE, 0) = @p", collector.State);
+            ServiceRows.Filter filter = new ServiceRows.Filter().In("COMPANY_ID", collector.ZDStr).Add("COMPANY_ID = @p", collector.CompanyId).Add("IFNULL(STATE, 0) = @p", collector.State);
             ResultPageSetCollectoremployee result = new ResultPageSetCollectoremployee();
-            result.RowCount = Rows.Count("CollectorEmployee", filter);
+            result.RowCount = ServiceRows.Count("CollectorEmployee", filter);
             result.DataSetData = new SetCollectoremployee_DS();
-            Rows.Copy(Rows.Page("SELECT * FROM CollectorEmployee", filter, "COLLECTORCODE", collector.page, collector.pagecount), result.DataSetData.CollectorEmployee);
+            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM CollectorEmployee", filter, "COLLECTORCODE", collector.page, collector.pagecount), result.DataSetData.CollectorEmployee);
             return result;
         }
 
@@ -57,7 +57,7 @@ namespace Server
         public ResultPageSetCollectoremployee SelectZD(SetCollectoremployeeObject collector)
         {
             ResultPageSetCollectoremployee result = new ResultPageSetCollectoremployee();
-            result.table = Rows.Page("SELECT ID, Name AS NAME FROM Company", new Rows.Filter().In("ID", collector.ZDStr), "ID", 0, 0);
+            result.table = ServiceRows.Page("SELECT ID, Name AS NAME FROM Company", new ServiceRows.Filter().In("ID", collector.ZDStr), "ID", 0, 0);
             result.table.TableName = "ZD";
             return result;
         }

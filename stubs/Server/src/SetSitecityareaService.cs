@@ -15,7 +15,7 @@ namespace Server
 
         private static List<KeyValuePair<string, object>> Fields(SetSitecityareaObject o)
         {
-            return Rows.Fields(o, new SetSitecityarea_DS().SetSitecityarea, NotColumns);
+            return ServiceRows.Fields(o, new SetSitecityarea_DS().SetSitecityarea, NotColumns);
         }
 
         /// <summary>
@@ -29,12 +29,12 @@ namespace Server
                 if (found.Rows.Count == 0)
                 {
                     o.WriteCode = o.CurCode; o.WriteUnit = o.CurUnit; o.WriteTime = DateTime.Now;
-                    Rows.Insert("SetSitecityarea", Fields(o), "ID");
+                    ServiceRows.Insert("SetSitecityarea", Fields(o), "ID");
                 }
                 else
                 {
                     o.UpdateCode = o.CurCode; o.UpdateUnit = o.CurUnit; o.UpdateTime = DateTime.Now;
-                    Rows.Update("SetSitecityarea", Fields(o), "ID", found.Rows[0][0]);
+                    ServiceRows.Update("SetSitecityarea", Fields(o), "ID", found.Rows[0][0]);
                 }
             }
             return 0;
@@ -43,19 +43,19 @@ namespace Server
         public int InsertSetSitecityarea(SetSitecityareaObject saveObj)
         {
             saveObj.WriteTime = DateTime.Now;
-            Rows.Insert("SetSitecityarea", Fields(saveObj), "ID");
+            ServiceRows.Insert("SetSitecityarea", Fields(saveObj), "ID");
             return 0;
         }
 
         public int UpdateSetSitecityarea(SetSitecityareaObject saveObj)
         {
             saveObj.UpdateTime = DateTime.Now;
-            return Rows.Update("SetSitecityarea", Fields(saveObj), "ID", saveObj.Id) == 1 ? 0 : 1;
+            return ServiceRows.Update("SetSitecityarea", Fields(saveObj), "ID", saveObj.Id) == 1 ? 0 : 1;
         }
 
         public List<SetSitecityareaObject> SelectInFoList(SetSitecityareaObject selectObj)
         {
-            return Rows.Objects<SetSitecityareaObject>(Rows.Page("SELECT * FROM SetSitecityarea", new Rows.Filter().Equal(Fields(selectObj)), "ID", 0, 0));
+            return ServiceRows.Objects<SetSitecityareaObject>(ServiceRows.Page("SELECT * FROM SetSitecityarea", new ServiceRows.Filter().Equal(Fields(selectObj)), "ID", 0, 0));
         }
 
         /// <summary>
@@ -64,14 +64,14 @@ namespace Server
         /// </summary>
         public ResultPageSetSitecityarea SelectInFoPage(SetSitecityareaObject selectObj)
         {
-            Rows.Filter filter = new Rows.Filter().In("DELIVERY_UNIT", selectObj.DeliveryUnitStr)
+            ServiceRows.Filter filter = new ServiceRows.Filter().In("DELIVERY_UNIT", selectObj.DeliveryUnitStr)
                 .Add("DELIVERY_NAME LIKE @p", selectObj.DeliveryName == null ? null : "%" + selectObj.DeliveryName + "%")
                 .Equal(Fields(selectObj).Where(f => f.Key != "DELIVERY_NAME"));
             ResultPageSetSitecityarea result = new ResultPageSetSitecityarea();
-            result.RowCount = Rows.Count("SetSitecityarea", filter);
+            result.RowCount = ServiceRows.Count("SetSitecityarea", filter);
             int size = selectObj.pagecount > 0 ? selectObj.pagecount : selectObj.rowcount;
             result.DataSetData = new SetSitecityarea_DS();
-            Rows.Copy(Rows.Page("SELECT * FROM SetSitecityarea", filter, "AREACODE", selectObj.page, size), result.DataSetData.SetSitecityarea);
+            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM SetSitecityarea", filter, "AREACODE", selectObj.page, size), result.DataSetData.SetSitecityarea);
             return result;
         }
 

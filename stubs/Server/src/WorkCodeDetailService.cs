@@ -16,19 +16,19 @@ namespace Server
         /// <summary>
         /// The filter of a register search: the opening companies, the time range (OpenTimeType 1: the registering time), the waybill.
         /// </summary>
-        private static Rows.Filter Filter(string companies, int timeType, DateTime? from, DateTime? to, string wayCode)
+        private static ServiceRows.Filter Filter(string companies, int timeType, DateTime? from, DateTime? to, string wayCode)
         {
-            return new Rows.Filter().In("OPEN_COMPANY", companies).Between(timeType == 1 ? "IN_DATE_TIME" : "OPEN_TIME", from, to).Add("WAY_CODE = @p", wayCode);
+            return new ServiceRows.Filter().In("OPEN_COMPANY", companies).Between(timeType == 1 ? "IN_DATE_TIME" : "OPEN_TIME", from, to).Add("WAY_CODE = @p", wayCode);
         }
 
         public List<CODSearchObject> GetCODList(CODSearchObject param)
         {
-            Rows.Filter filter = Filter(param.OpenCompanyStr, param.OpenTimeType, param.OpenStartTime, param.OpenEndTime, param.WayCode);
+            ServiceRows.Filter filter = Filter(param.OpenCompanyStr, param.OpenTimeType, param.OpenStartTime, param.OpenEndTime, param.WayCode);
             if (param.InputState == "已登记") filter.Add("IFNULL(PAY_OUT_NAME, '') <> @p", "_");
             if (param.InputState == "未登记") filter.Add("IFNULL(PAY_OUT_NAME, '_') = @p", "_");
             if (param.DeliveryState != null) filter.Add("IFNULL(DELIVERY_STATE, '0') = @p", param.DeliveryState == "已派送" ? "1" : "0");
-            DataTable rows = Rows.Page("SELECT *, CAST(OPEN_COMPANY AS TEXT) AS OPEN_COMPANY_STR, CAST(IFNULL(SIGN_COMPANY, 0) AS TEXT) AS SIGN_COMPANY_STR FROM CODRegister", filter, "OPEN_TIME, WAY_CODE", 0, 0);
-            return Rows.Objects<CODSearchObject>(rows);
+            DataTable rows = ServiceRows.Page("SELECT *, CAST(OPEN_COMPANY AS TEXT) AS OPEN_COMPANY_STR, CAST(IFNULL(SIGN_COMPANY, 0) AS TEXT) AS SIGN_COMPANY_STR FROM CODRegister", filter, "OPEN_TIME, WAY_CODE", 0, 0);
+            return ServiceRows.Objects<CODSearchObject>(rows);
         }
 
         /// <summary>
@@ -53,11 +53,11 @@ namespace Server
 
         public List<PayOrderSearchObject> GetPayList(PayOrderSearchObject objQuery)
         {
-            Rows.Filter filter = Filter(objQuery.OpenCompanyStr, 0, objQuery.OpenStartTime, objQuery.OpenEndTime, objQuery.WayCode)
+            ServiceRows.Filter filter = Filter(objQuery.OpenCompanyStr, 0, objQuery.OpenStartTime, objQuery.OpenEndTime, objQuery.WayCode)
                 .Add("PAY_CODE = @p", objQuery.PayCode).Add("PAY_NAME LIKE @p", objQuery.PayName == null ? null : "%" + objQuery.PayName + "%");
             if (objQuery.InputState == "已登记") filter.Add("IFNULL(IN_USER_ID, '') <> @p", "_");
             if (objQuery.InputState == "未登记") filter.Add("IFNULL(IN_USER_ID, '_') = @p", "_");
-            return Rows.Objects<PayOrderSearchObject>(Rows.Page("SELECT *, CAST(OPEN_COMPANY AS TEXT) AS OPEN_COMPANY_STR FROM PayOrderRegister", filter, "OPEN_TIME, WAY_CODE", 0, 0));
+            return ServiceRows.Objects<PayOrderSearchObject>(ServiceRows.Page("SELECT *, CAST(OPEN_COMPANY AS TEXT) AS OPEN_COMPANY_STR FROM PayOrderRegister", filter, "OPEN_TIME, WAY_CODE", 0, 0));
         }
 
         /// <summary>
@@ -67,12 +67,12 @@ namespace Server
         {
             foreach (PayOrderSearchObject o in objList)
             {
-                var fields = Rows.Fields(o, Database.Query("SELECT * FROM PayOrderRegister LIMIT 0"), "ID", "WAY_CODE", "OPEN_TIME", "OPEN_COMPANY", "IN_DATE_TIME");
+                var fields = ServiceRows.Fields(o, Database.Query("SELECT * FROM PayOrderRegister LIMIT 0"), "ID", "WAY_CODE", "OPEN_TIME", "OPEN_COMPANY", "IN_DATE_TIME");
                 fields.Add(new KeyValuePair<string, object>("IN_DATE_TIME", DateTime.Now));
                 if (Database.Query("SELECT ID FROM PayOrderRegister WHERE WAY_CODE = @p0", o.WayCode).Rows.Count == 0)
                 {
                     fields.Add(new KeyValuePair<string, object>("WAY_CODE", o.WayCode));
-                    Rows.Insert("PayOrderRegister", fields, "ID");
+                    ServiceRows.Insert("PayOrderRegister", fields, "ID");
                 }
                 else
                 {
@@ -89,10 +89,10 @@ namespace Server
         public WorkCodeDetailInfoObject SearchWorkCodeFlowInfo(MisWorkcodeinfoObject searchObj)
         {
             WorkCodeDetailInfoObject result = new WorkCodeDetailInfoObject();
-            Rows.Filter filter = new Rows.Filter().In("workcode", Rows.List(searchObj.WorkCode)).In("OPERATION_UNIT", searchObj.WriteUnits)
+            ServiceRows.Filter filter = new ServiceRows.Filter().In("workcode", ServiceRows.List(searchObj.WorkCode)).In("OPERATION_UNIT", searchObj.WriteUnits)
                 .Between("OPERATION_TIME", searchObj.WriteTimeStart, searchObj.WriteTimeEnd);
-            Rows.Copy(Rows.Page("SELECT * FROM MisOperationstatus", filter, "workcode, OPERATION_TIME", 0, 0), result.OperateInfo.MisOperationstatus);
-            result.WorkCodeInfo = Rows.Objects<MisWorkcodeinfoObject>(Rows.Page("SELECT * FROM MisWorkcodeinfo", new Rows.Filter().In("WORKCODE", Rows.List(searchObj.WorkCode)), "WORK_ID", 1, 1)).FirstOrDefault() ?? result.WorkCodeInfo;
+            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM MisOperationstatus", filter, "workcode, OPERATION_TIME", 0, 0), result.OperateInfo.MisOperationstatus);
+            result.WorkCodeInfo = ServiceRows.Objects<MisWorkcodeinfoObject>(ServiceRows.Page("SELECT * FROM MisWorkcodeinfo", new ServiceRows.Filter().In("WORKCODE", ServiceRows.List(searchObj.WorkCode)), "WORK_ID", 1, 1)).FirstOrDefault() ?? result.WorkCodeInfo;
             return result;
         }
 
@@ -103,7 +103,7 @@ namespace Server
         {
             WorkCodeDetailResult result = new WorkCodeDetailResult();
             result.DataSetData = new WorkCodeDetail_DS();
-            Rows.Copy(Rows.Page("SELECT * FROM MisWorkcodeinfo", new Rows.Filter().In("WORKCODE", Rows.List(searchObject.WorkCode)), "WORK_ID", 0, 0), result.DataSetData.WorkCodeDetaildt);
+            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM MisWorkcodeinfo", new ServiceRows.Filter().In("WORKCODE", ServiceRows.List(searchObject.WorkCode)), "WORK_ID", 0, 0), result.DataSetData.WorkCodeDetaildt);
             result.RowCount = result.DataSetData.WorkCodeDetaildt.Rows.Count;
             return result;
         }
