@@ -33,6 +33,14 @@ namespace Tests
         /// </summary>
         public static List<string> Click(Control form, string button)
         {
+            return Messages(() => Find<Button>(form, button).PerformClick());
+        }
+
+        /// <summary>
+        /// Runs the action; returns the texts of the message boxes it showed (each one closed).
+        /// </summary>
+        public static List<string> Messages(Action action)
+        {
             List<string> shown = new List<string>();
             using (Timer timer = new Timer { Interval = 100 })
             {
@@ -45,7 +53,7 @@ namespace Tests
                     }
                 };
                 timer.Start();
-                Find<Button>(form, button).PerformClick();
+                action();
             }
             return shown;
         }

@@ -1,0 +1,39 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.SignReturnReview;
+using Client.Pub.WinFormsUI.Controls.CompanySelect;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 104: checking the signed receipts that came back, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ClientExpSignReturnReviewTests
+    {
+        [Fact]
+        public void ATickedReceiptIsCheckedBackAndItsRecordKept()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SignRetrunReview));
+                PartForms.Find<CompanySelect>(form, "comSearch").SetCurCompanyID(1);
+                PartForms.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 5);
+                PartForms.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 5, 23, 59, 59);
+                PartForms.Click(form, "btnSearch");
+                System.Data.DataRow receipt = PartForms.Rows(form, "gcInfo").Select("WORKCODE = 'R1041'")[0];
+                Assert.Equal("未返", receipt["SIGNRETURNSTATUS"]);
+
+                receipt["check"] = true;
+                ToolStripMenuItem check = (ToolStripMenuItem)form.GetType().GetField("核销ToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Contains("核销成功！", PartForms.Messages(check.PerformClick));
+                Assert.Equal("已返", PartForms.Rows(form, "gcInfo").Select("WORKCODE = 'R1041'")[0]["SIGNRETURNSTATUS"]);
+                Assert.Equal("1000", Server.Database.Query("SELECT REVIEW_CODE FROM NetSignreturnreview WHERE WORK_CODE = 'R1041'").Rows[0][0]);
+                form.Close();
+            }
+        }
+    }
+}
