@@ -174,3 +174,7 @@ INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES
 -- part 104
 -- A signed waybill of the head office whose signed receipt has not come back.
 INSERT INTO CollectionRiskMonitorDetails (WORK_ID, WORKCODE, CILIEN_NAME, WRITE_UNIT, SIGN_UNIT, receive_unit, WRITE_TIME, SIGN_TIME, SIGN_TYPE, SIGN_PERSON, SETTLEMENTWAY, SIGNRETURNSTATUS, REPL_COST, FREIGHT) VALUES ('1041', 'R1041', '甲公司', '1', '1', '1', '2026-01-05 09:00:00', '2026-01-05 15:00:00', '1', '李女士', '0', '0', 0, 12);
+
+-- part 091
+-- A client's waybill received with freight and cash on delivery, no extra costs written yet.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CILIEN_NAME, GET_PERSON, GET_ADDRESS, GOODS_NUM, GOODS_WEIGHT, GOODS_NAME, FREIGHT, REPL_COST, RECEIVE_TIME) VALUES (911, 'E0911', '甲公司', '李女士', '上海市徐汇区漕溪北路8号', 1, 2.5, '文件', 12, 100, '2026-01-05 10:00:00');
