@@ -33,8 +33,6 @@ CREATE TABLE Set_CarrierInfo (ID INTEGER PRIMARY KEY, CarriersCode TEXT, Carrier
 CREATE TABLE Set_CarriersPrice (Id INTEGER PRIMARY KEY, Carrierscode INTEGER, Carriersname TEXT, Stateplace TEXT, Endplace TEXT, Minprice REAL, Substate REAL, Subend REAL, Subprice REAL, Dstate TEXT, Remark TEXT, Pricetype TEXT, Effectivedate REAL, Writetime DATETIME);
 -- part 154: the pay order registered for a waybill.
 CREATE TABLE PayOrder (WayCode TEXT, PayCode TEXT, PayType TEXT, PayName TEXT, PayRemark TEXT, PayPath TEXT, PayFee REAL, PayKHH TEXT, PayTel TEXT, InUserID TEXT, InUserName TEXT, InCompanyName TEXT, InDateTime TEXT);
--- part 137 (contract of part 066): the money registered for a cash-on-delivery waybill.
-CREATE TABLE CodRegister (WayCode TEXT, SFee REAL, OtherFee REAL, SumFee REAL, PayOutName TEXT, Receiver TEXT, InUserID TEXT, InUserName TEXT, InCompanyName TEXT, InTime DATETIME, DeliveryState TEXT);
 -- part 010: the customers' price segments (the other columns are the data contract's members).
 CREATE TABLE Set_CustomerPrice (ID INTEGER PRIMARY KEY, CustomerID INTEGER, CustomerName TEXT, Origin TEXT, destin TEXT, Pricetype TEXT, MinPrice REAL, SubStart REAL, SubEnd REAL, SubPrice REAL, Effectivedate REAL, State INTEGER, Note TEXT, OperateTime DATETIME);
 -- part 111 (contract of part 063): the goods returned to the sender registered for a waybill (DSTATE '1': cancelled).
@@ -49,3 +47,9 @@ CREATE TABLE SetClientAbnormal (CA_ID INTEGER PRIMARY KEY);
 CREATE TABLE MisWaybillcode (WB_ID INTEGER PRIMARY KEY);
 -- part 038
 CREATE TABLE AppJurisdiction (ID INTEGER PRIMARY KEY);
+-- part 143
+CREATE TABLE NetAfterpaysiteadmin (ID INTEGER PRIMARY KEY, UNITID INTEGER, REMARK TEXT, DSTATE TEXT, WRITE_CODE TEXT, WRITE_UNIT TEXT, WRITE_TIME DATETIME, UPDATE_CODE TEXT, UPDATE_UNIT TEXT, UPDATE_TIME DATETIME);
+-- part 005
+CREATE TABLE IF NOT EXISTS ExportServicercord (ES_ID INTEGER PRIMARY KEY, DSTATE TEXT, WRITE_CODE INTEGER, WRITE_UNIT INTEGER, WRITE_TIME DATETIME, IS_EXP TEXT, UPDATE_TIME DATETIME, SQLSTR TEXT, FILENAME TEXT);
+-- part 137
+CREATE TABLE IF NOT EXISTS CODRegister (ID INTEGER PRIMARY KEY, WAY_CODE TEXT, OPEN_TIME DATETIME, OPEN_COMPANY INTEGER, SEND_PERSON TEXT, GET_PERSON TEXT, COD_FEE REAL, S_FEE REAL, OTHER_FEE REAL, SUM_FEE REAL, PAY_OUT_NAME TEXT, COURIER_NAME TEXT, IN_USER_ID TEXT, IN_USER_NAME TEXT, IN_COMPANY_NAME TEXT, IN_DATE_TIME DATETIME, RECEIVER TEXT, DELIVERY_STATE TEXT, SIGN_COMPANY INTEGER);

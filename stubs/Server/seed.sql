@@ -221,3 +221,50 @@ INSERT INTO SetClientAbnormal (CA_ID, CLIENT_NUM, SA_ID, ABNORMAL_ITEM, DSTATE, 
 
 -- part 038
 INSERT INTO AppJurisdiction (ID, USERID, JURISDICTION, WRITE_CODE, WRITE_UNIT, DSTATE) VALUES (1, 2101, '1111100000', '1000', '1', '0');
+-- part 005
+-- The city areas the head office serves.
+INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, POST_CODE, SITE_UNIT, IS_OPERATE_COD, IS_OPERATE, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (1, 1001, '上海', '上海市', '浦东新区', '世纪大道', '100号', '200120', 1, '1', '1', '0', '2026-01-05 09:00:00', '1000', 1);
+INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, POST_CODE, SITE_UNIT, IS_OPERATE_COD, IS_OPERATE, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (2, 1002, '上海', '上海市', '徐汇区', '漕溪北路', '8号', '200030', 1, '0', '1', '0', '2026-01-05 09:00:00', '1000', 1);
+-- The province, city and district lists.
+INSERT INTO Province (Province) VALUES ('上海');
+INSERT INTO Province (Province) VALUES ('北京');
+INSERT INTO City (Province, City) VALUES ('上海', '上海市');
+INSERT INTO City (Province, City) VALUES ('北京', '北京市');
+INSERT INTO District (Province, City, District) VALUES ('上海', '上海市', '浦东新区');
+INSERT INTO District (Province, City, District) VALUES ('上海', '上海市', '徐汇区');
+INSERT INTO District (Province, City, District) VALUES ('北京', '北京市', '朝阳区');
+-- A signing address not yet matched to a city area.
+INSERT INTO SetAddress (ID, WORK_ID, ADDRESS, SIGN_UNIT) VALUES (1, 1, '上海上海市浦东新区世纪大道200号', 1);
+-- part 094
+-- A courier's delivery address of the head office.
+INSERT INTO SetSitecityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, MANSION, POSTCODE, DELIVERY_UNIT, DELIVERY_CODE, DELIVERY_NAME, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (1, 5001, '上海', '上海市', '浦东新区', '世纪大道', '100号', '金茂大厦', '200120', 1, '1000', '管理员', '0', '2026-01-05 09:00:00', '1000', 1);
+-- part 137
+-- Two cash-on-delivery waybills opened by the head office; neither is registered nor delivered.
+INSERT INTO CODRegister (ID, WAY_CODE, OPEN_TIME, OPEN_COMPANY, SEND_PERSON, GET_PERSON, COD_FEE, S_FEE, OTHER_FEE, COURIER_NAME, DELIVERY_STATE, SIGN_COMPANY) VALUES (1, 'C0001', '2026-01-05 10:00:00', 1, '王先生', '李女士', 120, 120, 2.5, '管理员', '0', 0);
+INSERT INTO CODRegister (ID, WAY_CODE, OPEN_TIME, OPEN_COMPANY, SEND_PERSON, GET_PERSON, COD_FEE, S_FEE, OTHER_FEE, COURIER_NAME, DELIVERY_STATE, SIGN_COMPANY) VALUES (2, 'C0002', '2026-01-05 11:00:00', 1, '王先生', '赵先生', 80, 80, 0, '管理员', '0', 0);
+-- part 071
+-- The operations of a waybill of the head office.
+INSERT INTO MisOperationstatus (OS_ID, workcode, OPERATION_CODE, OPERATION_UNIT, OPERATION_TIME, OPERATION_TYPE, DSTATE, EXPORTFLAG) VALUES (1, 'W0001', 1000, 1, '2026-01-05 09:00:00', 1, '0', '0');
+INSERT INTO MisOperationstatus (OS_ID, workcode, OPERATION_CODE, OPERATION_UNIT, OPERATION_TIME, OPERATION_TYPE, DSTATE, EXPORTFLAG) VALUES (2, 'W0001', 1000, 1, '2026-01-05 15:00:00', 2, '0', '0');
+-- part 136
+-- Three waybills the administrator took out for delivery: one signed, one refused, one without a state.
+INSERT INTO MisSendStatisticalList1 (SDL_ID, DELIVER_CODE, WRITE_UNIT, WORKCODE, SCAN_TIME, CilienName, ReplCost, SIGN_PERSON, SignWriteUnit, SignWriteTime) VALUES (1, '1000', 1, 'S0001', '2026-01-05 08:30:00', '甲公司', 0, '李女士', '1', '2026-01-05 11:00:00');
+INSERT INTO MisSendStatisticalList1 (SDL_ID, DELIVER_CODE, WRITE_UNIT, WORKCODE, SCAN_TIME, CilienName, ReplCost, RejOperationName, RejOperationTime) VALUES (2, '1000', 1, 'S0002', '2026-01-05 08:31:00', '甲公司', 50, '管理员', '2026-01-05 12:00:00');
+INSERT INTO MisSendStatisticalList1 (SDL_ID, DELIVER_CODE, WRITE_UNIT, WORKCODE, SCAN_TIME, CilienName, ReplCost) VALUES (3, '1000', 1, 'S0003', '2026-01-05 08:32:00', '乙公司', 0);
+-- part 114
+-- An unaudited cash-on-delivery bill of a client, with the waybill it bills.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CILIEN_NAME, GET_PERSON, GET_ADDRESS) VALUES (901, 'B0901', '甲公司', '李女士', '上海市浦东新区世纪大道200号');
+INSERT INTO NetClientbillmaster (CBM_ID, CUSTOMER_NUMBER, CUSTOMER_NAME, DSTATE, WRITE_CODE, WRITE_TIME, WRITE_UNIT, AUDIT_STATUS, SETTLEAMOUNT, REAL_OUT_COST, REAL_RUNCOST, REAL_BACKCOST, BILL_TYPE) VALUES (1, 1, '甲公司', '0', 1000, '2026-01-05 18:00:00', 1, '0', 100, 100, 0, 0, 0);
+INSERT INTO NetClientbilllist (NCB_ID, CBM_ID, WORK_ID, DSTATE, BILL_TYPE, RUN_COST, REPLACE_COST, BACK_COST, ROUTING, BILL_TIME) VALUES (1, 1, 901, '0', '0', 0, 100, 0, '0', '2026-01-05 18:00:00');
+-- The routing marks of bill lines and the cost classes of site bills (parts 114, 053).
+INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (1401, '分账标识', '不分账', 0, 0, 0);
+INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (1402, '分账标识', '分账', 1, 1, 0);
+INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (1404, '费用所属类别', '操作费', 1, 1, 0);
+
+-- part 104
+-- A signed waybill of the head office whose signed receipt has not come back.
+INSERT INTO CollectionRiskMonitorDetails (WORK_ID, WORKCODE, CILIEN_NAME, WRITE_UNIT, SIGN_UNIT, receive_unit, WRITE_TIME, SIGN_TIME, SIGN_TYPE, SIGN_PERSON, SETTLEMENTWAY, SIGNRETURNSTATUS, REPL_COST, FREIGHT) VALUES ('1041', 'R1041', '甲公司', '1', '1', '1', '2026-01-05 09:00:00', '2026-01-05 15:00:00', '1', '李女士', '0', '0', 0, 12);
+
+-- part 091
+-- A client's waybill received with freight and cash on delivery, no extra costs written yet.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CILIEN_NAME, GET_PERSON, GET_ADDRESS, GOODS_NUM, GOODS_WEIGHT, GOODS_NAME, FREIGHT, REPL_COST, RECEIVE_TIME) VALUES (911, 'E0911', '甲公司', '李女士', '上海市徐汇区漕溪北路8号', 1, 2.5, '文件', 12, 100, '2026-01-05 10:00:00');
