@@ -34,7 +34,7 @@ namespace Server
         public int ExportSetCityarea(ExportServicercordObject record)
         {
             record.WriteTime = DateTime.Now;
-            ServiceRows.Insert("ExportServicercord", ServiceRows.Fields(record, Database.Query("SELECT * FROM ExportServicercord LIMIT 0")), "ES_ID");
+            ServiceRows.Insert("ExportServicercord", ServiceRows.Fields(record, Database.Query("SELECT * FROM ExportServicercord LIMIT 0")), "Id");
             return 0;
         }
 
