@@ -85,12 +85,13 @@ namespace Server
         }
 
         /// <summary>
-        /// INSERT of the columns whose values are set; the key column gets the next free number.
+        /// INSERT of the columns whose values are set; the key column, when not given, gets the next free number.
         /// Returns the new row's key.
         /// </summary>
         public static long Insert(string table, string keyColumn, IEnumerable<KeyValuePair<string, object>> fields)
         {
-            long key = Convert.ToInt64(Database.Query("SELECT COALESCE(MAX(" + keyColumn + "), 0) + 1 FROM " + table).Rows[0][0]);
+            object given = fields.Where(f => f.Key == keyColumn && f.Value != null).Select(f => f.Value).FirstOrDefault();
+            long key = given != null ? Convert.ToInt64(given) : Convert.ToInt64(Database.Query("SELECT COALESCE(MAX(" + keyColumn + "), 0) + 1 FROM " + table).Rows[0][0]);
             var set = fields.Where(f => f.Value != null && f.Key != keyColumn).Concat(new[] { F(keyColumn, key) }).ToList();
             Database.Execute("INSERT INTO " + table + " (" + string.Join(", ", set.Select(f => f.Key)) + ") VALUES ("
                 + string.Join(", ", set.Select((f, i) => "@p" + i)) + ")", set.Select(f => f.Value).ToArray());
@@ -106,6 +107,59 @@ namespace Server
             if (set.Count == 0) return 0;
             return Database.Execute("UPDATE " + table + " SET " + string.Join(", ", set.Select((f, i) => f.Key + " = @p" + i))
                 + " WHERE " + keyColumn + " = @p" + set.Count, set.Select(f => f.Value).Concat(new[] { key }).ToArray());
+        }
+
+        private static IEnumerable<KeyValuePair<string, Type>> Members(Type t)
+        {
+            return t.GetProperties().Where(p => p.GetIndexParameters().Length == 0).Select(p => new KeyValuePair<string, Type>(p.Name, p.PropertyType))
+                .Concat(t.GetFields().Select(f => new KeyValuePair<string, Type>(f.Name, f.FieldType)));
+        }
+
+        private static object Get(object o, string member)
+        {
+            var p = o.GetType().GetProperty(member);
+            return p != null ? p.GetValue(o) : o.GetType().GetField(member).GetValue(o);
+        }
+
+        private static string Key(string name)
+        {
+            return name.Replace("_", "").ToUpperInvariant();
+        }
+
+        /// <summary>
+        /// The object's set members that are columns of the table, a member matching the column whose name
+        /// without underscores it is (case ignored).
+        /// </summary>
+        public static List<KeyValuePair<string, object>> FieldsOf(object o, string table)
+        {
+            var columns = Database.Query("PRAGMA table_info(\"" + table + "\")").Rows.Cast<DataRow>().Select(r => (string)r["name"])
+                .GroupBy(Key).ToDictionary(g => g.Key, g => g.First());
+            return Members(o.GetType()).Where(m => columns.ContainsKey(Key(m.Key)))
+                .Select(m => F(columns[Key(m.Key)], Get(o, m.Key))).Where(f => f.Value != null).ToList();
+        }
+
+        /// <summary>
+        /// The rows as objects of T, each member from the column whose name without underscores it is (case ignored).
+        /// </summary>
+        public static List<T> Objects<T>(DataTable table) where T : new()
+        {
+            var columns = table.Columns.Cast<DataColumn>().GroupBy(c => Key(c.ColumnName)).ToDictionary(g => g.Key, g => g.First());
+            var list = new List<T>();
+            foreach (DataRow row in table.Rows)
+            {
+                T o = new T();
+                foreach (var m in Members(typeof(T)))
+                {
+                    DataColumn c;
+                    if (!columns.TryGetValue(Key(m.Key), out c) || row[c] == DBNull.Value) continue;
+                    object v = Convert.ChangeType(row[c], Nullable.GetUnderlyingType(m.Value) ?? m.Value);
+                    var p = typeof(T).GetProperty(m.Key);
+                    if (p != null) { if (p.CanWrite) p.SetValue(o, v); }
+                    else typeof(T).GetField(m.Key).SetValue(o, v);
+                }
+                list.Add(o);
+            }
+            return list;
         }
 
         public static KeyValuePair<string, object> F(string column, object value)
