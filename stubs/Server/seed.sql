@@ -185,3 +185,8 @@ INSERT INTO MisPostrade (PT_ID, WORK_CODE, PAY_TYPE, DSTATE, PAYABLE_AMOUNT, TRA
 -- part 101
 -- A problem shipment scanned at the Shanghai branch and not yet handled.
 INSERT INTO MisAbnormal (AB_ID, WORK_ID, WORKCODE, ABNOR_CONTENT, ABNORSETID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, IS_FEED, SIGN_STATE, CILIEN_NAME) VALUES (10101, 10101, 'P101001', '外包装破损', 1, 2, 1000, '2026-01-05 09:30:00', '0', '0', 0, '星光贸易');
+
+-- part 001
+-- An own waybill handed to a third-party express company, with the number that company gave it.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, REPL_COST, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (10001, 'P100001', 1, '书籍', '星光贸易', 0, 2, 1000, '0');
+INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, TPL_NAME, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, CILIEN_NAME, GOODS_NAME) VALUES (10001, 'P100001', 10001, 'JD0001', 0, '甲快递', 2, '1000', '2026-01-05 10:00:00', '0', '星光贸易', '书籍');

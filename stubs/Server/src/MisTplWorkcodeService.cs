@@ -1,0 +1,115 @@
+// Stand-in for the application server: the matches of own waybills (table MisWorkcodeinfo) to the numbers third-party
+// express companies gave them (table MisTplWorkcode).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Common.DataContract.EXP;
+using Common.DataSet.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class MisTplWorkcodeService : IMisTplWorkcode
+    {
+        /// <summary>
+        /// The waybill numbers of a list "A,B" or "'A','B'".
+        /// </summary>
+        private static IEnumerable<object> Codes(string list)
+        {
+            return (list ?? "").Split(',', '\n').Select(s => s.Trim().Trim('\'').Replace("''", "'")).Where(s => s != "").Cast<object>();
+        }
+
+        /// <summary>
+        /// The matches of the waybill (or list), third-party number, write time range, company, writing unit and state set.
+        /// </summary>
+        private static Conditions Filter(MisTplWorkcodeObject o)
+        {
+            return new Conditions().Add("TPL_ID", o.TplId).Add("WORKCODE", o.Workcode).In("WORKCODE", Codes(o.Workcodes).Concat(Codes(o.MergerWc)))
+                .Add("TPL_WORKCODE", o.TplWorkcode).Add("WRITE_TIME", o.WriteTimeStart, ">=").Add("WRITE_TIME", o.WriteTimeEnd, "<=")
+                .Add("TPL_VALUE", o.TplValue).Add("WRITE_UNIT", o.WriteUnit).Add("DSTATE", o.Dstate);
+        }
+
+        public ResultPageMisTplWorkcode SelectInFoPage(MisTplWorkcodeObject selectObj)
+        {
+            Conditions c = Filter(selectObj);
+            ResultPageMisTplWorkcode result = new ResultPageMisTplWorkcode();
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MisTplWorkcode" + c.Where, c.Array).Rows[0][0]);
+            result.DataSetData = new MisTplWorkcode_DS();
+            Store.Copy(Database.Query("SELECT * FROM MisTplWorkcode" + c.Where + " ORDER BY TPL_ID"
+                + (selectObj.pagecount > 0 ? Store.Page(selectObj.page, selectObj.pagecount) : selectObj.rowcount > 0 ? " LIMIT " + selectObj.rowcount : ""), c.Array),
+                result.DataSetData.MisTplWorkcode);
+            return result;
+        }
+
+        public List<MisTplWorkcodeObject> SelectInFoList(MisTplWorkcodeObject selectObj)
+        {
+            Conditions c = Filter(selectObj);
+            return Store.Objects<MisTplWorkcodeObject>(Database.Query("SELECT * FROM MisTplWorkcode" + c.Where + " ORDER BY TPL_ID", c.Array));
+        }
+
+        /// <summary>
+        /// The own waybills of the number (or list) set, each with its match (TPL_ID) when it has one.
+        /// </summary>
+        public DataSet IfHaveWcInDataBase(MisTplWorkcodeObject workCodeInfo)
+        {
+            Conditions c = new Conditions().Add("w.WORKCODE", workCodeInfo.Workcode).In("w.WORKCODE", Codes(workCodeInfo.Workcodes));
+            MisTplWorkcode_DS ds = new MisTplWorkcode_DS();
+            Store.Copy(Database.Query("SELECT w.WORK_ID, w.WORKCODE, w.CILIEN_NAME, w.GOODS_NAME, w.REPL_COST, w.GOODS_NUM, w.GET_ADDRESS, "
+                + "(SELECT MIN(t.TPL_ID) FROM MisTplWorkcode t WHERE t.WORKCODE = w.WORKCODE AND t.DSTATE = '0') AS TPL_ID FROM MisWorkcodeinfo w" + c.Where, c.Array), ds.MisTplWorkcode);
+            return ds;
+        }
+
+        /// <summary>
+        /// The matches (in force) of the waybills of the list.
+        /// </summary>
+        public DataSet SearchMachWorkCode(MisTplWorkcodeObject workCodeInfo)
+        {
+            Conditions c = new Conditions().In("WORKCODE", Codes(workCodeInfo.Workcodes)).Add("WORKCODE", workCodeInfo.Workcode).Add("DSTATE = '0'");
+            MisTplWorkcode_DS ds = new MisTplWorkcode_DS();
+            Store.Copy(Database.Query("SELECT * FROM MisTplWorkcode" + c.Where + " ORDER BY TPL_ID", c.Array), ds.MisTplWorkcode);
+            return ds;
+        }
+
+        /// <summary>
+        /// For the waybill (MergerWc) and company (TplValue): its match with ExistFlag "1"; else ExistFlag "2" when the waybill
+        /// is an own one with no match to that company, "4" when there is no such waybill.
+        /// </summary>
+        public List<MisTplWorkcodeObject> SearchListInfoMisTplWorkcode(MisTplWorkcodeObject selectObj)
+        {
+            List<object> codes = Codes(selectObj.MergerWc).Concat(Codes(selectObj.Workcode)).ToList();
+            Conditions c = new Conditions().In("WORKCODE", codes).Add("TPL_VALUE", selectObj.TplValue).Add("DSTATE = '0'");
+            List<MisTplWorkcodeObject> found = Store.Objects<MisTplWorkcodeObject>(Database.Query("SELECT * FROM MisTplWorkcode" + c.Where + " ORDER BY TPL_ID", c.Array));
+            if (found.Count > 0)
+            {
+                found.ForEach(o => o.ExistFlag = "1");
+                return found;
+            }
+            Conditions w = new Conditions().In("WORKCODE", codes);
+            bool own = codes.Count > 0 && Database.Query("SELECT 1 FROM MisWorkcodeinfo" + w.Where, w.Array).Rows.Count > 0;
+            return new List<MisTplWorkcodeObject> { new MisTplWorkcodeObject { Workcode = codes.FirstOrDefault() as string, TplValue = selectObj.TplValue, ExistFlag = own ? "2" : "4" } };
+        }
+
+        /// <summary>
+        /// Adds the matches with UpdateFlag 0 and writes those with 1 (by TplId): 0 done.
+        /// </summary>
+        public int AddAndUpdateInfo(List<MisTplWorkcodeObject> sveListObj)
+        {
+            foreach (MisTplWorkcodeObject o in sveListObj)
+            {
+                var fields = Store.FieldsOf(o, "MisTplWorkcode").Where(f => f.Key != "UPDATE_FLAG" && f.Key != "WORKCODES" && f.Key != "WRITE_TIME_START" && f.Key != "WRITE_TIME_END").ToList();
+                if (o.UpdateFlag == 1)
+                {
+                    fields.Add(Store.F("UPDATE_TIME", DateTime.Now));
+                    Store.Update("MisTplWorkcode", "TPL_ID", o.TplId, fields.Where(f => f.Key != "WRITE_CODE" && f.Key != "WRITE_UNIT"));
+                }
+                else
+                {
+                    fields.Add(Store.F("WRITE_TIME", DateTime.Now));
+                    Store.Insert("MisTplWorkcode", "TPL_ID", fields.Where(f => f.Key != "TPL_ID" && f.Key != "UPDATE_CODE" && f.Key != "UPDATE_UNIT"));
+                }
+            }
+            return 0;
+        }
+    }
+}

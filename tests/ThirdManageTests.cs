@@ -1,0 +1,49 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Clent.Exp.ThirdManage;
+using Xunit;
+using static Tests.AbnormalTypeTests;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 001: the matches of waybills to third-party express numbers, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ThirdManageTests
+    {
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void AMatchIsFoundByEitherNumberAndAnEmptyNumberRefused()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_MatchWorkCodeToTurnThird));
+                var grid = Find<DevExpress.XtraGrid.GridControl>(form, "gridTplWorkCode");
+                Answer(DialogResult.OK);
+                Find<Button>(form, "btnSearchByWC").PerformClick();
+                Assert.Null(grid.DataSource);
+
+                Find<TextBox>(form, "txtWC").Text = "P100001";
+                Find<Button>(form, "btnSearchByWC").PerformClick();
+                Assert.Equal("JD0001", ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single()["TPL_WORKCODE"]);
+
+                grid.DataSource = null;
+                Find<TextBox>(form, "txtExpressWC").Text = "JD0001";
+                Find<Button>(form, "btnSearchByExpressWC").PerformClick();
+                DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("P100001", row["WORKCODE"]);
+                Assert.Equal("上海分公司", row["WRITE_UNIT"]);
+                form.Close();
+            }
+        }
+    }
+}
