@@ -192,6 +192,7 @@ INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NA
 INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, TPL_NAME, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, CILIEN_NAME, GOODS_NAME) VALUES (10001, 'P100001', 10001, 'JD0001', 0, '甲快递', 2, '1000', '2026-01-05 10:00:00', '0', '星光贸易', '书籍');
 
 -- part 021
--- A branch line from the head office to Beijing and a waybill taken in at Beijing, to be sent on by the head office.
+-- The sites' line type (2, the one the site send scan lists), a line of it from the head office to Beijing and a waybill taken in at Beijing, to be sent on by the head office.
+INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (2101, '线路类型', '网点线路', 2, 2, 0);
 INSERT INTO SetRoute (SR_ID, ABBREVIATION, CIRCUIT_TYPES, DEPARTURE, DESTINATION, OPERATION_TYPE, WRITE_CODE, WRITE_UNIT, DSTATE) VALUES (2101, '总部京支线', 2, 1, 3, 0, 1000, 1, '0');
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, GOODS_WEIGHT, REPL_COST, GET_PERSON, GET_ADDRESS, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (2101, 'P210001', 1, '电器', '星光贸易', 2.5, 0, '吴十', '上海市徐汇区', 3, 3101, '0');
