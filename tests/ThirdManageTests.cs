@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Client;
 using Clent.Exp.ThirdManage;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using static Tests.AbnormalTypeTests;
 
@@ -42,6 +43,31 @@ namespace Tests
                 DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal("P100001", row["WORKCODE"]);
                 Assert.Equal("上海分公司", row["WRITE_UNIT"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AWaybillMatchedToTheChosenCompanyIsScannedAndSentAndAnEmptyNumberRefused()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_SendScansByTurnThird));
+                Assert.Equal("甲快递", Find<ComboBox>(form, "cboExpress").Text);
+                GridView scans = (GridView)Find<DevExpress.XtraGrid.GridControl>(form, "gridScansInfo").MainView;
+                Answer(DialogResult.OK);
+                Find<Button>(form, "btnSearch").PerformClick();
+                Assert.Equal(0, scans.RowCount);
+
+                Find<TextBox>(form, "txtWC").Text = "P100001";
+                Find<Button>(form, "btnSearch").PerformClick();
+                Assert.Equal("JD0001", scans.GetRowCellValue(0, "TPL_WORKCODE"));
+                Answer(DialogResult.OK);
+                Find<Button>(form, "btnSave").PerformClick();
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisTplScanoutlist WHERE WORK_ID = 10001").Rows[0][0]);
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisTplscanoutmaster").Rows[0][0]);
                 form.Close();
             }
         }

@@ -189,7 +189,7 @@ INSERT INTO MisAbnormal (AB_ID, WORK_ID, WORKCODE, ABNOR_CONTENT, ABNORSETID, WR
 -- part 001
 -- An own waybill handed to a third-party express company, with the number that company gave it.
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, REPL_COST, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (10001, 'P100001', 1, '书籍', '星光贸易', 0, 2, 1000, '0');
-INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, TPL_NAME, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, CILIEN_NAME, GOODS_NAME) VALUES (10001, 'P100001', 10001, 'JD0001', 0, '甲快递', 2, '1000', '2026-01-05 10:00:00', '0', '星光贸易', '书籍');
+INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, TPL_NAME, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, CLIENT_NAME, CILIEN_NAME, GOODS_NAME, GOODS_NUM) VALUES (10001, 'P100001', 10001, 'JD0001', 0, '甲快递', 2, '1000', '2026-01-05 10:00:00', '0', '星光贸易', '星光贸易', '书籍', 1);
 
 -- part 021
 -- The sites' line type (2, the one the site send scan lists), a line of it from the head office to Beijing and a waybill taken in at Beijing, to be sent on by the head office.

@@ -98,6 +98,8 @@ namespace Server
             foreach (MisTplWorkcodeObject o in sveListObj)
             {
                 var fields = Store.FieldsOf(o, "MisTplWorkcode").Where(f => f.Key != "UPDATE_FLAG" && f.Key != "WORKCODES" && f.Key != "WRITE_TIME_START" && f.Key != "WRITE_TIME_END").ToList();
+                // The client's name is shown from CILIEN_NAME, as the waybill table holds it.
+                fields.Add(Store.F("CILIEN_NAME", o.ClientName));
                 if (o.UpdateFlag == 1)
                 {
                     fields.Add(Store.F("UPDATE_TIME", DateTime.Now));
