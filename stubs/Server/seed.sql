@@ -268,3 +268,18 @@ INSERT INTO CollectionRiskMonitorDetails (WORK_ID, WORKCODE, CILIEN_NAME, WRITE_
 -- part 091
 -- A client's waybill received with freight and cash on delivery, no extra costs written yet.
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CILIEN_NAME, GET_PERSON, GET_ADDRESS, GOODS_NUM, GOODS_WEIGHT, GOODS_NAME, FREIGHT, REPL_COST, RECEIVE_TIME) VALUES (911, 'E0911', '甲公司', '李女士', '上海市徐汇区漕溪北路8号', 1, 2.5, '文件', 12, 100, '2026-01-05 10:00:00');
+
+-- part 101
+-- A problem shipment scanned at the Shanghai branch and not yet handled.
+INSERT INTO MisAbnormal (AB_ID, WORK_ID, WORKCODE, ABNOR_CONTENT, ABNORSETID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, IS_FEED, SIGN_STATE, CILIEN_NAME) VALUES (10101, 10101, 'P101001', '外包装破损', 1, 2, 1000, '2026-01-05 09:30:00', '0', '0', 0, '星光贸易');
+
+-- part 001
+-- An own waybill handed to a third-party express company, with the number that company gave it.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, REPL_COST, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (10001, 'P100001', 1, '书籍', '星光贸易', 0, 2, 1000, '0');
+INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, TPL_NAME, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, CLIENT_NAME, CILIEN_NAME, GOODS_NAME, GOODS_NUM) VALUES (10001, 'P100001', 10001, 'JD0001', 0, '甲快递', 2, '1000', '2026-01-05 10:00:00', '0', '星光贸易', '星光贸易', '书籍', 1);
+
+-- part 021
+-- The sites' line type (2, the one the site send scan lists), a line of it from the head office to Beijing and a waybill taken in at Beijing, to be sent on by the head office.
+INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (2101, '线路类型', '网点线路', 2, 2, 0);
+INSERT INTO SetRoute (SR_ID, ABBREVIATION, CIRCUIT_TYPES, DEPARTURE, DESTINATION, OPERATION_TYPE, WRITE_CODE, WRITE_UNIT, DSTATE) VALUES (2101, '总部京支线', 2, 1, 3, 0, 1000, 1, '0');
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, GOODS_WEIGHT, REPL_COST, GET_PERSON, GET_ADDRESS, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (2101, 'P210001', 1, '电器', '星光贸易', 2.5, 0, '吴十', '上海市徐汇区', 3, 3101, '0');
