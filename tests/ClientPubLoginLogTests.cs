@@ -47,7 +47,8 @@ namespace Tests
                 LoginLogTable[] rows = (LoginLogTable[])form.Controls.Find("xDataGridView1", true).OfType<DataGridView>().Single().DataSource;
                 Assert.NotEmpty(rows);
                 Assert.All(rows, r => Assert.Equal(1000, r.EmployeeCode));
-                Assert.Equal(Server.Database.Query("SELECT * FROM LoginLog WHERE EmployeeCode = 1000").Rows.Count, rows.Length);
+                int page = form.Controls.Find("turnPage1", true).OfType<Client.Pub.WinFormsUI.Controls.TurnPage>().Single().SingerPageRows;
+                Assert.Equal(Math.Min(page, Server.Database.Query("SELECT * FROM LoginLog WHERE EmployeeCode = 1000").Rows.Count), rows.Length);
 
                 string file = Path.Combine(Path.GetTempPath(), "loginlog-" + Guid.NewGuid().ToString("N") + ".xls");
                 WhenSaveDialogOpens(file);

@@ -35,20 +35,15 @@ namespace Server
         }
 
         /// <summary>
-        /// The waybill and the operations done on it, oldest first.
+        /// The operations of the waybills (WorkCode), of the operating units (WriteUnits) in the time range; the first waybill's record.
         /// </summary>
         public WorkCodeDetailInfoObject SearchWorkCodeFlowInfo(MisWorkcodeinfoObject searchObj)
         {
             WorkCodeDetailInfoObject result = new WorkCodeDetailInfoObject();
-            Filter filter = WaybillFilter(searchObj);
-            DataTable waybills = Database.Query("SELECT * FROM MisWorkcodeinfo" + filter.Sql, filter.Values);
-            if (waybills.Rows.Count == 0)
-                return result;
-            DataRow waybill = waybills.Rows[0];
-            result.WorkCodeInfo.WorkCode = waybill["WORKCODE"].ToString();
-            result.WorkCodeInfo.Workcode = waybill["WORKCODE"].ToString();
-            Rows.Copy(Database.Query("SELECT * FROM MisOperationstatus WHERE workcode = @p0 ORDER BY OPERATION_TIME", waybill["WORKCODE"].ToString()),
-                result.OperateInfo.Tables["MisOperationstatus"]);
+            ServiceRows.Filter filter = new ServiceRows.Filter().In("workcode", ServiceRows.List(searchObj.WorkCode)).In("OPERATION_UNIT", searchObj.WriteUnits)
+                .Between("OPERATION_TIME", searchObj.WriteTimeStart, searchObj.WriteTimeEnd);
+            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM MisOperationstatus", filter, "workcode, OPERATION_TIME", 0, 0), result.OperateInfo.MisOperationstatus);
+            result.WorkCodeInfo = ServiceRows.Objects<MisWorkcodeinfoObject>(ServiceRows.Page("SELECT * FROM MisWorkcodeinfo", new ServiceRows.Filter().In("WORKCODE", ServiceRows.List(searchObj.WorkCode)), "WORK_ID", 1, 1)).FirstOrDefault() ?? result.WorkCodeInfo;
             return result;
         }
 
