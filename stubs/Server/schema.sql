@@ -49,3 +49,16 @@ CREATE TABLE SetClientAbnormal (CA_ID INTEGER PRIMARY KEY);
 CREATE TABLE MisWaybillcode (WB_ID INTEGER PRIMARY KEY);
 -- part 038
 CREATE TABLE AppJurisdiction (ID INTEGER PRIMARY KEY);
+-- part 054: special-line tracking of a waybill (the other columns are the data contract's members).
+CREATE TABLE Mis_Speciallinestate (Id INTEGER PRIMARY KEY);
+-- parts 010 042 043 055: the keys of the tables whose rows the server adds (the columns are the typed DataSets').
+CREATE TABLE CrmOperationrule (ID INTEGER PRIMARY KEY);
+CREATE TABLE CrmPrivilege (ID INTEGER PRIMARY KEY);
+CREATE TABLE CrmStorageset (SS_ID INTEGER PRIMARY KEY);
+CREATE TABLE CrmStorageExamine (SE_ID INTEGER PRIMARY KEY);
+CREATE TABLE CrmTemplatemaster (CTM_ID INTEGER PRIMARY KEY);
+CREATE TABLE CrmTemplatelist (CTL_ID INTEGER PRIMARY KEY);
+CREATE TABLE MisDffreightreplcostreview (ID INTEGER PRIMARY KEY);
+CREATE TABLE MisDifferencesreported (DR_ID INTEGER PRIMARY KEY);
+CREATE TABLE MisComplaint (MC_ID INTEGER PRIMARY KEY);
+CREATE TABLE MisSendsmsrecord (SSR_ID INTEGER PRIMARY KEY);

@@ -221,3 +221,12 @@ INSERT INTO SetClientAbnormal (CA_ID, CLIENT_NUM, SA_ID, ABNORMAL_ITEM, DSTATE, 
 
 -- part 038
 INSERT INTO AppJurisdiction (ID, USERID, JURISDICTION, WRITE_CODE, WRITE_UNIT, DSTATE) VALUES (1, 2101, '1111100000', '1000', '1', '0');
+-- part 086: a second send list from Beijing whose waybill the head office scanned in.
+INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, RECEIVE_UNIT, WRITE_UNIT, WRITE_CODE, WRITE_TIME, TOTAL_NUM, DSTATE) VALUES (860001, 'CL0860001', 1, 3, '3101', '2026-01-06 13:00:00', 1, '0');
+INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, GOODS_NUM, REPL_COST, DSTATE) VALUES (860001, 860001, 66001, '660000000001', 1, 0, '0');
+INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, GOODS_NUM, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE) VALUES (860001, 66001, '660000000001', 1, 1, 1000, '2026-01-07 08:00:00', '0');
+-- part 122: a shuttle car that left Beijing for the head office and arrived.
+INSERT INTO CarOutSearchdt (StartSite, ArriveSite, BarCode, StartTime, CarName, ScanMan, CarCode, DriverName, DriverPhone, REMARK) VALUES ('3', '1', 'CL1220001', '2026-01-06 20:00:00', '京A12201', '3101', 'C122', '周九', '13800001220', '');
+INSERT INTO CarIndt (ArriveSite, ArriveTime, BarCode, ScanMan, CarName, CarCode, DriverName, DriverPhone) VALUES ('1', '2026-01-07 06:00:00', 'CL1220001', '1000', '京A12201', 'C122', '周九', '13800001220');
+-- part 042: the cash-on-delivery waybill signed for at the head office.
+INSERT INTO MisSignlist (SL_ID, WORK_ID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, SIGN_TYPE, SIGN_PERSON) VALUES (420001, 66002, 1, 1000, '2026-01-07 15:00:00', '0', '0', '孙八');

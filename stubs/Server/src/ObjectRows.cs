@@ -110,6 +110,21 @@ namespace Server
         }
 
         /// <summary>
+        /// Writes the members that are set into the columns of the same name in capitals that the
+        /// table has, on the row whose key column holds the key; returns the rows changed.
+        /// </summary>
+        public static int UpdateSnake(string table, object o, string keyColumn, object key, params string[] skip)
+        {
+            var columns = new HashSet<string>(Database.Query("PRAGMA table_info(\"" + table + "\")").Rows.Cast<DataRow>().Select(r => (string)r["name"]), StringComparer.OrdinalIgnoreCase);
+            var fields = Set(o, skip).Select(f => new KeyValuePair<string, object>(Snake(f.Key), f.Value))
+                .Where(f => columns.Contains(f.Key) && !string.Equals(f.Key, keyColumn, StringComparison.OrdinalIgnoreCase)).ToList();
+            if (fields.Count == 0)
+                return 0;
+            return Database.Execute("UPDATE \"" + table + "\" SET " + string.Join(", ", fields.Select((f, i) => "\"" + f.Key + "\" = @p" + i))
+                + " WHERE \"" + keyColumn + "\" = @p" + fields.Count, fields.Select(f => f.Value).Concat(new[] { key }).ToArray());
+        }
+
+        /// <summary>
         /// The rows as objects, member by its column in capitals (WorkId: WORK_ID).
         /// </summary>
         public static List<T> FromSnake<T>(DataTable rows) where T : new()

@@ -1,0 +1,37 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.DFFreightReplCostReview;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 042: the collected money of signed-for waybills to pay on, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class DFFreightReplCostReviewTests
+    {
+        [Fact]
+        public void ASignedForCashOnDeliveryWaybillIsOfferedForPayment()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_DFFreightReplCostReview));
+                CarrierInfoManagementTests.Find<Control>(form, "txtWorkCode").Text = "660000000002\r\n660000000001";
+                CarrierInfoManagementTests.Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                var grid = (DevExpress.XtraGrid.GridControl)typeof(frm_DFFreightReplCostReview).GetField("gcPayMoneyInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("660000000002", row["WORKCODE"]);
+                Assert.Equal("已签收", row["SIGN_TYPE"]);
+                Assert.Equal("总部", row["SIGNUNIT"]);
+                form.Close();
+            }
+        }
+    }
+}
