@@ -283,3 +283,12 @@ INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, 
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (2101, '线路类型', '网点线路', 2, 2, 0);
 INSERT INTO SetRoute (SR_ID, ABBREVIATION, CIRCUIT_TYPES, DEPARTURE, DESTINATION, OPERATION_TYPE, WRITE_CODE, WRITE_UNIT, DSTATE) VALUES (2101, '总部京支线', 2, 1, 3, 0, 1000, 1, '0');
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, GOODS_WEIGHT, REPL_COST, GET_PERSON, GET_ADDRESS, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (2101, 'P210001', 1, '电器', '星光贸易', 2.5, 0, '吴十', '上海市徐汇区', 3, 3101, '0');
+-- part 086: a second send list from Beijing whose waybill the head office scanned in.
+INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, RECEIVE_UNIT, WRITE_UNIT, WRITE_CODE, WRITE_TIME, TOTAL_NUM, DSTATE) VALUES (860001, 'CL0860001', 1, 3, '3101', '2026-01-06 13:00:00', 1, '0');
+INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, GOODS_NUM, REPL_COST, DSTATE) VALUES (860001, 860001, 66001, '660000000001', 1, 0, '0');
+INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, GOODS_NUM, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE) VALUES (860001, 66001, '660000000001', 1, 1, 1000, '2026-01-07 08:00:00', '0');
+-- part 122: a shuttle car that left Beijing for the head office and arrived.
+INSERT INTO CarOutSearchdt (StartSite, ArriveSite, BarCode, StartTime, CarName, ScanMan, CarCode, DriverName, DriverPhone, REMARK) VALUES ('3', '1', 'CL1220001', '2026-01-06 20:00:00', '京A12201', '3101', 'C122', '周九', '13800001220', '');
+INSERT INTO CarIndt (ArriveSite, ArriveTime, BarCode, ScanMan, CarName, CarCode, DriverName, DriverPhone) VALUES ('1', '2026-01-07 06:00:00', 'CL1220001', '1000', '京A12201', 'C122', '周九', '13800001220');
+-- part 042: the cash-on-delivery waybill signed for at the head office.
+INSERT INTO MisSignlist (SL_ID, WORK_ID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, SIGN_TYPE, SIGN_PERSON) VALUES (420001, 66002, 1, 1000, '2026-01-07 15:00:00', '0', '0', '孙八');
