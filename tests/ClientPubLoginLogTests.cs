@@ -47,15 +47,17 @@ namespace Tests
                 LoginLogTable[] rows = (LoginLogTable[])form.Controls.Find("xDataGridView1", true).OfType<DataGridView>().Single().DataSource;
                 Assert.NotEmpty(rows);
                 Assert.All(rows, r => Assert.Equal(1000, r.EmployeeCode));
+                // The grid shows the first page; the export writes every login found.
                 int page = form.Controls.Find("turnPage1", true).OfType<Client.Pub.WinFormsUI.Controls.TurnPage>().Single().SingerPageRows;
-                Assert.Equal(Math.Min(page, Server.Database.Query("SELECT * FROM LoginLog WHERE EmployeeCode = 1000").Rows.Count), rows.Length);
+                int all = Server.Database.Query("SELECT * FROM LoginLog WHERE EmployeeCode = 1000").Rows.Count;
+                Assert.Equal(Math.Min(page, all), rows.Length);
 
                 string file = Path.Combine(Path.GetTempPath(), "loginlog-" + Guid.NewGuid().ToString("N") + ".xls");
                 WhenSaveDialogOpens(file);
                 ((ToolStrip)form.Controls["toolBar"]).Items["Export"].PerformClick();
                 using (FileStream stream = File.OpenRead(file))
                 {
-                    Assert.Equal(rows.Length, WorkbookFactory.Create(stream).GetSheet("登录日志").LastRowNum);
+                    Assert.Equal(all, WorkbookFactory.Create(stream).GetSheet("登录日志").LastRowNum);
                 }
                 File.Delete(file);
                 form.Close();
