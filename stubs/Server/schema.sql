@@ -49,3 +49,5 @@ CREATE TABLE SetClientAbnormal (CA_ID INTEGER PRIMARY KEY);
 CREATE TABLE MisWaybillcode (WB_ID INTEGER PRIMARY KEY);
 -- part 038
 CREATE TABLE AppJurisdiction (ID INTEGER PRIMARY KEY);
+-- part 012: the cost settings (the cost types the cost forms of 014, 063 and 068 list).
+CREATE TABLE SET_COSTSETTING (Iid INTEGER PRIMARY KEY, CostName TEXT, CostType TEXT, YsUnit TEXT, YfUnit TEXT, CreateNode TEXT, IsLinkBill TEXT, IsLinkFee TEXT, InSecCenter TEXT, ExecuteHz TEXT, ExecuteTime DATETIME, ExecuteType TEXT, ExecuteNote TEXT, State TEXT, SIGN TEXT, EntryPerson TEXT, EntryTime DATETIME, EntryUnit TEXT);

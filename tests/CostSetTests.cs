@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.CostSet;
+using Common.DataContract.EXP;
+using DevExpress.XtraGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 012: the lines a cost is set for, searched by name, with their ends named.
+    /// </summary>
+    [Collection("Server")]
+    public class CostSetTests
+    {
+        [Fact]
+        public void LinesInUseAreFoundByNameWithTheirEndsNamed()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                // The start and end pickers read the lines' ends from ISetRoute (part 145): its error is answered while that service is missing.
+                if (!typeof(Server.Database).Assembly.GetTypes().Any(t => typeof(Common.OperaContract.EXP.ISetRoute).IsAssignableFrom(t)))
+                    AbnormalTypeTests.Answer(DialogResult.OK, DialogResult.OK);
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_LineDetails));
+                EndGoodsStateTests.Find<TextBox>(form, "txt_LineName").Text = "线";
+                EndGoodsStateTests.Find<Button>(form, "btn_Search").PerformClick();
+                var lines = (List<SET_CostSettingDetailsObject>)EndGoodsStateTests.Find<GridControl>(form, "gridControl1").DataSource;
+                Assert.Equal(new[] { "沪京干线", "丙公司发货线" }, lines.Select(l => l.L_Abbreviation));
+                SET_CostSettingDetailsObject fromClient = lines.Single(l => l.L_Abbreviation == "丙公司发货线");
+                Assert.Equal("丙公司", fromClient.L_DepartureName);
+                Assert.Equal("上海分公司", fromClient.L_DestinationName);
+                Assert.Equal("客户发货", fromClient.L_OperationType);
+                form.Close();
+            }
+        }
+    }
+}
