@@ -51,3 +51,5 @@ CREATE TABLE MisWaybillcode (WB_ID INTEGER PRIMARY KEY);
 CREATE TABLE AppJurisdiction (ID INTEGER PRIMARY KEY);
 -- part 012: the cost settings (the cost types the cost forms of 014, 063 and 068 list).
 CREATE TABLE SET_COSTSETTING (Iid INTEGER PRIMARY KEY, CostName TEXT, CostType TEXT, YsUnit TEXT, YfUnit TEXT, CreateNode TEXT, IsLinkBill TEXT, IsLinkFee TEXT, InSecCenter TEXT, ExecuteHz TEXT, ExecuteTime DATETIME, ExecuteType TEXT, ExecuteNote TEXT, State TEXT, SIGN TEXT, EntryPerson TEXT, EntryTime DATETIME, EntryUnit TEXT);
+-- part 075: the advances shared over the waybills of a load list.
+CREATE TABLE MIS_OPERCOSTLIST (Id INTEGER PRIMARY KEY, Workid INTEGER, SomId INTEGER, Opernum INTEGER, Operhav REAL, OperSize TEXT, OperType TEXT, Opercost REAL, Opermanname INTEGER, Operunit INTEGER, Opertime DATETIME, Dstate TEXT, Copytimestamp DATETIME, ReceiveUnit INTEGER, Transporttype INTEGER, WorkCode TEXT, GoodsName TEXT, CilienName TEXT);
