@@ -1,0 +1,41 @@
+// Stand-in for the application server: the waybill search the waybill export shows (the waybills'
+// table MisWorkcodeinfo, signs from SignScanInfo), part 025.
+using System;
+using System.Text.RegularExpressions;
+using Common.DataContract.EXP;
+using Common.DataSet.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class WorkCodeExportService : IWorkCodeExport
+    {
+        /// <summary>
+        /// The waybills: by number, or by accept time (TimeType 0) or sign time (1) with the other
+        /// conditions set; ReplCostStr is a comparison such as "&gt;=100".
+        /// </summary>
+        public ResultPageWorkCodeExport SelectInFoPage(WorkCodeExportObject workCodeExport)
+        {
+            WorkCodeExportObject o = workCodeExport;
+            Filter f = new Filter().In("w.WORKCODE", o.Workcodes).Eq("w.CILIEN_NAME", o.CilienName).In("w.WRITE_UNIT", o.WriteUnitStr)
+                .Eq("w.WORKCODE_TYPE", o.WorkcodeType).Eq("w.DSTATE", o.Dstate).In("w.CLIENT_NUM", o.ClientNumStr)
+                .Eq("w.GET_PERSON", o.GetPerson).Like("w.GET_ADDRESS", o.GetAddress).Eq("w.SORT_AREA_CODE", o.SortAreaCode);
+            if (o.TimeType == 1)
+                f.Between("s.WRITE_TIME", o.Time1, o.Time2);
+            else
+                f.Between("w.RECEIVE_TIME", o.Time1, o.Time2);
+            if (!string.IsNullOrEmpty(o.WriteName))
+                f.Add("w.WRITE_CODE IN (SELECT EMPLOYEECODE FROM PUB_EMPLOYEE WHERE EMPLOYEENAME = {0})", o.WriteName);
+            Match cost = Regex.Match(o.ReplCostStr ?? "", @"^\s*(>=|<=|<>|=|>|<)\s*(-?[0-9.]+)\s*$");
+            if (cost.Success)
+                f.Add("CAST(IFNULL(w.REPL_COST, 0) AS REAL) " + cost.Groups[1].Value + " {0}", Convert.ToDouble(cost.Groups[2].Value));
+            string from = " FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID" + f.Sql;
+            ResultPageWorkCodeExport result = new ResultPageWorkCodeExport();
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*)" + from, f.Values).Rows[0][0]);
+            result.DataSetData = new WorkCodeExport_DS();
+            Rows.Copy(Database.Query("SELECT w.*, s.SETTLEMENTWAY, s.FREIGHT, s.SIGNPERSON AS SIGN_PERSON, s.WRITE_TIME AS SIGN_TIME, s.WRITE_UNIT AS SIGN_UNIT"
+                + from + " ORDER BY w.RECEIVE_TIME, w.WORK_ID" + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), f.Values), result.DataSetData.WorkCodeExport);
+            return result;
+        }
+    }
+}
