@@ -1,0 +1,46 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.CustomerReview;
+using DevExpress.XtraGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 076: a waybill's goods payment scanned, written off less its fee, and found written off.
+    /// </summary>
+    [Collection("Server")]
+    public class CustomerReviewTests
+    {
+        [Fact]
+        public void AGoodsPaymentIsWrittenOffAndFoundWrittenOff()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_CustomerReview));
+                EndGoodsStateTests.Find<TextBox>(form, "txtWorkCode").Text = "076100001";
+                EndGoodsStateTests.Find<Button>(form, "btnAdd").PerformClick();
+                DataRow scanned = ((DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewScan").DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("2497", scanned["ActualAmount"].ToString());
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                EndGoodsStateTests.Find<Button>(form, "btnSave").PerformClick();
+                Assert.Equal(2497L, Server.Database.Query("SELECT ACCOUNT FROM MisCustomerreview WHERE WORKCODE = '076100001'").Rows[0][0]);
+
+                EndGoodsStateTests.Find<ComboBox>(form, "cboReviewConfirm").Text = "已核销";
+                Button search = EndGoodsStateTests.Find<Button>(form, "btnSearch");
+                Control page = search;
+                while (!(page is TabPage)) page = page.Parent;
+                ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                search.PerformClick();
+                DataRow found = ((DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewInfo").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "076100001");
+                Assert.Equal("已核销", found["ReviewState"]);
+                Assert.Equal("总部", found["reviewUnit"]);
+                form.Close();
+            }
+        }
+    }
+}
