@@ -85,10 +85,8 @@ namespace Client.Exp.SendAndArriveContrast
             // relies on Convert.ToDateTime reading that pattern.
             this.dtpStartTime.Value = Convert.ToDateTime(DateTime.Now.ToString("yyyy年MM月dd日 00:00:00"));
             this.dtpEndTime.Value = Convert.ToDateTime(DateTime.Now.ToString("yyyy年MM月dd日 23:59:59"));
-            comArriveUnit.Init();
-            // On the arrive selector SetTopCompany is set after Init, but on the send selector it
-            // is set before Init, so the two may build different lists.
             comArriveUnit.SetTopCompany = 1;//设置最顶级，1上级站点 0分拨中心
+            comArriveUnit.Init();
             comSendUnit.SetTopCompany = 1;//设置最顶级，1上级站点 0分拨中心
             comSendUnit.Init();
 
