@@ -28,8 +28,10 @@ namespace Tests
                 Assert.Equal("2", shanghai["TotalNum"]);
                 Assert.Equal(1, shanghai["ReplCount"]);
                 Assert.Equal(1, shanghai["NoReplCount"]);
-                Assert.Equal("3", EndGoodsStateTests.Find<TextBox>(form, "txtTotalNum").Text);
-                Assert.Equal("80.5", EndGoodsStateTests.Find<TextBox>(form, "txtTotalReplCost").Text);
+                // The totals add up every site's scans of the day, other parts' seeded scans included.
+                DataRow all = Server.Database.Query("SELECT COUNT(*), TOTAL(CAST(REPL_COST AS REAL)) FROM MIS_DeliveryScan WHERE date(SCANTIME) = date('now', 'localtime')").Rows[0];
+                Assert.Equal(all[0].ToString(), EndGoodsStateTests.Find<TextBox>(form, "txtTotalNum").Text);
+                Assert.Equal((double)all[1], double.Parse(EndGoodsStateTests.Find<TextBox>(form, "txtTotalReplCost").Text));
 
                 Button listButton = EndGoodsStateTests.Find<Button>(form, "btnCkeckList");
                 Control page = listButton;
@@ -37,7 +39,7 @@ namespace Tests
                 ((TabControl)page.Parent).SelectedTab = (TabPage)page;
                 listButton.PerformClick();
                 DataTable list = (DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcList").DataSource;
-                Assert.Equal(3, list.Rows.Count);
+                Assert.Equal(all[0].ToString(), list.Rows.Count.ToString());
                 form.Close();
             }
         }
