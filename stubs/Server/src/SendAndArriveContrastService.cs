@@ -59,12 +59,12 @@ namespace Server
         public List<WorkCodeInfoObject> GetWorkCodeInfo(string workIds, long sendUnit, long arriveUnit, int type)
         {
             Filter f = new Filter().In("w.WORK_ID", workIds);
-            return Database.Query("SELECT w.*, s.FREIGHT, s.SETTLEMENTWAY FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID"
+            return Database.Query("SELECT w.*, s.FREIGHT AS SIGN_FREIGHT, s.SETTLEMENTWAY AS SIGN_SETTLEMENTWAY FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID"
                 + f.Sql + " ORDER BY w.WORK_ID", f.Values).Rows.Cast<DataRow>().Select(r => new WorkCodeInfoObject
             {
                 WorkCode = r["WORKCODE"] as string,
-                Freight = r["FREIGHT"] == DBNull.Value ? null : (decimal?)Convert.ToDecimal(r["FREIGHT"]),
-                Settlementway = Convert.ToString(r["SETTLEMENTWAY"]),
+                Freight = r["SIGN_FREIGHT"] == DBNull.Value ? null : (decimal?)Convert.ToDecimal(r["SIGN_FREIGHT"]),
+                Settlementway = Convert.ToString(r["SIGN_SETTLEMENTWAY"]),
                 CilienName = r["CILIEN_NAME"] as string,
                 GetPerson = r["GET_PERSON"] as string,
                 GetAddress = r["GET_ADDRESS"] as string,
