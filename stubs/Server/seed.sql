@@ -221,3 +221,10 @@ INSERT INTO SetClientAbnormal (CA_ID, CLIENT_NUM, SA_ID, ABNORMAL_ITEM, DSTATE, 
 
 -- part 038
 INSERT INTO AppJurisdiction (ID, USERID, JURISDICTION, WRITE_CODE, WRITE_UNIT, DSTATE) VALUES (1, 2101, '1111100000', '1000', '1', '0');
+
+-- part 023: the system settings and a pair of linked signing units.
+INSERT INTO SetSystemlogic (Id, Isenableworkcodeset, Receiver, Nowendworkcode, Isreplcost, WorkCodeHead, Chargingmode, Arrivedefaultloaddays, Senttransportmodeflag, Refundssenttransportmodeflag, GoodsType, PayType, WorkcodeType, Settlementway, ReplCostSettlementway, Insurancerate, Mininsurance, CilienName, Deliverydeadline, Correctdistributedeadline) VALUES (1, '0', '0', '-', '0', 'E', '0', 3, '0', '0', '0', '0', '0', '0', '0', 0.01, 1, '丙客户', '18:00', '20:00');
+INSERT INTO ClientInfo (ID, CLIENT_NUM, CLIENT_NAME, SHORT_NAME, BELONG_UNIT) VALUES (2301, '2301', '丙客户', '丙', 1);
+INSERT INTO SetSignunit (ID, UNITA, UNITB, DSTATE) VALUES (2301, 2, 3, '0');
+INSERT INTO PUB_IDREPLACE (TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES ('物品类型', '文件', 0, 0, 0);
+INSERT INTO PUB_IDREPLACE (TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES ('物品类型', '包裹', 1, 1, 0);
