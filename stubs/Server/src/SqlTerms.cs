@@ -23,6 +23,15 @@ namespace Server
         }
 
         /// <summary>
+        /// Adds a term that takes no value.
+        /// </summary>
+        public SqlTerms Add(string term)
+        {
+            terms.Add(term);
+            return this;
+        }
+
+        /// <summary>
         /// column IN (...) for a list the client writes into SQL: 'A','B''C' or 1,2,3.
         /// </summary>
         public SqlTerms In(string column, string list)
