@@ -240,3 +240,6 @@ INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, WRITE_UNIT, WRITE_TIME, D
 -- part 099: a shuttle car's departure from the Shanghai branch and the send-out list it took.
 INSERT INTO CarOutSearchdt (StartSite, ArriveSite, BarCode, StartTime, CarName, ScanMan, ArriveFlag, CarCode, DriverName, DriverPhone, SEAL_CODE) VALUES ('2', '3', 'CAR0990001', '2026-12-01 20:00:00', '沪A0990', '2101', '0', 'C099', '赵六', '13900000099', 'S0990001');
 INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, RECEIVE_UNIT, WRITE_CODE, WRITE_TIME, TOTAL_NUM, DSTATE) VALUES (9901, 'CAR0990001', 2, 3, 2101, '2026-12-01 19:30:00', 2, '0');
+
+-- part 109: the administrator's PDA rights (the first five).
+INSERT INTO MisPdajurisdiction (ID, USERID, JURISDICTION, WRITE_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (10901, 1000, '111110000000000000000', '1000', '1', '2026-12-01 09:00:00', 0);
