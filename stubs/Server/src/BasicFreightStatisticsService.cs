@@ -1,0 +1,51 @@
+// Stand-in for the application server: the basic freight (RUN_COST) of the clients' waybills
+// (MisWorkcodeinfo) that have a type, added up per client, waybill type and site (part 062).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Common.DataContract.EXP;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class BasicFreightStatisticsService : IBasicFreightStatistics
+    {
+        /// <summary>
+        /// Per client, day, waybill type and site; ordered by client.
+        /// </summary>
+        public List<BasicFreightStatisticsObject> BasicFreightStatistics(BasicFreightStatisticsObject o)
+        {
+            return Sum(o, "date(RECEIVE_TIME)");
+        }
+
+        /// <summary>
+        /// Per client, waybill type and site over the whole time range.
+        /// </summary>
+        public List<BasicFreightStatisticsObject> BasicFreightList(BasicFreightStatisticsObject o)
+        {
+            return Sum(o, "NULL");
+        }
+
+        private static List<BasicFreightStatisticsObject> Sum(BasicFreightStatisticsObject o, string day)
+        {
+            SqlTerms terms = new SqlTerms()
+                .Add("CILIEN_NAME = @p", o.ClientName)
+                .Add("RECEIVE_TIME >= @p", o.Time1)
+                .Add("RECEIVE_TIME <= @p", o.Time2)
+                .In("WRITE_UNIT", o.CompanyIdStr)
+                .Add("WORKCODE_TYPE IS NOT NULL");
+            DataTable rows = Database.Query("SELECT CILIEN_NAME, " + day + " AS DAY, WORKCODE_TYPE, WRITE_UNIT, COUNT(*) AS N, SUM(IFNULL(RUN_COST, 0)) AS COST FROM MisWorkcodeinfo"
+                + terms.Where + " GROUP BY CILIEN_NAME, DAY, WORKCODE_TYPE, WRITE_UNIT ORDER BY CILIEN_NAME, DAY, WORKCODE_TYPE, WRITE_UNIT", terms.Values);
+            return rows.Rows.Cast<DataRow>().Select(r => new BasicFreightStatisticsObject
+            {
+                ClientName = r["CILIEN_NAME"] as string,
+                StatisticsDate = r["DAY"] as string,
+                WorkCodeType = Convert.ToString(r["WORKCODE_TYPE"]),
+                CURRENT_UNIT = r["WRITE_UNIT"] == DBNull.Value ? (long?)null : Convert.ToInt64(r["WRITE_UNIT"]),
+                WorkCodeCount = Convert.ToInt32(r["N"]),
+                RUN_COST = Convert.ToDecimal(r["COST"])
+            }).ToList();
+        }
+    }
+}
