@@ -333,3 +333,34 @@ INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, WRITE_UNIT, WRITE_TIME, D
 INSERT INTO MIS_DeliveryScan (WORK_ID, WORKCODE, CURRENT_UNIT, SCANTIME) VALUES (15301, '153000001', 3, datetime('now', 'localtime'));
 INSERT INTO SignScanInfo (SL_ID, WORKID, WORKCODE, FREIGHT, SETTLEMENTWAY, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (15301, 15301, '153000001', 12, '0', 3, datetime('now', 'localtime'), '0');
 INSERT INTO MisAbnormal (AB_ID, WORK_ID, WORKCODE, ABNOR_CONTENT, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (15302, 15302, '153000002', '外包装破损', 3, datetime('now', 'localtime'), '0');
+
+-- part 023: the system settings and a pair of linked signing units.
+INSERT INTO SetSystemlogic (Id, Isenableworkcodeset, Receiver, Nowendworkcode, Isreplcost, WorkCodeHead, Chargingmode, Arrivedefaultloaddays, Senttransportmodeflag, Refundssenttransportmodeflag, GoodsType, PayType, WorkcodeType, Settlementway, ReplCostSettlementway, Insurancerate, Mininsurance, CilienName, Deliverydeadline, Correctdistributedeadline) VALUES (1, '0', '0', '-', '0', 'E', '0', 3, '0', '0', '0', '0', '0', '0', '0', 0.01, 1, '丙客户', '18:00', '20:00');
+INSERT INTO ClientInfo (ID, CLIENT_NUM, CLIENT_NAME, SHORT_NAME, BELONG_UNIT) VALUES (2301, '2301', '丙客户', '丙', 1);
+INSERT INTO SetSignunit (ID, UNITA, UNITB, DSTATE) VALUES (2301, 2, 3, '0');
+INSERT INTO PUB_IDREPLACE (TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES ('物品类型', '文件', 0, 0, 0);
+INSERT INTO PUB_IDREPLACE (TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES ('物品类型', '包裹', 1, 1, 0);
+
+-- part 093: a client's bank account.
+INSERT INTO NetClientaccoutmanange (ID, ACCOUT_NAME, ACCOUT_BANK, ACCOUT_NUMBER, CLIENT_PHONE, COMPANYNAME, COMPANYADDRESS, WRITE_UNIT, WRITE_CODE, WRITE_TIME) VALUES (9301, '甲客户', '工商银行', '6222000000000001', '13900000001', '甲公司', '上海市一号路', '1', '1000', '2026-12-01 09:00:00');
+
+-- part 084: two waybills of a client, the second one scanned in.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NAME, REPL_COST, GET_ADDRESS, CLIENT_NUM, CILIEN_NAME, WRITE_UNIT, RECEIVE_TIME, DSTATE) VALUES (8401, '084000000001', '鞋', 50, '上海市三号路', 2301, '丙客户', 1, '2026-12-01 11:00:00', '0');
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NAME, REPL_COST, GET_ADDRESS, CLIENT_NUM, CILIEN_NAME, WRITE_UNIT, RECEIVE_TIME, DSTATE) VALUES (8402, '084000000002', '帽', 0, '上海市四号路', 2301, '丙客户', 1, '2026-12-01 11:30:00', '0');
+INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (8402, 8402, '084000000002', 1, '2026-12-01 15:00:00', '0');
+
+-- part 099: a shuttle car's departure from the Shanghai branch and the send-out list it took.
+INSERT INTO CarOutSearchdt (StartSite, ArriveSite, BarCode, StartTime, CarName, ScanMan, ArriveFlag, CarCode, DriverName, DriverPhone, SEAL_CODE) VALUES ('2', '3', 'CAR0990001', '2026-12-01 20:00:00', '沪A0990', '2101', '0', 'C099', '赵六', '13900000099', 'S0990001');
+INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, RECEIVE_UNIT, WRITE_CODE, WRITE_TIME, TOTAL_NUM, DSTATE) VALUES (9901, 'CAR0990001', 2, 3, 2101, '2026-12-01 19:30:00', 2, '0');
+
+-- part 109: the administrator's PDA rights (the first five).
+INSERT INTO MisPdajurisdiction (ID, USERID, JURISDICTION, WRITE_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (10901, 1000, '111110000000000000000', '1000', '1', '2026-12-01 09:00:00', 0);
+
+-- part 126: two bills of lading of one driver, one of another.
+INSERT INTO MisBillofladingmanage (ID, CLIENTNAME, DRIVERNAME, CARCODE, STARTKILOMETERS, ENDKILOMETERS, DISPATCHTIME, DSTATE, WRITETIME, WRITEUNIT, WRITECODE) VALUES (12601, '甲客户', '孙七', '沪B1260', 100, 130, '2026-12-01 08:00:00', '0', '2026-12-01 07:00:00', 1, 1000);
+INSERT INTO MisBillofladingmanage (ID, CLIENTNAME, DRIVERNAME, CARCODE, STARTKILOMETERS, ENDKILOMETERS, DISPATCHTIME, DSTATE, WRITETIME, WRITEUNIT, WRITECODE) VALUES (12602, '乙客户', '孙七', '沪B1260', 130, 150, '2026-12-01 13:00:00', '0', '2026-12-01 07:00:00', 1, 1000);
+INSERT INTO MisBillofladingmanage (ID, CLIENTNAME, DRIVERNAME, CARCODE, STARTKILOMETERS, ENDKILOMETERS, DISPATCHTIME, DSTATE, WRITETIME, WRITEUNIT, WRITECODE) VALUES (12603, '甲客户', '周八', '沪B1261', 10, 20, '2026-12-01 09:00:00', '0', '2026-12-01 07:00:00', 1, 1000);
+
+-- part 062: two waybills of a client with their basic freight.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CILIEN_NAME, WORKCODE_TYPE, WRITE_UNIT, RECEIVE_TIME, RUN_COST, DSTATE) VALUES (6201, '062000000001', '丁客户', '0', 1, '2026-12-01 10:00:00', 12.5, '0');
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CILIEN_NAME, WORKCODE_TYPE, WRITE_UNIT, RECEIVE_TIME, RUN_COST, DSTATE) VALUES (6202, '062000000002', '丁客户', '0', 1, '2026-12-01 16:00:00', 7.5, '0');
