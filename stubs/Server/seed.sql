@@ -81,3 +81,8 @@ INSERT INTO SetClientAbnormal (CA_ID, CLIENT_NUM, SA_ID, ABNORMAL_ITEM, DSTATE, 
 
 -- part 038
 INSERT INTO AppJurisdiction (ID, USERID, JURISDICTION, WRITE_CODE, WRITE_UNIT, DSTATE) VALUES (1, 2101, '1111100000', '1000', '1', '0');
+
+-- part 007
+INSERT INTO SET_DRIVERINFO (Id, Name, Tel, CarCode, State, Writeunit) VALUES (1, '赵师傅', '13900000001', '沪A12345', '0', '1');
+INSERT INTO SET_CARINFO (Id, Carid, Carname, Cartype, Phone, State, Writeunit) VALUES (1, '沪A12345', '厢式货车', '4.2米', '13900000001', '0', '1');
+INSERT INTO MisBillofladingmanage (Id, Clientname, Clientphone, Clientaddress, Destination, Weight, Goodsnum, Isdispatch, Isreceive, Dstate, Writetime, Writeunit, Writecode, Expecttime, Shippingtype, Documentstype) VALUES (1, '甲贸易公司', '13800000001', '上海市浦东新区', '北京', 12.5, 3, '0', '0', '0', '2026-12-13 08:00:00', 1, 1000, '2026-12-13 15:00:00', '1', '0');
