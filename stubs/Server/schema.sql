@@ -34,3 +34,5 @@ CREATE TABLE MisBillsendcarlist (Id INTEGER PRIMARY KEY, Sendcarid INTEGER, Bill
 CREATE TABLE MisBillmessageinfo (Id INTEGER PRIMARY KEY, Driverid INTEGER, Driverphone TEXT, Drivername TEXT, Carid INTEGER, Carcode TEXT, Message TEXT, Dstate TEXT, Issend TEXT, Billcode TEXT, Writetime DATETIME, Writecode INTEGER, Writeunit INTEGER);
 CREATE TABLE SET_DRIVERINFO (Id INTEGER PRIMARY KEY, Name TEXT, Tel TEXT, CarCode TEXT, Password TEXT, Type TEXT, State TEXT, Remark TEXT, Writeunit TEXT, Writename TEXT, Writetime DATETIME, Workingid INTEGER);
 CREATE TABLE SET_CARINFO (Id INTEGER PRIMARY KEY, Carid TEXT, Carname TEXT, Cartype TEXT, Phone TEXT, Mileage INTEGER, State TEXT, Type TEXT, Remark TEXT, Writeunit TEXT, Writename TEXT, Writetime DATETIME, CaraccountinfoId INTEGER, Workingid INTEGER);
+-- part 051
+CREATE TABLE MisOrderEntry (ID INTEGER PRIMARY KEY);

@@ -86,3 +86,6 @@ INSERT INTO AppJurisdiction (ID, USERID, JURISDICTION, WRITE_CODE, WRITE_UNIT, D
 INSERT INTO SET_DRIVERINFO (Id, Name, Tel, CarCode, State, Writeunit) VALUES (1, '赵师傅', '13900000001', '沪A12345', '0', '1');
 INSERT INTO SET_CARINFO (Id, Carid, Carname, Cartype, Phone, State, Writeunit) VALUES (1, '沪A12345', '厢式货车', '4.2米', '13900000001', '0', '1');
 INSERT INTO MisBillofladingmanage (Id, Clientname, Clientphone, Clientaddress, Destination, Weight, Goodsnum, Isdispatch, Isreceive, Dstate, Writetime, Writeunit, Writecode, Expecttime, Shippingtype, Documentstype) VALUES (1, '甲贸易公司', '13800000001', '上海市浦东新区', '北京', 12.5, 3, '0', '0', '0', '2026-12-13 08:00:00', 1, 1000, '2026-12-13 15:00:00', '1', '0');
+
+-- part 051
+INSERT INTO MisOrderEntry (ID, CLIENT_NAME, CLIENT_ADDRESS, CLIENT_PHONE, GOODS_NAME, OBJECTIVE_CITY, TRUSTEESHIP_UNIT, TRUSTEESHIP_CODE, WRITE_CODE, WRITE_UNIT, WRITE_TIME, DSTATE, IS_RECEIVE, GET_PERSON, GET_CITY, GOODS_NUM, GOODS_WEIGHT, CLIENT_PERSON, TYPE) VALUES (1, '乙电子商行', '上海市徐汇区', '13800000002', '手机配件', '北京', 2, 2101, '1000', '1', '2026-01-05 10:00:00', '0', '0', '钱七', '北京', 2, 1.5, '孙八', '0');
