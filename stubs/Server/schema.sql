@@ -33,12 +33,10 @@ CREATE TABLE MisWaybillcode (WB_ID INTEGER PRIMARY KEY);
 -- part 038
 CREATE TABLE AppJurisdiction (ID INTEGER PRIMARY KEY);
 -- part 007: pick-up and delivery orders, the dispatches of a driver and car, the orders on each
--- dispatch, the messages to the driver; the drivers and cars the dispatch picks from.
+-- dispatch, the messages to the driver (the drivers and cars it picks from: SET_DRIVERINFO, SET_CARINFO above).
 CREATE TABLE MisBillofladingmanage (Id INTEGER PRIMARY KEY, Clientname TEXT, Clientphone TEXT, Clientaddress TEXT, Destination TEXT, Weight REAL, Goodsnum INTEGER, Goodsvolume TEXT, Driverid INTEGER, CarId INTEGER, Drivername TEXT, Carcode TEXT, Startkilometers INTEGER, Endkilometers INTEGER, Isdispatch TEXT, Isreceive TEXT, Dispatchtime DATETIME, Dispatchunit INTEGER, Dispatchcode INTEGER, Receivetime DATETIME, Arrivetime DATETIME, Finishtime DATETIME, Dstate TEXT, Writetime DATETIME, Writeunit INTEGER, Writecode INTEGER, Remark TEXT, Noreceiveremark TEXT, Expecttime DATETIME, Shippingtype TEXT, Documentstype TEXT, Unitorcode INTEGER, Workingid INTEGER, Isarrive TEXT, Isfinish TEXT);
 CREATE TABLE MisBillsendcarmain (Id INTEGER PRIMARY KEY, Billcode TEXT, Driver INTEGER, Drivername TEXT, Driverphone TEXT, Carid INTEGER, Carcode TEXT, Startmileage INTEGER, Endmileage INTEGER, Sendtime DATETIME, Finishtime DATETIME, Issend TEXT, Isfinish TEXT, Writetime DATETIME, Writeunit INTEGER, Writecode INTEGER, Dstate TEXT, Workingid INTEGER);
 CREATE TABLE MisBillsendcarlist (Id INTEGER PRIMARY KEY, Sendcarid INTEGER, Billid INTEGER, Dstate TEXT, Writetime DATETIME, Writeunit INTEGER, Writecode INTEGER, Remark TEXT, Workingid INTEGER, ISRECEIVE TEXT, ISARRIVE TEXT);
 CREATE TABLE MisBillmessageinfo (Id INTEGER PRIMARY KEY, Driverid INTEGER, Driverphone TEXT, Drivername TEXT, Carid INTEGER, Carcode TEXT, Message TEXT, Dstate TEXT, Issend TEXT, Billcode TEXT, Writetime DATETIME, Writecode INTEGER, Writeunit INTEGER);
-CREATE TABLE SET_DRIVERINFO (Id INTEGER PRIMARY KEY, Name TEXT, Tel TEXT, CarCode TEXT, Password TEXT, Type TEXT, State TEXT, Remark TEXT, Writeunit TEXT, Writename TEXT, Writetime DATETIME, Workingid INTEGER);
-CREATE TABLE SET_CARINFO (Id INTEGER PRIMARY KEY, Carid TEXT, Carname TEXT, Cartype TEXT, Phone TEXT, Mileage INTEGER, State TEXT, Type TEXT, Remark TEXT, Writeunit TEXT, Writename TEXT, Writetime DATETIME, CaraccountinfoId INTEGER, Workingid INTEGER);
 -- part 051
 CREATE TABLE MisOrderEntry (ID INTEGER PRIMARY KEY);
