@@ -40,3 +40,5 @@ CREATE TABLE MisBillsendcarlist (Id INTEGER PRIMARY KEY, Sendcarid INTEGER, Bill
 CREATE TABLE MisBillmessageinfo (Id INTEGER PRIMARY KEY, Driverid INTEGER, Driverphone TEXT, Drivername TEXT, Carid INTEGER, Carcode TEXT, Message TEXT, Dstate TEXT, Issend TEXT, Billcode TEXT, Writetime DATETIME, Writecode INTEGER, Writeunit INTEGER);
 -- part 051
 CREATE TABLE MisOrderEntry (ID INTEGER PRIMARY KEY);
+-- part 072
+CREATE TABLE NetDeliverychargesmode (DCM_ID INTEGER PRIMARY KEY);

@@ -1,0 +1,51 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.DeliveryCostSet;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 072: the delivery price models, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class DeliveryCostSetTests
+    {
+        [Fact]
+        public void AModelIsFoundAndANewOneSavedButNotUnderATakenName()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_DeliveryCostSearch));
+                ((DateTimePicker)form.Controls.Find("dtpWriteTimeStart", true).Single()).Value = new DateTime(2026, 1, 1);
+                ((Button)form.Controls.Find("btnSearch", true).Single()).PerformClick();
+                GridView grid = (GridView)((GridControl)form.Controls.Find("gcDeliveryCostSearch", true).Single()).MainView;
+                Assert.Contains(Enumerable.Range(0, grid.RowCount), i => grid.GetRowCellValue(i, "MODELNAME").ToString() == "标准派费" && grid.GetRowCellValue(i, "CLIENT_NAME").ToString() == "甲贸易公司");
+
+                AbnormalTypeTests.WhenOpen<frm_DeliveryCostAddUpdate>(d =>
+                {
+                    Control name = d.Controls.Find("txtModelName", true).Single();
+                    Button save = (Button)d.Controls.Find("btnSave", true).Single();
+                    name.Text = "标准派费";
+                    AbnormalTypeTests.Answer(DialogResult.OK);
+                    save.PerformClick();
+                    name.Text = "加急派费";
+                    GridView prices = (GridView)((GridControl)d.Controls.Find("gcDeliverySet", true).Single()).MainView;
+                    prices.SetRowCellValue(0, "SUCCEED_COST", 4.5m);
+                    AbnormalTypeTests.Answer(DialogResult.OK);
+                    save.PerformClick();
+                });
+                ((Button)form.Controls.Find("btnAdd", true).Single()).PerformClick();
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM NetDeliverychargesmode WHERE MODELNAME = '标准派费'").Rows[0][0]);
+                Assert.Equal(4.5, Convert.ToDouble(Server.Database.Query("SELECT SUCCEED_COST FROM NetDeliverychargesmode WHERE MODELNAME = '加急派费' AND CLIENT_NUM = 8001").Rows[0][0]));
+                form.Close();
+            }
+        }
+    }
+}
