@@ -1,0 +1,38 @@
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.UpdateAddress;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 079: receivers' addresses corrected by hand, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class UpdateAddressTests
+    {
+        [Fact]
+        public void AStoredAddressIsShownAndItsCorrectionSaved()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_UpdateAddress));
+                GridView grid = (GridView)((GridControl)form.Controls.Find("gcUpdateAddressInfo", true).Single()).MainView;
+                int row = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetRowCellValue(i, "WORKCODE").ToString() == "7900001");
+                Assert.Equal("北京市朝阳区建国路1号", grid.GetRowCellValue(row, "GET_ADDRESS"));
+                grid.FocusedRowHandle = row;
+                grid.FocusedColumn = grid.Columns["GET_ADDRESS"];
+                grid.SetRowCellValue(row, "GET_ADDRESS", "北京市朝阳区建国路8号");
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                ((Button)form.Controls.Find("btnSave", true).Single()).PerformClick();
+                Assert.Equal("北京市朝阳区建国路8号", Server.Database.Query("SELECT GET_ADDRESS FROM MisUpdateaddress WHERE UA_ID = 1").Rows[0][0]);
+                form.Close();
+            }
+        }
+    }
+}
