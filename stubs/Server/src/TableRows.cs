@@ -81,6 +81,21 @@ namespace Server
         }
 
         /// <summary>
+        /// "column IN (@pN, ...)" of a list of quoted texts as the forms write it: 'A1','B''2'.
+        /// </summary>
+        public static void InQuoted(List<string> terms, List<object> values, string column, string list)
+        {
+            if (string.IsNullOrEmpty(list)) return;
+            var names = new List<string>();
+            foreach (string item in list.Split(new[] { "'," }, StringSplitOptions.None))
+            {
+                names.Add("@p" + values.Count);
+                values.Add(item.Trim().Trim('\'').Replace("''", "'"));
+            }
+            terms.Add("\"" + column + "\" IN (" + string.Join(", ", names) + ")");
+        }
+
+        /// <summary>
         /// The time window of Time1 and Time2 on the column, where the caller set them.
         /// </summary>
         public static void Between(List<string> terms, List<object> values, string column, Common.DataType.Base.D_ObjectBase o)
