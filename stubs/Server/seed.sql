@@ -161,3 +161,7 @@ INSERT INTO MIS_QUerySignInfo (SL_ID, WORK_ID, workcode, WRITE_UNIT, WRITE_CODE,
 
 -- part 059
 INSERT INTO MisSPiecesReceivMonitor (workcode, HAND_CODE, VERIFICATION_FLAGS, SIGN_PERSON, WRITE_CODE, WRITE_UNIT, WRITE_TIME, GET_MONEY, IS_POS, cilien_name) VALUES ('5900001', '2101', '0', '吴十', '2101', '2', '2026-01-10 17:00:00', 36.5, '0', '甲贸易公司');
+
+-- part 103
+INSERT INTO dtScaninlist (SIL_ID, WORK_ID, WORKCODE, CILIEN_NAME, DELIVERY_UNIT, GOODS_NUM, act_num, REPL_COST, FREIGHT, GET_ADDRESS, write_time, write_code, write_unit, weight, act_weight, DSTATE) VALUES (1, 1, '1030001', '甲贸易公司', 3, 2, 2, 0, 15, '北京市西城区', '2026-01-11 09:30:00', '2101', '2', 3.0, 3.2, '0');
+INSERT INTO MisWorkCodeRedord (ID, WORKCODE, WRITENAME, WRITETIME, WRITEUNITNAME, WRITEUNIT) VALUES (1, '1030001', '张三', '2026-01-11 09:30:00', '上海分公司', 2);
