@@ -32,21 +32,22 @@ namespace Server
         /// <summary>
         /// The members that can be left unset: strings and nullable values.
         /// </summary>
-        private static IEnumerable<PropertyInfo> Members(Type type)
+        private static IEnumerable<PropertyInfo> Members(Type type, bool values = false)
         {
             return type.GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0
                 && p.DeclaringType != typeof(Common.DataType.Base.D_ObjectBase)
-                && (Nullable.GetUnderlyingType(p.PropertyType) != null || p.PropertyType == typeof(string)));
+                && (Nullable.GetUnderlyingType(p.PropertyType) != null || p.PropertyType == typeof(string) || (values && p.PropertyType.IsValueType)));
         }
 
         /// <summary>
-        /// The columns of the object's members that are set, with their values.
+        /// The columns of the object's members that are set, with their values (with values: also the
+        /// members that are never unset, such as an amount).
         /// </summary>
-        public static List<KeyValuePair<string, object>> Fields(object o, string table)
+        public static List<KeyValuePair<string, object>> Fields(object o, string table, bool values = false)
         {
             var columns = Columns(table);
             var fields = new List<KeyValuePair<string, object>>();
-            foreach (PropertyInfo p in Members(o.GetType()))
+            foreach (PropertyInfo p in Members(o.GetType(), values))
             {
                 string column;
                 object value = p.GetValue(o, null);
@@ -148,7 +149,7 @@ namespace Server
         /// </summary>
         public static long Insert(string table, string key, object o)
         {
-            var fields = Fields(o, table);
+            var fields = Fields(o, table, true);
             if (fields.All(f => !string.Equals(f.Key, key, StringComparison.OrdinalIgnoreCase)))
             {
                 long next = Convert.ToInt64(Database.Query("SELECT IFNULL(MAX(\"" + key + "\"), 0) + 1 FROM \"" + table + "\"").Rows[0][0]);
@@ -181,7 +182,7 @@ namespace Server
         {
             T o = new T();
             var columns = row.Table.Columns.Cast<DataColumn>().GroupBy(c => Key(c.ColumnName)).ToDictionary(g => g.Key, g => g.First());
-            foreach (PropertyInfo p in Members(typeof(T)).Where(p => p.CanWrite))
+            foreach (PropertyInfo p in Members(typeof(T), true).Where(p => p.CanWrite))
             {
                 DataColumn c;
                 if (columns.TryGetValue(Key(p.Name), out c) && row[c] != DBNull.Value)
