@@ -1,0 +1,81 @@
+// Stand-in for the application server: waybills going back to their sender (table MisReturnSendScan:
+// IS_SCAN "1" once sent), the send-out list they leave on (MisScanoutmaster, MisScanoutlist), the
+// waybills' operations and states (MisOperationstatus, MisWorkState) and the operators' traces
+// (MisOperatingTraces).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Common.DataContract.EXP;
+using Common.DataSet.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class MisReturnSendScanService : IMisReturnSendScan
+    {
+        private const string Table = "MisReturnSendScan";
+
+        private static void Add(string table, object o)
+        {
+            var fields = TableRows.Fields(o, table, true);
+            Database.Execute("INSERT INTO \"" + table + "\" (" + string.Join(", ", fields.Select(f => "\"" + f.Key + "\"")) + ") VALUES ("
+                + string.Join(", ", fields.Select((f, i) => "@p" + i)) + ")", fields.Select(f => f.Value).ToArray());
+        }
+
+        private static ResultPageMisReturnSendScanObject Select(MisReturnSendScanObject misReturn, string more)
+        {
+            List<object> values = new List<object>();
+            List<string> terms = TableRows.Filter(misReturn, Table, values);
+            if (more != null) terms.Add(more);
+            ResultPageMisReturnSendScanObject result = new ResultPageMisReturnSendScanObject();
+            result.DataSetData = new MisReturnSendScan_DS();
+            TableRows.Copy(TableRows.Select(Table, TableRows.Where(terms), values, "WORK_ID", null), result.DataSetData.MisReturnSendScan);
+            result.RowCount = result.DataSetData.MisReturnSendScan.Rows.Count;
+            return result;
+        }
+
+        public void InsertOperationLog(MisOperatingTracesObject misOperaInfo)
+        {
+            misOperaInfo.OtId = null;
+            misOperaInfo.Writetime = misOperaInfo.Writetime ?? DateTime.Now;
+            TableRows.Insert("MisOperatingTraces", "OT_ID", misOperaInfo);
+        }
+
+        /// <summary>
+        /// Saves the send-out list with its waybills, their operations and states, and marks the
+        /// waybills sent; returns the list's number.
+        /// </summary>
+        public int InsertUpdateSendScan(MisScanoutmasterObject scanMasterInfo, List<MisScanoutlistObject> scanListInfo, List<MisOperationstatusObject> operaInfo, List<MisWorkStateObject> wokeState)
+        {
+            scanMasterInfo.SomId = null;
+            scanMasterInfo.WriteTime = scanMasterInfo.WriteTime ?? DateTime.Now;
+            long somId = TableRows.Insert("MisScanoutmaster", "SOM_ID", scanMasterInfo);
+            foreach (MisScanoutlistObject item in scanListInfo)
+            {
+                item.SolId = null;
+                item.SomId = somId;
+                TableRows.Insert("MisScanoutlist", "SOL_ID", item);
+                Database.Execute("UPDATE MisReturnSendScan SET IS_SCAN = '1' WHERE WORK_ID = @p0 OR WorkCode = @p1", item.WorkId, item.WorkCode);
+            }
+            foreach (MisOperationstatusObject item in operaInfo) Add("MisOperationstatus", item);
+            foreach (MisWorkStateObject item in wokeState) Add("MisWorkState", item);
+            return (int)somId;
+        }
+
+        /// <summary>
+        /// The waybills of the fields set (such as one waybill number), sent or not.
+        /// </summary>
+        public ResultPageMisReturnSendScanObject SearchAccressNoDate(MisReturnSendScanObject misReturn)
+        {
+            return Select(misReturn, null);
+        }
+
+        /// <summary>
+        /// The waybills of the fields set still waiting to be sent back.
+        /// </summary>
+        public ResultPageMisReturnSendScanObject SelectAllWaitOut(MisReturnSendScanObject misReturn)
+        {
+            return Select(misReturn, "IFNULL(IS_SCAN, '0') <> '1'");
+        }
+    }
+}

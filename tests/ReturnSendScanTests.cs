@@ -1,0 +1,32 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.ReturnSendScan;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 085: waybills going back to their sender, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ReturnSendScanTests
+    {
+        [Fact]
+        public void TheWaybillsWaitingToGoBackAreListed()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_ReturnSendScan));
+                GridView waiting = (GridView)((GridControl)form.Controls.Find("gcWaitOut", true).Single()).MainView;
+                Assert.Contains(Enumerable.Range(0, waiting.RowCount), i => waiting.GetDataRow(i) != null && waiting.GetDataRow(i).Table.Columns.Cast<DataColumn>().Any(c => waiting.GetDataRow(i)[c].ToString() == "8500001"));
+                form.Close();
+            }
+        }
+    }
+}
