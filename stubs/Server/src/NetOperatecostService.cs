@@ -1,0 +1,138 @@
+// Stand-in for the application server: the costs one site owes another for a waybill (table
+// NetOperatecost: receiving and paying unit, cost type, fee, review, settlement and check-off state).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Common.DataContract.EXP;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class NetOperatecostService : INetOperatecost
+    {
+        private const string Table = "NetOperatecost";
+
+        /// <summary>
+        /// The search terms of the fields set: units chosen (ReceiveUnitstr, PayableUnitstr), waybills
+        /// listed (WorkCode: 'A1','B2'), written in Start_Time..End_Time; the names shown are not terms.
+        /// </summary>
+        private static string Where(NetOperatecostObject o, List<object> values)
+        {
+            List<string> terms = TableRows.Filter(o, Table, values, "RECEIVE_UNITSTR", "PAYABLE_UNITSTR", "WORK_CODE", "START_TIME", "END_TIME",
+                "SIGN_START_TIME", "SIGN_END_TIME", "ACCEPTED_START_TIME", "ACCEPTED_END_TIME", "STR_COST_TYPE", "RECEIVE_UNIT_NAME", "PAYABLE_UNIT_NAME",
+                "COST_TYPE_NAME", "WRITE_UNIT_NAME", "CONFIRM_UNIT_NAME", "VERIFICATION_UNIT_NAME", "WRITE_CODE_NAME", "CONFIRM_CODE_NAME", "VERIFICATION_CODE_NAME", "CLIENT_NAME");
+            TableRows.In(terms, values, "RECEIVE_UNIT", o.ReceiveUnitstr);
+            TableRows.In(terms, values, "PAYABLE_UNIT", o.PayableUnitstr);
+            TableRows.In(terms, values, "COST_TYPE", o.StrCostType);
+            TableRows.InQuoted(terms, values, "WORK_CODE", o.WorkCode);
+            TableRows.Between(terms, values, "WRITE_TIME", new Common.DataType.Base.D_ObjectBase { Time1 = o.Start_Time, Time2 = o.End_Time });
+            return TableRows.Where(terms);
+        }
+
+        public int ExportCarOutInfo(ExportServicercordObject outObject)
+        {
+            outObject.EsId = null;
+            outObject.WriteTime = outObject.WriteTime ?? DateTime.Now;
+            TableRows.Insert("ExportServicercord", "ES_ID", outObject);
+            return 1;
+        }
+
+        public List<PubCompanyObject> GetCompanys()
+        {
+            return TableRows.ToList<PubCompanyObject>(Database.Query("SELECT * FROM Company ORDER BY ID"));
+        }
+
+        /// <summary>
+        /// The costs of the fields set, each carrying the number of all that match (rowcount).
+        /// </summary>
+        public List<NetOperatecostObject> GetNetOperatecostsToNetWorkSelect(NetOperatecostObject netOperatecost)
+        {
+            List<object> values = new List<object>();
+            string where = Where(netOperatecost, values);
+            int count = TableRows.Count(Table, where, values);
+            List<NetOperatecostObject> list = TableRows.ToList<NetOperatecostObject>(TableRows.Select(Table, where, values, "WRITE_TIME", netOperatecost));
+            foreach (NetOperatecostObject o in list) o.rowcount = count;
+            return list;
+        }
+
+        /// <summary>
+        /// The fees of the costs of the fields set, summed per receiving unit, paying unit and cost type.
+        /// </summary>
+        public List<NetOperatecostObject> GetSumNetOperatecostsToNetWorkSelect(NetOperatecostObject netOperatecost)
+        {
+            List<object> values = new List<object>();
+            List<NetOperatecostObject> list = TableRows.ToList<NetOperatecostObject>(Database.Query(
+                "SELECT RECEIVE_UNIT, PAYABLE_UNIT, COST_TYPE, SUM(FEE) AS FEE FROM NetOperatecost" + Where(netOperatecost, values)
+                + " GROUP BY RECEIVE_UNIT, PAYABLE_UNIT, COST_TYPE ORDER BY RECEIVE_UNIT, PAYABLE_UNIT", values.ToArray()));
+            foreach (NetOperatecostObject o in list) o.rowcount = list.Count;
+            return list;
+        }
+
+        /// <summary>
+        /// What the unit owes (PayableUnit) or is owed (ReceiveUnit) and has not settled, per other unit.
+        /// </summary>
+        public List<NetOperatecostObject> GetUnitArrearsList(NetOperatecostObject objNetOperatecost)
+        {
+            List<object> values = new List<object>();
+            List<string> terms = TableRows.Filter(new NetOperatecostObject { PayableUnit = objNetOperatecost.PayableUnit, ReceiveUnit = objNetOperatecost.ReceiveUnit }, Table, values);
+            terms.Add("IFNULL(IS_BILL, '0') <> '1'");
+            terms.Add("IFNULL(DSTATE, '0') = '0'");
+            return TableRows.ToList<NetOperatecostObject>(Database.Query("SELECT RECEIVE_UNIT, PAYABLE_UNIT, SUM(FEE) AS FEE FROM NetOperatecost"
+                + TableRows.Where(terms) + " GROUP BY RECEIVE_UNIT, PAYABLE_UNIT ORDER BY RECEIVE_UNIT, PAYABLE_UNIT", values.ToArray()));
+        }
+
+        /// <summary>
+        /// Adds the costs; 0 when all were saved.
+        /// </summary>
+        public int InsertNetOperatecostArray(NetOperatecostObject[] netOperatecostArray)
+        {
+            foreach (NetOperatecostObject o in netOperatecostArray)
+            {
+                o.OcId = null;
+                o.WriteTime = o.WriteTime ?? DateTime.Now;
+                o.Dstate = o.Dstate ?? "0";
+                TableRows.Insert(Table, "OC_ID", o);
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// The imported costs, each with the waybill of the same place in the list (its WorkId), or
+        /// WorkCodeAbnormal when that waybill is unknown.
+        /// </summary>
+        public List<NetOperatecostObject> NetOperatecostObjectImprot(List<NetOperatecostObject> netOperatecostObjects, List<MisWorkcodeObject> misWorkcodeObjects)
+        {
+            for (int i = 0; i < netOperatecostObjects.Count; i++)
+            {
+                string code = i < misWorkcodeObjects.Count ? misWorkcodeObjects[i].Workcode : netOperatecostObjects[i].WorkCode;
+                DataTable found = Database.Query("SELECT WORK_ID FROM MisWorkcodeinfo WHERE WORKCODE = @p0", code);
+                netOperatecostObjects[i].WorkCode = code;
+                if (found.Rows.Count == 0 || found.Rows[0][0] == DBNull.Value)
+                    netOperatecostObjects[i].WorkCodeAbnormal = "运单号不存在";
+                else
+                    netOperatecostObjects[i].WorkId = Convert.ToInt64(found.Rows[0][0]);
+            }
+            return netOperatecostObjects;
+        }
+
+        public List<NetOperatecostObject> SelectInFoList(NetOperatecostObject netOperatecostObject)
+        {
+            List<object> values = new List<object>();
+            return TableRows.ToList<NetOperatecostObject>(TableRows.Select(Table, Where(netOperatecostObject, values), values, "OC_ID", netOperatecostObject));
+        }
+
+        /// <summary>
+        /// Writes each cost's set members back (review, settlement, check-off); 0 when all were written, else 1.
+        /// </summary>
+        public int UpdateNetOperatecostArray(NetOperatecostObject[] netOperatecostObjects)
+        {
+            int failed = 0;
+            foreach (NetOperatecostObject o in netOperatecostObjects)
+            {
+                if (TableRows.Update(Table, "OC_ID", o) != 1) failed = 1;
+            }
+            return failed;
+        }
+    }
+}
