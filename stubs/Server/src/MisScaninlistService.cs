@@ -20,7 +20,7 @@ namespace Server
         {
             exportServicercordObject.EsId = null;
             exportServicercordObject.WriteTime = exportServicercordObject.WriteTime ?? DateTime.Now;
-            TableRows.Insert("ExportServicercord", "ES_ID", exportServicercordObject);
+            TableRows.Insert("ExportServicercord", "Id", exportServicercordObject);
             return 1;
         }
 

@@ -34,7 +34,7 @@ namespace Server
         {
             outObject.EsId = null;
             outObject.WriteTime = outObject.WriteTime ?? DateTime.Now;
-            TableRows.Insert("ExportServicercord", "ES_ID", outObject);
+            TableRows.Insert("ExportServicercord", "Id", outObject);
             return 1;
         }
 
