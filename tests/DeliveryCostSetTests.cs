@@ -28,6 +28,7 @@ namespace Tests
                 GridView grid = (GridView)((GridControl)form.Controls.Find("gcDeliveryCostSearch", true).Single()).MainView;
                 Assert.Contains(Enumerable.Range(0, grid.RowCount), i => grid.GetRowCellValue(i, "MODELNAME").ToString() == "标准派费" && grid.GetRowCellValue(i, "CLIENT_NAME").ToString() == "甲贸易公司");
 
+                object taken = Server.Database.Query("SELECT COUNT(*) FROM NetDeliverychargesmode WHERE MODELNAME = '标准派费'").Rows[0][0];
                 AbnormalTypeTests.WhenOpen<frm_DeliveryCostAddUpdate>(d =>
                 {
                     Control name = d.Controls.Find("txtModelName", true).Single();
@@ -42,7 +43,7 @@ namespace Tests
                     save.PerformClick();
                 });
                 ((Button)form.Controls.Find("btnAdd", true).Single()).PerformClick();
-                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM NetDeliverychargesmode WHERE MODELNAME = '标准派费'").Rows[0][0]);
+                Assert.Equal(taken, Server.Database.Query("SELECT COUNT(*) FROM NetDeliverychargesmode WHERE MODELNAME = '标准派费'").Rows[0][0]);
                 Assert.Equal(4.5, Convert.ToDouble(Server.Database.Query("SELECT SUCCEED_COST FROM NetDeliverychargesmode WHERE MODELNAME = '加急派费' AND CLIENT_NUM = 8001").Rows[0][0]));
                 form.Close();
             }
