@@ -45,7 +45,8 @@ namespace Client.Exp.ShareClass.CacheTable
         /// </summary>
         public DataTable GetEmployeeDataTableByUnit(long unitId, string position)
         {
-            return ToTable(Select("CompanyID=" + unitId + " and Position='" + Quote(position) + "'"));
+            // Position may be read back as a number: it is compared as text.
+            return ToTable(Select("CompanyID=" + unitId + " and Convert(Position, 'System.String')='" + Quote(position) + "'"));
         }
 
         /// <summary>
