@@ -87,3 +87,23 @@ CREATE TABLE MisPdajurisdiction (ID INTEGER PRIMARY KEY, USERID INTEGER, JURISDI
 CREATE TABLE IF NOT EXISTS MisBillofladingmanage (ID INTEGER PRIMARY KEY, CLIENTNAME TEXT, DESTINATION TEXT, DRIVERID INTEGER, DRIVERNAME TEXT, CARID INTEGER, CARCODE TEXT, STARTKILOMETERS INTEGER, ENDKILOMETERS INTEGER, DISPATCHTIME DATETIME, DSTATE TEXT, WRITETIME DATETIME, WRITEUNIT INTEGER, WRITECODE INTEGER);
 -- part 062: the basic freight of a waybill.
 ALTER TABLE MisWorkcodeinfo ADD COLUMN RUN_COST REAL;
+-- part 007: pick-up and delivery orders, the dispatches of a driver and car, the orders on each
+-- dispatch, the messages to the driver (the drivers and cars it picks from: SET_DRIVERINFO, SET_CARINFO above).
+CREATE TABLE MisBillofladingmanage (Id INTEGER PRIMARY KEY, Clientname TEXT, Clientphone TEXT, Clientaddress TEXT, Destination TEXT, Weight REAL, Goodsnum INTEGER, Goodsvolume TEXT, Driverid INTEGER, CarId INTEGER, Drivername TEXT, Carcode TEXT, Startkilometers INTEGER, Endkilometers INTEGER, Isdispatch TEXT, Isreceive TEXT, Dispatchtime DATETIME, Dispatchunit INTEGER, Dispatchcode INTEGER, Receivetime DATETIME, Arrivetime DATETIME, Finishtime DATETIME, Dstate TEXT, Writetime DATETIME, Writeunit INTEGER, Writecode INTEGER, Remark TEXT, Noreceiveremark TEXT, Expecttime DATETIME, Shippingtype TEXT, Documentstype TEXT, Unitorcode INTEGER, Workingid INTEGER, Isarrive TEXT, Isfinish TEXT);
+CREATE TABLE MisBillsendcarmain (Id INTEGER PRIMARY KEY, Billcode TEXT, Driver INTEGER, Drivername TEXT, Driverphone TEXT, Carid INTEGER, Carcode TEXT, Startmileage INTEGER, Endmileage INTEGER, Sendtime DATETIME, Finishtime DATETIME, Issend TEXT, Isfinish TEXT, Writetime DATETIME, Writeunit INTEGER, Writecode INTEGER, Dstate TEXT, Workingid INTEGER);
+CREATE TABLE MisBillsendcarlist (Id INTEGER PRIMARY KEY, Sendcarid INTEGER, Billid INTEGER, Dstate TEXT, Writetime DATETIME, Writeunit INTEGER, Writecode INTEGER, Remark TEXT, Workingid INTEGER, ISRECEIVE TEXT, ISARRIVE TEXT);
+CREATE TABLE MisBillmessageinfo (Id INTEGER PRIMARY KEY, Driverid INTEGER, Driverphone TEXT, Drivername TEXT, Carid INTEGER, Carcode TEXT, Message TEXT, Dstate TEXT, Issend TEXT, Billcode TEXT, Writetime DATETIME, Writecode INTEGER, Writeunit INTEGER);
+-- part 051
+CREATE TABLE MisOrderEntry (ID INTEGER PRIMARY KEY);
+-- part 072
+CREATE TABLE NetDeliverychargesmode (DCM_ID INTEGER PRIMARY KEY);
+-- part 079
+CREATE TABLE MisUpdateaddress (UA_ID INTEGER PRIMARY KEY);
+-- part 119
+CREATE TABLE MisWeightRecord (WR_ID INTEGER PRIMARY KEY);
+-- part 058
+CREATE TABLE MIS_QUerySignInfo (SL_ID INTEGER PRIMARY KEY);
+-- part 107
+CREATE TABLE MIS_DotTransferOperation (ID INTEGER PRIMARY KEY, WORKCODE TEXT, AMOUNT REAL, COSTTYPE TEXT, REMARK TEXT, PAYMENTTIME TEXT, BANGNAME TEXT, WRITEUNIT INTEGER, WRITEUSERCODE TEXT, WRITETIME TEXT, OFFUNIT TEXT, OFFUSERCODE TEXT, OFFTIME TEXT, CONFIRMUNIT TEXT, CONFIRMUSERCODE TEXT, CONFIRMTIME TEXT, CONFIRMSTATE TEXT, DSTATE TEXT);
+-- part 014
+CREATE TABLE NetOperatecost (OC_ID INTEGER PRIMARY KEY);
