@@ -83,11 +83,9 @@ ALTER TABLE SetSignunit ADD COLUMN DSTATETIME DATETIME;
 ALTER TABLE SetSignunit ADD COLUMN DSTATEPERSON INTEGER;
 -- part 109: the PDA rights of the employees.
 CREATE TABLE MisPdajurisdiction (ID INTEGER PRIMARY KEY, USERID INTEGER, JURISDICTION TEXT);
--- part 126: the bills of lading (dispatches of a car and its driver).
-CREATE TABLE IF NOT EXISTS MisBillofladingmanage (ID INTEGER PRIMARY KEY, CLIENTNAME TEXT, DESTINATION TEXT, DRIVERID INTEGER, DRIVERNAME TEXT, CARID INTEGER, CARCODE TEXT, STARTKILOMETERS INTEGER, ENDKILOMETERS INTEGER, DISPATCHTIME DATETIME, DSTATE TEXT, WRITETIME DATETIME, WRITEUNIT INTEGER, WRITECODE INTEGER);
 -- part 062: the basic freight of a waybill.
 ALTER TABLE MisWorkcodeinfo ADD COLUMN RUN_COST REAL;
--- part 007: pick-up and delivery orders, the dispatches of a driver and car, the orders on each
+-- parts 007, 126: pick-up and delivery orders, the dispatches of a driver and car, the orders on each
 -- dispatch, the messages to the driver (the drivers and cars it picks from: SET_DRIVERINFO, SET_CARINFO above).
 CREATE TABLE MisBillofladingmanage (Id INTEGER PRIMARY KEY, Clientname TEXT, Clientphone TEXT, Clientaddress TEXT, Destination TEXT, Weight REAL, Goodsnum INTEGER, Goodsvolume TEXT, Driverid INTEGER, CarId INTEGER, Drivername TEXT, Carcode TEXT, Startkilometers INTEGER, Endkilometers INTEGER, Isdispatch TEXT, Isreceive TEXT, Dispatchtime DATETIME, Dispatchunit INTEGER, Dispatchcode INTEGER, Receivetime DATETIME, Arrivetime DATETIME, Finishtime DATETIME, Dstate TEXT, Writetime DATETIME, Writeunit INTEGER, Writecode INTEGER, Remark TEXT, Noreceiveremark TEXT, Expecttime DATETIME, Shippingtype TEXT, Documentstype TEXT, Unitorcode INTEGER, Workingid INTEGER, Isarrive TEXT, Isfinish TEXT);
 CREATE TABLE MisBillsendcarmain (Id INTEGER PRIMARY KEY, Billcode TEXT, Driver INTEGER, Drivername TEXT, Driverphone TEXT, Carid INTEGER, Carcode TEXT, Startmileage INTEGER, Endmileage INTEGER, Sendtime DATETIME, Finishtime DATETIME, Issend TEXT, Isfinish TEXT, Writetime DATETIME, Writeunit INTEGER, Writecode INTEGER, Dstate TEXT, Workingid INTEGER);
