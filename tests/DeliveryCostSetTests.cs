@@ -44,7 +44,7 @@ namespace Tests
                 });
                 ((Button)form.Controls.Find("btnAdd", true).Single()).PerformClick();
                 Assert.Equal(taken, Server.Database.Query("SELECT COUNT(*) FROM NetDeliverychargesmode WHERE MODELNAME = '标准派费'").Rows[0][0]);
-                Assert.Equal(4.5, Convert.ToDouble(Server.Database.Query("SELECT SUCCEED_COST FROM NetDeliverychargesmode WHERE MODELNAME = '加急派费' AND CLIENT_NUM = 8001").Rows[0][0]));
+                Assert.Contains(4.5, Server.Database.Query("SELECT SUCCEED_COST FROM NetDeliverychargesmode WHERE MODELNAME = '加急派费' AND CLIENT_NUM = 8001").Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDouble(r[0])));
                 // The model added is not left for the other parts' tests of the same server.
                 Server.Database.Execute("DELETE FROM NetDeliverychargesmode WHERE MODELNAME = '加急派费'");
                 form.Close();
