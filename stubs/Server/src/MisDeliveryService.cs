@@ -17,7 +17,7 @@ namespace Server
         {
             misDeliveryObj.rowcount = (int)(misDeliveryObj.Rowcount ?? 0);
             int count;
-            return ObjectTable.ToList<MisDeliveryObject>(ObjectTable.Select("MIS_Delivery", misDeliveryObj, "WRITETIME", misDeliveryObj.WritetimeStart, misDeliveryObj.WritetimeEnd, "WRITETIME DESC, ID DESC", out count, Skip));
+            return ObjectTable.ToList<MisDeliveryObject>(ObjectTable.Select("MIS_Delivery", misDeliveryObj, null, "WRITETIME", misDeliveryObj.WritetimeStart, misDeliveryObj.WritetimeEnd, "WRITETIME DESC, ID DESC", out count, Skip));
         }
 
         /// <summary>

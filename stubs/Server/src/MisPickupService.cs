@@ -17,7 +17,7 @@ namespace Server
         {
             misPickUpObj.rowcount = (int)(misPickUpObj.Rowcount ?? 0);
             int count;
-            return ObjectTable.ToList<MisPickupObject>(ObjectTable.Select("MIS_PickUp", misPickUpObj, "WRITETIME", misPickUpObj.WritetimeStart, misPickUpObj.WritetimeEnd, "WRITETIME DESC, ID DESC", out count, Skip));
+            return ObjectTable.ToList<MisPickupObject>(ObjectTable.Select("MIS_PickUp", misPickUpObj, null, "WRITETIME", misPickUpObj.WritetimeStart, misPickUpObj.WritetimeEnd, "WRITETIME DESC, ID DESC", out count, Skip));
         }
 
         /// <summary>

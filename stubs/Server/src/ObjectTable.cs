@@ -53,14 +53,23 @@ namespace Server
         public static DataTable Select(string table, object o, string timeColumn, string orderBy, params string[] skip)
         {
             int count;
-            return Select(table, o, timeColumn, null, null, orderBy, out count, skip);
+            return Select(table, o, null, timeColumn, null, null, orderBy, out count, skip);
         }
 
-        public static DataTable Select(string table, object o, string timeColumn, DateTime? from, DateTime? to, string orderBy, out int count, params string[] skip)
+        /// <summary>
+        /// As above, and also the condition given (SQL whose values are in condition's own list,
+        /// written as {0}, {1}...).
+        /// </summary>
+        public static DataTable Select(string table, object o, Condition condition, string timeColumn, DateTime? from, DateTime? to, string orderBy, out int count, params string[] skip)
         {
             var fields = Fields(table, o, skip);
             List<string> terms = fields.Select((f, i) => "\"" + f.Key + "\" = @p" + i).ToList();
             List<object> values = fields.Select(f => f.Value).ToList();
+            if (condition != null)
+            {
+                terms.Add(string.Format(condition.Sql, condition.Values.Select((v, i) => (object)("@p" + (values.Count + i))).ToArray()));
+                values.AddRange(condition.Values);
+            }
             D_ObjectBase b = o as D_ObjectBase;
             if (timeColumn != null)
             {
@@ -77,6 +86,26 @@ namespace Server
             else if (b != null && b.rowcount > 0)
                 sql += " LIMIT " + b.rowcount;
             return Database.Query(sql, values.ToArray());
+        }
+
+        /// <summary>
+        /// A condition of SQL with its values ({0}, {1}... stand for them).
+        /// </summary>
+        public class Condition
+        {
+            public Condition(string sql, params object[] values) { Sql = sql; Values = values; }
+
+            public string Sql { get; private set; }
+            public object[] Values { get; private set; }
+        }
+
+        /// <summary>
+        /// A condition that column is one of the comma-separated ids in list.
+        /// </summary>
+        public static Condition In(string column, string list)
+        {
+            object[] ids = (list ?? "").Split(',').Where(x => x.Trim() != "").Select(x => (object)Convert.ToInt64(x.Trim())).ToArray();
+            return new Condition(column + " IN (" + string.Join(", ", ids.Select((x, i) => "{" + i + "}")) + ")", ids);
         }
 
         /// <summary>

@@ -1,0 +1,92 @@
+// Stand-in for the application server: sign scans of the parcels out for delivery (table SignScanInfo:
+// one row per parcel, IS_SIGN "1" once signed).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Common.DataContract.EXP;
+using Common.DataSet.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class MisSignScanService : IMisSignScan
+    {
+        private static readonly ObjectTable.Condition NotSigned = new ObjectTable.Condition("IFNULL(IS_SIGN, '0') <> '1'");
+
+        private static ResultPageMisSignScan Result(MisSignScanObject o, ObjectTable.Condition condition, params string[] skip)
+        {
+            int count;
+            DataTable rows = ObjectTable.Select("SignScanInfo", o, condition, null, null, null, "SCAN_TIME, SL_ID", out count, skip);
+            ResultPageMisSignScan result = new ResultPageMisSignScan();
+            result.RowCount = count;
+            result.DataSetData = new MIS_SignScan_DS();
+            ObjectTable.Copy(rows, result.DataSetData.SignScanInfo);
+            return result;
+        }
+
+        private static ObjectTable.Condition And(ObjectTable.Condition a, ObjectTable.Condition b)
+        {
+            return new ObjectTable.Condition("(" + a.Sql + ") AND (" + string.Format(b.Sql, Enumerable.Range(a.Values.Length, b.Values.Length).Select(i => (object)("{" + i + "}")).ToArray()) + ")",
+                a.Values.Concat(b.Values).ToArray());
+        }
+
+        /// <summary>
+        /// The parcels not yet signed that match the members set (the station's DeliverUnit, a DeliverCode).
+        /// </summary>
+        public ResultPageMisSignScan SelectInFoPage(MisSignScanObject misSignScanObject)
+        {
+            return Result(misSignScanObject, NotSigned);
+        }
+
+        /// <summary>
+        /// The parcel of WorkCode, not yet signed, delivered by one of the units of DeliverUnitStr.
+        /// </summary>
+        public ResultPageMisSignScan SelectInFoPageByCode(MisSignScanObject misSignScanObject)
+        {
+            return Result(misSignScanObject, And(NotSigned, ObjectTable.In("DELIVER_UNIT", misSignScanObject.DeliverUnitStr)), "DeliverUnitStr");
+        }
+
+        /// <summary>
+        /// The parcel of WorkCode, not yet signed, at one of the units of DeliverUnitStr, whether or
+        /// not a deliverer took it out.
+        /// </summary>
+        public ResultPageMisSignScan SelectNoDeliverToSignScanInfo(MisSignScanObject misSignScanObject)
+        {
+            return SelectInFoPageByCode(misSignScanObject);
+        }
+
+        /// <summary>
+        /// The parcel of WorkCode at the DeliverUnit, signed or not.
+        /// </summary>
+        public ResultPageMisSignScan SelectInfoPageByWorkCode(MisSignScanObject misSignScanObject)
+        {
+            return Result(misSignScanObject, null);
+        }
+
+        /// <summary>
+        /// Signs each parcel (its row gets the sign members and IS_SIGN "1"; a parcel not out for
+        /// delivery gets a new row). Parcels already signed are left as they are; the answer lists
+        /// their WorkIds, comma-separated ("" when every parcel was signed now).
+        /// </summary>
+        public string InsertSignScanInfo(List<MisSignScanObject> misSignScan, int companyID)
+        {
+            List<string> signedBefore = new List<string>();
+            foreach (MisSignScanObject sign in misSignScan)
+            {
+                DataTable row = Database.Query("SELECT SL_ID, IS_SIGN FROM SignScanInfo WHERE WORKCODE = @p0", sign.WorkCode);
+                if (row.Rows.Count > 0 && Convert.ToString(row.Rows[0]["IS_SIGN"]) == "1")
+                {
+                    signedBefore.Add(Convert.ToString(sign.WorkId));
+                    continue;
+                }
+                sign.SlId = row.Rows.Count > 0 ? (long?)Convert.ToInt64(row.Rows[0]["SL_ID"]) : null;
+                sign.IsSign = "1";
+                sign.WriteUnit = sign.WriteUnit ?? companyID;
+                sign.WriteTime = sign.WriteTime ?? DateTime.Now;
+                ObjectTable.Save("SignScanInfo", "SL_ID", sign);
+            }
+            return string.Join(",", signedBefore);
+        }
+    }
+}
