@@ -10,7 +10,7 @@ using Common.OperaContract.EXP;
 namespace Client.Exp.AccountManagement
 {
     /// <summary>
-    /// 预存款扣款明细：调用方在打开前设 companyId（网点编码）
+    /// 预存款扣款明细：调用方在打开前设 companyId（网点），列出该网点账户的变更
     /// </summary>
     public partial class frm_DeductionDetail : BaseForm
     {
@@ -29,7 +29,7 @@ namespace Client.Exp.AccountManagement
         {
             GridStyle.SetGridDefaultStyle(gcInfo, gvInfo);
             NetAccountsitetraceObject trace = new NetAccountsitetraceObject();
-            trace.AsId = companyId;
+            trace.UnitStr = companyId.ToString();
             try
             {
                 INetAccountsitetrace service = SPF.Create<INetAccountsitetrace>("NetAccountsitetraceSrvSearch2");

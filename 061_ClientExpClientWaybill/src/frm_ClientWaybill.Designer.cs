@@ -602,7 +602,6 @@ namespace Client.Exp.ClientWaybill
             // frm_ClientWaybill
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
-            this.AutoSize = true;
             this.ClientSize = new System.Drawing.Size(1016, 388);
             this.Controls.Add(this.xpnlCheck);
             this.Controls.Add(this.gcWaybill);

@@ -45,7 +45,10 @@ namespace Client.Exp.ShareClass.CacheTable
         /// </summary>
         public DataTable GetEmployeeDataTableByUnit(long unitId, string position)
         {
-            return ToTable(Select("CompanyID=" + unitId + " and Position='" + Quote(position) + "'"));
+            // Position holds the 职位 value; a position named here is looked up by its name.
+            DataRow[] named = new Client.Pub.IDReplace().GetIdFromName("职位").Select("ItemName='" + Quote(position) + "'");
+            string value = named.Length > 0 ? named[0]["Value"].ToString() : position;
+            return ToTable(Select("CompanyID=" + unitId + " and Convert(Position, 'System.String')='" + Quote(value) + "'"));
         }
 
         /// <summary>

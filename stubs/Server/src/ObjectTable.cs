@@ -123,8 +123,7 @@ namespace Server
             {
                 long id = Convert.ToInt64(Database.Query("SELECT IFNULL(MAX(\"" + keyColumn + "\"), 0) + 1 FROM \"" + table + "\"").Rows[0][0]);
                 fields.Insert(0, new KeyValuePair<string, object>(keyColumn, id));
-                Database.Execute("INSERT INTO \"" + table + "\" (" + string.Join(", ", fields.Select(f => "\"" + f.Key + "\"")) + ") VALUES ("
-                    + string.Join(", ", fields.Select((f, i) => "@p" + i)) + ")", fields.Select(f => f.Value).ToArray());
+                Insert(table, fields);
                 return id;
             }
             if (fields.Count > 0)
@@ -133,6 +132,15 @@ namespace Server
                     + " WHERE \"" + keyColumn + "\" = @p" + fields.Count, fields.Select(f => f.Value).Concat(new[] { key }).ToArray());
             }
             return Convert.ToInt64(key);
+        }
+
+        /// <summary>
+        /// Adds a row of the given columns and values.
+        /// </summary>
+        public static void Insert(string table, List<KeyValuePair<string, object>> fields)
+        {
+            Database.Execute("INSERT INTO \"" + table + "\" (" + string.Join(", ", fields.Select(f => "\"" + f.Key + "\"")) + ") VALUES ("
+                + string.Join(", ", fields.Select((f, i) => "@p" + i)) + ")", fields.Select(f => f.Value).ToArray());
         }
 
         /// <summary>

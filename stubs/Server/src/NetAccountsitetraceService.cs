@@ -1,0 +1,102 @@
+// Stand-in for the application server: the changes of the sites' prepaid accounts (table
+// NetAccountsitetrace; AS_ID is the account, whose site is NetAccountsite's INTER_UNIT).
+using System;
+using System.Data;
+using System.Linq;
+using Common.DataContract.EXP;
+using Common.DataSet.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class NetAccountsitetraceService : INetAccountsitetrace
+    {
+        internal static readonly string[] Skip = { "BalancesStr", "UnitStr" };
+
+        /// <summary>
+        /// A condition that the change is of an account of one of the sites of the comma-separated list.
+        /// </summary>
+        private static ObjectTable.Condition Sites(string units)
+        {
+            ObjectTable.Condition sites = ObjectTable.In("INTER_UNIT", units);
+            return new ObjectTable.Condition("AS_ID IN (SELECT AS_ID FROM NetAccountsite WHERE " + sites.Sql + ")", sites.Values);
+        }
+
+        private static DataTable Select(NetAccountsitetraceObject o, out int count)
+        {
+            DataTable rows = ObjectTable.Select("NetAccountsitetrace", o, string.IsNullOrEmpty(o.UnitStr) ? null : Sites(o.UnitStr),
+                "WRITE_TIME", null, null, "WRITE_TIME DESC, AST_ID DESC", out count, Skip);
+            foreach (DataRow row in rows.Rows)
+            {
+                row["ID"] = row["AST_ID"];
+                row["WRITE_NAME"] = Database.Query("SELECT EMPLOYEENAME FROM PUB_EMPLOYEE WHERE EMPLOYEECODE = @p0", row["WRITE_CODE"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault() ?? DBNull.Value;
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// Records the change before its payment code is made; 0 when done, 1 when it has no account.
+        /// </summary>
+        public int InsertNetAccountsitetraceBeforeCreateQrCode(NetAccountsitetraceObject traceObj)
+        {
+            if (traceObj.AsId == null) return 1;
+            traceObj.WriteTime = traceObj.WriteTime ?? DateTime.Now;
+            traceObj.AstId = ObjectTable.Save("NetAccountsitetrace", "AST_ID", traceObj, Skip);
+            return 0;
+        }
+
+        /// <summary>
+        /// The change as it will be recorded: its next AST_ID and the account's balance before it.
+        /// </summary>
+        public NetAccountsitetraceObject PreCreateAccountSiteTrace(NetAccountsitetraceObject traceObj)
+        {
+            traceObj.AstId = Convert.ToInt64(Database.Query("SELECT IFNULL(MAX(AST_ID), 0) + 1 FROM NetAccountsitetrace").Rows[0][0]);
+            object balance = Database.Query("SELECT BALANCES FROM NetAccountsite WHERE AS_ID = @p0", traceObj.AsId).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault();
+            traceObj.Beforetotalfee = balance == null || balance == DBNull.Value ? 0 : Convert.ToDecimal(balance);
+            return traceObj;
+        }
+
+        /// <summary>
+        /// The changes matching the members set, of the accounts of the sites of UnitStr when given, written
+        /// between Time1 and Time2; newest first, paged.
+        /// </summary>
+        public ResultPageNetAccountsitetrace SelectInFoPage(NetAccountsitetraceObject netAccountsitetrace)
+        {
+            int count;
+            DataTable rows = Select(netAccountsitetrace, out count);
+            ResultPageNetAccountsitetrace result = new ResultPageNetAccountsitetrace { RowCount = count, DataSetData = new NetAccountsitetrace_DS() };
+            ObjectTable.Copy(rows, result.DataSetData.NetAccountsitetrace);
+            return result;
+        }
+
+        public NetAccountsitetraceObject SelectOneNetAccountsitetraceInfo(NetAccountsitetraceObject netAccountsitetraceObject)
+        {
+            int count;
+            return ObjectTable.ToList<NetAccountsitetraceObject>(Select(netAccountsitetraceObject, out count)).FirstOrDefault() ?? new NetAccountsitetraceObject();
+        }
+
+        /// <summary>
+        /// The accounts of the sites of UnitStr.
+        /// </summary>
+        public ResultPageNetAccountsite SelectSumInFoPage(NetAccountsitetraceObject netAccountsitetrace)
+        {
+            DataTable rows = NetAccountsiteService.Select(new NetAccountsiteObject { InterUnitStr = netAccountsitetrace.UnitStr, AsId = netAccountsitetrace.AsId });
+            return new ResultPageNetAccountsite { RowCount = rows.Rows.Count, DataSetData = NetAccountsiteService.Result(rows) };
+        }
+
+        /// <summary>
+        /// Records how the payment of the change ended; a paid change adds its Balances to the
+        /// account. 0 when done, 1 when the change is not recorded.
+        /// </summary>
+        public int UpdateAccountRechargeInfo(NetAccountsitetraceObject traceObj, bool paySuccess)
+        {
+            if (traceObj.AstId == null || Database.Query("SELECT AST_ID FROM NetAccountsitetrace WHERE AST_ID = @p0", traceObj.AstId).Rows.Count == 0)
+                return 1;
+            traceObj.PayState = paySuccess ? 1 : 0;
+            ObjectTable.Save("NetAccountsitetrace", "AST_ID", traceObj, Skip);
+            if (paySuccess)
+                Database.Execute("UPDATE NetAccountsite SET BALANCES = IFNULL(BALANCES, 0) + @p0 WHERE AS_ID = @p1", traceObj.Balances ?? 0, traceObj.AsId);
+            return 0;
+        }
+    }
+}
