@@ -1,0 +1,40 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.DeliveryRateSearch;
+using Client.Pub.WinFormsUI.Controls;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 125: the sites' delivery rates, searched from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class DeliveryRateSearchTests
+    {
+        [Fact]
+        public void TheSitesWorkloadFeedbackAndSuccessAreCounted()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_DeliveryRateSearch));
+                ((XDateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 1, 6);
+                ((XDateTimePicker)form.Controls.Find("dtpEndTime", true).Single()).Value = new DateTime(2026, 1, 6, 23, 59, 59);
+                ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick();
+                GridView grid = (GridView)typeof(frm_DeliveryRateSearch).GetField("gridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("上海分公司", grid.GetRowCellValue(0, "Unit"));
+                Assert.Equal(2m, grid.GetRowCellValue(0, "WorkNum"));
+                Assert.Equal(1m, grid.GetRowCellValue(0, "NoFeedBackNum"));
+                Assert.Equal("50.00%", grid.GetRowCellValue(0, "TwentyFourRate"));
+                form.Close();
+            }
+        }
+    }
+}
