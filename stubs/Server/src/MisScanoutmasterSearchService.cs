@@ -1,0 +1,152 @@
+// Stand-in for the application server: the search of send-scan manifests (tables MisScanoutmaster,
+// its parcels MisScanoutlist) and of the routes (table SetRoute).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Common.DataContract.EXP;
+using Common.DataSet.Exp;
+using Common.OperaContract.EXP;
+
+namespace Server
+{
+    public class MisScanoutmasterSearchService : IMisScanoutmasterSearch
+    {
+        private static readonly string[] MasterSkip = { "SomIds", "WorkCode", "SearchFlag", "StrWriteUnit", "StrReceiveUnit", "WriteTimeStart", "WriteTimeEnd", "SignFlag", "WorkId", "WriteUnitName", "WriteCodeName", "LineName" };
+
+        /// <summary>
+        /// The manifests' conditions besides their members set: the sending and receiving units
+        /// of StrWriteUnit/StrReceiveUnit, and WorkCode (a list of quoted waybill codes, 'a','b') on board.
+        /// </summary>
+        private static ObjectTable.Condition Conditions(MisScanoutmasterObject o)
+        {
+            List<ObjectTable.Condition> all = new List<ObjectTable.Condition>();
+            if (!string.IsNullOrEmpty(o.StrWriteUnit)) all.Add(ObjectTable.In("WRITE_UNIT", o.StrWriteUnit));
+            if (!string.IsNullOrEmpty(o.StrReceiveUnit)) all.Add(ObjectTable.In("RECEIVE_UNIT", o.StrReceiveUnit));
+            if (!string.IsNullOrEmpty(o.WorkCode))
+            {
+                object[] codes = o.WorkCode.Split(',').Select(c => (object)c.Trim().Trim('\'').Replace("''", "'")).ToArray();
+                all.Add(new ObjectTable.Condition("SOM_ID IN (SELECT SOM_ID FROM MisScanoutlist WHERE WORKCODE IN (" + string.Join(", ", codes.Select((c, i) => "{" + i + "}")) + "))", codes));
+            }
+            if (all.Count == 0) return null;
+            string sql = "";
+            List<object> values = new List<object>();
+            foreach (ObjectTable.Condition c in all)
+            {
+                sql += (sql == "" ? "" : " AND ") + string.Format(c.Sql, Enumerable.Range(values.Count, c.Values.Length).Select(i => (object)("{" + i + "}")).ToArray());
+                values.AddRange(c.Values);
+            }
+            return new ObjectTable.Condition(sql, values.ToArray());
+        }
+
+        private static DataTable Masters(MisScanoutmasterObject o)
+        {
+            int count;
+            return ObjectTable.Select("MisScanoutmaster", o, Conditions(o), "WRITE_TIME", o.WriteTimeStart, o.WriteTimeEnd, "WRITE_TIME DESC, SOM_ID DESC", out count, MasterSkip);
+        }
+
+        /// <summary>
+        /// The parcels of the manifests in ids; with WorkCode, only those waybills.
+        /// </summary>
+        private static MisScanoutlist_DS Parcels(IEnumerable<object> ids, string workCode)
+        {
+            object[] somIds = ids.ToArray();
+            MisScanoutlist_DS ds = new MisScanoutlist_DS();
+            if (somIds.Length == 0) return ds;
+            List<object> values = somIds.ToList();
+            string sql = "SELECT * FROM MisScanoutlist WHERE SOM_ID IN (" + string.Join(", ", somIds.Select((x, i) => "@p" + i)) + ")";
+            if (!string.IsNullOrEmpty(workCode))
+            {
+                string[] codes = workCode.Split(',').Select(c => c.Trim().Trim('\'').Replace("''", "'")).ToArray();
+                sql += " AND WORKCODE IN (" + string.Join(", ", codes.Select((c, i) => "@p" + (values.Count + i))) + ")";
+                values.AddRange(codes);
+            }
+            ObjectTable.Copy(Database.Query(sql + " ORDER BY SOM_ID, SOL_ID", values.ToArray()), ds.MisScanoutlist);
+            return ds;
+        }
+
+        /// <summary>
+        /// Removes the parcels of the comma-separated SOL_IDs in solId from their manifest; the
+        /// answer lists the WORK_IDs removed, each followed by a comma.
+        /// </summary>
+        public string DelCheckedDate(string delworkid, int tmpSiteId, int tmpEmpId, string solId, int sendUnit)
+        {
+            string removed = "";
+            foreach (string id in (solId ?? "").Split(',').Where(x => x.Trim() != ""))
+            {
+                DataTable row = Database.Query("SELECT WORK_ID FROM MisScanoutlist WHERE SOL_ID = @p0", Convert.ToInt64(id.Trim()));
+                if (row.Rows.Count == 0) continue;
+                Database.Execute("DELETE FROM MisScanoutlist WHERE SOL_ID = @p0", Convert.ToInt64(id.Trim()));
+                removed += row.Rows[0][0] + ",";
+            }
+            return removed;
+        }
+
+        public ResultPageSetRoute SearchRouteName(SetRouteObject setRouteOBJ)
+        {
+            int count;
+            DataTable rows = ObjectTable.Select("SetRoute", setRouteOBJ, null, null, null, null, "SR_ID", out count, "AbbreviationStr", "IstFlag");
+            ResultPageSetRoute result = new ResultPageSetRoute { RowCount = count, DataSetData = new SetRoute_DS() };
+            ObjectTable.Copy(rows, result.DataSetData.SetRoute);
+            return result;
+        }
+
+        /// <summary>
+        /// The manifests matching the members set, sent between WriteTimeStart and WriteTimeEnd.
+        /// </summary>
+        public DataSet SearchSomInfo(MisScanoutmasterObject searchObj)
+        {
+            // Text columns: the client writes the names of the codes into them.
+            DataTable found = Masters(searchObj);
+            DataTable masters = new DataTable("MisScanoutmaster");
+            foreach (DataColumn c in found.Columns) masters.Columns.Add(c.ColumnName, c.DataType == typeof(DateTime) ? typeof(DateTime) : typeof(string));
+            foreach (DataRow r in found.Rows) masters.Rows.Add(r.ItemArray);
+            // The client adds the sender's name itself; it reads the receiver's name, the courier,
+            // the out type and the parcels signed.
+            masters.Columns.Remove("WRITE_UNIT_NAME");
+            masters.Columns.Add("RECEIVE_UNIT_NAME");
+            masters.Columns.Add("ExpressUnit");
+            masters.Columns.Add("OUTTYPE");
+            masters.Columns.Add("SignNum");
+            foreach (DataRow row in masters.Rows)
+            {
+                row["ExpressUnit"] = row["CARRIER_NAME"];
+                row["OUTTYPE"] = row["OUT_TYPE"];
+                row["SignNum"] = Database.Query("SELECT COUNT(*) FROM MisScanoutlist l JOIN SignScanInfo g ON g.WORKCODE = l.WORKCODE AND g.IS_SIGN = '1' WHERE l.SOM_ID = @p0", row["SOM_ID"]).Rows[0][0];
+            }
+            DataSet ds = new DataSet("MisScanoutmaster_DS");
+            ds.Tables.Add(masters);
+            return ds;
+        }
+
+        /// <summary>
+        /// The parcels of the manifest SomId, or of the comma-separated manifests of SomIdStr.
+        /// </summary>
+        public ResultPageMisScanoutlist SearchSomListData(MisScanoutlistObject mso, int isTplflag)
+        {
+            IEnumerable<object> ids = string.IsNullOrEmpty(mso.SomIdStr)
+                ? new object[] { mso.SomId ?? 0 }
+                : mso.SomIdStr.Split(',').Where(x => x.Trim() != "").Select(x => (object)Convert.ToInt64(x.Trim()));
+            MisScanoutlist_DS ds = Parcels(ids, null);
+            return new ResultPageMisScanoutlist { RowCount = ds.MisScanoutlist.Rows.Count, DataSetData = ds };
+        }
+
+        /// <summary>
+        /// The parcels of the manifests SearchSomInfo finds (only the waybills of WorkCode when set).
+        /// </summary>
+        public DataSet SearchSomLstInfo(MisScanoutmasterObject searchObj)
+        {
+            return Plain(Parcels(Masters(searchObj).Rows.Cast<DataRow>().Select(r => r["SOM_ID"]), searchObj.WorkCode));
+        }
+
+        /// <summary>
+        /// The typed DataSet's tables in a plain DataSet, the type the contract answers with.
+        /// </summary>
+        private static DataSet Plain(DataSet typed)
+        {
+            DataSet plain = new DataSet(typed.DataSetName);
+            plain.Merge(typed);
+            return plain;
+        }
+    }
+}
