@@ -45,8 +45,10 @@ namespace Client.Exp.ShareClass.CacheTable
         /// </summary>
         public DataTable GetEmployeeDataTableByUnit(long unitId, string position)
         {
-            // Position may be read back as a number: it is compared as text.
-            return ToTable(Select("CompanyID=" + unitId + " and Convert(Position, 'System.String')='" + Quote(position) + "'"));
+            // Position holds the 职位 value; a position named here is looked up by its name.
+            DataRow[] named = new Client.Pub.IDReplace().GetIdFromName("职位").Select("ItemName='" + Quote(position) + "'");
+            string value = named.Length > 0 ? named[0]["Value"].ToString() : position;
+            return ToTable(Select("CompanyID=" + unitId + " and Convert(Position, 'System.String')='" + Quote(value) + "'"));
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Server
         public ResultPageNetClientaccoutmanange SelectInFoPage(NetClientaccoutmanangeObject netClientaccoutmanangeObject)
         {
             int count;
-            var rows = ObjectTable.Select("NetClientaccoutmanange", netClientaccoutmanangeObject, "WRITE_TIME", null, null, "ID", out count);
+            var rows = ObjectTable.Select("NetClientaccoutmanange", netClientaccoutmanangeObject, null, "WRITE_TIME", null, null, "ID", out count);
             var result = new ResultPageNetClientaccoutmanange { RowCount = count, DataSetData = new NetClientaccoutmanange_DS() };
             ObjectTable.Copy(rows, result.DataSetData.NetClientaccoutmanange);
             return result;

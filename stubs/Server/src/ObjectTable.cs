@@ -53,14 +53,23 @@ namespace Server
         public static DataTable Select(string table, object o, string timeColumn, string orderBy, params string[] skip)
         {
             int count;
-            return Select(table, o, timeColumn, null, null, orderBy, out count, skip);
+            return Select(table, o, null, timeColumn, null, null, orderBy, out count, skip);
         }
 
-        public static DataTable Select(string table, object o, string timeColumn, DateTime? from, DateTime? to, string orderBy, out int count, params string[] skip)
+        /// <summary>
+        /// As above, and also the condition given (SQL whose values are in condition's own list,
+        /// written as {0}, {1}...).
+        /// </summary>
+        public static DataTable Select(string table, object o, Condition condition, string timeColumn, DateTime? from, DateTime? to, string orderBy, out int count, params string[] skip)
         {
             var fields = Fields(table, o, skip);
             List<string> terms = fields.Select((f, i) => "\"" + f.Key + "\" = @p" + i).ToList();
             List<object> values = fields.Select(f => f.Value).ToList();
+            if (condition != null)
+            {
+                terms.Add(string.Format(condition.Sql, condition.Values.Select((v, i) => (object)("@p" + (values.Count + i))).ToArray()));
+                values.AddRange(condition.Values);
+            }
             D_ObjectBase b = o as D_ObjectBase;
             if (timeColumn != null)
             {
@@ -80,6 +89,26 @@ namespace Server
         }
 
         /// <summary>
+        /// A condition of SQL with its values ({0}, {1}... stand for them).
+        /// </summary>
+        public class Condition
+        {
+            public Condition(string sql, params object[] values) { Sql = sql; Values = values; }
+
+            public string Sql { get; private set; }
+            public object[] Values { get; private set; }
+        }
+
+        /// <summary>
+        /// A condition that column is one of the comma-separated ids in list.
+        /// </summary>
+        public static Condition In(string column, string list)
+        {
+            object[] ids = (list ?? "").Split(',').Where(x => x.Trim() != "").Select(x => (object)Convert.ToInt64(x.Trim())).ToArray();
+            return new Condition(column + " IN (" + string.Join(", ", ids.Select((x, i) => "{" + i + "}")) + ")", ids);
+        }
+
+        /// <summary>
         /// Saves o: with no key a new row (key one past the largest), else the members set are
         /// written to the row of that key. Returns the key.
         /// </summary>
@@ -94,8 +123,7 @@ namespace Server
             {
                 long id = Convert.ToInt64(Database.Query("SELECT IFNULL(MAX(\"" + keyColumn + "\"), 0) + 1 FROM \"" + table + "\"").Rows[0][0]);
                 fields.Insert(0, new KeyValuePair<string, object>(keyColumn, id));
-                Database.Execute("INSERT INTO \"" + table + "\" (" + string.Join(", ", fields.Select(f => "\"" + f.Key + "\"")) + ") VALUES ("
-                    + string.Join(", ", fields.Select((f, i) => "@p" + i)) + ")", fields.Select(f => f.Value).ToArray());
+                Insert(table, fields);
                 return id;
             }
             if (fields.Count > 0)
@@ -104,6 +132,15 @@ namespace Server
                     + " WHERE \"" + keyColumn + "\" = @p" + fields.Count, fields.Select(f => f.Value).Concat(new[] { key }).ToArray());
             }
             return Convert.ToInt64(key);
+        }
+
+        /// <summary>
+        /// Adds a row of the given columns and values.
+        /// </summary>
+        public static void Insert(string table, List<KeyValuePair<string, object>> fields)
+        {
+            Database.Execute("INSERT INTO \"" + table + "\" (" + string.Join(", ", fields.Select(f => "\"" + f.Key + "\"")) + ") VALUES ("
+                + string.Join(", ", fields.Select((f, i) => "@p" + i)) + ")", fields.Select(f => f.Value).ToArray());
         }
 
         /// <summary>
