@@ -38,7 +38,7 @@ namespace Tests
                     save.PerformClick();
                     name.Text = "加急派费";
                     GridView prices = (GridView)((GridControl)d.Controls.Find("gcDeliverySet", true).Single()).MainView;
-                    prices.SetRowCellValue(0, "SUCCEED_COST", 4.5m);
+                    prices.SetRowCellValue(Enumerable.Range(0, prices.RowCount).First(i => Convert.ToInt64(prices.GetRowCellValue(i, "CLIENT_NUM")) == 8001), "SUCCEED_COST", 4.5m);
                     AbnormalTypeTests.Answer(DialogResult.OK);
                     save.PerformClick();
                 });
