@@ -40,7 +40,7 @@ namespace Server
         public CrmBasicObject SelectOneCrmBasicInfo(CrmBasicObject crmBasicObject)
         {
             Filter filter = new Filter().Eq("CLIENT_NAME", crmBasicObject.ClientName).Eq("CLIENT_NUM", crmBasicObject.ClientNum).Eq("DSTATE", crmBasicObject.Dstate);
-            return ObjectRows.FromSnake<CrmBasicObject>(Database.Query("SELECT * FROM CrmBasic" + filter.Sql, filter.Values)).FirstOrDefault() ?? new CrmBasicObject();
+            return Rows.ObjectsByKey<CrmBasicObject>(Database.Query("SELECT * FROM CrmBasic" + filter.Sql, filter.Values)).FirstOrDefault() ?? new CrmBasicObject();
         }
 
         /// <summary>
@@ -53,12 +53,11 @@ namespace Server
             {
                 clientInfoObj.ClientNum = Convert.ToInt64(Database.Query("SELECT IFNULL(MAX(CLIENT_NUM), 10000) + 1 FROM CrmBasic").Rows[0][0]);
                 clientInfoObj.WriteTime = DateTime.Now;
-                ObjectRows.InsertSnake("CrmBasic", clientInfoObj, "Mark", "PersonCode", "BelongUnitStr", "StartWriteTime", "EndWriteTime");
+                Rows.Insert("CrmBasic", Rows.SnakeFieldsOf(clientInfoObj, "CrmBasic", "Mark", "PersonCode", "BelongUnitStr", "StartWriteTime", "EndWriteTime"));
                 return (int)clientInfoObj.ClientNum.Value;
             }
             clientInfoObj.UpdateTime = DateTime.Now;
-            var fields = ObjectRows.Set(clientInfoObj, "ClientNum", "Mark", "PersonCode", "BelongUnitStr", "StartWriteTime", "EndWriteTime", "WriteTime", "WriteCode", "WriteName", "WriteUnit")
-                .Select(f => new KeyValuePair<string, object>(ObjectRows.Snake(f.Key), f.Value)).ToList();
+            var fields = Rows.SnakeFieldsOf(clientInfoObj, "CrmBasic", "ClientNum", "Mark", "PersonCode", "BelongUnitStr", "StartWriteTime", "EndWriteTime", "WriteTime", "WriteCode", "WriteName", "WriteUnit");
             int changed = Database.Execute("UPDATE CrmBasic SET " + string.Join(", ", fields.Select((f, i) => f.Key + " = @p" + i)) + " WHERE CLIENT_NUM = @p" + fields.Count,
                 fields.Select(f => f.Value).Concat(new object[] { clientInfoObj.ClientNum }).ToArray());
             return changed == 1 ? (int)clientInfoObj.ClientNum.Value : 1;
@@ -71,13 +70,13 @@ namespace Server
         {
             object num = clientBase.ClientNum;
             CrmInfosobject info = new CrmInfosobject();
-            info.CrmBasicObject = ObjectRows.FromSnake<CrmBasicObject>(Database.Query("SELECT * FROM CrmBasic WHERE CLIENT_NUM = @p0", num)).FirstOrDefault() ?? new CrmBasicObject();
-            info.CrmOperationruleObject = ObjectRows.FromSnake<CrmOperationruleObject>(Database.Query("SELECT * FROM CrmOperationrule WHERE CLIENT_NUM = @p0 ORDER BY ID DESC", num)).FirstOrDefault();
-            info.CrmStorageExamineObjectList = ObjectRows.FromSnake<CrmStorageExamineObject>(Database.Query(
+            info.CrmBasicObject = Rows.ObjectsByKey<CrmBasicObject>(Database.Query("SELECT * FROM CrmBasic WHERE CLIENT_NUM = @p0", num)).FirstOrDefault() ?? new CrmBasicObject();
+            info.CrmOperationruleObject = Rows.ObjectsByKey<CrmOperationruleObject>(Database.Query("SELECT * FROM CrmOperationrule WHERE CLIENT_NUM = @p0 ORDER BY ID DESC", num)).FirstOrDefault();
+            info.CrmStorageExamineObjectList = Rows.ObjectsByKey<CrmStorageExamineObject>(Database.Query(
                 "SELECT e.*, s.WAREHOUSE_NAME, s.WAREHOUSE_CODE FROM CrmStorageset s JOIN CrmStorageExamine e ON e.SS_ID = s.SS_ID WHERE s.CLIENT_NUM = @p0 ORDER BY s.SS_ID", num));
             info.CrmPrivilegeDataSetData = new CrmPrivilege_DS();
             Rows.Copy(Database.Query("SELECT * FROM CrmPrivilege WHERE CLIENT_NUM = @p0 ORDER BY ID", num), info.CrmPrivilegeDataSetData.Tables["CrmPrivilege"]);
-            info.CrmTemplatemasterList = ObjectRows.FromSnake<CrmTemplatemasterObject>(Database.Query("SELECT * FROM CrmTemplatemaster WHERE CLIENT_NUM = @p0 ORDER BY CTM_ID", num));
+            info.CrmTemplatemasterList = Rows.ObjectsByKey<CrmTemplatemasterObject>(Database.Query("SELECT * FROM CrmTemplatemaster WHERE CLIENT_NUM = @p0 ORDER BY CTM_ID", num));
             info.CrmTemplatelistDataSetData = new CrmTemplatelist_DS();
             Rows.Copy(Database.Query("SELECT l.* FROM CrmTemplatelist l JOIN CrmTemplatemaster m ON m.CTM_ID = l.CTM_ID WHERE m.CLIENT_NUM = @p0 ORDER BY l.CTL_ID", num),
                 info.CrmTemplatelistDataSetData.Tables["CrmTemplatelist"]);

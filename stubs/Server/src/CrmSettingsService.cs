@@ -16,11 +16,11 @@ namespace Server
             if (crmOperationrule.Mark == 0)
             {
                 crmOperationrule.WriteTime = DateTime.Now;
-                ObjectRows.InsertSnake("CrmOperationrule", crmOperationrule, "Id", "Mark");
+                Rows.Insert("CrmOperationrule", Rows.SnakeFieldsOf(crmOperationrule, "CrmOperationrule", "Id", "Mark"));
                 return 0;
             }
             crmOperationrule.UpdateTime = DateTime.Now;
-            return ObjectRows.UpdateSnake("CrmOperationrule", crmOperationrule, "ID", crmOperationrule.Id, "Mark") == 1 ? 0 : 1;
+            return Rows.Update("CrmOperationrule", "ID", crmOperationrule.Id, Rows.SnakeFieldsOf(crmOperationrule, "CrmOperationrule", "Mark")) == 1 ? 0 : 1;
         }
     }
 
@@ -33,12 +33,12 @@ namespace Server
                 if (privilege.Mark == 0)
                 {
                     privilege.WriteTime = DateTime.Now;
-                    ObjectRows.InsertSnake("CrmPrivilege", privilege, "Id", "Mark");
+                    Rows.Insert("CrmPrivilege", Rows.SnakeFieldsOf(privilege, "CrmPrivilege", "Id", "Mark"));
                 }
                 else
                 {
                     privilege.UpdateTime = DateTime.Now;
-                    ObjectRows.UpdateSnake("CrmPrivilege", privilege, "ID", privilege.Id, "Mark");
+                    Rows.Update("CrmPrivilege", "ID", privilege.Id, Rows.SnakeFieldsOf(privilege, "CrmPrivilege", "Mark"));
                 }
             }
             return 0;
@@ -58,13 +58,13 @@ namespace Server
                 if (storage.SsId == null)
                 {
                     storage.WriteTime = DateTime.Now;
-                    ObjectRows.InsertSnake("CrmStorageset", storage, "SsId", "Mark");
+                    Rows.Insert("CrmStorageset", Rows.SnakeFieldsOf(storage, "CrmStorageset", "SsId", "Mark"));
                     ssId = Convert.ToInt64(Database.Query("SELECT MAX(SS_ID) FROM CrmStorageset").Rows[0][0]);
                 }
                 else
                 {
                     storage.UpdateTime = DateTime.Now;
-                    ObjectRows.UpdateSnake("CrmStorageset", storage, "SS_ID", storage.SsId, "Mark");
+                    Rows.Update("CrmStorageset", "SS_ID", storage.SsId, Rows.SnakeFieldsOf(storage, "CrmStorageset", "Mark"));
                     ssId = storage.SsId.Value;
                 }
                 foreach (CrmStorageExamineObject examine in storage.CrmStorageExamineList ?? Enumerable.Empty<CrmStorageExamineObject>())
@@ -73,9 +73,9 @@ namespace Server
                     examine.WarehouseName = storage.WarehouseName;
                     examine.WarehouseCode = storage.WarehouseCode;
                     if (examine.SeId == null)
-                        ObjectRows.InsertSnake("CrmStorageExamine", examine, "SeId");
+                        Rows.Insert("CrmStorageExamine", Rows.SnakeFieldsOf(examine, "CrmStorageExamine", "SeId"));
                     else
-                        ObjectRows.UpdateSnake("CrmStorageExamine", examine, "SE_ID", examine.SeId);
+                        Rows.Update("CrmStorageExamine", "SE_ID", examine.SeId, Rows.SnakeFieldsOf(examine, "CrmStorageExamine"));
                 }
             }
             return 0;
@@ -87,7 +87,7 @@ namespace Server
         public CrmStoragesetObject SelectOneCrmStoragesetInfo(CrmStoragesetObject storageObj)
         {
             Filter filter = new Filter().Eq("CLIENT_NUM", storageObj.ClientNum).Eq("WAREHOUSE_NAME", storageObj.WarehouseName).Eq("DSTATE", storageObj.Dstate);
-            return ObjectRows.FromSnake<CrmStoragesetObject>(Database.Query("SELECT * FROM CrmStorageset" + filter.Sql, filter.Values)).FirstOrDefault() ?? new CrmStoragesetObject();
+            return Rows.ObjectsByKey<CrmStoragesetObject>(Database.Query("SELECT * FROM CrmStorageset" + filter.Sql, filter.Values)).FirstOrDefault() ?? new CrmStoragesetObject();
         }
     }
 
@@ -102,13 +102,13 @@ namespace Server
             if (crmTemplatemasterObject.Mark == 0)
             {
                 crmTemplatemasterObject.WriteTime = DateTime.Now;
-                ObjectRows.InsertSnake("CrmTemplatemaster", crmTemplatemasterObject, "CtmId", "Mark");
+                Rows.Insert("CrmTemplatemaster", Rows.SnakeFieldsOf(crmTemplatemasterObject, "CrmTemplatemaster", "CtmId", "Mark"));
                 ctmId = Convert.ToInt64(Database.Query("SELECT MAX(CTM_ID) FROM CrmTemplatemaster").Rows[0][0]);
             }
             else
             {
                 crmTemplatemasterObject.UpdateTime = DateTime.Now;
-                ObjectRows.UpdateSnake("CrmTemplatemaster", crmTemplatemasterObject, "CTM_ID", crmTemplatemasterObject.CtmId, "Mark");
+                Rows.Update("CrmTemplatemaster", "CTM_ID", crmTemplatemasterObject.CtmId, Rows.SnakeFieldsOf(crmTemplatemasterObject, "CrmTemplatemaster", "Mark"));
                 ctmId = crmTemplatemasterObject.CtmId.Value;
             }
             foreach (CrmTemplatelistObject column in crmTemplatemasterObject.CrmTemplatelistObject ?? Enumerable.Empty<CrmTemplatelistObject>())
@@ -130,7 +130,7 @@ namespace Server
         public CrmTemplatemasterObject SelectOneCrmTemplatemasterInfo(CrmTemplatemasterObject sendObj)
         {
             Filter filter = new Filter().Eq("CLIENT_NUM", sendObj.ClientNum).Eq("TEMPLATE_NAME", sendObj.TemplateName).Eq("DSTATE", sendObj.Dstate);
-            return ObjectRows.FromSnake<CrmTemplatemasterObject>(Database.Query("SELECT * FROM CrmTemplatemaster" + filter.Sql, filter.Values)).FirstOrDefault() ?? new CrmTemplatemasterObject();
+            return Rows.ObjectsByKey<CrmTemplatemasterObject>(Database.Query("SELECT * FROM CrmTemplatemaster" + filter.Sql, filter.Values)).FirstOrDefault() ?? new CrmTemplatemasterObject();
         }
     }
 }

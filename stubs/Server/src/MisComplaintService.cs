@@ -15,7 +15,7 @@ namespace Server
         /// </summary>
         public MisWorkcodeinfoObject SelectOneInfoMisWorkcode(MisWorkcodeObject woj)
         {
-            return ObjectRows.FromSnake<MisWorkcodeinfoObject>(Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = @p0", woj.Workcode)).FirstOrDefault();
+            return Rows.ObjectsByKey<MisWorkcodeinfoObject>(Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = @p0", woj.Workcode)).FirstOrDefault();
         }
 
         /// <summary>
@@ -30,11 +30,11 @@ namespace Server
                 if (code.Rows.Count > 0)
                     newObject.WorkCode = code.Rows[0][0].ToString();
             }
-            ObjectRows.InsertSnake("MisComplaint", newObject, "McId");
+            Rows.Insert("MisComplaint", Rows.SnakeFieldsOf(newObject, "MisComplaint", "McId"));
             if (newMisSend != null)
             {
                 newMisSend.WriteTime = DateTime.Now;
-                ObjectRows.InsertSnake("MisSendsmsrecord", newMisSend, "SsrId");
+                Rows.Insert("MisSendsmsrecord", Rows.SnakeFieldsOf(newMisSend, "MisSendsmsrecord", "SsrId"));
             }
             return 0;
         }

@@ -64,7 +64,7 @@ namespace Server
         public int InsertMisDffreightreplcostreviewList(IList<MisDffreightreplcostreviewObject> saveList)
         {
             foreach (MisDffreightreplcostreviewObject payment in saveList)
-                ObjectRows.InsertSnake("MisDffreightreplcostreview", payment, "Id", "FcostUnits", "ScostUnits", "WorkCodes");
+                Rows.Insert("MisDffreightreplcostreview", Rows.SnakeFieldsOf(payment, "MisDffreightreplcostreview", "Id", "FcostUnits", "ScostUnits", "WorkCodes"));
             return 0;
         }
 

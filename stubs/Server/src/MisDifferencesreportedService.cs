@@ -69,7 +69,7 @@ namespace Server
                     difference.GoodsName = difference.GoodsName ?? w["GOODS_NAME"] as string;
                     difference.ReplCost = difference.ReplCost ?? (w["REPL_COST"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(w["REPL_COST"]));
                 }
-                ObjectRows.InsertSnake("MisDifferencesreported", difference, "DrId");
+                Rows.Insert("MisDifferencesreported", Rows.SnakeFieldsOf(difference, "MisDifferencesreported", "DrId"));
             }
             return 0;
         }

@@ -13,7 +13,7 @@ namespace Server
         public int UpdateMisOperationstatusList(List<MisOperationstatusObject> list)
         {
             foreach (MisOperationstatusObject o in list)
-                ServiceRows.Update("MisOperationstatus", ServiceRows.Fields(o, Database.Query("SELECT * FROM MisOperationstatus LIMIT 0")), "OS_ID", o.OsId);
+                Rows.Update("MisOperationstatus", "OS_ID", o.OsId, Rows.FieldsIn(o, Database.Query("SELECT * FROM MisOperationstatus LIMIT 0")));
             return 0;
         }
     }

@@ -14,9 +14,9 @@ namespace Server
         /// <summary>
         /// The delivery records of the units chosen (StrUnit), of the courier (DeliverCode) and of the scan time range.
         /// </summary>
-        private static ServiceRows.Filter Filter(MisSendStatisticalObject param)
+        private static Filter Filter(MisSendStatisticalObject param)
         {
-            return new ServiceRows.Filter().In("WRITE_UNIT", param.StrUnit).Add("DELIVER_CODE = @p", param.DeliverCode == null ? null : param.DeliverCode.ToString())
+            return new Filter().In("WRITE_UNIT", param.StrUnit).Eq("DELIVER_CODE", param.DeliverCode == null ? null : param.DeliverCode.ToString())
                 .Between("SCAN_TIME", param.ScanTimeStart, param.ScanTimeEnd);
         }
 
@@ -26,15 +26,15 @@ namespace Server
         /// </summary>
         public ResultPageSendStatisticalMaster SearchSendStatistical(MisSendStatisticalObject param)
         {
-            ServiceRows.Filter filter = Filter(param);
+            Filter filter = Filter(param);
             DataTable rows = Database.Query("SELECT DELIVER_CODE, COUNT(*) AS ACT_NUM, COUNT(SignWriteTime) AS SignNum, "
                 + "SUM(CASE WHEN SignWriteTime IS NULL AND RejOperationTime IS NOT NULL THEN 1 ELSE 0 END) AS RejectionNum, "
                 + "SUM(CASE WHEN SignWriteTime IS NULL AND RejOperationTime IS NULL AND ReasOperationTime IS NOT NULL THEN 1 ELSE 0 END) AS ReassignmentNum, "
                 + "SUM(CASE WHEN SignWriteTime IS NULL AND RejOperationTime IS NULL AND ReasOperationTime IS NULL THEN 1 ELSE 0 END) AS StatelessNum "
-                + "FROM MisSendStatisticalList1" + filter.Sql + " GROUP BY DELIVER_CODE ORDER BY DELIVER_CODE", filter.Values.ToArray());
+                + "FROM MisSendStatisticalList1" + filter.Sql + " GROUP BY DELIVER_CODE ORDER BY DELIVER_CODE", filter.Values);
             ResultPageSendStatisticalMaster result = new ResultPageSendStatisticalMaster();
             result.DataSetData = new MisSendStatistical_DS();
-            ServiceRows.Copy(rows, result.DataSetData.MisSendStatistical);
+            Rows.Copy(rows, result.DataSetData.MisSendStatistical);
             foreach (DataRow r in result.DataSetData.MisSendStatistical.Rows)
             {
                 long act = (long)r["ACT_NUM"], sign = (long)r["SignNum"], again = (long)r["ReassignmentNum"];
@@ -49,7 +49,7 @@ namespace Server
         {
             ResultPageSendStatisticalList result = new ResultPageSendStatisticalList();
             result.DataSetData = new MisSendStatisticalList_DS();
-            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM MisSendStatisticalList1", Filter(param), "SCAN_TIME, WORKCODE", param.page, param.pagecount), result.DataSetData.MisSendStatisticalList1);
+            Rows.Copy(Database.Query("SELECT * FROM MisSendStatisticalList1" + Filter(param).Sql + " ORDER BY SCAN_TIME, WORKCODE" + Rows.Page(param), Filter(param).Values), result.DataSetData.MisSendStatisticalList1);
             result.RowCount = result.DataSetData.MisSendStatisticalList1.Rows.Count;
             return result;
         }

@@ -19,7 +19,7 @@ namespace Server
         /// </summary>
         public List<MisSpeciallinestateObject> SelectInFoList(MisSpeciallinestateObject misSpeciallinestateObject)
         {
-            ObjectRows.Ensure(Table, typeof(MisSpeciallinestateObject));
+            Rows.Ensure(Table, typeof(MisSpeciallinestateObject));
             Filter filter = new Filter().In("w.WORKCODE", misSpeciallinestateObject.Workcode);
             if (filter.Values.Length == 0)
                 return new List<MisSpeciallinestateObject>();
@@ -37,7 +37,8 @@ namespace Server
             foreach (MisSpeciallinestateObject info in infoList.Except(failed))
             {
                 info.Writetime = DateTime.Now;
-                ObjectRows.Insert(Table, info, "Id", "WorkIds", "Writeunitname", "WorkcodeOrSomid", "ErrorInfo", "TailAfterInfo", "OperStateStr");
+                Rows.Ensure(Table, typeof(MisSpeciallinestateObject));
+                Rows.Insert(Table, Rows.FieldsOf(info, Table, "Id", "WorkIds", "Writeunitname", "WorkcodeOrSomid", "ErrorInfo", "TailAfterInfo", "OperStateStr"));
             }
             failed.ForEach(f => f.ErrorInfo = "运单号不存在");
             return failed;
@@ -51,7 +52,9 @@ namespace Server
             Filter filter = new Filter().In("Workcode", model.Workcode);
             if (filter.Values.Length == 0)
                 return new List<MisSpeciallinestateObject>();
-            return ObjectRows.Select<MisSpeciallinestateObject>(Table, filter.Add("Dstate = '0' AND Sendtime IS NULL"), "Workcode");
+            Rows.Ensure(Table, typeof(MisSpeciallinestateObject));
+            filter.Add("Dstate = '0' AND Sendtime IS NULL");
+            return Rows.Objects<MisSpeciallinestateObject>(Database.Query("SELECT * FROM \"" + Table + "\"" + filter.Sql + " ORDER BY Workcode", filter.Values));
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace Server
         /// </summary>
         private static List<MisWorkcodeinfoObject> Waybills(DataTable rows)
         {
-            List<MisWorkcodeinfoObject> list = ObjectRows.FromSnake<MisWorkcodeinfoObject>(rows);
+            List<MisWorkcodeinfoObject> list = Rows.ObjectsByKey<MisWorkcodeinfoObject>(rows);
             for (int i = 0; i < list.Count; i++)
             {
                 DataRow row = rows.Rows[i];
@@ -38,7 +38,7 @@ namespace Server
         /// </summary>
         public MisWorkcodeObject SelectOneMisWorkcodeInfo(MisWorkcodeObject misWorkcodeInfo)
         {
-            return ObjectRows.FromSnake<MisWorkcodeObject>(Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = @p0", misWorkcodeInfo.Workcode)).FirstOrDefault();
+            return Rows.ObjectsByKey<MisWorkcodeObject>(Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = @p0", misWorkcodeInfo.Workcode)).FirstOrDefault();
         }
 
         /// <summary>

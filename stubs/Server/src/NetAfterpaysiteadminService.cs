@@ -18,9 +18,9 @@ namespace Server
                 return 2;
             if (postobj.Id == null) postobj.WriteTime = DateTime.Now;
             else postobj.UpdateTime = DateTime.Now;
-            var fields = ServiceRows.Fields(postobj, Database.Query("SELECT * FROM NetAfterpaysiteadmin LIMIT 0"));
-            if (postobj.Id == null) ServiceRows.Insert("NetAfterpaysiteadmin", fields, "ID");
-            else ServiceRows.Update("NetAfterpaysiteadmin", fields, "ID", postobj.Id);
+            var fields = Rows.FieldsIn(postobj, Database.Query("SELECT * FROM NetAfterpaysiteadmin LIMIT 0"));
+            if (postobj.Id == null) Rows.InsertNext("NetAfterpaysiteadmin", fields, "ID");
+            else Rows.Update("NetAfterpaysiteadmin", "ID", postobj.Id, fields);
             return 0;
         }
 
@@ -29,8 +29,8 @@ namespace Server
         /// </summary>
         public NetAfterpaysiteadminObject SearchInfoByID(NetAfterpaysiteadminObject searchobj)
         {
-            ServiceRows.Filter filter = new ServiceRows.Filter().Add("ID = @p", searchobj.Id).Add("DSTATE = @p", searchobj.Dstate);
-            return ServiceRows.Objects<NetAfterpaysiteadminObject>(ServiceRows.Page("SELECT * FROM NetAfterpaysiteadmin", filter, "ID", 1, 1)).FirstOrDefault()
+            Filter filter = new Filter().Eq("ID", searchobj.Id).Eq("DSTATE", searchobj.Dstate);
+            return Rows.ObjectsByKey<NetAfterpaysiteadminObject>(Database.Query("SELECT * FROM NetAfterpaysiteadmin" + filter.Sql + " ORDER BY ID LIMIT 1", filter.Values)).FirstOrDefault()
                 ?? new NetAfterpaysiteadminObject { Id = 0 };
         }
     }

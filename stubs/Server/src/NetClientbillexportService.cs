@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
+using Common.DataType.Base;
 using Common.OperaContract.EXP;
 
 namespace Server
@@ -28,9 +29,9 @@ namespace Server
                     o.Dstate = o.Dstate ?? "0";
                     o.Returncoststate = o.Returncoststate ?? "0";
                 }
-                var fields = ServiceRows.Fields(o, new NetClientbillexport_DS().NetClientbillexport, NotColumns);
-                if (o.Id == null) ServiceRows.Insert("NetClientbillexport", fields, "ID");
-                else ServiceRows.Update("NetClientbillexport", fields, "ID", o.Id);
+                var fields = Rows.FieldsIn(o, new NetClientbillexport_DS().NetClientbillexport, NotColumns);
+                if (o.Id == null) Rows.InsertNext("NetClientbillexport", fields, "ID");
+                else Rows.Update("NetClientbillexport", "ID", o.Id, fields);
             }
             return 0;
         }
@@ -41,8 +42,8 @@ namespace Server
         /// </summary>
         public ResultPageNetClientbillexport SelectInFoPage(NetClientbillexportObject clientInfo)
         {
-            ServiceRows.Filter filter = new ServiceRows.Filter().Between("w.RECEIVE_TIME", clientInfo.Time1, clientInfo.Time2).Add("w.WORKCODE = @p", clientInfo.WorkCode)
-                .In("w.WORKCODE", ServiceRows.List(clientInfo.WorkCodes)).Add("w.CILIEN_NAME = @p", clientInfo.ClientName);
+            Filter filter = new Filter().Between("w.RECEIVE_TIME", clientInfo.Time1, clientInfo.Time2).Eq("w.WORKCODE", clientInfo.WorkCode)
+                .In("w.WORKCODE", clientInfo.WorkCodes).Eq("w.CILIEN_NAME", clientInfo.ClientName);
             string select = "SELECT w.WORK_ID, w.WORKCODE, w.ORDER_CODE, w.GOODS_NUM, w.GOODS_WEIGHT, w.GOODS_NAME, w.CILIEN_NAME, w.GET_PERSON, w.GET_ADDRESS, "
                 + "IFNULL(w.FREIGHT, 0) AS FREIGHT, IFNULL(w.REPL_COST, 0) AS REPL_COST, IFNULL(e.ID, 0) AS ID, IFNULL(e.YJCOST, 0) AS YJCOST, IFNULL(e.THCOST, 0) AS THCOST, "
                 + "IFNULL(e.TCCOST, 0) AS TCCOST, IFNULL(e.XCCOST, 0) AS XCCOST, IFNULL(e.CALCULATIONCOST, 0) AS CALCULATIONCOST, "
@@ -50,7 +51,7 @@ namespace Server
                 + "FROM MisWorkcodeinfo w LEFT JOIN NetClientbillexport e ON e.WORK_ID = w.WORK_ID";
             ResultPageNetClientbillexport result = new ResultPageNetClientbillexport();
             result.DataSetData = new NetClientbillexport_DS();
-            ServiceRows.Copy(ServiceRows.Page(select, filter, "w.WORKCODE", clientInfo.page, clientInfo.pagecount > 0 ? clientInfo.pagecount : clientInfo.rowcount), result.DataSetData.NetClientbillexport);
+            Rows.Copy(Database.Query(select + filter.Sql + " ORDER BY w.WORKCODE" + Rows.Page(new D_ObjectBase { page = clientInfo.page, pagecount = clientInfo.pagecount > 0 ? clientInfo.pagecount : clientInfo.rowcount }), filter.Values), result.DataSetData.NetClientbillexport);
             result.RowCount = result.DataSetData.NetClientbillexport.Rows.Count;
             return result;
         }

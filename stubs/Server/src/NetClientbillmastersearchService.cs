@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
+using Common.DataType.Base;
 using Common.OperaContract.EXP;
 
 namespace Server
@@ -28,7 +29,7 @@ namespace Server
         {
             foreach (NetClientbilllistObject line in billList)
                 Database.Execute("DELETE FROM NetClientbilllist WHERE NCB_ID = @p0", line.NcbId);
-            ServiceRows.Update("NetClientbillmaster", ServiceRows.Fields(billMast, new NetClientbillmaster_DS().NetClientbillmaster), "CBM_ID", billMast.CbmId);
+            Rows.Update("NetClientbillmaster", "CBM_ID", billMast.CbmId, Rows.FieldsIn(billMast, new NetClientbillmaster_DS().NetClientbillmaster));
             return 0;
         }
 
@@ -38,9 +39,9 @@ namespace Server
         public int SaveMessage(List<MisSettlestatusObject> misObjectList, NetClientbillmasterObject auditobject)
         {
             foreach (MisSettlestatusObject o in misObjectList)
-                ServiceRows.Insert("MisSettlestatus", ServiceRows.Fields(o, new MisSettlestatus_DS().MisSettlestatus), "ID");
+                Rows.InsertNext("MisSettlestatus", Rows.FieldsIn(o, new MisSettlestatus_DS().MisSettlestatus), "ID");
             auditobject.AuditTime = auditobject.AuditTime ?? DateTime.Now;
-            ServiceRows.Update("NetClientbillmaster", ServiceRows.Fields(auditobject, new NetClientbillmaster_DS().NetClientbillmaster), "CBM_ID", auditobject.CbmId);
+            Rows.Update("NetClientbillmaster", "CBM_ID", auditobject.CbmId, Rows.FieldsIn(auditobject, new NetClientbillmaster_DS().NetClientbillmaster));
             return 0;
         }
 
@@ -50,13 +51,13 @@ namespace Server
         public ResultPageNetClientbillmastersearch SelectInFoPage(NetClient netClientBill)
         {
             NetClientbillmasterserachObject s = netClientBill.NetClientBill;
-            ServiceRows.Filter filter = new ServiceRows.Filter().Between("WRITE_TIME", s.WriteTimestart, s.WriteTimeEnd)
-                .In("CUSTOMER_NAME", ServiceRows.List(s.CustomerName)).Add("AUDIT_STATUS = @p", s.AuditStatus).Add("CBM_ID = @p", s.CbmId);
+            Filter filter = new Filter().Between("WRITE_TIME", s.WriteTimestart, s.WriteTimeEnd)
+                .In("CUSTOMER_NAME", s.CustomerName).Eq("AUDIT_STATUS", s.AuditStatus).Eq("CBM_ID", s.CbmId);
             ResultPageNetClientbillmastersearch result = new ResultPageNetClientbillmastersearch();
             result.DataSetData = new NetClientbillmastesearch_DS();
-            result.RowCount = ServiceRows.Count("NetClientbillmaster", filter);
-            ServiceRows.Copy(ServiceRows.Page("SELECT *, BILL_TYPE AS BillType, CUSTOMER_NUMBER AS CLIENT_NUM, CUSTOMER_NAME AS CLIENT_NAME, SETTLEAMOUNT AS SumCost, WRITE_TIME AS bill_time FROM NetClientbillmaster",
-                filter, "WRITE_TIME DESC", s.page, s.pagecount > 0 ? s.pagecount : s.rowcount), result.DataSetData.NetClientbillmastersearch);
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM NetClientbillmaster" + filter.Sql, filter.Values).Rows[0][0]);
+            Rows.Copy(Database.Query("SELECT *, BILL_TYPE AS BillType, CUSTOMER_NUMBER AS CLIENT_NUM, CUSTOMER_NAME AS CLIENT_NAME, SETTLEAMOUNT AS SumCost, WRITE_TIME AS bill_time FROM NetClientbillmaster"
+                + filter.Sql + " ORDER BY WRITE_TIME DESC" + Rows.Page(new D_ObjectBase { page = s.page, pagecount = s.pagecount > 0 ? s.pagecount : s.rowcount }), filter.Values), result.DataSetData.NetClientbillmastersearch);
             return result;
         }
 
@@ -70,7 +71,7 @@ namespace Server
             DataTable lines = Database.Query("SELECT l.NCB_ID, l.WORK_ID AS Work_ID, l.BILL_TYPE AS Bill_Type, l.ROUTING AS routing, l.REPLACE_COST AS replace_cost, l.RUN_COST AS Runcost, "
                 + "l.BACK_COST AS Backcost, l.BILL_TIME AS bill_time, w.WORKCODE AS workcode, w.CILIEN_NAME, w.GET_PERSON, w.GET_ADDRESS "
                 + "FROM NetClientbilllist l LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID WHERE l.CBM_ID = @p0 ORDER BY l.NCB_ID", netclient.NetClientBill.CbmId);
-            ServiceRows.Copy(lines, result.DataSetData.NetClientBillListAudit);
+            Rows.Copy(lines, result.DataSetData.NetClientBillListAudit);
             result.RowCount = lines.Rows.Count;
             return result;
         }

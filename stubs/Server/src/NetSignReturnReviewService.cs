@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
+using Common.DataType.Base;
 using Common.OperaContract.EXP;
 
 namespace Server
@@ -19,23 +20,23 @@ namespace Server
         {
             NetCollectionRiskMonitorObject o = netCollectionRiskMonitor;
             bool bySign = o.SignOrWriteUnit == "0";
-            ServiceRows.Filter filter = new ServiceRows.Filter().In(bySign ? "SIGN_UNIT" : "WRITE_UNIT", o.CompanyIDStr)
-                .Between(bySign ? "SIGN_TIME" : "WRITE_TIME", o.Time1, o.Time2).Add("WORKCODE = @p", o.WorkCode)
-                .Add("IFNULL(SIGNRETURNSTATUS, '0') = @p", o.CostType);
-            if (o.SignState == "0") filter.Add("LENGTH(IFNULL(SIGN_TYPE, '')) > @p", 0);
-            if (o.SignState == "1") filter.Add("LENGTH(IFNULL(SIGN_TYPE, '')) = @p", 0);
+            Filter filter = new Filter().In(bySign ? "SIGN_UNIT" : "WRITE_UNIT", o.CompanyIDStr)
+                .Between(bySign ? "SIGN_TIME" : "WRITE_TIME", o.Time1, o.Time2).Eq("WORKCODE", o.WorkCode)
+                .Eq("IFNULL(SIGNRETURNSTATUS, '0')", o.CostType);
+            if (o.SignState == "0") filter.Add("LENGTH(IFNULL(SIGN_TYPE, '')) > {0}", 0);
+            if (o.SignState == "1") filter.Eq("LENGTH(IFNULL(SIGN_TYPE, ''))", 0);
             ResultPageNetCollectionRiskMonitor result = new ResultPageNetCollectionRiskMonitor();
-            result.RowCount = ServiceRows.Count("CollectionRiskMonitorDetails", filter);
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM CollectionRiskMonitorDetails" + filter.Sql, filter.Values).Rows[0][0]);
             result.DataSetData = new Net_CollectionRiskMonitor_DS();
-            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM CollectionRiskMonitorDetails", filter, "WRITE_TIME, WORKCODE", o.page, o.pagecount > 0 ? o.pagecount : o.rowcount),
+            Rows.Copy(Database.Query("SELECT * FROM CollectionRiskMonitorDetails" + filter.Sql + " ORDER BY WRITE_TIME, WORKCODE" + Rows.Page(new D_ObjectBase { page = o.page, pagecount = o.pagecount > 0 ? o.pagecount : o.rowcount }), filter.Values),
                 result.DataSetData.CollectionRiskMonitorDetails);
             return result;
         }
 
         public List<NetSignreturnreviewObject> SelectInFoList(NetSignreturnreviewObject snum)
         {
-            ServiceRows.Filter filter = new ServiceRows.Filter().Add("WORK_CODE = @p", snum.WorkCode).Add("WORK_ID = @p", snum.WorkId);
-            return ServiceRows.Objects<NetSignreturnreviewObject>(ServiceRows.Page("SELECT * FROM NetSignreturnreview", filter, "REVIEW_TIME", 0, 0));
+            Filter filter = new Filter().Eq("WORK_CODE", snum.WorkCode).Eq("WORK_ID", snum.WorkId);
+            return Rows.ObjectsByKey<NetSignreturnreviewObject>(Database.Query("SELECT * FROM NetSignreturnreview" + filter.Sql + " ORDER BY REVIEW_TIME", filter.Values));
         }
 
         /// <summary>
@@ -49,7 +50,7 @@ namespace Server
             {
                 if (r.WorkCode == null)
                     r.WorkCode = Convert.ToString(Database.Query("SELECT WORKCODE FROM CollectionRiskMonitorDetails WHERE WORK_ID = @p0", r.WorkId).Rows[0][0]);
-                ServiceRows.Insert("NetSignreturnreview", ServiceRows.Fields(r, new NetSignreturnreview_DS().NetSignreturnreview, "REVIEW_UNIT_NAME", "REVIEW_CODE_NAME"), "ID");
+                Rows.InsertNext("NetSignreturnreview", Rows.FieldsIn(r, new NetSignreturnreview_DS().NetSignreturnreview, "REVIEW_UNIT_NAME", "REVIEW_CODE_NAME"), "ID");
             }
             return 0;
         }

@@ -167,5 +167,105 @@ namespace Server
             }
             return list;
         }
+
+        private static string Key(string name)
+        {
+            return name.Replace("_", "").ToUpperInvariant();
+        }
+
+        /// <summary>
+        /// The object's set members (an empty string counts as unset) under the columns of the table that
+        /// they name without underscores (DeliveryCode: DELIVERY_CODE), less the columns in skip.
+        /// </summary>
+        public static List<KeyValuePair<string, object>> FieldsIn(object o, DataTable table, params string[] skip)
+        {
+            var members = o.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0)
+                .GroupBy(p => Key(p.Name)).ToDictionary(g => g.Key, g => g.First());
+            var fields = new List<KeyValuePair<string, object>>();
+            foreach (DataColumn c in table.Columns)
+            {
+                System.Reflection.PropertyInfo p;
+                if (skip.Contains(c.ColumnName, StringComparer.OrdinalIgnoreCase) || !members.TryGetValue(Key(c.ColumnName), out p)) continue;
+                object v = p.GetValue(o);
+                if (v != null && !(v is string && ((string)v).Trim() == "")) fields.Add(new KeyValuePair<string, object>(c.ColumnName, v));
+            }
+            return fields;
+        }
+
+        /// <summary>
+        /// Inserts the fields as a new row whose key column gets the next number (a key given is dropped); returns the key.
+        /// </summary>
+        public static long InsertNext(string table, List<KeyValuePair<string, object>> fields, string keyColumn)
+        {
+            var row = fields.Where(f => !string.Equals(f.Key, keyColumn, StringComparison.OrdinalIgnoreCase)).ToList();
+            long id = Convert.ToInt64(Database.Query("SELECT IFNULL(MAX(" + keyColumn + "), 0) + 1 FROM " + table).Rows[0][0]);
+            row.Insert(0, new KeyValuePair<string, object>(keyColumn, id));
+            Database.Execute("INSERT INTO " + table + " (" + string.Join(", ", row.Select(f => f.Key)) + ") VALUES ("
+                + string.Join(", ", row.Select((f, i) => "@p" + i)) + ")", row.Select(f => f.Value).ToArray());
+            return id;
+        }
+
+        /// <summary>
+        /// The rows as objects of T, each property from the column it names without underscores (WorkId: WORK_ID).
+        /// </summary>
+        public static List<T> ObjectsByKey<T>(DataTable table) where T : new()
+        {
+            var columns = table.Columns.Cast<DataColumn>().GroupBy(c => Key(c.ColumnName)).ToDictionary(g => g.Key, g => g.First());
+            var members = typeof(T).GetProperties().Where(p => p.CanWrite && columns.ContainsKey(Key(p.Name))).ToList();
+            var list = new List<T>();
+            foreach (DataRow row in table.Rows)
+            {
+                T o = new T();
+                foreach (var p in members)
+                {
+                    object v = row[columns[Key(p.Name)]];
+                    if (v == DBNull.Value) continue;
+                    p.SetValue(o, Convert.ChangeType(v, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
+                }
+                list.Add(o);
+            }
+            return list;
+        }
+
+        private static readonly HashSet<string> ensured = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// The type's own members of a plain type (not those of D_ObjectBase, which carry search and paging).
+        /// </summary>
+        private static IEnumerable<System.Reflection.PropertyInfo> Members(Type type)
+        {
+            return type.GetProperties().Where(p => p.DeclaringType != typeof(D_ObjectBase) && p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0)
+                .Select(p => new { p, t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType })
+                .Where(x => x.t.IsPrimitive || x.t.IsEnum || x.t == typeof(string) || x.t == typeof(decimal) || x.t == typeof(DateTime)).Select(x => x.p);
+        }
+
+        /// <summary>
+        /// Adds the columns the table lacks for the type's own plain members, each under its name (the table and its key are in schema.sql).
+        /// </summary>
+        public static void Ensure(string table, Type type)
+        {
+            if (!ensured.Add(table + "|" + type.FullName)) return;
+            var existing = new HashSet<string>(Database.Query("PRAGMA table_info(\"" + table + "\")").Rows.Cast<DataRow>().Select(r => (string)r["name"]), StringComparer.OrdinalIgnoreCase);
+            foreach (var p in Members(type).Where(p => !existing.Contains(p.Name)))
+            {
+                Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                string sqlType = t == typeof(string) ? "TEXT" : t == typeof(DateTime) ? "DATETIME"
+                    : t == typeof(decimal) || t == typeof(double) || t == typeof(float) ? "REAL" : "INTEGER";
+                Database.Execute("ALTER TABLE \"" + table + "\" ADD COLUMN \"" + p.Name + "\" " + sqlType);
+                existing.Add(p.Name);
+            }
+        }
+
+        /// <summary>
+        /// The object's own set members of a plain type (an empty string counts as set; members in skip are left out)
+        /// under their columns in capitals (WorkId: WORK_ID) that the table has.
+        /// </summary>
+        public static List<KeyValuePair<string, object>> SnakeFieldsOf(object o, string table, params string[] skip)
+        {
+            var columns = new HashSet<string>(Database.Query("PRAGMA table_info(\"" + table + "\")").Rows.Cast<DataRow>().Select(r => (string)r["name"]), StringComparer.OrdinalIgnoreCase);
+            return Members(o.GetType()).Where(p => !skip.Contains(p.Name, StringComparer.OrdinalIgnoreCase))
+                .Select(p => new KeyValuePair<string, object>(string.Concat(p.Name.Select((ch, i) => (i > 0 && char.IsUpper(ch) && !char.IsUpper(p.Name[i - 1]) ? "_" : "") + char.ToUpperInvariant(ch))), p.GetValue(o)))
+                .Where(f => f.Value != null && columns.Contains(f.Key)).ToList();
+        }
     }
 }

@@ -11,8 +11,8 @@ namespace Server
         public int DeleteSetAddress(List<int> list)
         {
             if (list.Count == 0) return 0;
-            ServiceRows.Filter filter = new ServiceRows.Filter().In("ID", string.Join(",", list));
-            Database.Execute("DELETE FROM SetAddress" + filter.Sql, filter.Values.ToArray());
+            Filter filter = new Filter().In("ID", string.Join(",", list));
+            Database.Execute("DELETE FROM SetAddress" + filter.Sql, filter.Values);
             return 0;
         }
 
@@ -27,7 +27,7 @@ namespace Server
 
         public List<SetAddressObject> SelectSignAddress()
         {
-            return ServiceRows.Objects<SetAddressObject>(Database.Query("SELECT * FROM SetAddress ORDER BY ID"));
+            return Rows.ObjectsByKey<SetAddressObject>(Database.Query("SELECT * FROM SetAddress ORDER BY ID"));
         }
     }
 }

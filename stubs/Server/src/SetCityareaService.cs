@@ -7,6 +7,7 @@ using System.Data;
 using System.Linq;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
+using Common.DataType.Base;
 using Common.OperaContract.EXP;
 
 namespace Server
@@ -15,7 +16,7 @@ namespace Server
     {
         private static List<KeyValuePair<string, object>> Fields(SetCityareaObject o)
         {
-            return ServiceRows.Fields(o, new SetCityarea_DS().SetCityarea, "SITE_NAME", "STR_SITE_UNIT");
+            return Rows.FieldsIn(o, new SetCityarea_DS().SetCityarea, "SITE_NAME", "STR_SITE_UNIT");
         }
 
         /// <summary>
@@ -23,7 +24,8 @@ namespace Server
         /// </summary>
         public DataTable CheckWorkCodeisExist(ArrayList ht)
         {
-            DataTable found = ServiceRows.Page("SELECT * FROM SetCityarea", new ServiceRows.Filter().In("AREACODE", string.Join(",", ht.Cast<object>())).Add("DSTATE = @p", "0"), "AREACODE", 0, 0);
+            Filter filter = new Filter().In("AREACODE", string.Join(",", ht.Cast<object>())).Eq("DSTATE", "0");
+            DataTable found = Database.Query("SELECT * FROM SetCityarea" + filter.Sql + " ORDER BY AREACODE", filter.Values);
             found.TableName = "SetCityarea";
             return found;
         }
@@ -34,7 +36,7 @@ namespace Server
         public int ExportSetCityarea(ExportServicercordObject record)
         {
             record.WriteTime = DateTime.Now;
-            ServiceRows.Insert("ExportServicercord", ServiceRows.Fields(record, Database.Query("SELECT * FROM ExportServicercord LIMIT 0")), "Id");
+            Rows.InsertNext("ExportServicercord", Rows.FieldsIn(record, Database.Query("SELECT * FROM ExportServicercord LIMIT 0")), "Id");
             return 0;
         }
 
@@ -45,7 +47,7 @@ namespace Server
         {
             CityAreaDs ds = new CityAreaDs();
             foreach (DataTable t in ds.Tables)
-                ServiceRows.Copy(Database.Query("SELECT * FROM \"" + t.TableName + "\""), t);
+                Rows.Copy(Database.Query("SELECT * FROM \"" + t.TableName + "\""), t);
             DataSet plain = new DataSet(ds.DataSetName);
             plain.Merge(ds);
             return plain;
@@ -54,7 +56,7 @@ namespace Server
         public int InsertSetCityarea(SetCityareaObject saveCondition)
         {
             saveCondition.WriteTime = DateTime.Now;
-            ServiceRows.Insert("SetCityarea", Fields(saveCondition), "ID");
+            Rows.InsertNext("SetCityarea", Fields(saveCondition), "ID");
             return 0;
         }
 
@@ -77,11 +79,11 @@ namespace Server
         /// </summary>
         public ResultPageSetCityarea SelectInFoPage(SetCityareaObject condition)
         {
-            ServiceRows.Filter filter = new ServiceRows.Filter().In("SITE_UNIT", condition.StrSiteUnit).Equal(Fields(condition));
+            Filter filter = Fields(condition).Aggregate(new Filter().In("SITE_UNIT", condition.StrSiteUnit), (f, x) => f.Eq(x.Key, x.Value));
             ResultPageSetCityarea result = new ResultPageSetCityarea();
-            result.RowCount = ServiceRows.Count("SetCityarea", filter);
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM SetCityarea" + filter.Sql, filter.Values).Rows[0][0]);
             result.DataSetData = new SetCityarea_DS();
-            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM SetCityarea", filter, "AREACODE", condition.page, condition.pagecount > 0 ? condition.pagecount : condition.rowcount), result.DataSetData.SetCityarea);
+            Rows.Copy(Database.Query("SELECT * FROM SetCityarea" + filter.Sql + " ORDER BY AREACODE" + Rows.Page(new D_ObjectBase { page = condition.page, pagecount = condition.pagecount > 0 ? condition.pagecount : condition.rowcount }), filter.Values), result.DataSetData.SetCityarea);
             return result;
         }
 
@@ -90,14 +92,15 @@ namespace Server
         /// </summary>
         public SetCityareaObject SelectOneSetCityareaInfo(SetCityareaObject setCityarea)
         {
-            return ServiceRows.Objects<SetCityareaObject>(ServiceRows.Page("SELECT * FROM SetCityarea", new ServiceRows.Filter().Equal(Fields(setCityarea)), "ID", 1, 1)).FirstOrDefault()
+            Filter filter = Fields(setCityarea).Aggregate(new Filter(), (f, x) => f.Eq(x.Key, x.Value));
+            return Rows.ObjectsByKey<SetCityareaObject>(Database.Query("SELECT * FROM SetCityarea" + filter.Sql + " ORDER BY ID LIMIT 1", filter.Values)).FirstOrDefault()
                 ?? new SetCityareaObject();
         }
 
         public int UpdateSetCityarea(SetCityareaObject saveCondition)
         {
             saveCondition.UpdateTime = DateTime.Now;
-            return ServiceRows.Update("SetCityarea", Fields(saveCondition), "ID", saveCondition.Id) == 1 ? 0 : 1;
+            return Rows.Update("SetCityarea", "ID", saveCondition.Id, Fields(saveCondition)) == 1 ? 0 : 1;
         }
 
         /// <summary>
@@ -105,8 +108,8 @@ namespace Server
         /// </summary>
         public int UpdateSetCityareaAll(SetCityareaObject cityareObj)
         {
-            ServiceRows.Filter filter = new ServiceRows.Filter().Add("SITE_UNIT = @p", cityareObj.SiteUnit);
-            Database.Execute("UPDATE SetCityarea SET DSTATE = @p" + filter.Values.Count + filter.Sql, filter.Values.Concat(new object[] { cityareObj.Dstate }).ToArray());
+            Filter filter = new Filter().Eq("SITE_UNIT", cityareObj.SiteUnit);
+            Database.Execute("UPDATE SetCityarea SET DSTATE = @p" + filter.Values.Length + filter.Sql, filter.Values.Concat(new object[] { cityareObj.Dstate }).ToArray());
             return 0;
         }
     }

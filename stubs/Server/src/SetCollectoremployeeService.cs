@@ -16,10 +16,10 @@ namespace Server
         {
             foreach (SetCollectoremployeeObject o in listCollectorEmployee)
             {
-                var fields = ServiceRows.Fields(o, new SetCollectoremployee_DS().CollectorEmployee, "COLLECTOR_CODE_STR", "EMPLOYEE_COMPANY_ID", "USER_STATE", "ZDSTR", "NAME");
+                var fields = Rows.FieldsIn(o, new SetCollectoremployee_DS().CollectorEmployee, "COLLECTOR_CODE_STR", "EMPLOYEE_COMPANY_ID", "USER_STATE", "ZDSTR", "NAME");
                 DataTable found = Database.Query("SELECT ID FROM CollectorEmployee WHERE COLLECTORCODE = @p0", o.Collectorcode);
-                if (found.Rows.Count == 0) ServiceRows.Insert("CollectorEmployee", fields, "ID");
-                else ServiceRows.Update("CollectorEmployee", fields, "ID", found.Rows[0][0]);
+                if (found.Rows.Count == 0) Rows.InsertNext("CollectorEmployee", fields, "ID");
+                else Rows.Update("CollectorEmployee", "ID", found.Rows[0][0], fields);
             }
             return 0;
         }
@@ -29,11 +29,11 @@ namespace Server
         /// </summary>
         public ResultPageSetCollectoremployee SelectEmployeeInFo(SetCollectoremployeeObject collectorEmployee)
         {
-            ServiceRows.Filter filter = new ServiceRows.Filter().Add("COMPANYID = @p", collectorEmployee.EmployeeCompanyID)
-                .Add("STATE = @p", collectorEmployee.UserState).In("EMPLOYEECODE", collectorEmployee.CollectorCodeStr);
+            Filter filter = new Filter().Eq("COMPANYID", collectorEmployee.EmployeeCompanyID)
+                .Eq("STATE", collectorEmployee.UserState).In("EMPLOYEECODE", collectorEmployee.CollectorCodeStr);
             ResultPageSetCollectoremployee result = new ResultPageSetCollectoremployee();
             result.DataSetDataUser = new PubEmployee_DS();
-            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM PUB_EMPLOYEE", filter, "EMPLOYEECODE", 0, 0), result.DataSetDataUser.pub_employee);
+            Rows.Copy(Database.Query("SELECT * FROM PUB_EMPLOYEE" + filter.Sql + " ORDER BY EMPLOYEECODE", filter.Values), result.DataSetDataUser.pub_employee);
             result.RowCountUser = result.DataSetDataUser.pub_employee.Rows.Count;
             return result;
         }
@@ -43,11 +43,11 @@ namespace Server
         /// </summary>
         public ResultPageSetCollectoremployee SelectInFoPage(SetCollectoremployeeObject collector)
         {
-            ServiceRows.Filter filter = new ServiceRows.Filter().In("COMPANY_ID", collector.ZDStr).Add("COMPANY_ID = @p", collector.CompanyId).Add("IFNULL(STATE, 0) = @p", collector.State);
+            Filter filter = new Filter().In("COMPANY_ID", collector.ZDStr).Eq("COMPANY_ID", collector.CompanyId).Eq("IFNULL(STATE, 0)", collector.State);
             ResultPageSetCollectoremployee result = new ResultPageSetCollectoremployee();
-            result.RowCount = ServiceRows.Count("CollectorEmployee", filter);
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM CollectorEmployee" + filter.Sql, filter.Values).Rows[0][0]);
             result.DataSetData = new SetCollectoremployee_DS();
-            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM CollectorEmployee", filter, "COLLECTORCODE", collector.page, collector.pagecount), result.DataSetData.CollectorEmployee);
+            Rows.Copy(Database.Query("SELECT * FROM CollectorEmployee" + filter.Sql + " ORDER BY COLLECTORCODE" + Rows.Page(collector), filter.Values), result.DataSetData.CollectorEmployee);
             return result;
         }
 
@@ -57,7 +57,8 @@ namespace Server
         public ResultPageSetCollectoremployee SelectZD(SetCollectoremployeeObject collector)
         {
             ResultPageSetCollectoremployee result = new ResultPageSetCollectoremployee();
-            result.table = ServiceRows.Page("SELECT ID, Name AS NAME FROM Company", new ServiceRows.Filter().In("ID", collector.ZDStr), "ID", 0, 0);
+            Filter companies = new Filter().In("ID", collector.ZDStr);
+            result.table = Database.Query("SELECT ID, Name AS NAME FROM Company" + companies.Sql + " ORDER BY ID", companies.Values);
             result.table.TableName = "ZD";
             return result;
         }

@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
+using Common.DataType.Base;
 using Common.OperaContract.EXP;
 
 namespace Server
@@ -15,7 +16,7 @@ namespace Server
 
         private static List<KeyValuePair<string, object>> Fields(SetSitecityareaObject o)
         {
-            return ServiceRows.Fields(o, new SetSitecityarea_DS().SetSitecityarea, NotColumns);
+            return Rows.FieldsIn(o, new SetSitecityarea_DS().SetSitecityarea, NotColumns);
         }
 
         /// <summary>
@@ -29,12 +30,12 @@ namespace Server
                 if (found.Rows.Count == 0)
                 {
                     o.WriteCode = o.CurCode; o.WriteUnit = o.CurUnit; o.WriteTime = DateTime.Now;
-                    ServiceRows.Insert("SetSitecityarea", Fields(o), "ID");
+                    Rows.InsertNext("SetSitecityarea", Fields(o), "ID");
                 }
                 else
                 {
                     o.UpdateCode = o.CurCode; o.UpdateUnit = o.CurUnit; o.UpdateTime = DateTime.Now;
-                    ServiceRows.Update("SetSitecityarea", Fields(o), "ID", found.Rows[0][0]);
+                    Rows.Update("SetSitecityarea", "ID", found.Rows[0][0], Fields(o));
                 }
             }
             return 0;
@@ -43,19 +44,20 @@ namespace Server
         public int InsertSetSitecityarea(SetSitecityareaObject saveObj)
         {
             saveObj.WriteTime = DateTime.Now;
-            ServiceRows.Insert("SetSitecityarea", Fields(saveObj), "ID");
+            Rows.InsertNext("SetSitecityarea", Fields(saveObj), "ID");
             return 0;
         }
 
         public int UpdateSetSitecityarea(SetSitecityareaObject saveObj)
         {
             saveObj.UpdateTime = DateTime.Now;
-            return ServiceRows.Update("SetSitecityarea", Fields(saveObj), "ID", saveObj.Id) == 1 ? 0 : 1;
+            return Rows.Update("SetSitecityarea", "ID", saveObj.Id, Fields(saveObj)) == 1 ? 0 : 1;
         }
 
         public List<SetSitecityareaObject> SelectInFoList(SetSitecityareaObject selectObj)
         {
-            return ServiceRows.Objects<SetSitecityareaObject>(ServiceRows.Page("SELECT * FROM SetSitecityarea", new ServiceRows.Filter().Equal(Fields(selectObj)), "ID", 0, 0));
+            Filter filter = Fields(selectObj).Aggregate(new Filter(), (f, x) => f.Eq(x.Key, x.Value));
+            return Rows.ObjectsByKey<SetSitecityareaObject>(Database.Query("SELECT * FROM SetSitecityarea" + filter.Sql + " ORDER BY ID", filter.Values));
         }
 
         /// <summary>
@@ -64,14 +66,13 @@ namespace Server
         /// </summary>
         public ResultPageSetSitecityarea SelectInFoPage(SetSitecityareaObject selectObj)
         {
-            ServiceRows.Filter filter = new ServiceRows.Filter().In("DELIVERY_UNIT", selectObj.DeliveryUnitStr)
-                .Add("DELIVERY_NAME LIKE @p", selectObj.DeliveryName == null ? null : "%" + selectObj.DeliveryName + "%")
-                .Equal(Fields(selectObj).Where(f => f.Key != "DELIVERY_NAME"));
+            Filter filter = Fields(selectObj).Where(f => f.Key != "DELIVERY_NAME").Aggregate(new Filter().In("DELIVERY_UNIT", selectObj.DeliveryUnitStr)
+                .Like("DELIVERY_NAME", selectObj.DeliveryName), (f, x) => f.Eq(x.Key, x.Value));
             ResultPageSetSitecityarea result = new ResultPageSetSitecityarea();
-            result.RowCount = ServiceRows.Count("SetSitecityarea", filter);
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM SetSitecityarea" + filter.Sql, filter.Values).Rows[0][0]);
             int size = selectObj.pagecount > 0 ? selectObj.pagecount : selectObj.rowcount;
             result.DataSetData = new SetSitecityarea_DS();
-            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM SetSitecityarea", filter, "AREACODE", selectObj.page, size), result.DataSetData.SetSitecityarea);
+            Rows.Copy(Database.Query("SELECT * FROM SetSitecityarea" + filter.Sql + " ORDER BY AREACODE" + Rows.Page(new D_ObjectBase { page = selectObj.page, pagecount = size }), filter.Values), result.DataSetData.SetSitecityarea);
             return result;
         }
 

@@ -21,7 +21,8 @@ namespace Server
                 .Like("CarriersName", carrierInfo.CarriersName)
                 .Eq("State", carrierInfo.State)
                 .Between("OperateTime", carrierInfo.BeginTime, carrierInfo.EndTime);
-            return ObjectRows.Select<D_Set_CarrierInfoObject>("Set_CarrierInfo", filter, "ID");
+            Rows.Ensure("Set_CarrierInfo", typeof(D_Set_CarrierInfoObject));
+            return Rows.Objects<D_Set_CarrierInfoObject>(Database.Query("SELECT * FROM \"Set_CarrierInfo\"" + filter.Sql + " ORDER BY ID", filter.Values));
         }
 
         /// <summary>
@@ -32,13 +33,15 @@ namespace Server
             if (Database.Query("SELECT 1 FROM Set_CarrierInfo WHERE CarriersName = @p0 OR (@p1 IS NOT NULL AND CarriersCode = @p1)",
                 traCarrierInfo.CarriersName, traCarrierInfo.CarriersCode).Rows.Count > 0)
                 return 2;
-            ObjectRows.Insert("Set_CarrierInfo", traCarrierInfo, "ID");
+            Rows.Ensure("Set_CarrierInfo", typeof(D_Set_CarrierInfoObject));
+            Rows.Insert("Set_CarrierInfo", Rows.FieldsOf(traCarrierInfo, "Set_CarrierInfo", "ID"));
             return 0;
         }
 
         public int UpdateTra_CarrierInfo(D_Set_CarrierInfoObject traCarrierInfo)
         {
-            return ObjectRows.Update("Set_CarrierInfo", traCarrierInfo, "ID", traCarrierInfo.ID) == 1 ? 0 : -1;
+            Rows.Ensure("Set_CarrierInfo", typeof(D_Set_CarrierInfoObject));
+            return Rows.Update("Set_CarrierInfo", "ID", traCarrierInfo.ID, Rows.FieldsOf(traCarrierInfo, "Set_CarrierInfo")) == 1 ? 0 : -1;
         }
 
         /// <summary>
@@ -52,7 +55,8 @@ namespace Server
                 .Eq("Endplace", searchEntity.Endplace)
                 .Eq("Pricetype", searchEntity.Pricetype)
                 .Between("Writetime", searchEntity.Time1, searchEntity.Time2);
-            return ObjectRows.Select<SetCarrierspriceObject>("Set_CarriersPrice", filter, "Id");
+            Rows.Ensure("Set_CarriersPrice", typeof(SetCarrierspriceObject));
+            return Rows.Objects<SetCarrierspriceObject>(Database.Query("SELECT * FROM \"Set_CarriersPrice\"" + filter.Sql + " ORDER BY Id", filter.Values));
         }
 
         /// <summary>
@@ -63,14 +67,16 @@ namespace Server
             foreach (SetCarrierspriceObject price in cPriceObj)
             {
                 price.Writetime = DateTime.Now;
-                ObjectRows.Insert("Set_CarriersPrice", price, "Id");
+                Rows.Ensure("Set_CarriersPrice", typeof(SetCarrierspriceObject));
+                Rows.Insert("Set_CarriersPrice", Rows.FieldsOf(price, "Set_CarriersPrice", "Id"));
             }
             return 0;
         }
 
         public int UpdateCarriersSetPrice(SetCarrierspriceObject cPriceObj)
         {
-            return ObjectRows.Update("Set_CarriersPrice", cPriceObj, "Id", cPriceObj.Id, "Writetime") == 1 ? 0 : -1;
+            Rows.Ensure("Set_CarriersPrice", typeof(SetCarrierspriceObject));
+            return Rows.Update("Set_CarriersPrice", "Id", cPriceObj.Id, Rows.FieldsOf(cPriceObj, "Set_CarriersPrice", "Writetime")) == 1 ? 0 : -1;
         }
     }
 }

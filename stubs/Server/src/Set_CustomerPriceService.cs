@@ -21,7 +21,8 @@ namespace Server
                 .Eq("destin", obj.destin)
                 .Eq("Pricetype", obj.Pricetype)
                 .Between("OperateTime", obj.StartOperateTime, obj.EndOperateTime);
-            return ObjectRows.Select<D_Set_CustomerPriceObject>("Set_CustomerPrice", filter, "CustomerID, Origin, destin, SubStart");
+            Rows.Ensure("Set_CustomerPrice", typeof(D_Set_CustomerPriceObject));
+            return Rows.Objects<D_Set_CustomerPriceObject>(Database.Query("SELECT * FROM \"Set_CustomerPrice\"" + filter.Sql + " ORDER BY CustomerID, Origin, destin, SubStart", filter.Values));
         }
 
         /// <summary>
@@ -37,7 +38,8 @@ namespace Server
             }
             foreach (D_Set_CustomerPriceObject price in objList)
             {
-                ObjectRows.Insert("Set_CustomerPrice", price, "ID", "IDUpdOrAdd", "IDStr", "StateStr", "CompanyStr", "StartOperateTime", "EndOperateTime");
+                Rows.Ensure("Set_CustomerPrice", typeof(D_Set_CustomerPriceObject));
+                Rows.Insert("Set_CustomerPrice", Rows.FieldsOf(price, "Set_CustomerPrice", "ID", "IDUpdOrAdd", "IDStr", "StateStr", "CompanyStr", "StartOperateTime", "EndOperateTime"));
             }
             return 0;
         }

@@ -12,19 +12,19 @@ namespace Server
         /// <summary>
         /// The filter of a register search: the opening companies, the time range (OpenTimeType 1: the registering time), the waybill.
         /// </summary>
-        private static ServiceRows.Filter Filter(string companies, int timeType, DateTime? from, DateTime? to, string wayCode)
+        private static Filter Filter(string companies, int timeType, DateTime? from, DateTime? to, string wayCode)
         {
-            return new ServiceRows.Filter().In("OPEN_COMPANY", companies).Between(timeType == 1 ? "IN_DATE_TIME" : "OPEN_TIME", from, to).Add("WAY_CODE = @p", wayCode);
+            return new Filter().In("OPEN_COMPANY", companies).Between(timeType == 1 ? "IN_DATE_TIME" : "OPEN_TIME", from, to).Eq("WAY_CODE", wayCode);
         }
 
         public List<CODSearchObject> GetCODList(CODSearchObject param)
         {
-            ServiceRows.Filter filter = Filter(param.OpenCompanyStr, param.OpenTimeType, param.OpenStartTime, param.OpenEndTime, param.WayCode);
-            if (param.InputState == "已登记") filter.Add("IFNULL(PAY_OUT_NAME, '') <> @p", "_");
-            if (param.InputState == "未登记") filter.Add("IFNULL(PAY_OUT_NAME, '_') = @p", "_");
-            if (param.DeliveryState != null) filter.Add("IFNULL(DELIVERY_STATE, '0') = @p", param.DeliveryState == "已派送" ? "1" : "0");
-            DataTable rows = ServiceRows.Page("SELECT *, CAST(OPEN_COMPANY AS TEXT) AS OPEN_COMPANY_STR, CAST(IFNULL(SIGN_COMPANY, 0) AS TEXT) AS SIGN_COMPANY_STR FROM CODRegister", filter, "OPEN_TIME, WAY_CODE", 0, 0);
-            return ServiceRows.Objects<CODSearchObject>(rows);
+            Filter filter = Filter(param.OpenCompanyStr, param.OpenTimeType, param.OpenStartTime, param.OpenEndTime, param.WayCode);
+            if (param.InputState == "已登记") filter.Add("IFNULL(PAY_OUT_NAME, '') <> {0}", "_");
+            if (param.InputState == "未登记") filter.Eq("IFNULL(PAY_OUT_NAME, '_')", "_");
+            if (param.DeliveryState != null) filter.Eq("IFNULL(DELIVERY_STATE, '0')", param.DeliveryState == "已派送" ? "1" : "0");
+            DataTable rows = Database.Query("SELECT *, CAST(OPEN_COMPANY AS TEXT) AS OPEN_COMPANY_STR, CAST(IFNULL(SIGN_COMPANY, 0) AS TEXT) AS SIGN_COMPANY_STR FROM CODRegister" + filter.Sql + " ORDER BY OPEN_TIME, WAY_CODE", filter.Values);
+            return Rows.ObjectsByKey<CODSearchObject>(rows);
         }
 
         /// <summary>

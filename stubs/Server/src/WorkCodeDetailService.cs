@@ -40,10 +40,11 @@ namespace Server
         public WorkCodeDetailInfoObject SearchWorkCodeFlowInfo(MisWorkcodeinfoObject searchObj)
         {
             WorkCodeDetailInfoObject result = new WorkCodeDetailInfoObject();
-            ServiceRows.Filter filter = new ServiceRows.Filter().In("workcode", ServiceRows.List(searchObj.WorkCode)).In("OPERATION_UNIT", searchObj.WriteUnits)
+            Filter filter = new Filter().In("workcode", searchObj.WorkCode).In("OPERATION_UNIT", searchObj.WriteUnits)
                 .Between("OPERATION_TIME", searchObj.WriteTimeStart, searchObj.WriteTimeEnd);
-            ServiceRows.Copy(ServiceRows.Page("SELECT * FROM MisOperationstatus", filter, "workcode, OPERATION_TIME", 0, 0), result.OperateInfo.MisOperationstatus);
-            result.WorkCodeInfo = ServiceRows.Objects<MisWorkcodeinfoObject>(ServiceRows.Page("SELECT * FROM MisWorkcodeinfo", new ServiceRows.Filter().In("WORKCODE", ServiceRows.List(searchObj.WorkCode)), "WORK_ID", 1, 1)).FirstOrDefault() ?? result.WorkCodeInfo;
+            Rows.Copy(Database.Query("SELECT * FROM MisOperationstatus" + filter.Sql + " ORDER BY workcode, OPERATION_TIME", filter.Values), result.OperateInfo.MisOperationstatus);
+            Filter codes = new Filter().In("WORKCODE", searchObj.WorkCode);
+            result.WorkCodeInfo = Rows.ObjectsByKey<MisWorkcodeinfoObject>(Database.Query("SELECT * FROM MisWorkcodeinfo" + codes.Sql + " ORDER BY WORK_ID LIMIT 1", codes.Values)).FirstOrDefault() ?? result.WorkCodeInfo;
             return result;
         }
 
