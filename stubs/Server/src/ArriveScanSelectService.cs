@@ -19,7 +19,7 @@ namespace Server
         /// </summary>
         public List<MisScanoutlistObject> ArriveScanSelect(MisScanoutlistObject misScanoutlist)
         {
-            SearchTerms s = new SearchTerms().Add("COALESCE(s.DSTATE, '0') = '0'");
+            Filter s = new Filter().Add("COALESCE(s.DSTATE, '0') = '0'");
             if (!string.IsNullOrEmpty(misScanoutlist.WorkCode))
             {
                 string[] codes = misScanoutlist.WorkCode.Split(',').Select(c => c.Trim().Trim('\'').Replace("''", "'")).Where(c => c != "").ToArray();
@@ -27,11 +27,11 @@ namespace Server
             }
             if (misScanoutlist.SomId != null)
             {
-                s.Add("s.WORK_ID IN (SELECT WORK_ID FROM MisScanoutlist WHERE SOM_ID = @p)", misScanoutlist.SomId);
+                s.Add("s.WORK_ID IN (SELECT WORK_ID FROM MisScanoutlist WHERE SOM_ID = {0})", misScanoutlist.SomId);
             }
             else
             {
-                s.Add("s.WRITE_TIME >= @p", misScanoutlist.Time1).Add("s.WRITE_TIME <= @p", misScanoutlist.Time2);
+                s.Between("s.WRITE_TIME", misScanoutlist.Time1, misScanoutlist.Time2);
             }
             s.In("s.WRITE_UNIT", misScanoutlist.WriteUnitCode_Name);
             if (misScanoutlist.SignFlag == "0") s.Add(Signed);
@@ -39,9 +39,9 @@ namespace Server
             return Select(s, null, misScanoutlist.rowcount);
         }
 
-        private static List<MisScanoutlistObject> Select(SearchTerms s, string[] codes, int rowcount)
+        private static List<MisScanoutlistObject> Select(Filter s, string[] codes, int rowcount)
         {
-            string where = s.Where;
+            string where = s.Sql;
             List<object> values = s.Values.ToList();
             if (codes != null)
             {

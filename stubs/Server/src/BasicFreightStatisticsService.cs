@@ -29,14 +29,13 @@ namespace Server
 
         private static List<BasicFreightStatisticsObject> Sum(BasicFreightStatisticsObject o, string day)
         {
-            SqlTerms terms = new SqlTerms()
-                .Add("CILIEN_NAME = @p", o.ClientName)
-                .Add("RECEIVE_TIME >= @p", o.Time1)
-                .Add("RECEIVE_TIME <= @p", o.Time2)
+            Filter terms = new Filter()
+                .Eq("CILIEN_NAME", o.ClientName)
+                .Between("RECEIVE_TIME", o.Time1, o.Time2)
                 .In("WRITE_UNIT", o.CompanyIdStr)
                 .Add("WORKCODE_TYPE IS NOT NULL");
             DataTable rows = Database.Query("SELECT CILIEN_NAME, " + day + " AS DAY, WORKCODE_TYPE, WRITE_UNIT, COUNT(*) AS N, SUM(IFNULL(RUN_COST, 0)) AS COST FROM MisWorkcodeinfo"
-                + terms.Where + " GROUP BY CILIEN_NAME, DAY, WORKCODE_TYPE, WRITE_UNIT ORDER BY CILIEN_NAME, DAY, WORKCODE_TYPE, WRITE_UNIT", terms.Values);
+                + terms.Sql + " GROUP BY CILIEN_NAME, DAY, WORKCODE_TYPE, WRITE_UNIT ORDER BY CILIEN_NAME, DAY, WORKCODE_TYPE, WRITE_UNIT", terms.Values);
             return rows.Rows.Cast<DataRow>().Select(r => new BasicFreightStatisticsObject
             {
                 ClientName = r["CILIEN_NAME"] as string,

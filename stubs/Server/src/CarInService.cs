@@ -14,14 +14,14 @@ namespace Server
         /// </summary>
         public CarInObjectResult SearchCarInInfo(CarInObject searchObj)
         {
-            SearchTerms s = new SearchTerms().In("ArriveSite", searchObj.ArriveSite)
-                .Add("CarName LIKE @p", searchObj.CarName == null ? null : "%" + searchObj.CarName.Trim() + "%")
-                .Add("BarCode = @p", searchObj.BarCode)
-                .Add("ArriveTime >= @p", searchObj.ArriveTimeStart).Add("ArriveTime <= @p", searchObj.ArriveTimeEnd);
+            Filter s = new Filter().In("ArriveSite", searchObj.ArriveSite)
+                .Like("CarName", searchObj.CarName)
+                .Eq("BarCode", searchObj.BarCode?.Trim())
+                .Between("ArriveTime", searchObj.ArriveTimeStart, searchObj.ArriveTimeEnd);
             CarInObjectResult result = new CarInObjectResult();
-            result.RowCount = s.Count("CarIndt");
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM CarIndt" + s.Sql, s.Values).Rows[0][0]);
             result.DataSetData = new CarInDataSet();
-            SearchTerms.Copy(s.Rows("SELECT * FROM CarIndt", "ArriveTime DESC", 1, searchObj.rowcount), result.DataSetData.CarIndt);
+            Rows.Copy(Database.Query("SELECT * FROM CarIndt" + s.Sql + " ORDER BY ArriveTime DESC" + (searchObj.rowcount > 0 ? " LIMIT " + searchObj.rowcount : ""), s.Values), result.DataSetData.CarIndt);
             return result;
         }
 
@@ -30,11 +30,11 @@ namespace Server
         /// </summary>
         public ResultPageMisScanoutmaster SearchCarInList(CarInObject objCarInObject)
         {
-            SearchTerms s = new SearchTerms().Add("SENDCODE = @p", objCarInObject.BarCode).In("RECEIVE_UNIT", objCarInObject.ArriveSite);
+            Filter s = new Filter().Eq("SENDCODE", objCarInObject.BarCode?.Trim()).In("RECEIVE_UNIT", objCarInObject.ArriveSite);
             ResultPageMisScanoutmaster result = new ResultPageMisScanoutmaster();
             result.DataSetData = new MisScanoutmaster_DS();
             if (string.IsNullOrEmpty(objCarInObject.BarCode)) return result;
-            SearchTerms.Copy(s.Rows("SELECT * FROM MisScanoutmaster", "WRITE_TIME"), result.DataSetData.MisScanoutmaster);
+            Rows.Copy(Database.Query("SELECT * FROM MisScanoutmaster" + s.Sql + " ORDER BY WRITE_TIME", s.Values), result.DataSetData.MisScanoutmaster);
             result.RowCount = result.DataSetData.MisScanoutmaster.Rows.Count;
             return result;
         }

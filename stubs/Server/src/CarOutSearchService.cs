@@ -1,5 +1,6 @@
 // Stand-in for the application server: the shuttle-car departures (part 099), table CarOutSearchdt,
 // and the send-out lists (MisScanoutmaster) a car took.
+using System;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
 using Common.OperaContract.EXP;
@@ -13,14 +14,14 @@ namespace Server
         /// </summary>
         public CarOutSearchResult SearchCarOutInfo(CarOutSearchObject searchObj)
         {
-            SearchTerms s = new SearchTerms().In("StartSite", searchObj.StartSite).In("ArriveSite", searchObj.ArriveSite)
-                .Add("CarName LIKE @p", searchObj.CarName == null ? null : "%" + searchObj.CarName.Trim() + "%")
-                .Add("BarCode = @p", searchObj.BarCode)
-                .Add("StartTime >= @p", searchObj.StartTimeStart).Add("StartTime <= @p", searchObj.StartTimeEnd);
+            Filter s = new Filter().In("StartSite", searchObj.StartSite).In("ArriveSite", searchObj.ArriveSite)
+                .Like("CarName", searchObj.CarName)
+                .Eq("BarCode", searchObj.BarCode?.Trim())
+                .Between("StartTime", searchObj.StartTimeStart, searchObj.StartTimeEnd);
             CarOutSearchResult result = new CarOutSearchResult();
-            result.RowCount = s.Count("CarOutSearchdt");
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM CarOutSearchdt" + s.Sql, s.Values).Rows[0][0]);
             result.DataSetData = new CarOutSearchDataSet();
-            SearchTerms.Copy(s.Rows("SELECT * FROM CarOutSearchdt", "StartTime DESC", 1, searchObj.rowcount), result.DataSetData.CarOutSearchdt);
+            Rows.Copy(Database.Query("SELECT * FROM CarOutSearchdt" + s.Sql + " ORDER BY StartTime DESC" + (searchObj.rowcount > 0 ? " LIMIT " + searchObj.rowcount : ""), s.Values), result.DataSetData.CarOutSearchdt);
             return result;
         }
 
@@ -32,8 +33,8 @@ namespace Server
             ResultPageMisScanoutmaster result = new ResultPageMisScanoutmaster();
             result.DataSetData = new MisScanoutmaster_DS();
             if (string.IsNullOrEmpty(searchObj.BarCode)) return result;
-            SearchTerms s = new SearchTerms().Add("SENDCODE = @p", searchObj.BarCode);
-            SearchTerms.Copy(s.Rows("SELECT * FROM MisScanoutmaster", "WRITE_TIME"), result.DataSetData.MisScanoutmaster);
+            Filter s = new Filter().Eq("SENDCODE", searchObj.BarCode.Trim());
+            Rows.Copy(Database.Query("SELECT * FROM MisScanoutmaster" + s.Sql + " ORDER BY WRITE_TIME", s.Values), result.DataSetData.MisScanoutmaster);
             result.RowCount = result.DataSetData.MisScanoutmaster.Rows.Count;
             return result;
         }

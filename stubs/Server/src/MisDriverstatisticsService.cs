@@ -17,14 +17,13 @@ namespace Server
         /// </summary>
         public List<MisBillofladingmanageObject> SearchInfo(MisBillofladingmanageObject billObj)
         {
-            SqlTerms terms = new SqlTerms()
-                .Add("WRITEUNIT = @p", billObj.Writeunit)
-                .Add("DISPATCHTIME >= @p", billObj.Time1)
-                .Add("DISPATCHTIME <= @p", billObj.Time2)
-                .Add("CARCODE LIKE @p", string.IsNullOrEmpty(billObj.Carcode) ? null : "%" + billObj.Carcode + "%")
-                .Add("DRIVERNAME LIKE @p", string.IsNullOrEmpty(billObj.Drivername) ? null : "%" + billObj.Drivername + "%");
+            Filter terms = new Filter()
+                .Eq("WRITEUNIT", billObj.Writeunit)
+                .Between("DISPATCHTIME", billObj.Time1, billObj.Time2)
+                .Like("CARCODE", billObj.Carcode)
+                .Like("DRIVERNAME", billObj.Drivername);
             DataTable rows = Database.Query("SELECT DRIVERNAME, CARCODE, COUNT(*) AS BILLS, SUM(IFNULL(ENDKILOMETERS, 0) - IFNULL(STARTKILOMETERS, 0)) AS KM FROM MisBillofladingmanage"
-                + terms.Where + " GROUP BY DRIVERNAME, CARCODE ORDER BY DRIVERNAME, CARCODE", terms.Values);
+                + terms.Sql + " GROUP BY DRIVERNAME, CARCODE ORDER BY DRIVERNAME, CARCODE", terms.Values);
             return rows.Rows.Cast<DataRow>().Select(r => new MisBillofladingmanageObject
             {
                 Drivername = r["DRIVERNAME"] as string,

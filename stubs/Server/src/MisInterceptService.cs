@@ -23,20 +23,19 @@ namespace Server
 
         public ResultPageMisIntercept SelectMisInterceptInfo(MisInterceptObject searchobj)
         {
-            SqlTerms terms = new SqlTerms()
+            Filter terms = new Filter()
                 .In("w.WORKCODE", searchobj.WorkCode)
-                .Add("i.MI_ID = @p", searchobj.MiId)
-                .Add("i.WORK_ID = @p", searchobj.WorkId)
-                .Add("i.INTERCEPT_SATE = @p", searchobj.InterceptSate)
-                .Add("i.IS_INTERCEPT = @p", searchobj.IsIntercept)
-                .Add("i.WRITE_UNIT = @p", searchobj.WriteUnit)
-                .Add("i.WRITE_TIME >= @p", searchobj.WriteTimeStart)
-                .Add("i.WRITE_TIME <= @p", searchobj.WriteTimeEnd);
+                .Eq("i.MI_ID", searchobj.MiId)
+                .Eq("i.WORK_ID", searchobj.WorkId)
+                .Eq("i.INTERCEPT_SATE", searchobj.InterceptSate)
+                .Eq("i.IS_INTERCEPT", searchobj.IsIntercept)
+                .Eq("i.WRITE_UNIT", searchobj.WriteUnit)
+                .Between("i.WRITE_TIME", searchobj.WriteTimeStart, searchobj.WriteTimeEnd);
             const string from = " FROM MisIntercept i JOIN MisWorkcodeinfo w ON w.WORK_ID = i.WORK_ID";
             ResultPageMisIntercept result = new ResultPageMisIntercept();
-            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*)" + from + terms.Where, terms.Values).Rows[0][0]);
-            string sql = "SELECT i.MI_ID, i.WORK_ID, i.INTERCEPT_NOTE, i.INTERCEPT_SATE, i.WRITE_CODE, i.WRITE_UNIT, i.WRITE_TIME, i.DISPOSE_CODE, i.DISPOSE_UNIT, i.DISPOSE_TIME, i.IS_INTERCEPT, w.WORKCODE, w.GOODS_NAME, w.GET_ADDRESS" + from + terms.Where + " ORDER BY i.WRITE_TIME DESC, i.MI_ID DESC"
-                + terms.Page(searchobj.page, searchobj.pagecount);
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*)" + from + terms.Sql, terms.Values).Rows[0][0]);
+            string sql = "SELECT i.MI_ID, i.WORK_ID, i.INTERCEPT_NOTE, i.INTERCEPT_SATE, i.WRITE_CODE, i.WRITE_UNIT, i.WRITE_TIME, i.DISPOSE_CODE, i.DISPOSE_UNIT, i.DISPOSE_TIME, i.IS_INTERCEPT, w.WORKCODE, w.GOODS_NAME, w.GET_ADDRESS" + from + terms.Sql + " ORDER BY i.WRITE_TIME DESC, i.MI_ID DESC"
+                + Rows.Page(searchobj);
             result.DataSetData = new MisIntercept_DS();
             CompanyService.Fill(result.DataSetData.MisIntercept, Database.Query(sql, terms.Values));
             return result;

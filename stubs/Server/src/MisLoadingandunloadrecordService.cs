@@ -1,6 +1,7 @@
 // Stand-in for the application server: the loading and unloading records (part 078), tables
 // MisLoadingandunloadrecord (one row per waybill loaded "0" or unloaded "1") and
 // MIS_LOADINGANDUNLOADRECORDNEW (one row per car load, loaded at LUNIT, unloaded at ULUNIT).
+using System;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
 using Common.OperaContract.EXP;
@@ -14,12 +15,12 @@ namespace Server
         /// </summary>
         public ResultPageMisLoadingandunloadrecord SelectInFoPage(MisLoadingandunloadrecordObject searchObject)
         {
-            SearchTerms s = new SearchTerms().In("WRITEUNIT", searchObject.Writeunit).In("HANDOVERUNIT", searchObject.Handoverunit)
-                .Add("TYPE = @p", searchObject.Type).Add("WRITETIME >= @p", searchObject.dtpTimestart).Add("WRITETIME <= @p", searchObject.dtpTimeend);
+            Filter s = new Filter().In("WRITEUNIT", searchObject.Writeunit).In("HANDOVERUNIT", searchObject.Handoverunit)
+                .Eq("TYPE", searchObject.Type?.Trim()).Between("WRITETIME", searchObject.dtpTimestart, searchObject.dtpTimeend);
             ResultPageMisLoadingandunloadrecord result = new ResultPageMisLoadingandunloadrecord();
-            result.RowCount = s.Count("MisLoadingandunloadrecord");
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MisLoadingandunloadrecord" + s.Sql, s.Values).Rows[0][0]);
             result.DataSetData = new MisLoadingandunloadrecord_DS();
-            SearchTerms.Copy(s.Rows("SELECT * FROM MisLoadingandunloadrecord", "WRITETIME", 1, searchObject.rowcount), result.DataSetData.MisLoadingandunloadrecord);
+            Rows.Copy(Database.Query("SELECT * FROM MisLoadingandunloadrecord" + s.Sql + " ORDER BY WRITETIME" + (searchObject.rowcount > 0 ? " LIMIT " + searchObject.rowcount : ""), s.Values), result.DataSetData.MisLoadingandunloadrecord);
             return result;
         }
 
@@ -30,14 +31,14 @@ namespace Server
         public ResultPageMisLoadingandunloadrecordnew SelectInfo(MisLoadingandunloadrecordnewObject searchInfo)
         {
             string time = searchInfo.TimeType == "0" ? "LTIME" : "ULTIME";
-            SearchTerms s = new SearchTerms().Add(time + " >= @p", searchInfo.Time1).Add(time + " <= @p", searchInfo.Time2)
-                .In("LUNIT", searchInfo.Lunit).In("ULUNIT", searchInfo.Ulunit).Add("CODE = @p", searchInfo.Code)
-                .Add("CARCODE = @p", searchInfo.Carcode).Add("DRIVER LIKE @p", searchInfo.Driver == null ? null : "%" + searchInfo.Driver + "%")
-                .Add("STATE = @p", searchInfo.State);
+            Filter s = new Filter().Between(time, searchInfo.Time1, searchInfo.Time2)
+                .In("LUNIT", searchInfo.Lunit).In("ULUNIT", searchInfo.Ulunit).Eq("CODE", searchInfo.Code?.Trim())
+                .Eq("CARCODE", searchInfo.Carcode?.Trim()).Like("DRIVER", searchInfo.Driver)
+                .Eq("STATE", searchInfo.State?.Trim());
             ResultPageMisLoadingandunloadrecordnew result = new ResultPageMisLoadingandunloadrecordnew();
-            result.RowCount = s.Count("MIS_LOADINGANDUNLOADRECORDNEW");
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MIS_LOADINGANDUNLOADRECORDNEW" + s.Sql, s.Values).Rows[0][0]);
             result.DataSetData = new MisLoadingandunloadrecord_DS();
-            SearchTerms.Copy(s.Rows("SELECT * FROM MIS_LOADINGANDUNLOADRECORDNEW", time, 1, searchInfo.rowcount), result.DataSetData.MIS_LOADINGANDUNLOADRECORDNEW);
+            Rows.Copy(Database.Query("SELECT * FROM MIS_LOADINGANDUNLOADRECORDNEW" + s.Sql + " ORDER BY " + time + (searchInfo.rowcount > 0 ? " LIMIT " + searchInfo.rowcount : ""), s.Values), result.DataSetData.MIS_LOADINGANDUNLOADRECORDNEW);
             return result;
         }
     }

@@ -11,16 +11,15 @@ namespace Server
     {
         public ResultPageMisNoGoodsBill SearchInfo(MisNogoodsbillobject misNogoodsbillobject)
         {
-            SqlTerms terms = new SqlTerms()
+            Filter terms = new Filter()
                 .In("w.WORKCODE", misNogoodsbillobject.WorkCode)
-                .Add("w.CLIENT_NUM = @p", misNogoodsbillobject.CilienNum)
-                .Add("w.WRITE_UNIT = @p", misNogoodsbillobject.WriteUnit)
-                .Add("w.RECEIVE_TIME >= @p", misNogoodsbillobject.Time1)
-                .Add("w.RECEIVE_TIME <= @p", misNogoodsbillobject.Time2)
+                .Eq("w.CLIENT_NUM", misNogoodsbillobject.CilienNum)
+                .Eq("w.WRITE_UNIT", misNogoodsbillobject.WriteUnit)
+                .Between("w.RECEIVE_TIME", misNogoodsbillobject.Time1, misNogoodsbillobject.Time2)
                 .Add("NOT EXISTS (SELECT 1 FROM MisScaninlist s WHERE s.WORK_ID = w.WORK_ID)");
             string sql = "SELECT w.WORKCODE, w.GOODS_NAME, w.REPL_COST, w.GET_ADDRESS, w.CLIENT_NUM AS CILIEN_NUM, w.RECEIVE_TIME, w.WRITE_UNIT, w.CILIEN_NAME, c.SHORT_NAME AS ABBREVIATION"
-                + " FROM MisWorkcodeinfo w LEFT JOIN ClientInfo c ON c.CLIENT_NUM = w.CLIENT_NUM" + terms.Where + " ORDER BY w.RECEIVE_TIME, w.WORK_ID"
-                + terms.Page(misNogoodsbillobject.page, misNogoodsbillobject.pagecount);
+                + " FROM MisWorkcodeinfo w LEFT JOIN ClientInfo c ON c.CLIENT_NUM = w.CLIENT_NUM" + terms.Sql + " ORDER BY w.RECEIVE_TIME, w.WORK_ID"
+                + Rows.Page(misNogoodsbillobject);
             var result = new ResultPageMisNoGoodsBill { DataSetData = new MIS_NOGOODSBILL_DS() };
             ObjectTable.Copy(Database.Query(sql, terms.Values), result.DataSetData.MisNoGoodsBill);
             result.RowCount = result.DataSetData.MisNoGoodsBill.Rows.Count;

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
 using Common.OperaContract.EXP;
@@ -17,15 +18,15 @@ namespace Server
         /// </summary>
         public ResultPageMisOrderform SelectInFoPage(MisOrderformObject searchObj)
         {
-            SearchTerms s = new SearchTerms().Add("ORDER_CODE = @p", searchObj.OrderCode).Add("CLIENT_NUM = @p", searchObj.ClientNum)
-                .Add("DSTATE = @p", searchObj.Dstate).Add("COALESCE(IS_RECEIVE, '0') = @p", searchObj.IsReceive)
-                .Add("WRITE_TIME >= @p", searchObj.WriteTimeStart).Add("WRITE_TIME <= @p", searchObj.WriteTimeEnd);
+            Filter s = new Filter().Eq("ORDER_CODE", searchObj.OrderCode?.Trim()).Eq("CLIENT_NUM", searchObj.ClientNum)
+                .Eq("DSTATE", searchObj.Dstate?.Trim()).Eq("COALESCE(IS_RECEIVE, '0')", searchObj.IsReceive?.Trim())
+                .Between("WRITE_TIME", searchObj.WriteTimeStart, searchObj.WriteTimeEnd);
             ResultPageMisOrderform result = new ResultPageMisOrderform();
-            result.RowCount = s.Count("MisOrderform");
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MisOrderform" + s.Sql, s.Values).Rows[0][0]);
             result.DataSetData = new MisOrderform_DS();
-            SearchTerms.Copy(s.Rows("SELECT *, 0 AS \"check\" FROM MisOrderform", "WRITE_TIME, OF_ID", 1, searchObj.rowcount), result.DataSetData.MisOrderform);
+            Rows.Copy(Database.Query("SELECT *, 0 AS \"check\" FROM MisOrderform" + s.Sql + " ORDER BY WRITE_TIME, OF_ID" + (searchObj.rowcount > 0 ? " LIMIT " + searchObj.rowcount : ""), s.Values), result.DataSetData.MisOrderform);
             result.DataSetDataTotal = new MisOrderform_DS();
-            SearchTerms.Copy(Database.Query("SELECT COALESCE(SUM(GOODS_NUM), 0) AS GOODS_NUM, COALESCE(SUM(REPL_COST), 0) AS REPL_COST, COALESCE(SUM(GOODS_WEIGHT), 0) AS GOODS_WEIGHT FROM MisOrderform" + s.Where, s.Values.ToArray()),
+            Rows.Copy(Database.Query("SELECT COALESCE(SUM(GOODS_NUM), 0) AS GOODS_NUM, COALESCE(SUM(REPL_COST), 0) AS REPL_COST, COALESCE(SUM(GOODS_WEIGHT), 0) AS GOODS_WEIGHT FROM MisOrderform" + s.Sql, s.Values),
                 result.DataSetDataTotal.MisOrderform);
             return result;
         }
@@ -48,8 +49,8 @@ namespace Server
                     continue;
                 }
                 long id = Convert.ToInt64(Database.Query("SELECT COALESCE(MAX(WORK_ID), 0) + 1 FROM MisWorkcodeinfo").Rows[0][0]);
-                SearchTerms.Insert("MisWorkcodeinfo", o.WorkCodeInfo, new KeyValuePair<string, object>("WORK_ID", id),
-                    new KeyValuePair<string, object>("WORKCODE", code), new KeyValuePair<string, object>("DSTATE", o.WorkCode.Dstate ?? "0"));
+                Rows.Insert("MisWorkcodeinfo", Rows.FieldsOf(o.WorkCodeInfo, "MisWorkcodeinfo").Where(f => f.Key != "WORK_ID" && f.Key != "WORKCODE" && f.Key != "DSTATE")
+                    .Concat(Rows.Fields("WORK_ID", id, "WORKCODE", code, "DSTATE", o.WorkCode.Dstate ?? "0")).ToList());
                 foreach (MisOrderformObject order in o.OrderObj)
                 {
                     Database.Execute("UPDATE MisOrderform SET IS_RECEIVE = @p0, WORK_ID = @p1, WORKCODE = @p2 WHERE OF_ID = @p3", order.IsReceive ?? "1", id, code, order.OfId);

@@ -16,16 +16,16 @@ namespace Server
         /// </summary>
         public ResultPageMisPdajurisdiction SearchPdajurisdiction(MisPdajurisdictionObject o)
         {
-            SqlTerms terms = new SqlTerms()
-                .Add("e.EMPLOYEECODE = @p", o.Userid)
+            Filter terms = new Filter()
+                .Eq("e.EMPLOYEECODE", o.Userid)
                 .In("e.FIRSTCOMPANYID", o.Firstcompanyid);
             if (o.Flag == "1") terms.Add("j.ID IS NULL");
             if (o.Flag == "2") terms.Add("j.ID IS NOT NULL");
             // j.ID + 0: an expression, so the reader sets no key on a column the outer join leaves empty.
             string sql = "SELECT j.ID + 0 AS ID, e.EMPLOYEECODE AS USERID, j.JURISDICTION, j.WRITE_CODE, j.WRITE_TIME, j.WRITE_UNIT, j.UPDATE_CODE, j.UPDATE_TIME, j.UPDATE_UNIT,"
                 + " e.FIRSTCOMPANYID, e.EMPLOYEECODE, e.EMPLOYEENAME, e.SEX, e.MOBILE, CASE WHEN j.ID IS NULL THEN '0' ELSE '1' END AS TYPE, 0 AS \"check\""
-                + " FROM PUB_EMPLOYEE e LEFT JOIN MisPdajurisdiction j ON j.USERID = e.EMPLOYEECODE" + terms.Where + " ORDER BY e.EMPLOYEECODE"
-                + terms.Page(o.page, o.pagecount);
+                + " FROM PUB_EMPLOYEE e LEFT JOIN MisPdajurisdiction j ON j.USERID = e.EMPLOYEECODE" + terms.Sql + " ORDER BY e.EMPLOYEECODE"
+                + Rows.Page(o);
             var result = new ResultPageMisPdajurisdiction { DataSetData = new MisPdajurisdiction_DS() };
             ObjectTable.Copy(Database.Query(sql, terms.Values), result.DataSetData.MisPdajurisdiction);
             result.RowCount = result.DataSetData.MisPdajurisdiction.Rows.Count;

@@ -13,8 +13,8 @@ namespace Server
         /// </summary>
         public List<NetAccountsiteObject> UnitInfoSearch(string units)
         {
-            SearchTerms s = new SearchTerms().In("INTER_UNIT", units ?? "0");
-            return SearchTerms.ToObjects<NetAccountsiteObject>(s.Rows("SELECT * FROM NetAccountsite", "INTER_UNIT"));
+            Filter s = new Filter().In("INTER_UNIT", units ?? "0");
+            return Rows.Objects<NetAccountsiteObject>(Database.Query("SELECT * FROM NetAccountsite" + s.Sql + " ORDER BY INTER_UNIT", s.Values));
         }
 
         /// <summary>
@@ -35,8 +35,8 @@ namespace Server
 
         private static List<NetOperatecostObject> Fees(string unitColumn, long unitId)
         {
-            SearchTerms s = new SearchTerms().Add(unitColumn + " = @p", unitId).Add("COALESCE(IS_VERIFICATION, '0') <> @p", "1");
-            return SearchTerms.ToObjects<NetOperatecostObject>(s.Rows("SELECT * FROM NetOperatecost", "WRITE_TIME"));
+            Filter s = new Filter().Eq(unitColumn, unitId).Add("COALESCE(IS_VERIFICATION, '0') <> {0}", "1");
+            return Rows.Objects<NetOperatecostObject>(Database.Query("SELECT * FROM NetOperatecost" + s.Sql + " ORDER BY WRITE_TIME", s.Values));
         }
 
         /// <summary>
@@ -44,8 +44,8 @@ namespace Server
         /// </summary>
         public List<MisWorkcodeinfoObject> UnitNotSignList(long unitId)
         {
-            SearchTerms s = new SearchTerms().Add("WRITE_UNIT = @p", unitId).Add("WORK_ID NOT IN (SELECT WORK_ID FROM MisSignlist WHERE WORK_ID IS NOT NULL AND COALESCE(DSTATE, '0') <> @p)", "1");
-            return SearchTerms.ToObjects<MisWorkcodeinfoObject>(s.Rows("SELECT * FROM MisWorkcodeinfo", "WORKCODE"));
+            Filter s = new Filter().Eq("WRITE_UNIT", unitId).Add("WORK_ID NOT IN (SELECT WORK_ID FROM MisSignlist WHERE WORK_ID IS NOT NULL AND COALESCE(DSTATE, '0') <> {0})", "1");
+            return Rows.Objects<MisWorkcodeinfoObject>(Database.Query("SELECT * FROM MisWorkcodeinfo" + s.Sql + " ORDER BY WORKCODE", s.Values));
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the application server: the pickups and deliveries by courier (part 092), table
 // ReceiptSendCut, one row per waybill a courier took in ("收件"), delivered ("派件") or delivered back ("退货派件").
+using System;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
 using Common.OperaContract.EXP;
@@ -28,14 +29,14 @@ namespace Server
         /// </summary>
         private static ResultPageReceiptSendCut Search(ReceiptSendCutObject send, string kind)
         {
-            SearchTerms s = new SearchTerms().Add("RECEIPTSENDCUT = @p", kind).In("ACCEPTANCE_UNIT", send.AcceptanceUnits)
-                .Add("ACCEPTANCE_UNIT = @p", send.AcceptanceUnit).Add("RECEIPT_SEND_CODE = @p", send.ReceiptSendCode)
-                .Add("SETTLEMENTWAY = @p", send.SettlementWay == null ? null : send.SettlementWay.ToString())
-                .Add("WRITE_TIME >= @p", send.Time1).Add("WRITE_TIME <= @p", send.Time2);
+            Filter s = new Filter().Eq("RECEIPTSENDCUT", kind).In("ACCEPTANCE_UNIT", send.AcceptanceUnits)
+                .Eq("ACCEPTANCE_UNIT", send.AcceptanceUnit).Eq("RECEIPT_SEND_CODE", send.ReceiptSendCode)
+                .Eq("SETTLEMENTWAY", send.SettlementWay == null ? null : send.SettlementWay.ToString())
+                .Between("WRITE_TIME", send.Time1, send.Time2);
             ResultPageReceiptSendCut result = new ResultPageReceiptSendCut();
-            result.RowCount = s.Count("ReceiptSendCut");
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM ReceiptSendCut" + s.Sql, s.Values).Rows[0][0]);
             result.DataSetData = new ReceiptSendCut_DS();
-            SearchTerms.Copy(s.Rows("SELECT * FROM ReceiptSendCut", "WRITE_TIME", 1, send.rowcount), result.DataSetData.ReceiptSendCut);
+            Rows.Copy(Database.Query("SELECT * FROM ReceiptSendCut" + s.Sql + " ORDER BY WRITE_TIME" + (send.rowcount > 0 ? " LIMIT " + send.rowcount : ""), s.Values), result.DataSetData.ReceiptSendCut);
             return result;
         }
     }

@@ -115,16 +115,18 @@ namespace Server
         }
 
         /// <summary>
-        /// The object's set members that are columns of the table, each under its own name (an empty
-        /// string counts as set; members in skip are left out).
+        /// The object's set members that are columns of the table, each under the name of its column (see
+        /// Column; an empty string counts as set; members in skip are left out; one member per column, the
+        /// one of the column's own name first).
         /// </summary>
         public static List<KeyValuePair<string, object>> FieldsOf(object o, string table, params string[] skip)
         {
-            var columns = new HashSet<string>(Database.Query("PRAGMA table_info(\"" + table + "\")").Rows.Cast<DataRow>().Select(r => (string)r["name"]), StringComparer.OrdinalIgnoreCase);
+            var columns = Database.Query("PRAGMA table_info(\"" + table + "\")").Rows.Cast<DataRow>().Select(r => (string)r["name"]).ToList();
             return o.GetType().GetProperties()
-                .Where(p => columns.Contains(p.Name) && !skip.Contains(p.Name, StringComparer.OrdinalIgnoreCase) && p.GetIndexParameters().Length == 0)
-                .Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(o)))
-                .Where(f => f.Value != null).ToList();
+                .Where(p => Column(columns, p.Name) != null && !skip.Contains(p.Name, StringComparer.OrdinalIgnoreCase) && p.GetIndexParameters().Length == 0)
+                .OrderBy(p => columns.Contains(p.Name, StringComparer.OrdinalIgnoreCase) ? 0 : 1)
+                .Select(p => new KeyValuePair<string, object>(Column(columns, p.Name), p.GetValue(o)))
+                .Where(f => f.Value != null).GroupBy(f => f.Key, StringComparer.OrdinalIgnoreCase).Select(g => g.First()).ToList();
         }
 
         /// <summary>
@@ -148,20 +150,23 @@ namespace Server
         }
 
         /// <summary>
-        /// The rows of a query as objects of T, each property from the column of the same name (case ignored).
+        /// The rows of a query as objects of T, each property from its column (see Column); a text column
+        /// gives a bool property true for "1" or "true".
         /// </summary>
         public static List<T> Objects<T>(DataTable table) where T : new()
         {
+            var names = table.Columns.Cast<DataColumn>().Select(x => x.ColumnName).ToList();
             var list = new List<T>();
             foreach (DataRow row in table.Rows)
             {
                 T o = new T();
                 foreach (var p in typeof(T).GetProperties().Where(p => p.CanWrite))
                 {
-                    DataColumn c = table.Columns.Cast<DataColumn>().FirstOrDefault(x => string.Equals(x.ColumnName, p.Name, StringComparison.OrdinalIgnoreCase));
+                    string c = Column(names, p.Name);
                     if (c == null || row[c] == DBNull.Value) continue;
                     Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
-                    p.SetValue(o, Convert.ChangeType(row[c], t));
+                    string text = row[c] as string;
+                    p.SetValue(o, t == typeof(bool) && text != null ? (object)(text == "1" || text.ToLower() == "true") : Convert.ChangeType(row[c], t));
                 }
                 list.Add(o);
             }
@@ -266,6 +271,17 @@ namespace Server
             return Members(o.GetType()).Where(p => !skip.Contains(p.Name, StringComparer.OrdinalIgnoreCase))
                 .Select(p => new KeyValuePair<string, object>(string.Concat(p.Name.Select((ch, i) => (i > 0 && char.IsUpper(ch) && !char.IsUpper(p.Name[i - 1]) ? "_" : "") + char.ToUpperInvariant(ch))), p.GetValue(o)))
                 .Where(f => f.Value != null && columns.Contains(f.Key)).ToList();
+        }
+
+        /// <summary>
+        /// The column of a member: the one of its name (case ignored), else the one whose name it is
+        /// without underscores (InterUnit from INTER_UNIT); null when there is none.
+        /// </summary>
+        public static string Column(IEnumerable<string> columns, string member)
+        {
+            Func<string, string> key = n => n.Replace("_", "").ToUpperInvariant();
+            return columns.FirstOrDefault(c => string.Equals(c, member, StringComparison.OrdinalIgnoreCase))
+                ?? columns.FirstOrDefault(c => key(c) == key(member));
         }
     }
 }

@@ -2,6 +2,7 @@
 // arrived at a site (arrival scans, MisScaninlist) against those it scanned out for delivery (MIS_DeliveryScan).
 using System;
 using System.Data;
+using System.Linq;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
 using Common.OperaContract.EXP;
@@ -15,17 +16,16 @@ namespace Server
         /// </summary>
         public ResultPageSendStatistics SendStatisticsSelect(SendStatisticsObject send)
         {
-            SearchTerms s = new SearchTerms().In("c.ID", send.SearchUnit);
-            int t1 = s.Values.Count;
-            s.Values.Add(send.Time1 ?? DateTime.MinValue);
-            s.Values.Add(send.Time2 ?? DateTime.MaxValue);
+            Filter s = new Filter().In("c.ID", send.SearchUnit);
+            int t1 = s.Values.Length;
+            object[] values = s.Values.Concat(new object[] { send.Time1 ?? DateTime.MinValue, send.Time2 ?? DateTime.MaxValue }).ToArray();
             string sql = "SELECT * FROM (SELECT c.ID AS SendUnit,"
                 + " (SELECT COUNT(*) FROM MisScaninlist a WHERE a.WRITE_UNIT = c.ID AND COALESCE(a.DSTATE, '0') = '0' AND a.WRITE_TIME >= @p" + t1 + " AND a.WRITE_TIME <= @p" + (t1 + 1) + ") AS ShouldSendSum,"
                 + " (SELECT COUNT(*) FROM MIS_DeliveryScan d WHERE d.CURRENT_UNIT = c.ID AND d.SCANTIME >= @p" + t1 + " AND d.SCANTIME <= @p" + (t1 + 1) + ") AS SendSum"
-                + " FROM Company c" + s.Where + ") WHERE ShouldSendSum > 0 ORDER BY SendUnit";
+                + " FROM Company c" + s.Sql + ") WHERE ShouldSendSum > 0 ORDER BY SendUnit";
             ResultPageSendStatistics result = new ResultPageSendStatistics();
             result.DataSetData = new SendStatistics_DS();
-            SearchTerms.Copy(Database.Query(sql, s.Values.ToArray()), result.DataSetData.SendStatistics);
+            Rows.Copy(Database.Query(sql, values), result.DataSetData.SendStatistics);
             result.RowCount = result.DataSetData.SendStatistics.Rows.Count;
             return result;
         }

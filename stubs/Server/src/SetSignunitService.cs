@@ -10,13 +10,13 @@ namespace Server
     {
         public List<SetSignunitObject> SelectInFoList(SetSignunitObject mySetSignunitOptFind)
         {
-            SqlTerms terms = new SqlTerms()
+            Filter terms = new Filter()
                 .In("UNITA", mySetSignunitOptFind.UnitaStr)
                 .In("UNITB", mySetSignunitOptFind.UnitbStr)
-                .Add("UNITA = @p", mySetSignunitOptFind.Unita)
-                .Add("UNITB = @p", mySetSignunitOptFind.Unitb)
-                .Add("DSTATE = @p", mySetSignunitOptFind.Dstate);
-            return ObjectTable.ToList<SetSignunitObject>(Database.Query("SELECT * FROM SetSignunit" + terms.Where + " ORDER BY ID", terms.Values));
+                .Eq("UNITA", mySetSignunitOptFind.Unita)
+                .Eq("UNITB", mySetSignunitOptFind.Unitb)
+                .Eq("DSTATE", mySetSignunitOptFind.Dstate);
+            return ObjectTable.ToList<SetSignunitObject>(Database.Query("SELECT * FROM SetSignunit" + terms.Sql + " ORDER BY ID", terms.Values));
         }
 
         /// <summary>

@@ -2,6 +2,7 @@
 // scanned out for delivery (MIS_DeliveryScan) against those signed for there (MisSignlist).
 using System;
 using System.Data;
+using System.Linq;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
 using Common.OperaContract.EXP;
@@ -15,17 +16,16 @@ namespace Server
         /// </summary>
         public ResultPageSignStatistics SendStatisticsSelect(SignStatisticsObject send)
         {
-            SearchTerms s = new SearchTerms().In("c.ID", send.SendUnits);
-            int t1 = s.Values.Count;
-            s.Values.Add(send.Time1 ?? DateTime.MinValue);
-            s.Values.Add(send.Time2 ?? DateTime.MaxValue);
+            Filter s = new Filter().In("c.ID", send.SendUnits);
+            int t1 = s.Values.Length;
+            object[] values = s.Values.Concat(new object[] { send.Time1 ?? DateTime.MinValue, send.Time2 ?? DateTime.MaxValue }).ToArray();
             string sql = "SELECT * FROM (SELECT c.ID AS SendUnit,"
                 + " (SELECT COUNT(*) FROM MIS_DeliveryScan d WHERE d.CURRENT_UNIT = c.ID AND d.SCANTIME >= @p" + t1 + " AND d.SCANTIME <= @p" + (t1 + 1) + ") AS SendSum,"
                 + " (SELECT COUNT(*) FROM MisSignlist g WHERE g.WRITE_UNIT = c.ID AND COALESCE(g.DSTATE, '0') = '0' AND g.WRITE_TIME >= @p" + t1 + " AND g.WRITE_TIME <= @p" + (t1 + 1) + ") AS SignSum"
-                + " FROM Company c" + s.Where + ") WHERE SendSum > 0 ORDER BY SendUnit";
+                + " FROM Company c" + s.Sql + ") WHERE SendSum > 0 ORDER BY SendUnit";
             ResultPageSignStatistics result = new ResultPageSignStatistics();
             result.DataSetData = new SignStatistics_DS();
-            SearchTerms.Copy(Database.Query(sql, s.Values.ToArray()), result.DataSetData.SignStatistics);
+            Rows.Copy(Database.Query(sql, values), result.DataSetData.SignStatistics);
             result.RowCount = result.DataSetData.SignStatistics.Rows.Count;
             return result;
         }
