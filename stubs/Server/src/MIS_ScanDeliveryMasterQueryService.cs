@@ -15,10 +15,10 @@ namespace Server
         /// </summary>
         public ResultPageMisScandeliverlist QueryScanDeliverylistByObject(MisScandeliverlistObject searchObj)
         {
-            Conditions c = new Conditions().Add("SDM_ID", searchObj.SdmId).Add("SDL_ID", searchObj.SdlId).Add("WORKID", searchObj.Workid);
+            Filter c = new Filter().Eq("SDM_ID", searchObj.SdmId).Eq("SDL_ID", searchObj.SdlId).Eq("WORKID", searchObj.Workid);
             ResultPageMisScandeliverlist result = new ResultPageMisScandeliverlist();
             result.DataSetData = new MisQueryDeliveryScanlist_DS();
-            Store.Copy(Database.Query("SELECT * FROM Mis_Scandeliverlist" + c.Where + " ORDER BY SDL_ID", c.Array), result.DataSetData.Mis_Scandeliverlist);
+            Rows.Copy(Database.Query("SELECT * FROM Mis_Scandeliverlist" + c.Sql + " ORDER BY SDL_ID", c.Values), result.DataSetData.Mis_Scandeliverlist);
             result.RowCount = result.DataSetData.Mis_Scandeliverlist.Rows.Count;
             return result;
         }
@@ -28,7 +28,7 @@ namespace Server
         /// </summary>
         public int UpdateDeliveryCode(MisScandelivermasterObject misScandelivermasterObject)
         {
-            return Store.Update("MisScandelivermaster", "SDM_ID", misScandelivermasterObject.SdmId, Store.FieldsOf(misScandelivermasterObject, "MisScandelivermaster")) == 1 ? 0 : 1;
+            return Rows.Update("MisScandelivermaster", "SDM_ID", misScandelivermasterObject.SdmId, Rows.FieldsOf(misScandelivermasterObject, "MisScandelivermaster")) == 1 ? 0 : 1;
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Server
         {
             ResultPagePubEmployee result = new ResultPagePubEmployee();
             result.DataSetData = new PubEmployee_DS();
-            Store.Copy(Database.Query("SELECT EMPLOYEECODE, EMPLOYEENAME, MOBILE, FIRSTCOMPANYID FROM PUB_EMPLOYEE WHERE COALESCE(STATE, 0) = 0 ORDER BY EMPLOYEECODE"),
+            Rows.Copy(Database.Query("SELECT EMPLOYEECODE, EMPLOYEENAME, MOBILE, FIRSTCOMPANYID FROM PUB_EMPLOYEE WHERE COALESCE(STATE, 0) = 0 ORDER BY EMPLOYEECODE"),
                 result.DataSetData.pub_employee);
             result.RowCount = result.DataSetData.pub_employee.Rows.Count;
             return result;

@@ -17,20 +17,20 @@ namespace Server
         {
             foreach (MisAbnormalObject o in misAbnormalObjectsArray ?? new MisAbnormalObject[0])
             {
-                var fields = Store.FieldsOf(o, "MisAbnormal");
-                if (o.WriteTime == null) fields.Add(Store.F("WRITE_TIME", DateTime.Now));
-                Store.Insert("MisAbnormal", "AB_ID", fields);
+                var fields = Rows.FieldsOf(o, "MisAbnormal");
+                if (o.WriteTime == null) fields.AddRange(Rows.Fields("WRITE_TIME", DateTime.Now));
+                if (o.AbId != null) Rows.Insert("MisAbnormal", fields); else Rows.InsertNext("MisAbnormal", fields, "AB_ID");
             }
             foreach (MisWorkStateObject o in misWorkStateArray ?? new MisWorkStateObject[0])
             {
-                var fields = Store.FieldsOf(o, "MisWorkState");
-                if (o.Workid == null || Store.Update("MisWorkState", "WORKID", o.Workid, fields) == 0)
-                    Store.Insert("MisWorkState", "WORKID", fields);
+                var fields = Rows.FieldsOf(o, "MisWorkState");
+                if (o.Workid == null) Rows.InsertNext("MisWorkState", fields, "WORKID");
+                else if (Rows.Update("MisWorkState", "WORKID", o.Workid, fields) == 0) Rows.Insert("MisWorkState", fields);
             }
             foreach (MisOperationstatusObject o in misOperationstatusObjectsArray ?? new MisOperationstatusObject[0])
-                Store.Insert("MisOperationstatus", "OS_ID", Store.FieldsOf(o, "MisOperationstatus"));
+                if (o.OsId != null) Rows.Insert("MisOperationstatus", Rows.FieldsOf(o, "MisOperationstatus")); else Rows.InsertNext("MisOperationstatus", Rows.FieldsOf(o, "MisOperationstatus"), "OS_ID");
             foreach (NetOperatetraceObject o in netOperatetraceArray ?? new NetOperatetraceObject[0])
-                Store.Insert("NetOperatetrace", "OT_ID", Store.FieldsOf(o, "NetOperatetrace"));
+                if (o.OtId != null) Rows.Insert("NetOperatetrace", Rows.FieldsOf(o, "NetOperatetrace")); else Rows.InsertNext("NetOperatetrace", Rows.FieldsOf(o, "NetOperatetrace"), "OT_ID");
             return 0;
         }
 
@@ -40,10 +40,10 @@ namespace Server
         /// </summary>
         public List<MisAbnormalObject> SelectAbnormalHandleList(MisAbnormalObject o)
         {
-            Conditions c = new Conditions().Add("WRITE_TIME", o.Start_Time, ">=").Add("WRITE_TIME", o.End_Time, "<=").Add("COALESCE(IS_FEED, '0')", o.IsFeed)
-                .Add("SIGN_STATE", o.SignState).Add("CILIEN_NAME", o.CilienName).Add("WRITE_UNIT", o.WriteUnit).Add("ABNOR_CONTENT", o.AbnorContent, "LIKE")
-                .Add("WORKCODE", o.Workcode).Add("DSTATE", o.Dstate);
-            return Store.Objects<MisAbnormalObject>(Database.Query("SELECT * FROM MisAbnormal" + c.Where + " ORDER BY WRITE_TIME, AB_ID", c.Array));
+            Filter c = new Filter().Between("WRITE_TIME", o.Start_Time, o.End_Time).Eq("COALESCE(IS_FEED, '0')", o.IsFeed)
+                .Eq("SIGN_STATE", o.SignState).Eq("CILIEN_NAME", o.CilienName).Eq("WRITE_UNIT", o.WriteUnit).Like("ABNOR_CONTENT", o.AbnorContent)
+                .Eq("WORKCODE", o.Workcode).Eq("DSTATE", o.Dstate);
+            return Rows.ObjectsByKey<MisAbnormalObject>(Database.Query("SELECT * FROM MisAbnormal" + c.Sql + " ORDER BY WRITE_TIME, AB_ID", c.Values));
         }
 
         /// <summary>
@@ -53,11 +53,8 @@ namespace Server
         {
             foreach (MisAbnormalObject o in reserveArray ?? new MisAbnormalObject[0])
             {
-                Store.Update("MisAbnormal", "AB_ID", o.AbId, new[]
-                {
-                    Store.F("FEED_RESULT", o.FeedResult), Store.F("FEED_UNIT", o.FeedUnit), Store.F("FEED_NAME", o.FeedName),
-                    Store.F("FEED_TIME", o.FeedTime), Store.F("IS_FEED", o.IsFeed),
-                });
+                Rows.Update("MisAbnormal", "AB_ID", o.AbId, Rows.Fields("FEED_RESULT", o.FeedResult, "FEED_UNIT", o.FeedUnit, "FEED_NAME", o.FeedName,
+                    "FEED_TIME", o.FeedTime, "IS_FEED", o.IsFeed));
             }
             return 0;
         }

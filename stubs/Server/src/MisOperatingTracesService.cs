@@ -15,16 +15,16 @@ namespace Server
         /// </summary>
         public ResultPageMisOperatingTraces SelectInFoPage(MisOperatingTracesObject obj)
         {
-            Conditions c = new Conditions().Add("WRITETIME", obj.Time1, ">=").Add("WRITETIME", obj.Time2, "<=").Add("OPLINK", obj.OPLINK, "LIKE")
+            Filter c = new Filter().Between("WRITETIME", obj.Time1, obj.Time2).Like("OPLINK", obj.OPLINK)
                 .In("WRITEUNIT", (obj.WriteunitStr ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Cast<object>());
             if (!string.IsNullOrEmpty(obj.Opcode))
             {
                 c.In("OPCODE", obj.Opcode.Split(',').Select(s => s.Trim().Trim('\'').Replace("''", "'")).Where(s => s != "").Cast<object>());
             }
             ResultPageMisOperatingTraces result = new ResultPageMisOperatingTraces();
-            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MisOperatingTraces" + c.Where, c.Array).Rows[0][0]);
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MisOperatingTraces" + c.Sql, c.Values).Rows[0][0]);
             result.DataSetData = new MisOperatingTraces_DS();
-            Store.Copy(Database.Query("SELECT * FROM MisOperatingTraces" + c.Where + " ORDER BY WRITETIME, OT_ID" + (obj.rowcount > 0 ? " LIMIT " + obj.rowcount : ""), c.Array),
+            Rows.Copy(Database.Query("SELECT * FROM MisOperatingTraces" + c.Sql + " ORDER BY WRITETIME, OT_ID" + (obj.rowcount > 0 ? " LIMIT " + obj.rowcount : ""), c.Values),
                 result.DataSetData.MisOperatingTraces);
             return result;
         }

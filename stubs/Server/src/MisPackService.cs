@@ -17,18 +17,18 @@ namespace Server
         /// </summary>
         public ResultPageMisPack SelectInFoPage(MisPackObject misPack)
         {
-            Conditions c = new Conditions().Add("PACKID", misPack.Packid).Add("PACKCODE", misPack.Packcode).Add("DSTATE", misPack.Dstate)
-                .Add("WRITETIME", misPack.Time1, ">=").Add("WRITETIME", misPack.Time2, "<=")
+            Filter c = new Filter().Eq("PACKID", misPack.Packid).Eq("PACKCODE", misPack.Packcode).Eq("DSTATE", misPack.Dstate)
+                .Between("WRITETIME", misPack.Time1, misPack.Time2)
                 .In("WRITEUNIT", (misPack.WriteunitStr ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(s => (object)long.Parse(s)));
             if (!string.IsNullOrEmpty(misPack.WorkCode))
             {
                 var codes = misPack.WorkCode.Split(',').Select(s => s.Trim().Trim('\'').Replace("''", "'")).Where(s => s != "").Cast<object>().ToList();
-                Conditions inner = new Conditions().In("WORKCODE", codes).Add("DSTATE", "0");
-                c.In("PACKID", Database.Query("SELECT PACKID FROM MisPackdetails" + inner.Where, inner.Array).Rows.Cast<DataRow>().Select(r => r[0]).Concat(new object[] { -1L }));
+                Filter inner = new Filter().In("WORKCODE", codes).Eq("DSTATE", "0");
+                c.In("PACKID", Database.Query("SELECT PACKID FROM MisPackdetails" + inner.Sql, inner.Values).Rows.Cast<DataRow>().Select(r => r[0]).Concat(new object[] { -1L }));
             }
             ResultPageMisPack result = new ResultPageMisPack();
             result.DataSetData = new MisPack_DS();
-            Store.Copy(Database.Query("SELECT * FROM MisPack" + c.Where + " ORDER BY PACKID" + Store.Page(misPack.page, misPack.pagecount), c.Array), result.DataSetData.MisPack);
+            Rows.Copy(Database.Query("SELECT * FROM MisPack" + c.Sql + " ORDER BY PACKID" + Rows.Page(misPack), c.Values), result.DataSetData.MisPack);
             result.RowCount = result.DataSetData.MisPack.Rows.Count;
             return result;
         }
@@ -44,11 +44,8 @@ namespace Server
             {
                 return "2";
             }
-            long id = Store.Insert("MisPack", "PACKID", new[]
-            {
-                Store.F("PACKCODE", misPackObject.Packcode), Store.F("RECEIVE_UNIT", misPackObject.ReceiveUnit), Store.F("PACKNOTE", misPackObject.Packnote),
-                Store.F("DSTATE", misPackObject.Dstate), Store.F("WRITECODE", misPackObject.Writecode), Store.F("WRITEUNIT", misPackObject.Writeunit), Store.F("WRITETIME", DateTime.Now),
-            });
+            long id = Rows.InsertNext("MisPack", Rows.Fields("PACKCODE", misPackObject.Packcode, "RECEIVE_UNIT", misPackObject.ReceiveUnit, "PACKNOTE", misPackObject.Packnote,
+                "DSTATE", misPackObject.Dstate, "WRITECODE", misPackObject.Writecode, "WRITEUNIT", misPackObject.Writeunit, "WRITETIME", DateTime.Now), "PACKID");
             string code = string.IsNullOrEmpty(misPackObject.Packcode) ? "HB" + id.ToString("D8") : misPackObject.Packcode;
             Database.Execute("UPDATE MisPack SET PACKCODE = @p0 WHERE PACKID = @p1", code, id);
             SaveDetails(id, code, misPackObject.ListMisPackdetailsObject);
@@ -60,11 +57,8 @@ namespace Server
         /// </summary>
         public int UpdateMisPack(MisPackObject misPack)
         {
-            if (Store.Update("MisPack", "PACKID", misPack.Packid, new[]
-            {
-                Store.F("PACKNOTE", misPack.Packnote), Store.F("DSTATE", misPack.Dstate), Store.F("UPDATECODE", misPack.Updatecode),
-                Store.F("UPDATEUNIT", misPack.Updateunit), Store.F("UPDATETIME", DateTime.Now),
-            }) != 1) return 1;
+            if (Rows.Update("MisPack", "PACKID", misPack.Packid, Rows.Fields("PACKNOTE", misPack.Packnote, "DSTATE", misPack.Dstate, "UPDATECODE", misPack.Updatecode,
+                "UPDATEUNIT", misPack.Updateunit, "UPDATETIME", DateTime.Now)) != 1) return 1;
             SaveDetails(misPack.Packid.Value, Database.Query("SELECT PACKCODE FROM MisPack WHERE PACKID = @p0", misPack.Packid).Rows[0][0] as string, misPack.ListMisPackdetailsObject);
             return 0;
         }
@@ -73,16 +67,13 @@ namespace Server
         {
             foreach (MisPackdetailsObject d in details ?? new List<MisPackdetailsObject>())
             {
-                var fields = new[]
-                {
-                    Store.F("PACKID", packId), Store.F("PACK_CODE", packCode), Store.F("WORK_ID", d.WorkId), Store.F("WORKCODE", d.Workcode),
-                    Store.F("ACTNUMBER", d.Actnumber), Store.F("ACT_NUM", d.ActNum), Store.F("DSTATE", d.Dstate), Store.F("WRITECODE", d.Writecode), Store.F("WRITEUNIT", d.Writeunit),
-                    Store.F("UPDATECODE", d.Updatecode), Store.F("UPDATEUNIT", d.Updateunit),
-                };
+                var fields = Rows.Fields("PACKID", packId, "PACK_CODE", packCode, "WORK_ID", d.WorkId, "WORKCODE", d.Workcode,
+                    "ACTNUMBER", d.Actnumber, "ACT_NUM", d.ActNum, "DSTATE", d.Dstate, "WRITECODE", d.Writecode, "WRITEUNIT", d.Writeunit,
+                    "UPDATECODE", d.Updatecode, "UPDATEUNIT", d.Updateunit);
                 if (d.Id != null)
-                    Store.Update("MisPackdetails", "ID", d.Id, fields.Concat(new[] { Store.F("UPDATETIME", DateTime.Now) }));
+                    Rows.Update("MisPackdetails", "ID", d.Id, fields.Concat(Rows.Fields("UPDATETIME", DateTime.Now)).ToList());
                 else
-                    Store.Insert("MisPackdetails", "ID", fields.Concat(new[] { Store.F("WRITETIME", DateTime.Now) }));
+                    Rows.InsertNext("MisPackdetails", fields.Concat(Rows.Fields("WRITETIME", DateTime.Now)).ToList(), "ID");
             }
         }
     }

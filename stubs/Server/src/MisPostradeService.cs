@@ -19,11 +19,11 @@ namespace Server
             return (list ?? "").Split(',').Select(s => s.Trim().Trim('\'').Replace("''", "'")).Where(s => s != "").Cast<object>();
         }
 
-        private static ResultPageMisPostrade Trades(Conditions c, int rowcount)
+        private static ResultPageMisPostrade Trades(Filter c, int rowcount)
         {
             ResultPageMisPostrade result = new ResultPageMisPostrade();
             result.DataSetData = new MIS_POSTRADE_DS();
-            Store.Copy(Database.Query("SELECT * FROM MisPostrade" + c.Where + " ORDER BY PT_ID" + (rowcount > 0 ? " LIMIT " + rowcount : ""), c.Array), result.DataSetData.MisPostrade);
+            Rows.Copy(Database.Query("SELECT * FROM MisPostrade" + c.Sql + " ORDER BY PT_ID" + (rowcount > 0 ? " LIMIT " + rowcount : ""), c.Values), result.DataSetData.MisPostrade);
             result.RowCount = result.DataSetData.MisPostrade.Rows.Count;
             return result;
         }
@@ -33,7 +33,7 @@ namespace Server
         /// </summary>
         public ResultPageMisPostrade SelectInFoPage(List<MisPostradeObject> initparamscheck)
         {
-            return Trades(new Conditions().In("WORK_CODE", initparamscheck.SelectMany(o => Codes(o.WorkCode))), 0);
+            return Trades(new Filter().In("WORK_CODE", initparamscheck.SelectMany(o => Codes(o.WorkCode))), 0);
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Server
         /// </summary>
         public ResultPageMisPostrade SelectMisPostTrade(MisPostradeObject misPostrade)
         {
-            return Trades(new Conditions().In("WORK_CODE", Codes(misPostrade.WorkCode)).Add("DSTATE", misPostrade.Dstate), misPostrade.rowcount);
+            return Trades(new Filter().In("WORK_CODE", Codes(misPostrade.WorkCode)).Eq("DSTATE", misPostrade.Dstate), misPostrade.rowcount);
         }
 
         /// <summary>
@@ -49,11 +49,11 @@ namespace Server
         /// </summary>
         public ResultPageMisPostrade SelectPosTradeInfo(MisPostradeObject o)
         {
-            Conditions c = new Conditions().In("WORK_CODE", Codes(o.WorkCode));
+            Filter c = new Filter().In("WORK_CODE", Codes(o.WorkCode));
             if (string.IsNullOrEmpty(o.WorkCode))
             {
-                c.Add("REQUEST_TIME", o.RequestTimeStart, ">=").Add("REQUEST_TIME", o.RequestTimeEnd, "<=").Add("TRANSACTION_TYPE", o.TransactionType)
-                    .Add("PAY_TYPE", o.PayType).Add("DELIVERY_DEPT_NO", o.DeliveryDeptNo).Add("IS_CONFORMSTATE", o.IsConformstate);
+                c.Between("REQUEST_TIME", o.RequestTimeStart, o.RequestTimeEnd).Eq("TRANSACTION_TYPE", o.TransactionType)
+                    .Eq("PAY_TYPE", o.PayType).Eq("DELIVERY_DEPT_NO", o.DeliveryDeptNo).Eq("IS_CONFORMSTATE", o.IsConformstate);
             }
             return Trades(c, o.rowcount);
         }
@@ -64,24 +64,21 @@ namespace Server
         public int SavePosTradeInfo(List<MisPostradeObject> updateObjects, List<MisPostradeObject> insertObjects)
         {
             foreach (MisPostradeObject o in updateObjects ?? new List<MisPostradeObject>())
-                Store.Update("MisPostrade", "PT_ID", o.PtId, Fields(o));
+                Rows.Update("MisPostrade", "PT_ID", o.PtId, Fields(o));
             foreach (MisPostradeObject o in insertObjects ?? new List<MisPostradeObject>())
-                Store.Insert("MisPostrade", "PT_ID", Fields(o));
+                Rows.InsertNext("MisPostrade", Fields(o), "PT_ID");
             return 0;
         }
 
-        private static IEnumerable<KeyValuePair<string, object>> Fields(MisPostradeObject o)
+        private static List<KeyValuePair<string, object>> Fields(MisPostradeObject o)
         {
-            return new[]
-            {
-                Store.F("WORK_ID", o.WorkId), Store.F("WORK_CODE", o.WorkCode), Store.F("PAY_TYPE", o.PayType), Store.F("DSTATE", o.Dstate), Store.F("IS_SUB", o.IsSub),
-                Store.F("PAYABLE_AMOUNT", o.PayableAmount), Store.F("TRAC_NO", o.TracNo), Store.F("DELIVERY_MAN", o.DeliveryMan), Store.F("DELIVERY_NAME", o.DeliveryName),
-                Store.F("DELIVERY_DEPT_NO", o.DeliveryDeptNo), Store.F("DELIVERY_DEPT", o.DeliveryDept), Store.F("TRANSACTION_TYPE", o.TransactionType),
-                Store.F("REQUEST_TIME", o.RequestTime), Store.F("EX_DESC", o.ExDesc), Store.F("EX_CODE", o.ExCode), Store.F("POS_OPERATORS", o.PosOperators),
-                Store.F("TRANSACTION_NUM", o.TransactionNum), Store.F("CERTIFICATE_NUM", o.CertificateNum), Store.F("TERMINAL_NUM", o.TerminalNum),
-                Store.F("RECORD_SOURCE", o.RecordSource), Store.F("IS_CONFORMSTATE", o.IsConformstate), Store.F("CONFORM_CODE", o.ConformCode),
-                Store.F("CONFIRM_TIME", o.ConfirmTime), Store.F("CONFIRM_UNIT", o.ConfirmUnit),
-            };
+            return Rows.Fields("WORK_ID", o.WorkId, "WORK_CODE", o.WorkCode, "PAY_TYPE", o.PayType, "DSTATE", o.Dstate, "IS_SUB", o.IsSub,
+                "PAYABLE_AMOUNT", o.PayableAmount, "TRAC_NO", o.TracNo, "DELIVERY_MAN", o.DeliveryMan, "DELIVERY_NAME", o.DeliveryName,
+                "DELIVERY_DEPT_NO", o.DeliveryDeptNo, "DELIVERY_DEPT", o.DeliveryDept, "TRANSACTION_TYPE", o.TransactionType,
+                "REQUEST_TIME", o.RequestTime, "EX_DESC", o.ExDesc, "EX_CODE", o.ExCode, "POS_OPERATORS", o.PosOperators,
+                "TRANSACTION_NUM", o.TransactionNum, "CERTIFICATE_NUM", o.CertificateNum, "TERMINAL_NUM", o.TerminalNum,
+                "RECORD_SOURCE", o.RecordSource, "IS_CONFORMSTATE", o.IsConformstate, "CONFORM_CODE", o.ConformCode,
+                "CONFIRM_TIME", o.ConfirmTime, "CONFIRM_UNIT", o.ConfirmUnit);
         }
 
         /// <summary>
@@ -91,7 +88,7 @@ namespace Server
         {
             ResultPageCrmPosnormaltemplate result = new ResultPageCrmPosnormaltemplate();
             result.DataSetData = new CrmPosnormaltemplate_DS();
-            Store.Copy(Database.Query("SELECT * FROM CrmPosnormaltemplate WHERE COALESCE(DSTATE, '0') = '0' ORDER BY PT_ID"), result.DataSetData.CrmPosnormaltemplate);
+            Rows.Copy(Database.Query("SELECT * FROM CrmPosnormaltemplate WHERE COALESCE(DSTATE, '0') = '0' ORDER BY PT_ID"), result.DataSetData.CrmPosnormaltemplate);
             result.RowCount = result.DataSetData.CrmPosnormaltemplate.Rows.Count;
             return result;
         }
@@ -101,10 +98,10 @@ namespace Server
         /// </summary>
         public ResultPageCrmPostemplatemaster SelectPosTemplateMaster(CrmPostemplatemasterObject conditionObject)
         {
-            Conditions c = new Conditions().Add("CTM_ID", conditionObject.CtmId).Add("TEMPLATE_NAME", conditionObject.TemplateName).Add("DSTATE", conditionObject.Dstate);
+            Filter c = new Filter().Eq("CTM_ID", conditionObject.CtmId).Eq("TEMPLATE_NAME", conditionObject.TemplateName).Eq("DSTATE", conditionObject.Dstate);
             ResultPageCrmPostemplatemaster result = new ResultPageCrmPostemplatemaster();
             result.DataSetData = new CrmPostemplatemaster_DS();
-            Store.Copy(Database.Query("SELECT * FROM CrmPostemplatemaster" + c.Where + " ORDER BY CTM_ID", c.Array), result.DataSetData.CrmPostemplatemaster);
+            Rows.Copy(Database.Query("SELECT * FROM CrmPostemplatemaster" + c.Sql + " ORDER BY CTM_ID", c.Values), result.DataSetData.CrmPostemplatemaster);
             result.RowCount = result.DataSetData.CrmPostemplatemaster.Rows.Count;
             return result;
         }
@@ -114,10 +111,10 @@ namespace Server
         /// </summary>
         public ResultPageCrmPostemplatelist SelectPosTemplateList(CrmPostemplatelistObject crmPostemplatelist)
         {
-            Conditions c = new Conditions().Add("CTM_ID", crmPostemplatelist.CtmId).Add("DSTATE", crmPostemplatelist.Dstate);
+            Filter c = new Filter().Eq("CTM_ID", crmPostemplatelist.CtmId).Eq("DSTATE", crmPostemplatelist.Dstate);
             ResultPageCrmPostemplatelist result = new ResultPageCrmPostemplatelist();
             result.DataSetData = new CrmPostemplatelist_DS();
-            Store.Copy(Database.Query("SELECT * FROM CrmPostemplatelist" + c.Where + " ORDER BY CTL_ID", c.Array), result.DataSetData.CrmPostemplatelist);
+            Rows.Copy(Database.Query("SELECT * FROM CrmPostemplatelist" + c.Sql + " ORDER BY CTL_ID", c.Values), result.DataSetData.CrmPostemplatelist);
             result.RowCount = result.DataSetData.CrmPostemplatelist.Rows.Count;
             return result;
         }
@@ -127,33 +124,27 @@ namespace Server
         /// </summary>
         public int SaveTemplate(CrmPostemplatemasterObject masterObject, List<CrmPostemplatelistObject> templateList, int saveType)
         {
-            var master = new[]
-            {
-                Store.F("TEMPLATE_NAME", masterObject.TemplateName), Store.F("DSTATE", masterObject.Dstate), Store.F("WRITE_CODE", masterObject.WriteCode),
-                Store.F("WRITE_UNIT", masterObject.WriteUnit), Store.F("WRITE_TIME", masterObject.WriteTime), Store.F("UPDATE_CODE", masterObject.UpdateCode),
-                Store.F("UPDATE_UNIT", masterObject.UpdateUnit), Store.F("UPDATE_TIME", masterObject.UpdateTime),
-            };
+            var master = Rows.Fields("TEMPLATE_NAME", masterObject.TemplateName, "DSTATE", masterObject.Dstate, "WRITE_CODE", masterObject.WriteCode,
+                "WRITE_UNIT", masterObject.WriteUnit, "WRITE_TIME", masterObject.WriteTime, "UPDATE_CODE", masterObject.UpdateCode,
+                "UPDATE_UNIT", masterObject.UpdateUnit, "UPDATE_TIME", masterObject.UpdateTime);
             long ctmId;
             if (saveType == 0)
             {
-                ctmId = Store.Insert("CrmPostemplatemaster", "CTM_ID", master);
+                ctmId = Rows.InsertNext("CrmPostemplatemaster", master, "CTM_ID");
             }
             else
             {
-                if (Store.Update("CrmPostemplatemaster", "CTM_ID", masterObject.CtmId, master) != 1) return 1;
+                if (Rows.Update("CrmPostemplatemaster", "CTM_ID", masterObject.CtmId, master) != 1) return 1;
                 ctmId = masterObject.CtmId.Value;
             }
             foreach (CrmPostemplatelistObject l in templateList ?? new List<CrmPostemplatelistObject>())
             {
-                var fields = new[]
-                {
-                    Store.F("CTM_ID", ctmId), Store.F("TEMPLATE_KEY", l.TemplateKey), Store.F("TEMPLATE_VALUE", l.TemplateValue),
-                    Store.F("TEMPLATE_NAME", l.TemplateName), Store.F("DSTATE", l.Dstate),
-                };
+                var fields = Rows.Fields("CTM_ID", ctmId, "TEMPLATE_KEY", l.TemplateKey, "TEMPLATE_VALUE", l.TemplateValue,
+                    "TEMPLATE_NAME", l.TemplateName, "DSTATE", l.Dstate);
                 if (saveType == 1 && l.CtlId != null)
-                    Store.Update("CrmPostemplatelist", "CTL_ID", l.CtlId, fields);
+                    Rows.Update("CrmPostemplatelist", "CTL_ID", l.CtlId, fields);
                 else
-                    Store.Insert("CrmPostemplatelist", "CTL_ID", fields);
+                    Rows.InsertNext("CrmPostemplatelist", fields, "CTL_ID");
             }
             return 0;
         }

@@ -24,9 +24,9 @@ namespace Server
         /// </summary>
         public void InsertOperationLog(MisOperatingTracesObject obj)
         {
-            var fields = Store.FieldsOf(obj, "MisOperatingTraces");
-            if (obj.Writetime == null) fields.Add(Store.F("WRITETIME", DateTime.Now));
-            Store.Insert("MisOperatingTraces", "OT_ID", fields);
+            var fields = Rows.FieldsOf(obj, "MisOperatingTraces");
+            if (obj.Writetime == null) fields.AddRange(Rows.Fields("WRITETIME", DateTime.Now));
+            if (obj.OtId != null) Rows.Insert("MisOperatingTraces", fields); else Rows.InsertNext("MisOperatingTraces", fields, "OT_ID");
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace Server
         /// </summary>
         public List<MisInterceptObject> SearchInterceptWork(MisInterceptObject intercept)
         {
-            Conditions c = new Conditions().Add("WORKCODE", intercept.WorkCode).Add("WORK_ID", intercept.WorkId).Add("INTERCEPT_SATE", intercept.InterceptSate).Add("IS_INTERCEPT", intercept.IsIntercept);
-            return Store.Objects<MisInterceptObject>(Database.Query("SELECT * FROM MisIntercept" + c.Where + " ORDER BY MI_ID", c.Array));
+            Filter c = new Filter().Eq("WORKCODE", intercept.WorkCode).Eq("WORK_ID", intercept.WorkId).Eq("INTERCEPT_SATE", intercept.InterceptSate).Eq("IS_INTERCEPT", intercept.IsIntercept);
+            return Rows.ObjectsByKey<MisInterceptObject>(Database.Query("SELECT * FROM MisIntercept" + c.Sql + " ORDER BY MI_ID", c.Values));
         }
 
         /// <summary>
@@ -56,10 +56,10 @@ namespace Server
                 result.AbnorMsg = "运单号不存在";
                 return result;
             }
-            result.WorkCode = Store.Objects<MisWorkcodeObject>(waybill)[0];
-            result.WorkCodeInfo = Store.Objects<MisWorkcodeinfoObject>(waybill)[0];
-            result.subList = Store.Objects<MisWorkorderSubObject>(Database.Query("SELECT * FROM MisWorkorderSub WHERE WORK_CODE = @p0 AND COALESCE(DSTATE, '0') = '0' ORDER BY WS_ID", code));
-            if (sub.Rows.Count > 0) result.SubInfo = Store.Objects<MisWorkorderSubObject>(sub)[0];
+            result.WorkCode = Rows.ObjectsByKey<MisWorkcodeObject>(waybill)[0];
+            result.WorkCodeInfo = Rows.ObjectsByKey<MisWorkcodeinfoObject>(waybill)[0];
+            result.subList = Rows.ObjectsByKey<MisWorkorderSubObject>(Database.Query("SELECT * FROM MisWorkorderSub WHERE WORK_CODE = @p0 AND COALESCE(DSTATE, '0') = '0' ORDER BY WS_ID", code));
+            if (sub.Rows.Count > 0) result.SubInfo = Rows.ObjectsByKey<MisWorkorderSubObject>(sub)[0];
             return result;
         }
 
@@ -72,26 +72,26 @@ namespace Server
             long somId = saveObj.MasterObj != null && saveObj.MasterObj.SomId != null ? saveObj.MasterObj.SomId.Value : GetSomId();
             if (saveObj.MasterObj != null)
             {
-                var master = Store.FieldsOf(saveObj.MasterObj, "MisScanoutmaster");
-                if (saveObj.MasterObj.WriteTime == null) master.Add(Store.F("WRITE_TIME", DateTime.Now));
+                var master = Rows.FieldsOf(saveObj.MasterObj, "MisScanoutmaster");
+                if (saveObj.MasterObj.WriteTime == null) master.AddRange(Rows.Fields("WRITE_TIME", DateTime.Now));
                 master.RemoveAll(f => f.Key == "SOM_ID");
-                master.Add(Store.F("SOM_ID", somId));
-                Store.Insert("MisScanoutmaster", "SOM_ID", master);
+                master.AddRange(Rows.Fields("SOM_ID", somId));
+                Rows.Insert("MisScanoutmaster", master);
             }
             foreach (MisScanoutlistObject line in saveObj.ListObj ?? new List<MisScanoutlistObject>())
             {
-                var fields = Store.FieldsOf(line, "MisScanoutlist");
+                var fields = Rows.FieldsOf(line, "MisScanoutlist");
                 fields.RemoveAll(f => f.Key == "SOM_ID" || f.Key == "SOL_ID");
-                fields.Add(Store.F("SOM_ID", somId));
-                Store.Insert("MisScanoutlist", "SOL_ID", fields);
+                fields.AddRange(Rows.Fields("SOM_ID", somId));
+                Rows.InsertNext("MisScanoutlist", fields, "SOL_ID");
             }
             foreach (MisOperationstatusObject o in saveObj.OpreateObj ?? new List<MisOperationstatusObject>())
-                Store.Insert("MisOperationstatus", "OS_ID", Store.FieldsOf(o, "MisOperationstatus"));
+                if (o.OsId != null) Rows.Insert("MisOperationstatus", Rows.FieldsOf(o, "MisOperationstatus")); else Rows.InsertNext("MisOperationstatus", Rows.FieldsOf(o, "MisOperationstatus"), "OS_ID");
             foreach (MisWorkStateObject o in saveObj.CurStateObj ?? new List<MisWorkStateObject>())
             {
-                var fields = Store.FieldsOf(o, "MisWorkState");
-                if (o.Workid == null || Store.Update("MisWorkState", "WORKID", o.Workid, fields) == 0)
-                    Store.Insert("MisWorkState", "WORKID", fields);
+                var fields = Rows.FieldsOf(o, "MisWorkState");
+                if (o.Workid == null) Rows.InsertNext("MisWorkState", fields, "WORKID");
+                else if (Rows.Update("MisWorkState", "WORKID", o.Workid, fields) == 0) Rows.Insert("MisWorkState", fields);
             }
             return 0;
         }

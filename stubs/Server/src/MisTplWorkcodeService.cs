@@ -23,29 +23,29 @@ namespace Server
         /// <summary>
         /// The matches of the waybill (or list), third-party number, write time range, company, writing unit and state set.
         /// </summary>
-        private static Conditions Filter(MisTplWorkcodeObject o)
+        private static Filter Filter(MisTplWorkcodeObject o)
         {
-            return new Conditions().Add("TPL_ID", o.TplId).Add("WORKCODE", o.Workcode).In("WORKCODE", Codes(o.Workcodes).Concat(Codes(o.MergerWc)))
-                .Add("TPL_WORKCODE", o.TplWorkcode).Add("WRITE_TIME", o.WriteTimeStart, ">=").Add("WRITE_TIME", o.WriteTimeEnd, "<=")
-                .Add("TPL_VALUE", o.TplValue).Add("WRITE_UNIT", o.WriteUnit).Add("DSTATE", o.Dstate);
+            return new Filter().Eq("TPL_ID", o.TplId).Eq("WORKCODE", o.Workcode).In("WORKCODE", Codes(o.Workcodes).Concat(Codes(o.MergerWc)))
+                .Eq("TPL_WORKCODE", o.TplWorkcode).Between("WRITE_TIME", o.WriteTimeStart, o.WriteTimeEnd)
+                .Eq("TPL_VALUE", o.TplValue).Eq("WRITE_UNIT", o.WriteUnit).Eq("DSTATE", o.Dstate);
         }
 
         public ResultPageMisTplWorkcode SelectInFoPage(MisTplWorkcodeObject selectObj)
         {
-            Conditions c = Filter(selectObj);
+            Filter c = Filter(selectObj);
             ResultPageMisTplWorkcode result = new ResultPageMisTplWorkcode();
-            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MisTplWorkcode" + c.Where, c.Array).Rows[0][0]);
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MisTplWorkcode" + c.Sql, c.Values).Rows[0][0]);
             result.DataSetData = new MisTplWorkcode_DS();
-            Store.Copy(Database.Query("SELECT * FROM MisTplWorkcode" + c.Where + " ORDER BY TPL_ID"
-                + (selectObj.pagecount > 0 ? Store.Page(selectObj.page, selectObj.pagecount) : selectObj.rowcount > 0 ? " LIMIT " + selectObj.rowcount : ""), c.Array),
+            Rows.Copy(Database.Query("SELECT * FROM MisTplWorkcode" + c.Sql + " ORDER BY TPL_ID"
+                + (selectObj.pagecount > 0 ? Rows.Page(selectObj) : selectObj.rowcount > 0 ? " LIMIT " + selectObj.rowcount : ""), c.Values),
                 result.DataSetData.MisTplWorkcode);
             return result;
         }
 
         public List<MisTplWorkcodeObject> SelectInFoList(MisTplWorkcodeObject selectObj)
         {
-            Conditions c = Filter(selectObj);
-            return Store.Objects<MisTplWorkcodeObject>(Database.Query("SELECT * FROM MisTplWorkcode" + c.Where + " ORDER BY TPL_ID", c.Array));
+            Filter c = Filter(selectObj);
+            return Rows.ObjectsByKey<MisTplWorkcodeObject>(Database.Query("SELECT * FROM MisTplWorkcode" + c.Sql + " ORDER BY TPL_ID", c.Values));
         }
 
         /// <summary>
@@ -53,10 +53,10 @@ namespace Server
         /// </summary>
         public DataSet IfHaveWcInDataBase(MisTplWorkcodeObject workCodeInfo)
         {
-            Conditions c = new Conditions().Add("w.WORKCODE", workCodeInfo.Workcode).In("w.WORKCODE", Codes(workCodeInfo.Workcodes));
+            Filter c = new Filter().Eq("w.WORKCODE", workCodeInfo.Workcode).In("w.WORKCODE", Codes(workCodeInfo.Workcodes));
             MisTplWorkcode_DS ds = new MisTplWorkcode_DS();
-            Store.Copy(Database.Query("SELECT w.WORK_ID, w.WORKCODE, w.CILIEN_NAME, w.GOODS_NAME, w.REPL_COST, w.GOODS_NUM, w.GET_ADDRESS, "
-                + "(SELECT MIN(t.TPL_ID) FROM MisTplWorkcode t WHERE t.WORKCODE = w.WORKCODE AND t.DSTATE = '0') AS TPL_ID FROM MisWorkcodeinfo w" + c.Where, c.Array), ds.MisTplWorkcode);
+            Rows.Copy(Database.Query("SELECT w.WORK_ID, w.WORKCODE, w.CILIEN_NAME, w.GOODS_NAME, w.REPL_COST, w.GOODS_NUM, w.GET_ADDRESS, "
+                + "(SELECT MIN(t.TPL_ID) FROM MisTplWorkcode t WHERE t.WORKCODE = w.WORKCODE AND t.DSTATE = '0') AS TPL_ID FROM MisWorkcodeinfo w" + c.Sql, c.Values), ds.MisTplWorkcode);
             return ds;
         }
 
@@ -65,9 +65,9 @@ namespace Server
         /// </summary>
         public DataSet SearchMachWorkCode(MisTplWorkcodeObject workCodeInfo)
         {
-            Conditions c = new Conditions().In("WORKCODE", Codes(workCodeInfo.Workcodes)).Add("WORKCODE", workCodeInfo.Workcode).Add("DSTATE = '0'");
+            Filter c = new Filter().In("WORKCODE", Codes(workCodeInfo.Workcodes)).Eq("WORKCODE", workCodeInfo.Workcode).Add("DSTATE = '0'");
             MisTplWorkcode_DS ds = new MisTplWorkcode_DS();
-            Store.Copy(Database.Query("SELECT * FROM MisTplWorkcode" + c.Where + " ORDER BY TPL_ID", c.Array), ds.MisTplWorkcode);
+            Rows.Copy(Database.Query("SELECT * FROM MisTplWorkcode" + c.Sql + " ORDER BY TPL_ID", c.Values), ds.MisTplWorkcode);
             return ds;
         }
 
@@ -78,15 +78,15 @@ namespace Server
         public List<MisTplWorkcodeObject> SearchListInfoMisTplWorkcode(MisTplWorkcodeObject selectObj)
         {
             List<object> codes = Codes(selectObj.MergerWc).Concat(Codes(selectObj.Workcode)).ToList();
-            Conditions c = new Conditions().In("WORKCODE", codes).Add("TPL_VALUE", selectObj.TplValue).Add("DSTATE = '0'");
-            List<MisTplWorkcodeObject> found = Store.Objects<MisTplWorkcodeObject>(Database.Query("SELECT * FROM MisTplWorkcode" + c.Where + " ORDER BY TPL_ID", c.Array));
+            Filter c = new Filter().In("WORKCODE", codes).Eq("TPL_VALUE", selectObj.TplValue).Add("DSTATE = '0'");
+            List<MisTplWorkcodeObject> found = Rows.ObjectsByKey<MisTplWorkcodeObject>(Database.Query("SELECT * FROM MisTplWorkcode" + c.Sql + " ORDER BY TPL_ID", c.Values));
             if (found.Count > 0)
             {
                 found.ForEach(o => o.ExistFlag = "1");
                 return found;
             }
-            Conditions w = new Conditions().In("WORKCODE", codes);
-            bool own = codes.Count > 0 && Database.Query("SELECT 1 FROM MisWorkcodeinfo" + w.Where, w.Array).Rows.Count > 0;
+            Filter w = new Filter().In("WORKCODE", codes);
+            bool own = codes.Count > 0 && Database.Query("SELECT 1 FROM MisWorkcodeinfo" + w.Sql, w.Values).Rows.Count > 0;
             return new List<MisTplWorkcodeObject> { new MisTplWorkcodeObject { Workcode = codes.FirstOrDefault() as string, TplValue = selectObj.TplValue, ExistFlag = own ? "2" : "4" } };
         }
 
@@ -97,18 +97,18 @@ namespace Server
         {
             foreach (MisTplWorkcodeObject o in sveListObj)
             {
-                var fields = Store.FieldsOf(o, "MisTplWorkcode").Where(f => f.Key != "UPDATE_FLAG" && f.Key != "WORKCODES" && f.Key != "WRITE_TIME_START" && f.Key != "WRITE_TIME_END").ToList();
+                var fields = Rows.FieldsOf(o, "MisTplWorkcode").Where(f => f.Key != "UPDATE_FLAG" && f.Key != "WORKCODES" && f.Key != "WRITE_TIME_START" && f.Key != "WRITE_TIME_END").ToList();
                 // The client's name is shown from CILIEN_NAME, as the waybill table holds it.
-                fields.Add(Store.F("CILIEN_NAME", o.ClientName));
+                fields.AddRange(Rows.Fields("CILIEN_NAME", o.ClientName));
                 if (o.UpdateFlag == 1)
                 {
-                    fields.Add(Store.F("UPDATE_TIME", DateTime.Now));
-                    Store.Update("MisTplWorkcode", "TPL_ID", o.TplId, fields.Where(f => f.Key != "WRITE_CODE" && f.Key != "WRITE_UNIT"));
+                    fields.AddRange(Rows.Fields("UPDATE_TIME", DateTime.Now));
+                    Rows.Update("MisTplWorkcode", "TPL_ID", o.TplId, fields.Where(f => f.Key != "WRITE_CODE" && f.Key != "WRITE_UNIT").ToList());
                 }
                 else
                 {
-                    fields.Add(Store.F("WRITE_TIME", DateTime.Now));
-                    Store.Insert("MisTplWorkcode", "TPL_ID", fields.Where(f => f.Key != "TPL_ID" && f.Key != "UPDATE_CODE" && f.Key != "UPDATE_UNIT"));
+                    fields.AddRange(Rows.Fields("WRITE_TIME", DateTime.Now));
+                    Rows.InsertNext("MisTplWorkcode", fields.Where(f => f.Key != "TPL_ID" && f.Key != "UPDATE_CODE" && f.Key != "UPDATE_UNIT").ToList(), "TPL_ID");
                 }
             }
             return 0;

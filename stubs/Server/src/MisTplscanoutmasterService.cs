@@ -26,26 +26,26 @@ namespace Server
             long somId = saveObj.TplMasterObj != null && saveObj.TplMasterObj.SomId != null ? saveObj.TplMasterObj.SomId.Value : GetSomId();
             if (saveObj.TplMasterObj != null)
             {
-                var master = Store.FieldsOf(saveObj.TplMasterObj, "MisTplscanoutmaster");
+                var master = Rows.FieldsOf(saveObj.TplMasterObj, "MisTplscanoutmaster");
                 master.RemoveAll(f => f.Key == "SOM_ID");
-                master.Add(Store.F("SOM_ID", somId));
-                if (saveObj.TplMasterObj.WriteTime == null) master.Add(Store.F("WRITE_TIME", DateTime.Now));
-                Store.Insert("MisTplscanoutmaster", "SOM_ID", master);
+                master.AddRange(Rows.Fields("SOM_ID", somId));
+                if (saveObj.TplMasterObj.WriteTime == null) master.AddRange(Rows.Fields("WRITE_TIME", DateTime.Now));
+                Rows.Insert("MisTplscanoutmaster", master);
             }
             foreach (MisTplScanoutlistObject line in saveObj.TplListObj ?? new List<MisTplScanoutlistObject>())
             {
-                var fields = Store.FieldsOf(line, "MisTplScanoutlist");
+                var fields = Rows.FieldsOf(line, "MisTplScanoutlist");
                 fields.RemoveAll(f => f.Key == "SOM_ID" || f.Key == "SOL_ID");
-                fields.Add(Store.F("SOM_ID", somId));
-                Store.Insert("MisTplScanoutlist", "SOL_ID", fields);
+                fields.AddRange(Rows.Fields("SOM_ID", somId));
+                Rows.InsertNext("MisTplScanoutlist", fields, "SOL_ID");
             }
             foreach (MisOperationstatusObject o in saveObj.OpreateObj ?? new List<MisOperationstatusObject>())
-                Store.Insert("MisOperationstatus", "OS_ID", Store.FieldsOf(o, "MisOperationstatus"));
+                if (o.OsId != null) Rows.Insert("MisOperationstatus", Rows.FieldsOf(o, "MisOperationstatus")); else Rows.InsertNext("MisOperationstatus", Rows.FieldsOf(o, "MisOperationstatus"), "OS_ID");
             foreach (MisWorkStateObject o in saveObj.CurStateObj ?? new List<MisWorkStateObject>())
             {
-                var fields = Store.FieldsOf(o, "MisWorkState");
-                if (o.Workid == null || Store.Update("MisWorkState", "WORKID", o.Workid, fields) == 0)
-                    Store.Insert("MisWorkState", "WORKID", fields);
+                var fields = Rows.FieldsOf(o, "MisWorkState");
+                if (o.Workid == null) Rows.InsertNext("MisWorkState", fields, "WORKID");
+                else if (Rows.Update("MisWorkState", "WORKID", o.Workid, fields) == 0) Rows.Insert("MisWorkState", fields);
             }
             return 0;
         }
@@ -57,7 +57,7 @@ namespace Server
         {
             ResultPageOrderIntercept result = new ResultPageOrderIntercept();
             result.DataSetData = new MisTplscanoutmaster_DS();
-            Store.Copy(Database.Query("SELECT * FROM MisIntercept WHERE COALESCE(INTERCEPT_SATE, '0') = '0' ORDER BY MI_ID"), result.DataSetData.OrderIntercept);
+            Rows.Copy(Database.Query("SELECT * FROM MisIntercept WHERE COALESCE(INTERCEPT_SATE, '0') = '0' ORDER BY MI_ID"), result.DataSetData.OrderIntercept);
             result.RowCount = result.DataSetData.OrderIntercept.Rows.Count;
             return result;
         }

@@ -15,15 +15,15 @@ namespace Server
         /// </summary>
         public ResultPageNetDeliverychargesset SelectAllModelName(NetDeliverychargessetObject oSet)
         {
-            Conditions c = new Conditions().Add("MODELNAME", oSet.Modelname).Add("COMPANY_ID", oSet.CompanyId).Add("DSTATE", oSet.Dstate);
+            Filter c = new Filter().Eq("MODELNAME", oSet.Modelname).Eq("COMPANY_ID", oSet.CompanyId).Eq("DSTATE", oSet.Dstate);
             ResultPageNetDeliverychargesset result = new ResultPageNetDeliverychargesset();
             result.DataSetData = new NetDeliverychargesset_DS();
-            Store.Copy(Database.Query("SELECT * FROM NetDeliverychargesset" + c.Where + " ORDER BY DCS_ID", c.Array), result.DataSetData.NetDeliverychargesset);
+            Rows.Copy(Database.Query("SELECT * FROM NetDeliverychargesset" + c.Sql + " ORDER BY DCS_ID", c.Values), result.DataSetData.NetDeliverychargesset);
             if (oSet.CompanyId == null)
             {
-                Conditions m = new Conditions().Add("MODELNAME", oSet.Modelname).Add("COALESCE(DSTATE, '0') = '0'")
+                Filter m = new Filter().Eq("MODELNAME", oSet.Modelname).Add("COALESCE(DSTATE, '0') = '0'")
                     .Add("MODELNAME NOT IN (SELECT MODELNAME FROM NetDeliverychargesset WHERE COALESCE(DSTATE, '0') = '0' AND MODELNAME IS NOT NULL)");
-                Store.Copy(Database.Query("SELECT DISTINCT MODELNAME FROM NetDeliverychargesmode" + m.Where + " ORDER BY MODELNAME", m.Array), result.DataSetData.NetDeliverychargesset);
+                Rows.Copy(Database.Query("SELECT DISTINCT MODELNAME FROM NetDeliverychargesmode" + m.Sql + " ORDER BY MODELNAME", m.Values), result.DataSetData.NetDeliverychargesset);
             }
             result.RowCount = result.DataSetData.NetDeliverychargesset.Rows.Count;
             return result;
@@ -34,10 +34,10 @@ namespace Server
         /// </summary>
         public ResultPageNetDeliverychargesmode SelectDeliveryFromCurModel(NetDeliverychargesmodeObject oObjectModel)
         {
-            Conditions c = new Conditions().Add("MODELNAME", oObjectModel.Modelname).Add("DSTATE", oObjectModel.Dstate).Add("CLIENT_NUM", oObjectModel.ClientNum);
+            Filter c = new Filter().Eq("MODELNAME", oObjectModel.Modelname).Eq("DSTATE", oObjectModel.Dstate).Eq("CLIENT_NUM", oObjectModel.ClientNum);
             ResultPageNetDeliverychargesmode result = new ResultPageNetDeliverychargesmode();
             result.DataSetData = new NetDeliverychargesmode_DS();
-            Store.Copy(Database.Query("SELECT * FROM NetDeliverychargesmode" + c.Where + " ORDER BY DCM_ID", c.Array), result.DataSetData.NetDeliverychargesmode);
+            Rows.Copy(Database.Query("SELECT * FROM NetDeliverychargesmode" + c.Sql + " ORDER BY DCM_ID", c.Values), result.DataSetData.NetDeliverychargesmode);
             result.RowCount = result.DataSetData.NetDeliverychargesmode.Rows.Count;
             return result;
         }
@@ -52,18 +52,12 @@ namespace Server
                 DataTable row = Database.Query("SELECT DCS_ID FROM NetDeliverychargesset WHERE COMPANY_ID = @p0 AND DSTATE = '0'", o.CompanyId);
                 if (row.Rows.Count > 0)
                 {
-                    Store.Update("NetDeliverychargesset", "DCS_ID", row.Rows[0][0], new[]
-                    {
-                        Store.F("MODELNAME", o.Modelname), Store.F("UPDATE_CODE", o.WriteCode), Store.F("UPDATE_UNIT", o.WriteUnit), Store.F("UPDATE_TIME", DateTime.Now),
-                    });
+                    Rows.Update("NetDeliverychargesset", "DCS_ID", row.Rows[0][0], Rows.Fields("MODELNAME", o.Modelname, "UPDATE_CODE", o.WriteCode, "UPDATE_UNIT", o.WriteUnit, "UPDATE_TIME", DateTime.Now));
                 }
                 else
                 {
-                    Store.Insert("NetDeliverychargesset", "DCS_ID", new[]
-                    {
-                        Store.F("COMPANY_ID", o.CompanyId), Store.F("MODELNAME", o.Modelname), Store.F("DSTATE", o.Dstate ?? "0"),
-                        Store.F("WRITE_CODE", o.WriteCode), Store.F("WRITE_UNIT", o.WriteUnit), Store.F("WRITE_TIME", DateTime.Now),
-                    });
+                    Rows.InsertNext("NetDeliverychargesset", Rows.Fields("COMPANY_ID", o.CompanyId, "MODELNAME", o.Modelname, "DSTATE", o.Dstate ?? "0",
+                        "WRITE_CODE", o.WriteCode, "WRITE_UNIT", o.WriteUnit, "WRITE_TIME", DateTime.Now), "DCS_ID");
                 }
             }
             return 0;

@@ -17,7 +17,7 @@ namespace Server
         public ResultPageNetSendPayment SelectDetailsInFoPage(NetSendPaymentObject netCollectionRiskMonitor)
         {
             NetSendPaymentObject o = netCollectionRiskMonitor;
-            Conditions c = new Conditions();
+            Filter c = new Filter();
             if (!string.IsNullOrEmpty(o.WorkCode))
             {
                 c.In("WORKCODE", o.WorkCode.Split(',').Select(s => s.Trim().Trim('\'').Replace("''", "'")).Where(s => s != "").Cast<object>());
@@ -25,14 +25,14 @@ namespace Server
             else
             {
                 string time = o.SignOrWriteTime == "0" ? "SIGN_TIME" : "WRITE_TIME";
-                c.Add(time, o.Time1, ">=").Add(time, o.Time2, "<=").Add("COLORCONFIRM", o.ColorConfirm)
+                c.Between(time, o.Time1, o.Time2).Eq("COLORCONFIRM", o.ColorConfirm)
                     .In(o.SignOrWriteUnit == "0" ? "SIGN_UNIT" : "WRITE_UNIT", (o.CompanyIDStr ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Cast<object>());
                 if (o.SignState == "0") c.Add("COALESCE(SIGN_TYPE, '') <> ''");
                 if (o.SignState == "1") c.Add("COALESCE(SIGN_TYPE, '') = ''");
             }
             ResultPageNetSendPayment result = new ResultPageNetSendPayment();
             result.DataSetData = new NetSendPayment_DS();
-            Store.Copy(Database.Query("SELECT * FROM SendPanymentDetails" + c.Where + " ORDER BY WORKCODE" + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), c.Array),
+            Rows.Copy(Database.Query("SELECT * FROM SendPanymentDetails" + c.Sql + " ORDER BY WORKCODE" + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), c.Values),
                 result.DataSetData.SendPanymentDetails);
             return result;
         }

@@ -12,11 +12,8 @@ namespace Server
         /// </summary>
         public int ExportNetVerificationsmsgInfo(ExportServicercordObject vo)
         {
-            Store.Insert("ExportServicercord", "Id", new[]
-            {
-                Store.F("Dstate", vo.Dstate), Store.F("WriteCode", vo.WriteCode), Store.F("WriteUnit", vo.WriteUnit),
-                Store.F("WriteTime", vo.WriteTime ?? DateTime.Now), Store.F("IsExp", vo.IsExp), Store.F("Sqlstr", vo.Sqlstr), Store.F("Filename", vo.Filename),
-            });
+            Rows.InsertNext("ExportServicercord", Rows.Fields("Dstate", vo.Dstate, "WriteCode", vo.WriteCode, "WriteUnit", vo.WriteUnit,
+                "WriteTime", vo.WriteTime ?? DateTime.Now, "IsExp", vo.IsExp, "Sqlstr", vo.Sqlstr, "Filename", vo.Filename), "Id");
             return 0;
         }
     }

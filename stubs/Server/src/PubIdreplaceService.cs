@@ -10,22 +10,19 @@ namespace Server
 {
     public class PubIdreplaceService : IPubIdreplace
     {
-        private static IEnumerable<KeyValuePair<string, object>> Fields(PubIdreplaceObject o)
+        private static List<KeyValuePair<string, object>> Fields(PubIdreplaceObject o)
         {
-            return new[]
-            {
-                Store.F("TYPENAME", o.Typename), Store.F("ITEMNAME", o.Itemname), Store.F("VALUE", o.Value), Store.F("ORDERID", o.Orderid),
-                Store.F("STATE", o.State), Store.F("ALLOWEDIT", o.Allowedit), Store.F("SYSTYPE", o.Systype), Store.F("REMARK", o.Remark),
-            };
+            return Rows.Fields("TYPENAME", o.Typename, "ITEMNAME", o.Itemname, "VALUE", o.Value, "ORDERID", o.Orderid,
+                "STATE", o.State, "ALLOWEDIT", o.Allowedit, "SYSTYPE", o.Systype, "REMARK", o.Remark);
         }
 
         /// <summary>
         /// The keywords of the type, keyword (part of it), state and edit flag set (an unset flag or state counts as 0).
         /// </summary>
-        private static Conditions Filter(PubIdreplaceObject o)
+        private static Filter Filter(PubIdreplaceObject o)
         {
-            return new Conditions().Add("ID", o.Id).Add("TYPENAME", o.Typename).Add("ITEMNAME", o.Itemname, "LIKE")
-                .Add("COALESCE(STATE, 0)", o.State).Add("COALESCE(ALLOWEDIT, 0)", o.Allowedit);
+            return new Filter().Eq("ID", o.Id).Eq("TYPENAME", o.Typename).Like("ITEMNAME", o.Itemname)
+                .Eq("COALESCE(STATE, 0)", o.State).Eq("COALESCE(ALLOWEDIT, 0)", o.Allowedit);
         }
 
         /// <summary>
@@ -33,14 +30,14 @@ namespace Server
         /// </summary>
         public ResultPagePubIdreplace SelectInFoPage(PubIdreplaceObject pubIdreplaceObject)
         {
-            Conditions c = Filter(pubIdreplaceObject);
+            Filter c = Filter(pubIdreplaceObject);
             ResultPagePubIdreplace result = new ResultPagePubIdreplace();
-            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM PUB_IDREPLACE" + c.Where, c.Array).Rows[0][0]);
-            string sql = "SELECT * FROM PUB_IDREPLACE" + c.Where + " ORDER BY TYPENAME, ORDERID, ID";
-            sql += pubIdreplaceObject.pagecount > 0 ? Store.Page(pubIdreplaceObject.page, pubIdreplaceObject.pagecount)
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM PUB_IDREPLACE" + c.Sql, c.Values).Rows[0][0]);
+            string sql = "SELECT * FROM PUB_IDREPLACE" + c.Sql + " ORDER BY TYPENAME, ORDERID, ID";
+            sql += pubIdreplaceObject.pagecount > 0 ? Rows.Page(pubIdreplaceObject)
                 : pubIdreplaceObject.rowcount > 0 ? " LIMIT " + pubIdreplaceObject.rowcount : "";
             result.DataSetData = new PubIdreplace_DS();
-            Store.Copy(Database.Query(sql, c.Array), result.DataSetData.PubIdreplace);
+            Rows.Copy(Database.Query(sql, c.Values), result.DataSetData.PubIdreplace);
             return result;
         }
 
@@ -49,11 +46,11 @@ namespace Server
         /// </summary>
         public ResultPagePubIdreplace SelectKeyType(PubIdreplaceObject pubIdreplaceObject)
         {
-            Conditions c = new Conditions().Add("COALESCE(STATE, 0)", pubIdreplaceObject.State);
+            Filter c = new Filter().Eq("COALESCE(STATE, 0)", pubIdreplaceObject.State);
             ResultPagePubIdreplace result = new ResultPagePubIdreplace();
             result.DataSetData = new PubIdreplace_DS();
-            Store.Copy(Database.Query("SELECT TYPENAME FROM PUB_IDREPLACE" + c.Where + (c.Where == "" ? " WHERE" : " AND")
-                + " TYPENAME IS NOT NULL GROUP BY TYPENAME ORDER BY MIN(ID)", c.Array), result.DataSetData.PubIdreplace);
+            Rows.Copy(Database.Query("SELECT TYPENAME FROM PUB_IDREPLACE" + c.Sql + (c.Sql == "" ? " WHERE" : " AND")
+                + " TYPENAME IS NOT NULL GROUP BY TYPENAME ORDER BY MIN(ID)", c.Values), result.DataSetData.PubIdreplace);
             result.RowCount = result.DataSetData.PubIdreplace.Rows.Count;
             return result;
         }
@@ -63,9 +60,9 @@ namespace Server
         /// </summary>
         public PubIdreplaceObject SelectOneMaxValue(PubIdreplaceObject pubIdreplaceObject)
         {
-            Conditions c = new Conditions().Add("TYPENAME", pubIdreplaceObject.Typename).Add("ITEMNAME", pubIdreplaceObject.Itemname)
-                .Add("COALESCE(STATE, 0)", pubIdreplaceObject.State);
-            DataTable table = Database.Query("SELECT * FROM PUB_IDREPLACE" + c.Where + " ORDER BY VALUE DESC, ORDERID DESC LIMIT 1", c.Array);
+            Filter c = new Filter().Eq("TYPENAME", pubIdreplaceObject.Typename).Eq("ITEMNAME", pubIdreplaceObject.Itemname)
+                .Eq("COALESCE(STATE, 0)", pubIdreplaceObject.State);
+            DataTable table = Database.Query("SELECT * FROM PUB_IDREPLACE" + c.Sql + " ORDER BY VALUE DESC, ORDERID DESC LIMIT 1", c.Values);
             PubIdreplaceObject found = new PubIdreplaceObject();
             if (table.Rows.Count == 0) return found;
             DataRow row = table.Rows[0];
@@ -83,7 +80,7 @@ namespace Server
         /// </summary>
         public int InsertPubIdreplace(PubIdreplaceObject pubIdObject)
         {
-            Store.Insert("PUB_IDREPLACE", "ID", Fields(pubIdObject));
+            Rows.InsertNext("PUB_IDREPLACE", Fields(pubIdObject), "ID");
             return 0;
         }
 
@@ -92,7 +89,7 @@ namespace Server
         /// </summary>
         public int UpdatePubIdreplace(PubIdreplaceObject pubIdObject)
         {
-            return Store.Update("PUB_IDREPLACE", "ID", pubIdObject.Id, Fields(pubIdObject)) == 1 ? 0 : 1;
+            return Rows.Update("PUB_IDREPLACE", "ID", pubIdObject.Id, Fields(pubIdObject)) == 1 ? 0 : 1;
         }
     }
 }

@@ -72,6 +72,15 @@ namespace Server
         {
             get { return values.ToArray(); }
         }
+
+        /// <summary>
+        /// One of the values given (as they are); nothing when there are none.
+        /// </summary>
+        public Filter In(string column, IEnumerable<object> vs)
+        {
+            object[] items = vs.ToArray();
+            return items.Length == 0 ? this : Add(column + " IN (" + string.Join(", ", items.Select((s, i) => "{" + i + "}")) + ")", items);
+        }
     }
 
     public static class Rows

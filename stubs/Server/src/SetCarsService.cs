@@ -11,33 +11,24 @@ namespace Server
 {
     public class SetCarsService : ISetCars
     {
-        private static IEnumerable<KeyValuePair<string, object>> Fields(SetCarsObject o)
+        private static List<KeyValuePair<string, object>> Fields(SetCarsObject o)
         {
-            return new[]
-            {
-                Store.F("CARS_NAME", o.CarsName), Store.F("CARS_TYPE", o.CarsType), Store.F("CARS_ATTRIBUTE", o.CarsAttribute), Store.F("CARS_CODE", o.CarsCode),
-                Store.F("REMARK", o.Remark), Store.F("WRITE_CODE", o.WriteCode), Store.F("WRITE_UNIT", o.WriteUnit), Store.F("UPDATE_CODE", o.UpdateCode),
-                Store.F("UPDATE_UNIT", o.UpdateUnit), Store.F("DSTATE", o.Dstate), Store.F("DEPART_SITE_UNIT", o.DepartSiteUnit), Store.F("ARRIVE_SITE_UNIT", o.ArriveSiteUnit),
-            };
+            return Rows.Fields("CARS_NAME", o.CarsName, "CARS_TYPE", o.CarsType, "CARS_ATTRIBUTE", o.CarsAttribute, "CARS_CODE", o.CarsCode,
+                "REMARK", o.Remark, "WRITE_CODE", o.WriteCode, "WRITE_UNIT", o.WriteUnit, "UPDATE_CODE", o.UpdateCode,
+                "UPDATE_UNIT", o.UpdateUnit, "DSTATE", o.Dstate, "DEPART_SITE_UNIT", o.DepartSiteUnit, "ARRIVE_SITE_UNIT", o.ArriveSiteUnit);
         }
 
-        private static IEnumerable<KeyValuePair<string, object>> Fields(SetCarsDriverObject o, long cid)
+        private static List<KeyValuePair<string, object>> Fields(SetCarsDriverObject o, long cid)
         {
-            return new[]
-            {
-                Store.F("CID", o.CId ?? cid), Store.F("DRIVER_NAME", o.DriverName), Store.F("MOBILE", o.Mobile), Store.F("DSTATE", o.Dstate),
-                Store.F("WRITE_CODE", o.WriteCode), Store.F("WRITE_UNIT", o.WriteUnit), Store.F("UPDATE_CODE", o.UpdateCode), Store.F("UPDATE_UNIT", o.UpdateUnit),
-            };
+            return Rows.Fields("CID", o.CId ?? cid, "DRIVER_NAME", o.DriverName, "MOBILE", o.Mobile, "DSTATE", o.Dstate,
+                "WRITE_CODE", o.WriteCode, "WRITE_UNIT", o.WriteUnit, "UPDATE_CODE", o.UpdateCode, "UPDATE_UNIT", o.UpdateUnit);
         }
 
-        private static IEnumerable<KeyValuePair<string, object>> Fields(SetCarsrouteObject o, long cid)
+        private static List<KeyValuePair<string, object>> Fields(SetCarsrouteObject o, long cid)
         {
-            return new[]
-            {
-                Store.F("CID", o.CId ?? cid), Store.F("DEPART_SITE_UNIT", o.DepartSiteUnit), Store.F("ARRIVE_SITE_UNIT", o.ArriveSiteUnit),
-                Store.F("AGING_HOUR", o.AgingHour), Store.F("AGING_MINUTE", o.AgingMinute), Store.F("LATE_TIME", o.LateTime), Store.F("DISTANCE", o.Distance),
-                Store.F("DSTATE", o.Dstate), Store.F("WRITE_CODE", o.WriteCode), Store.F("WRITE_UNIT", o.WriteUnit), Store.F("UPDATE_CODE", o.UpdateCode), Store.F("UPDATE_UNIT", o.UpdateUnit),
-            };
+            return Rows.Fields("CID", o.CId ?? cid, "DEPART_SITE_UNIT", o.DepartSiteUnit, "ARRIVE_SITE_UNIT", o.ArriveSiteUnit,
+                "AGING_HOUR", o.AgingHour, "AGING_MINUTE", o.AgingMinute, "LATE_TIME", o.LateTime, "DISTANCE", o.Distance,
+                "DSTATE", o.Dstate, "WRITE_CODE", o.WriteCode, "WRITE_UNIT", o.WriteUnit, "UPDATE_CODE", o.UpdateCode, "UPDATE_UNIT", o.UpdateUnit);
         }
 
         private static IEnumerable<object> Ids(string list)
@@ -48,21 +39,21 @@ namespace Server
         /// <summary>
         /// The cars of the start and end sites (comma lists of ids), type, attribute, state and name (part of it) set.
         /// </summary>
-        private static Conditions Filter(SetCarsObject o)
+        private static Filter Filter(SetCarsObject o)
         {
-            return new Conditions().Add("C_ID", o.CId).In("DEPART_SITE_UNIT", Ids(o.DepartSiteUnitStr)).In("ARRIVE_SITE_UNIT", Ids(o.ArriveSiteUnitStr))
-                .Add("CARS_TYPE", o.CarsType).Add("CARS_ATTRIBUTE", o.CarsAttribute).Add("DSTATE", o.Dstate).Add("CARS_NAME", o.CarsName, "LIKE");
+            return new Filter().Eq("C_ID", o.CId).In("DEPART_SITE_UNIT", Ids(o.DepartSiteUnitStr)).In("ARRIVE_SITE_UNIT", Ids(o.ArriveSiteUnitStr))
+                .Eq("CARS_TYPE", o.CarsType).Eq("CARS_ATTRIBUTE", o.CarsAttribute).Eq("DSTATE", o.Dstate).Like("CARS_NAME", o.CarsName);
         }
 
         public ResultPageSetCars SelectInFoPage(SetCarsObject selectObj)
         {
-            Conditions c = Filter(selectObj);
+            Filter c = Filter(selectObj);
             ResultPageSetCars result = new ResultPageSetCars();
-            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM SetCars" + c.Where, c.Array).Rows[0][0]);
-            string sql = "SELECT * FROM SetCars" + c.Where + " ORDER BY C_ID";
-            sql += selectObj.pagecount > 0 ? Store.Page(selectObj.page, selectObj.pagecount) : selectObj.rowcount > 0 ? " LIMIT " + selectObj.rowcount : "";
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM SetCars" + c.Sql, c.Values).Rows[0][0]);
+            string sql = "SELECT * FROM SetCars" + c.Sql + " ORDER BY C_ID";
+            sql += selectObj.pagecount > 0 ? Rows.Page(selectObj) : selectObj.rowcount > 0 ? " LIMIT " + selectObj.rowcount : "";
             result.DataSetData = new SetCars_DS();
-            Store.Copy(Database.Query(sql, c.Array), result.DataSetData.SetCars);
+            Rows.Copy(Database.Query(sql, c.Values), result.DataSetData.SetCars);
             return result;
         }
 
@@ -71,8 +62,8 @@ namespace Server
         /// </summary>
         public List<SetCarsObject> SelectInFoList(SetCarsObject setCarsObject)
         {
-            Conditions c = new Conditions().Add("CARS_NAME", setCarsObject.CarsName).Add("DSTATE", setCarsObject.Dstate);
-            return Database.Query("SELECT * FROM SetCars" + c.Where + " ORDER BY C_ID", c.Array).Rows.Cast<DataRow>().Select(r => new SetCarsObject
+            Filter c = new Filter().Eq("CARS_NAME", setCarsObject.CarsName).Eq("DSTATE", setCarsObject.Dstate);
+            return Database.Query("SELECT * FROM SetCars" + c.Sql + " ORDER BY C_ID", c.Values).Rows.Cast<DataRow>().Select(r => new SetCarsObject
             {
                 CId = Convert.ToInt64(r["C_ID"]),
                 CarsName = r["CARS_NAME"] as string,
@@ -86,11 +77,11 @@ namespace Server
         /// </summary>
         public DataSet SelectDriverAndCarsroute(SetCarsObject obj)
         {
-            Conditions c = new Conditions().Add("CID", obj.CId).Add("DSTATE", obj.Dstate);
+            Filter c = new Filter().Eq("CID", obj.CId).Eq("DSTATE", obj.Dstate);
             SetCarsDriver_DS drivers = new SetCarsDriver_DS();
-            Store.Copy(Database.Query("SELECT * FROM SetCarsDriver" + c.Where + " ORDER BY CD_ID", c.Array), drivers.SetCarsDriver);
+            Rows.Copy(Database.Query("SELECT * FROM SetCarsDriver" + c.Sql + " ORDER BY CD_ID", c.Values), drivers.SetCarsDriver);
             SetCarsroute_DS routes = new SetCarsroute_DS();
-            Store.Copy(Database.Query("SELECT * FROM SetCarsroute" + c.Where + " ORDER BY CR_ID", c.Array), routes.SetCarsroute);
+            Rows.Copy(Database.Query("SELECT * FROM SetCarsroute" + c.Sql + " ORDER BY CR_ID", c.Values), routes.SetCarsroute);
             DataSet result = new DataSet("SetCars");
             result.Tables.Add(drivers.SetCarsDriver.Copy());
             result.Tables.Add(routes.SetCarsroute.Copy());
@@ -102,7 +93,7 @@ namespace Server
         /// </summary>
         public int InsertSetCars(SetCarsObject carsObj, List<SetCarsDriverObject> driverObj, List<SetCarsrouteObject> carsrouteObj)
         {
-            long cid = Store.Insert("SetCars", "C_ID", Fields(carsObj).Concat(new[] { Store.F("WRITE_TIME", DateTime.Now) }));
+            long cid = Rows.InsertNext("SetCars", Fields(carsObj).Concat(Rows.Fields("WRITE_TIME", DateTime.Now)).ToList(), "C_ID");
             Save(cid, driverObj, carsrouteObj);
             return 0;
         }
@@ -112,7 +103,7 @@ namespace Server
         /// </summary>
         public int UpdateOrAddSetCars(SetCarsObject carsObj, List<SetCarsDriverObject> driverObj, List<SetCarsrouteObject> carsrouteObj)
         {
-            if (Store.Update("SetCars", "C_ID", carsObj.CId, Fields(carsObj).Concat(new[] { Store.F("UPDATE_TIME", DateTime.Now) })) != 1) return 1;
+            if (Rows.Update("SetCars", "C_ID", carsObj.CId, Fields(carsObj).Concat(Rows.Fields("UPDATE_TIME", DateTime.Now)).ToList()) != 1) return 1;
             Save(carsObj.CId.Value, driverObj, carsrouteObj);
             return 0;
         }
@@ -122,16 +113,16 @@ namespace Server
             foreach (SetCarsDriverObject d in drivers ?? new List<SetCarsDriverObject>())
             {
                 if (d.UpdateFlag == 1 && d.CdId != null)
-                    Store.Update("SetCarsDriver", "CD_ID", d.CdId, Fields(d, cid).Concat(new[] { Store.F("UPDATE_TIME", DateTime.Now) }));
+                    Rows.Update("SetCarsDriver", "CD_ID", d.CdId, Fields(d, cid).Concat(Rows.Fields("UPDATE_TIME", DateTime.Now)).ToList());
                 else
-                    Store.Insert("SetCarsDriver", "CD_ID", Fields(d, cid).Concat(new[] { Store.F("WRITE_TIME", DateTime.Now) }));
+                    Rows.InsertNext("SetCarsDriver", Fields(d, cid).Concat(Rows.Fields("WRITE_TIME", DateTime.Now)).ToList(), "CD_ID");
             }
             foreach (SetCarsrouteObject r in routes ?? new List<SetCarsrouteObject>())
             {
                 if (r.UpdateFlag == 1 && r.CrId != null)
-                    Store.Update("SetCarsroute", "CR_ID", r.CrId, Fields(r, cid).Concat(new[] { Store.F("UPDATE_TIME", DateTime.Now) }));
+                    Rows.Update("SetCarsroute", "CR_ID", r.CrId, Fields(r, cid).Concat(Rows.Fields("UPDATE_TIME", DateTime.Now)).ToList());
                 else
-                    Store.Insert("SetCarsroute", "CR_ID", Fields(r, cid).Concat(new[] { Store.F("WRITE_TIME", DateTime.Now) }));
+                    Rows.InsertNext("SetCarsroute", Fields(r, cid).Concat(Rows.Fields("WRITE_TIME", DateTime.Now)).ToList(), "CR_ID");
             }
         }
     }

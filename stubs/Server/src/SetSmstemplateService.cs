@@ -11,20 +11,17 @@ namespace Server
 {
     public class SetSmstemplateService : ISetSmstemplate
     {
-        private static IEnumerable<KeyValuePair<string, object>> Fields(SetSmstemplateObject o)
+        private static List<KeyValuePair<string, object>> Fields(SetSmstemplateObject o)
         {
-            return new[]
-            {
-                Store.F("NOTE_TEXT", o.NoteText), Store.F("CLIENT_NUM", o.ClientNum), Store.F("SENDEE", o.Sendee), Store.F("CILIEN_NAME", o.CilienName),
-                Store.F("DSTATE", o.Dstate), Store.F("WRITE_CODE", o.WriteCode), Store.F("WRITE_UNIT", o.WriteUnit), Store.F("UPDATE_CODE", o.UpdateCode),
-                Store.F("UPDATE_UNIT", o.UpdateUnit), Store.F("OPERATE_NODE", o.OperateNode),
-            };
+            return Rows.Fields("NOTE_TEXT", o.NoteText, "CLIENT_NUM", o.ClientNum, "SENDEE", o.Sendee, "CILIEN_NAME", o.CilienName,
+                "DSTATE", o.Dstate, "WRITE_CODE", o.WriteCode, "WRITE_UNIT", o.WriteUnit, "UPDATE_CODE", o.UpdateCode,
+                "UPDATE_UNIT", o.UpdateUnit, "OPERATE_NODE", o.OperateNode);
         }
 
-        private static Conditions Filter(SetSmstemplateObject o)
+        private static Filter Filter(SetSmstemplateObject o)
         {
-            Conditions c = new Conditions().Add("SMS_ID", o.SmsId).Add("CLIENT_NUM", o.ClientNum).Add("CILIEN_NAME", o.CilienName)
-                .Add("OPERATE_NODE", o.OperateNode).Add("DSTATE", o.Dstate);
+            Filter c = new Filter().Eq("SMS_ID", o.SmsId).Eq("CLIENT_NUM", o.ClientNum).Eq("CILIEN_NAME", o.CilienName)
+                .Eq("OPERATE_NODE", o.OperateNode).Eq("DSTATE", o.Dstate);
             if (!string.IsNullOrEmpty(o.ClientNums))
             {
                 // The clients chosen, as a comma list of client numbers.
@@ -38,14 +35,14 @@ namespace Server
         /// </summary>
         public ResultPageSetSmstemplate SelectInFoPage(SetSmstemplateObject setsmstemplateobject)
         {
-            Conditions c = Filter(setsmstemplateobject);
+            Filter c = Filter(setsmstemplateobject);
             ResultPageSetSmstemplate result = new ResultPageSetSmstemplate();
-            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM SetSmstemplate" + c.Where, c.Array).Rows[0][0]);
-            string sql = "SELECT * FROM SetSmstemplate" + c.Where + " ORDER BY SMS_ID";
-            sql += setsmstemplateobject.pagecount > 0 ? Store.Page(setsmstemplateobject.page, setsmstemplateobject.pagecount)
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM SetSmstemplate" + c.Sql, c.Values).Rows[0][0]);
+            string sql = "SELECT * FROM SetSmstemplate" + c.Sql + " ORDER BY SMS_ID";
+            sql += setsmstemplateobject.pagecount > 0 ? Rows.Page(setsmstemplateobject)
                 : setsmstemplateobject.rowcount > 0 ? " LIMIT " + setsmstemplateobject.rowcount : "";
             result.DataSetData = new SetSmstemplate_DS();
-            Store.Copy(Database.Query(sql, c.Array), result.DataSetData.SetSmstemplate);
+            Rows.Copy(Database.Query(sql, c.Values), result.DataSetData.SetSmstemplate);
             return result;
         }
 
@@ -62,12 +59,12 @@ namespace Server
         /// </summary>
         public SetSmstemplateObject SelectOneSetSmstemplateInfo(SetSmstemplateObject sms)
         {
-            return One(new Conditions().Add("SMS_ID", sms.SmsId));
+            return One(new Filter().Eq("SMS_ID", sms.SmsId));
         }
 
-        private static SetSmstemplateObject One(Conditions c)
+        private static SetSmstemplateObject One(Filter c)
         {
-            DataTable table = Database.Query("SELECT * FROM SetSmstemplate" + c.Where + " ORDER BY SMS_ID LIMIT 1", c.Array);
+            DataTable table = Database.Query("SELECT * FROM SetSmstemplate" + c.Sql + " ORDER BY SMS_ID LIMIT 1", c.Values);
             SetSmstemplateObject o = new SetSmstemplateObject();
             if (table.Rows.Count == 0) return o;
             DataRow r = table.Rows[0];
@@ -95,7 +92,7 @@ namespace Server
         /// </summary>
         public int InsertSetSmstemplate(SetSmstemplateObject setDate)
         {
-            Store.Insert("SetSmstemplate", "SMS_ID", Fields(setDate).Concat(new[] { Store.F("WRITE_TIME", DateTime.Now) }));
+            Rows.InsertNext("SetSmstemplate", Fields(setDate).Concat(Rows.Fields("WRITE_TIME", DateTime.Now)).ToList(), "SMS_ID");
             return 0;
         }
 
@@ -104,7 +101,7 @@ namespace Server
         /// </summary>
         public int UpdateSetSmstemplate(SetSmstemplateObject setDate)
         {
-            return Store.Update("SetSmstemplate", "SMS_ID", setDate.SmsId, Fields(setDate).Concat(new[] { Store.F("UPDATE_TIME", DateTime.Now) })) == 1 ? 0 : 1;
+            return Rows.Update("SetSmstemplate", "SMS_ID", setDate.SmsId, Fields(setDate).Concat(Rows.Fields("UPDATE_TIME", DateTime.Now)).ToList()) == 1 ? 0 : 1;
         }
     }
 }

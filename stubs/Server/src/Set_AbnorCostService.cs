@@ -1,6 +1,7 @@
 // Stand-in for the application server: the unusual costs of waybills (table Set_AbnorCost).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Common.DataContract.Exp;
 using Common.OperaContract.EXP;
 
@@ -8,16 +9,13 @@ namespace Server
 {
     public class Set_AbnorCostService : ISet_AbnorCost
     {
-        private static IEnumerable<KeyValuePair<string, object>> Fields(D_Set_AbnorCostObject o)
+        private static List<KeyValuePair<string, object>> Fields(D_Set_AbnorCostObject o)
         {
-            return new[]
-            {
-                Store.F("SEND_TIME", o.SendTime), Store.F("CUSTOMER_NAME", o.CustomerName), Store.F("WORK_CODE", o.WorkCode), Store.F("GOOD_NUM", o.GoodNum),
-                Store.F("COST_NOTE", o.CostNote), Store.F("COST", o.Cost), Store.F("APPLY_PERSON", o.ApplyPerson), Store.F("APPLY_TIME", o.ApplyTime),
-                Store.F("DUTY_UNIT", o.DutyUnit), Store.F("SP_PERSON", o.SpPerson), Store.F("COST_TYPE", o.CostType), Store.F("SP_TIME", o.SpTime),
-                Store.F("SP_NOTE", o.SpNote), Store.F("CW_NOTE", o.CwNote), Store.F("STATE", o.State), Store.F("OPERATE_COMPANY_ID", o.OperateCompanyID),
-                Store.F("OPERATE_USER_ID", o.OperateUserID), Store.F("OPERATE_USER_NAME", o.OperateUserName),
-            };
+            return Rows.Fields("SEND_TIME", o.SendTime, "CUSTOMER_NAME", o.CustomerName, "WORK_CODE", o.WorkCode, "GOOD_NUM", o.GoodNum,
+                "COST_NOTE", o.CostNote, "COST", o.Cost, "APPLY_PERSON", o.ApplyPerson, "APPLY_TIME", o.ApplyTime,
+                "DUTY_UNIT", o.DutyUnit, "SP_PERSON", o.SpPerson, "COST_TYPE", o.CostType, "SP_TIME", o.SpTime,
+                "SP_NOTE", o.SpNote, "CW_NOTE", o.CwNote, "STATE", o.State, "OPERATE_COMPANY_ID", o.OperateCompanyID,
+                "OPERATE_USER_ID", o.OperateUserID, "OPERATE_USER_NAME", o.OperateUserName);
         }
 
         /// <summary>
@@ -26,7 +24,7 @@ namespace Server
         public int InsertSet_AbnorCost(List<D_Set_AbnorCostObject> wayBill)
         {
             foreach (D_Set_AbnorCostObject o in wayBill)
-                Store.Insert("Set_AbnorCost", "ID", new List<KeyValuePair<string, object>>(Fields(o)) { Store.F("OPERATE_TIME", DateTime.Now) });
+                Rows.InsertNext("Set_AbnorCost", Fields(o).Concat(Rows.Fields("OPERATE_TIME", DateTime.Now)).ToList(), "ID");
             return 0;
         }
 
@@ -37,7 +35,7 @@ namespace Server
         {
             int result = 0;
             foreach (D_Set_AbnorCostObject o in wayBill)
-                if (Store.Update("Set_AbnorCost", "ID", o.ID, Fields(o)) != 1) result = 1;
+                if (Rows.Update("Set_AbnorCost", "ID", o.ID, Fields(o)) != 1) result = 1;
             return result;
         }
     }
