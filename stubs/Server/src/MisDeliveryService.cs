@@ -17,7 +17,7 @@ namespace Server
         {
             misDeliveryObj.rowcount = (int)(misDeliveryObj.Rowcount ?? 0);
             int count;
-            return ObjectTable.ToList<MisDeliveryObject>(ObjectTable.Select("MIS_Delivery", misDeliveryObj, null, "WRITETIME", misDeliveryObj.WritetimeStart, misDeliveryObj.WritetimeEnd, "WRITETIME DESC, ID DESC", out count, Skip));
+            return Rows.ObjectsByKey<MisDeliveryObject>(Rows.Select("MIS_Delivery", Rows.Match(misDeliveryObj, "MIS_Delivery", Skip).Between("WRITETIME", misDeliveryObj.WritetimeStart ?? misDeliveryObj.Time1, misDeliveryObj.WritetimeEnd ?? misDeliveryObj.Time2), "WRITETIME DESC, ID DESC", misDeliveryObj, out count));
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace Server
         {
             foreach (MisDeliveryObject slip in delMisDeliveryObjList)
             {
-                ObjectTable.Save("MIS_Delivery", "ID", slip, Skip);
+                Rows.Save("MIS_Delivery", "ID", slip, Skip);
             }
             return 1;
         }

@@ -21,7 +21,7 @@ namespace Server
                 + " FROM MisWorkcodeinfo w LEFT JOIN ClientInfo c ON c.CLIENT_NUM = w.CLIENT_NUM" + terms.Sql + " ORDER BY w.RECEIVE_TIME, w.WORK_ID"
                 + Rows.Page(misNogoodsbillobject);
             var result = new ResultPageMisNoGoodsBill { DataSetData = new MIS_NOGOODSBILL_DS() };
-            ObjectTable.Copy(Database.Query(sql, terms.Values), result.DataSetData.MisNoGoodsBill);
+            Rows.Copy(Database.Query(sql, terms.Values), result.DataSetData.MisNoGoodsBill);
             result.RowCount = result.DataSetData.MisNoGoodsBill.Rows.Count;
             return result;
         }
@@ -32,7 +32,7 @@ namespace Server
         public ResultPageMisNoGoodsBill SearchLineInfo()
         {
             var result = new ResultPageMisNoGoodsBill { DataSetData = new MIS_NOGOODSBILL_DS() };
-            ObjectTable.Copy(Database.Query("SELECT CLIENT_NAME AS CILIEN_NAME, SHORT_NAME AS ABBREVIATION FROM ClientInfo ORDER BY ID"), result.DataSetData.Line);
+            Rows.Copy(Database.Query("SELECT CLIENT_NAME AS CILIEN_NAME, SHORT_NAME AS ABBREVIATION FROM ClientInfo ORDER BY ID"), result.DataSetData.Line);
             return result;
         }
     }

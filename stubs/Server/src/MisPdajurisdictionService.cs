@@ -27,7 +27,7 @@ namespace Server
                 + " FROM PUB_EMPLOYEE e LEFT JOIN MisPdajurisdiction j ON j.USERID = e.EMPLOYEECODE" + terms.Sql + " ORDER BY e.EMPLOYEECODE"
                 + Rows.Page(o);
             var result = new ResultPageMisPdajurisdiction { DataSetData = new MisPdajurisdiction_DS() };
-            ObjectTable.Copy(Database.Query(sql, terms.Values), result.DataSetData.MisPdajurisdiction);
+            Rows.Copy(Database.Query(sql, terms.Values), result.DataSetData.MisPdajurisdiction);
             result.RowCount = result.DataSetData.MisPdajurisdiction.Rows.Count;
             return result;
         }
@@ -44,7 +44,7 @@ namespace Server
         {
             o.Id = null;
             o.WriteTime = DateTime.Now;
-            ObjectTable.Save("MisPdajurisdiction", "ID", o);
+            Rows.Save("MisPdajurisdiction", "ID", o);
             return 0;
         }
 

@@ -17,7 +17,7 @@ namespace Server
         {
             misPickUpObj.rowcount = (int)(misPickUpObj.Rowcount ?? 0);
             int count;
-            return ObjectTable.ToList<MisPickupObject>(ObjectTable.Select("MIS_PickUp", misPickUpObj, null, "WRITETIME", misPickUpObj.WritetimeStart, misPickUpObj.WritetimeEnd, "WRITETIME DESC, ID DESC", out count, Skip));
+            return Rows.ObjectsByKey<MisPickupObject>(Rows.Select("MIS_PickUp", Rows.Match(misPickUpObj, "MIS_PickUp", Skip).Between("WRITETIME", misPickUpObj.WritetimeStart ?? misPickUpObj.Time1, misPickUpObj.WritetimeEnd ?? misPickUpObj.Time2), "WRITETIME DESC, ID DESC", misPickUpObj, out count));
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace Server
         {
             foreach (MisPickupObject slip in delMisPickUpObjList)
             {
-                ObjectTable.Save("MIS_PickUp", "ID", slip, Skip);
+                Rows.Save("MIS_PickUp", "ID", slip, Skip);
             }
             return 1;
         }

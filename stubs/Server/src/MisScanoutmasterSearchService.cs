@@ -18,31 +18,21 @@ namespace Server
         /// The manifests' conditions besides their members set: the sending and receiving units
         /// of StrWriteUnit/StrReceiveUnit, and WorkCode (a list of quoted waybill codes, 'a','b') on board.
         /// </summary>
-        private static ObjectTable.Condition Conditions(MisScanoutmasterObject o)
+        private static Filter Conditions(MisScanoutmasterObject o)
         {
-            List<ObjectTable.Condition> all = new List<ObjectTable.Condition>();
-            if (!string.IsNullOrEmpty(o.StrWriteUnit)) all.Add(ObjectTable.In("WRITE_UNIT", o.StrWriteUnit));
-            if (!string.IsNullOrEmpty(o.StrReceiveUnit)) all.Add(ObjectTable.In("RECEIVE_UNIT", o.StrReceiveUnit));
+            Filter filter = Rows.Match(o, "MisScanoutmaster", MasterSkip).In("WRITE_UNIT", o.StrWriteUnit).In("RECEIVE_UNIT", o.StrReceiveUnit);
             if (!string.IsNullOrEmpty(o.WorkCode))
             {
                 object[] codes = o.WorkCode.Split(',').Select(c => (object)c.Trim().Trim('\'').Replace("''", "'")).ToArray();
-                all.Add(new ObjectTable.Condition("SOM_ID IN (SELECT SOM_ID FROM MisScanoutlist WHERE WORKCODE IN (" + string.Join(", ", codes.Select((c, i) => "{" + i + "}")) + "))", codes));
+                filter.Add("SOM_ID IN (SELECT SOM_ID FROM MisScanoutlist WHERE WORKCODE IN (" + string.Join(", ", codes.Select((c, i) => "{" + i + "}")) + "))", codes);
             }
-            if (all.Count == 0) return null;
-            string sql = "";
-            List<object> values = new List<object>();
-            foreach (ObjectTable.Condition c in all)
-            {
-                sql += (sql == "" ? "" : " AND ") + string.Format(c.Sql, Enumerable.Range(values.Count, c.Values.Length).Select(i => (object)("{" + i + "}")).ToArray());
-                values.AddRange(c.Values);
-            }
-            return new ObjectTable.Condition(sql, values.ToArray());
+            return filter.Between("WRITE_TIME", o.WriteTimeStart ?? o.Time1, o.WriteTimeEnd ?? o.Time2);
         }
 
         private static DataTable Masters(MisScanoutmasterObject o)
         {
             int count;
-            return ObjectTable.Select("MisScanoutmaster", o, Conditions(o), "WRITE_TIME", o.WriteTimeStart, o.WriteTimeEnd, "WRITE_TIME DESC, SOM_ID DESC", out count, MasterSkip);
+            return Rows.Select("MisScanoutmaster", Conditions(o), "WRITE_TIME DESC, SOM_ID DESC", o, out count);
         }
 
         /// <summary>
@@ -61,7 +51,7 @@ namespace Server
                 sql += " AND WORKCODE IN (" + string.Join(", ", codes.Select((c, i) => "@p" + (values.Count + i))) + ")";
                 values.AddRange(codes);
             }
-            ObjectTable.Copy(Database.Query(sql + " ORDER BY SOM_ID, SOL_ID", values.ToArray()), ds.MisScanoutlist);
+            Rows.Copy(Database.Query(sql + " ORDER BY SOM_ID, SOL_ID", values.ToArray()), ds.MisScanoutlist);
             return ds;
         }
 
@@ -85,9 +75,9 @@ namespace Server
         public ResultPageSetRoute SearchRouteName(SetRouteObject setRouteOBJ)
         {
             int count;
-            DataTable rows = ObjectTable.Select("SetRoute", setRouteOBJ, null, null, null, null, "SR_ID", out count, "AbbreviationStr", "IstFlag");
+            DataTable rows = Rows.Select("SetRoute", Rows.Match(setRouteOBJ, "SetRoute", "AbbreviationStr", "IstFlag"), "SR_ID", setRouteOBJ, out count);
             ResultPageSetRoute result = new ResultPageSetRoute { RowCount = count, DataSetData = new SetRoute_DS() };
-            ObjectTable.Copy(rows, result.DataSetData.SetRoute);
+            Rows.Copy(rows, result.DataSetData.SetRoute);
             return result;
         }
 

@@ -12,23 +12,15 @@ namespace Server
 {
     public class MisSignScanService : IMisSignScan
     {
-        private static readonly ObjectTable.Condition NotSigned = new ObjectTable.Condition("IFNULL(IS_SIGN, '0') <> '1'");
-
-        private static ResultPageMisSignScan Result(MisSignScanObject o, ObjectTable.Condition condition, params string[] skip)
+        private static ResultPageMisSignScan Result(MisSignScanObject o, Filter filter)
         {
             int count;
-            DataTable rows = ObjectTable.Select("SignScanInfo", o, condition, null, null, null, "SCAN_TIME, SL_ID", out count, skip);
+            DataTable rows = Rows.Select("SignScanInfo", filter, "SCAN_TIME, SL_ID", o, out count);
             ResultPageMisSignScan result = new ResultPageMisSignScan();
             result.RowCount = count;
             result.DataSetData = new MIS_SignScan_DS();
-            ObjectTable.Copy(rows, result.DataSetData.SignScanInfo);
+            Rows.Copy(rows, result.DataSetData.SignScanInfo);
             return result;
-        }
-
-        private static ObjectTable.Condition And(ObjectTable.Condition a, ObjectTable.Condition b)
-        {
-            return new ObjectTable.Condition("(" + a.Sql + ") AND (" + string.Format(b.Sql, Enumerable.Range(a.Values.Length, b.Values.Length).Select(i => (object)("{" + i + "}")).ToArray()) + ")",
-                a.Values.Concat(b.Values).ToArray());
         }
 
         /// <summary>
@@ -36,7 +28,7 @@ namespace Server
         /// </summary>
         public ResultPageMisSignScan SelectInFoPage(MisSignScanObject misSignScanObject)
         {
-            return Result(misSignScanObject, NotSigned);
+            return Result(misSignScanObject, Rows.Match(misSignScanObject, "SignScanInfo").Add("IFNULL(IS_SIGN, '0') <> '1'"));
         }
 
         /// <summary>
@@ -44,7 +36,7 @@ namespace Server
         /// </summary>
         public ResultPageMisSignScan SelectInFoPageByCode(MisSignScanObject misSignScanObject)
         {
-            return Result(misSignScanObject, And(NotSigned, ObjectTable.In("DELIVER_UNIT", misSignScanObject.DeliverUnitStr)), "DeliverUnitStr");
+            return Result(misSignScanObject, Rows.Match(misSignScanObject, "SignScanInfo", "DeliverUnitStr").Add("IFNULL(IS_SIGN, '0') <> '1'").In("DELIVER_UNIT", misSignScanObject.DeliverUnitStr));
         }
 
         /// <summary>
@@ -84,7 +76,7 @@ namespace Server
                 sign.IsSign = "1";
                 sign.WriteUnit = sign.WriteUnit ?? companyID;
                 sign.WriteTime = sign.WriteTime ?? DateTime.Now;
-                ObjectTable.Save("SignScanInfo", "SL_ID", sign);
+                Rows.Save("SignScanInfo", "SL_ID", sign);
             }
             return string.Join(",", signedBefore);
         }

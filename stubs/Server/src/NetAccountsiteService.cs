@@ -21,8 +21,7 @@ namespace Server
         internal static DataTable Select(NetAccountsiteObject o)
         {
             int count;
-            DataTable rows = ObjectTable.Select("NetAccountsite", o, string.IsNullOrEmpty(o.InterUnitStr) ? null : ObjectTable.In("INTER_UNIT", o.InterUnitStr),
-                null, null, null, "AS_ID", out count, Skip);
+            DataTable rows = Rows.Select("NetAccountsite", Rows.Match(o, "NetAccountsite", Skip).In("INTER_UNIT", o.InterUnitStr), "AS_ID", o, out count);
             foreach (DataRow row in rows.Rows) row["ID"] = row["INTER_UNIT"];
             return rows;
         }
@@ -44,7 +43,7 @@ namespace Server
             netAccountsite.AsId = null;
             netAccountsite.Updatecount = netAccountsite.Updatecount ?? 1;
             netAccountsite.WriteTime = DateTime.Now;
-            netAccountsite.AsId = ObjectTable.Save("NetAccountsite", "AS_ID", netAccountsite, Skip);
+            netAccountsite.AsId = Rows.Save("NetAccountsite", "AS_ID", netAccountsite, Skip);
             Trace(netAccountsite);
             return 0;
         }
@@ -56,7 +55,7 @@ namespace Server
 
         public List<NetAccountsiteObject> SelectInFoList(NetAccountsiteObject netAccountsiteObject)
         {
-            return ObjectTable.ToList<NetAccountsiteObject>(Select(netAccountsiteObject));
+            return Rows.ObjectsByKey<NetAccountsiteObject>(Select(netAccountsiteObject));
         }
 
         /// <summary>
@@ -80,7 +79,7 @@ namespace Server
         internal static NetAccountsite_DS Result(DataTable rows)
         {
             NetAccountsite_DS ds = new NetAccountsite_DS();
-            ObjectTable.Copy(rows, ds.NetAccountsite);
+            Rows.Copy(rows, ds.NetAccountsite);
             return ds;
         }
 
@@ -114,7 +113,7 @@ namespace Server
                 return 2;
             netAccountsite.Updatecount = count + 1;
             netAccountsite.UpdateTime = DateTime.Now;
-            ObjectTable.Save("NetAccountsite", "AS_ID", netAccountsite, Skip);
+            Rows.Save("NetAccountsite", "AS_ID", netAccountsite, Skip);
             Trace(netAccountsite);
             return 0;
         }
@@ -126,7 +125,7 @@ namespace Server
         {
             if (netAccountsite.AsId == null) return 1;
             netAccountsite.UpdateTime = DateTime.Now;
-            ObjectTable.Save("NetAccountsite", "AS_ID", netAccountsite, Skip);
+            Rows.Save("NetAccountsite", "AS_ID", netAccountsite, Skip);
             return 0;
         }
 
@@ -137,7 +136,7 @@ namespace Server
             trace.AstId = null;
             trace.AsId = account.AsId;
             trace.WriteTime = DateTime.Now;
-            ObjectTable.Save("NetAccountsitetrace", "AST_ID", trace, NetAccountsitetraceService.Skip);
+            Rows.Save("NetAccountsitetrace", "AST_ID", trace, NetAccountsitetraceService.Skip);
         }
     }
 }

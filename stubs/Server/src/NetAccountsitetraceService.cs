@@ -16,16 +16,16 @@ namespace Server
         /// <summary>
         /// A condition that the change is of an account of one of the sites of the comma-separated list.
         /// </summary>
-        private static ObjectTable.Condition Sites(string units)
+        private static Filter Sites(Filter filter, string units)
         {
-            ObjectTable.Condition sites = ObjectTable.In("INTER_UNIT", units);
-            return new ObjectTable.Condition("AS_ID IN (SELECT AS_ID FROM NetAccountsite WHERE " + sites.Sql + ")", sites.Values);
+            object[] sites = new Filter().In("INTER_UNIT", units).Values;
+            return sites.Length == 0 ? filter : filter.Add("AS_ID IN (SELECT AS_ID FROM NetAccountsite WHERE INTER_UNIT IN (" + string.Join(", ", sites.Select((s, i) => "{" + i + "}")) + "))", sites);
         }
 
         private static DataTable Select(NetAccountsitetraceObject o, out int count)
         {
-            DataTable rows = ObjectTable.Select("NetAccountsitetrace", o, string.IsNullOrEmpty(o.UnitStr) ? null : Sites(o.UnitStr),
-                "WRITE_TIME", null, null, "WRITE_TIME DESC, AST_ID DESC", out count, Skip);
+            DataTable rows = Rows.Select("NetAccountsitetrace", Sites(Rows.Match(o, "NetAccountsitetrace", Skip), o.UnitStr).Between("WRITE_TIME", o.Time1, o.Time2),
+                "WRITE_TIME DESC, AST_ID DESC", o, out count);
             foreach (DataRow row in rows.Rows)
             {
                 row["ID"] = row["AST_ID"];
@@ -41,7 +41,7 @@ namespace Server
         {
             if (traceObj.AsId == null) return 1;
             traceObj.WriteTime = traceObj.WriteTime ?? DateTime.Now;
-            traceObj.AstId = ObjectTable.Save("NetAccountsitetrace", "AST_ID", traceObj, Skip);
+            traceObj.AstId = Rows.Save("NetAccountsitetrace", "AST_ID", traceObj, Skip);
             return 0;
         }
 
@@ -65,14 +65,14 @@ namespace Server
             int count;
             DataTable rows = Select(netAccountsitetrace, out count);
             ResultPageNetAccountsitetrace result = new ResultPageNetAccountsitetrace { RowCount = count, DataSetData = new NetAccountsitetrace_DS() };
-            ObjectTable.Copy(rows, result.DataSetData.NetAccountsitetrace);
+            Rows.Copy(rows, result.DataSetData.NetAccountsitetrace);
             return result;
         }
 
         public NetAccountsitetraceObject SelectOneNetAccountsitetraceInfo(NetAccountsitetraceObject netAccountsitetraceObject)
         {
             int count;
-            return ObjectTable.ToList<NetAccountsitetraceObject>(Select(netAccountsitetraceObject, out count)).FirstOrDefault() ?? new NetAccountsitetraceObject();
+            return Rows.ObjectsByKey<NetAccountsitetraceObject>(Select(netAccountsitetraceObject, out count)).FirstOrDefault() ?? new NetAccountsitetraceObject();
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Server
             if (traceObj.AstId == null || Database.Query("SELECT AST_ID FROM NetAccountsitetrace WHERE AST_ID = @p0", traceObj.AstId).Rows.Count == 0)
                 return 1;
             traceObj.PayState = paySuccess ? 1 : 0;
-            ObjectTable.Save("NetAccountsitetrace", "AST_ID", traceObj, Skip);
+            Rows.Save("NetAccountsitetrace", "AST_ID", traceObj, Skip);
             if (paySuccess)
                 Database.Execute("UPDATE NetAccountsite SET BALANCES = IFNULL(BALANCES, 0) + @p0 WHERE AS_ID = @p1", traceObj.Balances ?? 0, traceObj.AsId);
             return 0;

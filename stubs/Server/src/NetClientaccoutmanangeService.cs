@@ -13,9 +13,9 @@ namespace Server
         public ResultPageNetClientaccoutmanange SelectInFoPage(NetClientaccoutmanangeObject netClientaccoutmanangeObject)
         {
             int count;
-            var rows = ObjectTable.Select("NetClientaccoutmanange", netClientaccoutmanangeObject, null, "WRITE_TIME", null, null, "ID", out count);
+            var rows = Rows.Select("NetClientaccoutmanange", Rows.Match(netClientaccoutmanangeObject, "NetClientaccoutmanange").Between("WRITE_TIME", netClientaccoutmanangeObject.Time1, netClientaccoutmanangeObject.Time2), "ID", netClientaccoutmanangeObject, out count);
             var result = new ResultPageNetClientaccoutmanange { RowCount = count, DataSetData = new NetClientaccoutmanange_DS() };
-            ObjectTable.Copy(rows, result.DataSetData.NetClientaccoutmanange);
+            Rows.Copy(rows, result.DataSetData.NetClientaccoutmanange);
             return result;
         }
 
@@ -26,7 +26,7 @@ namespace Server
         {
             foreach (var o in insertList.Concat(updateList))
             {
-                ObjectTable.Save("NetClientaccoutmanange", "ID", o);
+                Rows.Save("NetClientaccoutmanange", "ID", o);
             }
             return 0;
         }

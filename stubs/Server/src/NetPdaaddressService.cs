@@ -15,7 +15,7 @@ namespace Server
         public int InsertNetPdaaddress(NetPdaaddressObject netPdaaddressObject)
         {
             netPdaaddressObject.Id = null;
-            ObjectTable.Save("NetPdaaddress", "ID", netPdaaddressObject, Skip);
+            Rows.Save("NetPdaaddress", "ID", netPdaaddressObject, Skip);
             return 0;
         }
 
@@ -24,7 +24,8 @@ namespace Server
         /// </summary>
         public NetPdaaddressObject SelectOneNetPdaaddressInfo(NetPdaaddressObject netPdaaddress)
         {
-            return ObjectTable.ToList<NetPdaaddressObject>(ObjectTable.Select("NetPdaaddress", netPdaaddress, null, "ID", Skip)).FirstOrDefault()
+            int count;
+            return Rows.ObjectsByKey<NetPdaaddressObject>(Rows.Select("NetPdaaddress", Rows.Match(netPdaaddress, "NetPdaaddress", Skip), "ID", netPdaaddress, out count)).FirstOrDefault()
                 ?? new NetPdaaddressObject();
         }
 
@@ -34,7 +35,7 @@ namespace Server
         public int UpdateNetPdaaddress(NetPdaaddressObject netPdaaddressObject)
         {
             if (netPdaaddressObject.Id == null) return 1;
-            ObjectTable.Save("NetPdaaddress", "ID", netPdaaddressObject, Skip);
+            Rows.Save("NetPdaaddress", "ID", netPdaaddressObject, Skip);
             return 0;
         }
     }

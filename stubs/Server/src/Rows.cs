@@ -292,5 +292,46 @@ namespace Server
             return columns.FirstOrDefault(c => string.Equals(c, member, StringComparison.OrdinalIgnoreCase))
                 ?? columns.FirstOrDefault(c => key(c) == key(member));
         }
+
+        /// <summary>
+        /// FieldsIn of the table, less the columns of the members in skip.
+        /// </summary>
+        private static List<KeyValuePair<string, object>> FieldsOfMembers(object o, string table, string[] skip)
+        {
+            DataTable columns = Database.Query("SELECT * FROM \"" + table + "\" LIMIT 0");
+            return FieldsIn(o, columns, columns.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => skip.Any(m => Key(m) == Key(c))).ToArray());
+        }
+
+        /// <summary>
+        /// "column = value" for each of the object's set members (see FieldsIn) that the table has, less the members in skip.
+        /// </summary>
+        public static Filter Match(object o, string table, params string[] skip)
+        {
+            var filter = new Filter();
+            foreach (var f in FieldsOfMembers(o, table, skip)) filter.Eq(f.Key, f.Value);
+            return filter;
+        }
+
+        /// <summary>
+        /// The rows of the table the filter keeps, in order: a page (see Page), else at most rowcount rows when set; count gets all the rows kept.
+        /// </summary>
+        public static DataTable Select(string table, Filter filter, string orderBy, D_ObjectBase paging, out int count)
+        {
+            count = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM \"" + table + "\"" + filter.Sql, filter.Values).Rows[0][0]);
+            return Database.Query("SELECT * FROM \"" + table + "\"" + filter.Sql + (orderBy == null ? "" : " ORDER BY " + orderBy)
+                + (paging == null ? "" : paging.pagecount > 0 ? Page(paging) : paging.rowcount > 0 ? " LIMIT " + paging.rowcount : ""), filter.Values);
+        }
+
+        /// <summary>
+        /// Saves the object's set members (see FieldsIn; members in skip left out): with no key a new row (see InsertNext), else to the row of its key; returns the key.
+        /// </summary>
+        public static long Save(string table, string keyColumn, object o, params string[] skip)
+        {
+            var fields = FieldsOfMembers(o, table, skip);
+            var key = fields.FirstOrDefault(f => string.Equals(f.Key, keyColumn, StringComparison.OrdinalIgnoreCase));
+            if (key.Key == null) return InsertNext(table, fields, keyColumn);
+            Update(table, keyColumn, key.Value, fields);
+            return Convert.ToInt64(key.Value);
+        }
     }
 }

@@ -16,7 +16,7 @@ namespace Server
                 .Eq("UNITA", mySetSignunitOptFind.Unita)
                 .Eq("UNITB", mySetSignunitOptFind.Unitb)
                 .Eq("DSTATE", mySetSignunitOptFind.Dstate);
-            return ObjectTable.ToList<SetSignunitObject>(Database.Query("SELECT * FROM SetSignunit" + terms.Sql + " ORDER BY ID", terms.Values));
+            return Rows.ObjectsByKey<SetSignunitObject>(Database.Query("SELECT * FROM SetSignunit" + terms.Sql + " ORDER BY ID", terms.Values));
         }
 
         /// <summary>
@@ -30,14 +30,14 @@ namespace Server
         public int InsertSetSignunit(SetSignunitObject om)
         {
             om.Id = null;
-            ObjectTable.Save("SetSignunit", "ID", om);
+            Rows.Save("SetSignunit", "ID", om);
             return 0;
         }
 
         public int UpdateSetSignunit(SetSignunitObject om)
         {
             om.Dstatetime = System.DateTime.Now;
-            ObjectTable.Save("SetSignunit", "ID", om);
+            Rows.Save("SetSignunit", "ID", om);
             return 0;
         }
     }

@@ -13,7 +13,8 @@ namespace Server
         /// </summary>
         public SetSystemlogicObject SelectOneSetSystemlogicInfo(SetSystemlogicObject setSystemlogicObject)
         {
-            return ObjectTable.ToList<SetSystemlogicObject>(ObjectTable.Select("SetSystemlogic", setSystemlogicObject, null, "Id", "Arrivedefaultloaddays")).FirstOrDefault()
+            int count;
+            return Rows.ObjectsByKey<SetSystemlogicObject>(Rows.Select("SetSystemlogic", Rows.Match(setSystemlogicObject, "SetSystemlogic", "Arrivedefaultloaddays"), "Id", setSystemlogicObject, out count)).FirstOrDefault()
                 ?? new SetSystemlogicObject();
         }
 
@@ -22,7 +23,7 @@ namespace Server
         /// </summary>
         public int UpdateSetSystemlogic(SetSystemlogicObject sysObj)
         {
-            ObjectTable.Save("SetSystemlogic", "Id", sysObj);
+            Rows.Save("SetSystemlogic", "Id", sysObj);
             return 0;
         }
     }
