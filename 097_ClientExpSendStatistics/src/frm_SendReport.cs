@@ -1,11 +1,8 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
-using Client.Pub.WinFormsUI.Docking;
-using Client.Pub.WinFormsUI.Controls;
+using Client.Exp.ShareClass;
 
 namespace Client.Exp.SendStatistics
 {
@@ -14,17 +11,15 @@ namespace Client.Exp.SendStatistics
     /// ShouldSendSum, SendSum, SendRate as "75.00%") and ReportType ("1" the rates, else the counts)
     /// before it loads.
     /// </summary>
-    public class frm_SendReport : BaseForm
+    public class frm_SendReport : frm_ChartReport
     {
-        private System.ComponentModel.IContainer components = null;
-        private ChartControl chartControl1;
-        private XButton btnImport;
-
         public DataTable dt = new DataTable();
         public String ReportType;
         public frm_SendReport()
         {
-            InitializeComponent();
+            this.Name = "frm_SendReport";
+            this.Text = "派件率值统计报表";
+            this.Load += new EventHandler(this.frm_SendReport_Load);
         }
 
         private void frm_SendReport_Load(object sender, EventArgs e)
@@ -55,70 +50,6 @@ namespace Client.Exp.SendStatistics
                 chartControl1.Series.Add(series1);
                 chartControl1.Series.Add(series2);
             }
-        }
-
-        private void btnImport_Click(object sender, EventArgs e)
-        {
-            SaveFileDialog save = new SaveFileDialog();
-            save.Filter = "Image files(*.jpeg,*.gif)|*.jpeg;*.gif";
-            save.RestoreDirectory = true;
-            save.Title = "保存为image文件";
-            if (save.ShowDialog() == DialogResult.OK)
-            {
-                chartControl1.ExportToImage(save.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
-            }
-        }
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            XYDiagram xyDiagram1 = new XYDiagram();
-            this.chartControl1 = new ChartControl();
-            this.btnImport = new XButton();
-            ((ISupportInitialize)(this.chartControl1)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // chartControl1
-            // 
-            this.chartControl1.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom)
-            | AnchorStyles.Left)
-            | AnchorStyles.Right)));
-            this.chartControl1.Diagram = xyDiagram1;
-            this.chartControl1.Location = new Point(0, 0);
-            this.chartControl1.Name = "chartControl1";
-            this.chartControl1.Size = new Size(784, 511);
-            this.chartControl1.TabIndex = 0;
-            // 
-            // btnImport
-            // 
-            this.btnImport.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-            this.btnImport.Location = new Point(685, 521);
-            this.btnImport.Name = "btnImport";
-            this.btnImport.Size = new Size(87, 29);
-            this.btnImport.TabIndex = 1;
-            this.btnImport.Text = "导出(&E)";
-            this.btnImport.UseVisualStyleBackColor = true;
-            this.btnImport.Click += new EventHandler(this.btnImport_Click);
-            // 
-            // frm_SendReport
-            // 
-            this.AutoScaleDimensions = new SizeF(6F, 12F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(784, 562);
-            this.Controls.Add(this.btnImport);
-            this.Controls.Add(this.chartControl1);
-            this.Name = "frm_SendReport";
-            this.Text = "派件率值统计报表";
-            this.Load += new EventHandler(this.frm_SendReport_Load);
-            ((ISupportInitialize)(this.chartControl1)).EndInit();
-            this.ResumeLayout(false);
         }
     }
 }
