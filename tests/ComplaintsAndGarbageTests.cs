@@ -40,6 +40,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AWaybillClearedAwayIsLogged()
+        {
+            using (MainForm main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(Client.Exp.GarbageClear.frm_GarbageClear));
+                CarrierInfoManagementTests.Find<Control>(form, "txtWorkCodes").Text = "037000001";
+                CarrierInfoManagementTests.Call(form, "btnSearch_Click", null, EventArgs.Empty);
+                AbnormalTypeTests.Answer(DialogResult.Yes, DialogResult.Yes, DialogResult.Yes, DialogResult.OK);
+                JobForm.Click(form, "btnDelete");
+                Assert.Equal(0, Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORK_ID = 3701").Rows.Count);
+                Assert.Equal("运单【037000001】执行垃圾清理", Server.Database.Query("SELECT Remark FROM MisUpdatelog WHERE WorkId = 3701").Rows[0][0]);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AComplaintNeedsAKnownWaybillAndIsSaved()
         {
             using (LoginForm login = StartTests.Login("1000", "admin")) { }

@@ -150,10 +150,10 @@ INSERT INTO MisOperationstatus (OS_ID, WORK_ID, workcode, OPERATION_NAME, OPERAT
 INSERT INTO CrmBasic (CLIENT_NUM, CLIENT_NAME, SHORT_NAME, BELONG_UNIT, ADDRESS, CONTACTS, MOBILE, PHONE, DSTATE, WRITE_CODE, WRITE_UNIT, WRITE_TIME) VALUES (10001, '丁贸易公司', '丁贸易', 1, '上海市徐汇区三号路', '丁一', '13800010001', '021-10001', '0', 1000, 1, '2026-01-07 09:00:00');
 INSERT INTO Set_CustomerPrice (ID, CustomerID, CustomerName, Origin, destin, Pricetype, MinPrice, SubStart, SubEnd, SubPrice, Effectivedate, State, Note, OperateTime) VALUES (1, 10001, '丁贸易公司', '上海', '北京', '0', 10, 0, 10, 2, 2, 0, '', '2026-01-07 09:00:00');
 INSERT INTO Set_CustomerPrice (ID, CustomerID, CustomerName, Origin, destin, Pricetype, MinPrice, SubStart, SubEnd, SubPrice, Effectivedate, State, Note, OperateTime) VALUES (2, 10001, '丁贸易公司', '上海', '北京', '0', 10, 10, 100, 1.5, 2, 0, '', '2026-01-07 09:00:00');
-INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1001, '运单号', 'WORKCODE', 'string', '20', '0', '0', '0');
-INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1002, '收件人', 'GET_PERSON', 'string', '50', '0', '0', '0');
-INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1003, '收件地址', 'GET_ADDRESS', 'string', '200', '0', '0', '0');
-INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1004, '重量', 'GOODS_WEIGHT', 'decimal', '10', '1', '2', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1001, '运单号', 'Workcode', 'NVARCHAR2', '20', '0', '0', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1002, '收件人', 'GetPerson', 'NVARCHAR2', '50', '0', '0', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1003, '收件地址', 'GetAddress', 'NVARCHAR2', '200', '0', '0', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (1004, '重量', 'GoodsWeight', 'NUMBER', '10', '1', '2', '0');
 
 -- part 043: a send list from Beijing to the head office whose waybill the head office has not scanned in.
 INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, RECEIVE_UNIT, WRITE_UNIT, WRITE_CODE, WRITE_TIME, TOTAL_NUM, DSTATE) VALUES (430001, 'CL0430001', 1, 3, '3101', '2026-01-06 12:00:00', 1, '0');
@@ -416,3 +416,30 @@ INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, RECEIVE_UNIT, WRI
 -- part 018: the manifest the two parcels of part 125 left on.
 INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, TOTAL_HAV, TRANSPORTTYPE, WRITE_TIME, DSTATE) VALUES (180001, 'FJ180001', 1, 1000, 2, 2, 2, 0, '2026-01-06 06:00:00', '0');
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (10181, '班车属性', '全部', -1, 0, 0);
+
+-- part 026: the standard template's customer columns, the numbers the head office may hand out, its account, how waybills are made.
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2601, '客户编号', 'ClientNum', 'NUMBER', '10', '1', '0', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2602, '客户名称', 'CilienName', 'NVARCHAR2', '50', '1', '0', '0');
+INSERT INTO MisWaybillcode (WB_ID, UNIT, WORKCODE, DSTATE) VALUES (260001, 1, '026000000001', '0');
+INSERT INTO MisWaybillcode (WB_ID, UNIT, WORKCODE, DSTATE) VALUES (260002, 1, '026000000002', '0');
+INSERT INTO NetAccountsite (AS_ID, INTER_UNIT, BALANCES, UNIT_ARREARS, UNIT_RECEIVABLES, MARK) VALUES (260001, 1, 1000, 0, 0, 0);
+INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (2601, '生成方式', '手工录入', 0, 0, 0);
+INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (2602, '生成方式', '导入', 1, 1, 0);
+
+-- part 027: a waybill not reviewed yet.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, GET_PERSON, GET_ADDRESS, FREIGHT, REPL_COST, SETTLEMENTWAY, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (2701, '027000001', 1, '文件', '甲公司', '赵一', '上海市静安区一路1号', 10, 0, '0', 1, 1000, '2026-12-01 09:00:00', '0');
+
+-- part 047: two waybills signed for, the second reviewed already.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, GET_PERSON, GET_ADDRESS, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (4702, '047000002', 1, '鞋', '乙公司', '孙三', '上海市黄浦区三路3号', 1, 1000, '2026-12-01 10:00:00', '0');
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, GET_PERSON, GET_ADDRESS, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE, REVIEWSTATUS) VALUES (4703, '047000003', 1, '帽', '乙公司', '李四', '上海市黄浦区四路4号', 1, 1000, '2026-12-01 11:00:00', '0', '1');
+INSERT INTO MisSignlist (SL_ID, WORK_ID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, SIGN_PERSON) VALUES (4702, 4702, 1, 1000, '2026-12-02 15:00:00', '0', '孙三');
+INSERT INTO MisSignlist (SL_ID, WORK_ID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, SIGN_PERSON) VALUES (4703, 4703, 1, 1000, '2026-12-02 16:00:00', '0', '李四');
+
+-- part 100: a return registered by the Shanghai branch.
+INSERT INTO ReturnGoods (ID, WORK_ID, WORKCODE, COMPANY_ID, COMPANY_NAME, EMPLOYEE_CODE, EMPLOYEE_NAME, WRITE_TIME, DSTATE) VALUES (10001, 2701, '027000001', 2, '上海分公司', 1000, 'admin', '2026-12-03 09:00:00', '0');
+
+-- part 135: a waybill whose goods payment is to change.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, GET_PERSON, REPL_COST, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (13501, '135000001', 1, '茶具', '甲公司', '周四', 100, 1, 1000, '2026-12-01 09:00:00', '0');
+
+-- part 037: a waybill to clear away.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (3701, '037000001', 1, '纸', 1, 1000, '2026-12-01 09:00:00', '0');

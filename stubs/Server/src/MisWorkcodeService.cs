@@ -1,5 +1,5 @@
-// Stand-in for the application server: waybills looked up by number (table MisWorkcodeinfo) and
-// the goods returned to the sender registered for them (table ReturnGoods).
+// Stand-in for the application server: waybills looked up by number or by send list (tables MisWorkcodeinfo,
+// MisScanoutlist, MisScaninlist) and the goods returned to the sender registered for them (table ReturnGoods).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -99,14 +99,41 @@ namespace Server
             return 0;
         }
 
-        public List<AbnormalScanObject> SelectInFoBySomId(AbnormalScanObject misWorkcodeObject)
+        /// <summary>
+        /// The waybills as a problem scan shows them, with the company that holds each now (its last scan-in, else the one that wrote it).
+        /// </summary>
+        private static List<AbnormalScanObject> Scanned(string from, Filter filter)
         {
-            throw new NotSupportedException();
+            DataTable rows = Database.Query("SELECT w.WORK_ID, w.WORKCODE, w.CILIEN_NAME, w.WRITE_UNIT,"
+                + " IFNULL((SELECT i.WRITE_UNIT FROM MisScaninlist i WHERE i.WORK_ID = w.WORK_ID ORDER BY i.WRITE_TIME DESC LIMIT 1), w.WRITE_UNIT) AS CURRENT_UNIT"
+                + from + filter.Sql + " ORDER BY w.WORKCODE", filter.Values);
+            return rows.Rows.Cast<DataRow>().Select(row => new AbnormalScanObject
+            {
+                WorkId = Convert.ToInt64(row["WORK_ID"]),
+                Workcode = row["WORKCODE"].ToString(),
+                CilienName = row["CILIEN_NAME"] as string,
+                WriteUnit = row["WRITE_UNIT"] == DBNull.Value ? (long?)null : Convert.ToInt64(row["WRITE_UNIT"]),
+                CurrentUnit = row["CURRENT_UNIT"] == DBNull.Value ? (long?)null : Convert.ToInt64(row["CURRENT_UNIT"]),
+            }).ToList();
         }
 
+        /// <summary>
+        /// The waybills on the send list SOM_ID.
+        /// </summary>
+        public List<AbnormalScanObject> SelectInFoBySomId(AbnormalScanObject misWorkcodeObject)
+        {
+            List<AbnormalScanObject> list = Scanned(" FROM MisScanoutlist s JOIN MisWorkcodeinfo w ON w.WORK_ID = s.WORK_ID", new Filter().Add("s.SOM_ID = {0}", misWorkcodeObject.SOM_ID));
+            list.ForEach(a => a.SOM_ID = misWorkcodeObject.SOM_ID);
+            return list;
+        }
+
+        /// <summary>
+        /// The waybills of the number list ('A','B').
+        /// </summary>
         public List<AbnormalScanObject> SelectJoinInfoList(AbnormalScanObject misWorkCode)
         {
-            throw new NotSupportedException();
+            Filter filter = new Filter().In("w.WORKCODE", misWorkCode.Workcode);
+            return filter.Values.Length == 0 ? new List<AbnormalScanObject>() : Scanned(" FROM MisWorkcodeinfo w", filter);
         }
     }
 }

@@ -1,0 +1,34 @@
+using System.Reflection;
+using System.Windows.Forms;
+using Client.Exp.OrderImportantMessage;
+using Xunit;
+using static Tests.AbnormalTypeTests;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 135: changing a waybill's goods payment, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class OrderMessageUpdateTests
+    {
+        [Fact]
+        public void TheNewGoodsPaymentIsSavedWithATraceOfTheChange()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_OrderMessageUpdate));
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "135000001";
+                form.GetType().GetMethod("TxtWorkCodeKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
+                Assert.Equal("100", JobForm.Get<TextBox>(form, "txtOldReplCost").Text);
+                JobForm.Get<TextBox>(form, "txtNewReplCost").Text = "150";
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                Assert.Equal(150m, System.Convert.ToDecimal(Server.Database.Query("SELECT REPL_COST FROM MisWorkcodeinfo WHERE WORK_ID = 13501").Rows[0][0]));
+                var trace = Server.Database.Query("SELECT OLD_VALUE, NEW_VALUE FROM MisUpdateTraces WHERE WORK_ID = 13501 AND ITEMNAME = '代收款'").Rows[0];
+                Assert.Equal(new object[] { "100", "150" }, trace.ItemArray);
+                form.Close();
+            }
+        }
+    }
+}
