@@ -72,5 +72,18 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ACustomersTemplateRenamesTheColumnsItKeeps()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeImport));
+                JobForm.Get<RadioButton>(form, "rbClientTemplate").Checked = true;
+                Assert.Equal("丁贸易发货单", JobForm.Get<ComboBox>(form, "cboSelectTemplate").Text);
+                Assert.Equal(new[] { "单号", "收货人" }, ((DataTable)JobForm.Get<GridControl>(form, "gcWorkCodeImport").DataSource).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                form.Close();
+            }
+        }
     }
 }

@@ -417,7 +417,8 @@ INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, RECEIVE_UNIT, WRI
 INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, TOTAL_HAV, TRANSPORTTYPE, WRITE_TIME, DSTATE) VALUES (180001, 'FJ180001', 1, 1000, 2, 2, 2, 0, '2026-01-06 06:00:00', '0');
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (10181, '班车属性', '全部', -1, 0, 0);
 
--- part 026: the standard template's customer columns, the numbers the head office may hand out, its account, how waybills are made.
+-- part 026: the standard template's customer columns, a customer's own template, the numbers the head office may hand out,
+-- its account, how waybills are made.
 INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2601, '客户编号', 'ClientNum', 'NUMBER', '10', '1', '0', '0');
 INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2602, '客户名称', 'CilienName', 'NVARCHAR2', '50', '1', '0', '0');
 INSERT INTO MisWaybillcode (WB_ID, UNIT, WORKCODE, DSTATE) VALUES (260001, 1, '026000000001', '0');
@@ -425,6 +426,9 @@ INSERT INTO MisWaybillcode (WB_ID, UNIT, WORKCODE, DSTATE) VALUES (260002, 1, '0
 INSERT INTO NetAccountsite (AS_ID, INTER_UNIT, BALANCES, UNIT_ARREARS, UNIT_RECEIVABLES, MARK) VALUES (260001, 1, 1000, 0, 0, 0);
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (2601, '生成方式', '手工录入', 0, 0, 0);
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (2602, '生成方式', '导入', 1, 1, 0);
+INSERT INTO CrmTemplatemaster (CTM_ID, CLIENT_NUM, TEMPLATE_NAME, DSTATE) VALUES (2601, 10001, '丁贸易发货单', '0');
+INSERT INTO CrmTemplatelist (CTL_ID, CTM_ID, TEMPLATE_NAME, TEMPLATE_KEY, DSTATE) VALUES (2601, 2601, '运单号', '单号', '0');
+INSERT INTO CrmTemplatelist (CTL_ID, CTM_ID, TEMPLATE_NAME, TEMPLATE_KEY, DSTATE) VALUES (2602, 2601, '收件人', '收货人', '0');
 
 -- part 027: a waybill not reviewed yet.
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, GET_PERSON, GET_ADDRESS, FREIGHT, REPL_COST, SETTLEMENTWAY, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (2701, '027000001', 1, '文件', '甲公司', '赵一', '上海市静安区一路1号', 10, 0, '0', 1, 1000, '2026-12-01 09:00:00', '0');

@@ -79,8 +79,7 @@ namespace Server
 
         /// <summary>
         /// Writes the waybill (its number, receiver and state from WorkCode, the rest from WorkCodeInfo) to the
-        /// row of workId, or as a new row when workId is null; then its current state, its operation and its
-        /// payments. Returns the row's WORK_ID.
+        /// row of workId, or as a new row when workId is null; then what Track writes. Returns the row's WORK_ID.
         /// </summary>
         private static long Write(MisWorkCode o, object workId)
         {
@@ -100,6 +99,16 @@ namespace Server
                 id = Convert.ToInt64(workId);
                 Rows.Update("MisWorkcodeinfo", "WORK_ID", id, fields);
             }
+            Track(o, id);
+            return id;
+        }
+
+        /// <summary>
+        /// Writes the waybill's current state, its operation and its payments (a payment of Dstate "1" cancels
+        /// those of its kind).
+        /// </summary>
+        private static void Track(MisWorkCode o, long id)
+        {
             string code = Waybill("WORK_ID", id)["WORKCODE"] as string;
             if (o.WorkCodeCurState != null && o.WorkCodeCurState.CurrentFlag != null)
             {
@@ -129,7 +138,6 @@ namespace Server
                 pay.WriteTime = DateTime.Now;
                 Rows.InsertNext("NetVerificationsheet", Fields(pay, "NetVerificationsheet"), "VS_ID");
             }
-            return id;
         }
 
         /// <summary>
@@ -220,7 +228,7 @@ namespace Server
             if (!Signed(sign.WorkId)) return "4";
             Database.Execute("UPDATE MisSignlist SET DSTATE = '1', CANCLE_RESON = @p1, UPDATE_CODE = @p2, UPDATE_UNIT = @p3, UPDATE_TIME = @p4 WHERE WORK_ID = @p0 AND IFNULL(DSTATE, '0') = '0'",
                 sign.WorkId, sign.CancleReson, sign.UpdateCode, sign.UpdateUnit, sign.UpdateTime ?? DateTime.Now);
-            Write(new MisWorkCode { WorkCodeInfo = null, WorkCode = null, WorkCodeCurState = obj.CurStateInfo, operateObj = obj.OperateInfo }, sign.WorkId);
+            Track(new MisWorkCode { WorkCodeCurState = obj.CurStateInfo, operateObj = obj.OperateInfo }, sign.WorkId.Value);
             return null;
         }
 
@@ -274,11 +282,11 @@ namespace Server
         }
 
         /// <summary>
-        /// The customers' templates by the members set, with the customer's name.
+        /// The customers' templates by key, customer, name and state, each when set, with the customer's name.
         /// </summary>
         public ResultPageCrmTemplatemaster SearchClientTemplate(CrmTemplatemasterObject locCTMObj)
         {
-            Filter filter = Rows.Match(locCTMObj, "CrmTemplatemaster", "Mark");
+            Filter filter = new Filter().Eq("CTM_ID", locCTMObj.CtmId).Eq("CLIENT_NUM", locCTMObj.ClientNum).Eq("TEMPLATE_NAME", locCTMObj.TemplateName).Eq("DSTATE", locCTMObj.Dstate);
             ResultPageCrmTemplatemaster result = new ResultPageCrmTemplatemaster { DataSetData = new CrmTemplatemaster_DS() };
             Rows.Copy(Database.Query("SELECT CTM_ID, CLIENT_NUM, TEMPLATE_NAME, WRITE_CODE, WRITE_UNIT, WRITE_TIME, DSTATE,"
                 + " (SELECT c.CLIENT_NAME FROM CrmBasic c WHERE c.CLIENT_NUM = CrmTemplatemaster.CLIENT_NUM) AS client_name FROM CrmTemplatemaster"
@@ -288,13 +296,14 @@ namespace Server
         }
 
         /// <summary>
-        /// The columns of a customer's template by the members set.
+        /// The columns of a customer's template by key, template and state, each when set.
         /// </summary>
         public ResultPageCrmTemplatelist SearchClientTemplateList(CrmTemplatelistObject locCTLobj)
         {
             int count;
             ResultPageCrmTemplatelist result = new ResultPageCrmTemplatelist { DataSetData = new CrmTemplatelist_DS() };
-            Rows.Copy(Rows.Select("CrmTemplatelist", Rows.Match(locCTLobj, "CrmTemplatelist", "Mark"), "CTL_ID", null, out count), result.DataSetData.CrmTemplatelist);
+            Filter filter = new Filter().Eq("CTL_ID", locCTLobj.CtlId).Eq("CTM_ID", locCTLobj.CtmId).Eq("DSTATE", locCTLobj.Dstate);
+            Rows.Copy(Rows.Select("CrmTemplatelist", filter, "CTL_ID", null, out count), result.DataSetData.CrmTemplatelist);
             result.RowCount = count;
             return result;
         }
