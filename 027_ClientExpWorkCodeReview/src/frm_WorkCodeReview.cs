@@ -651,7 +651,7 @@ namespace Client.Exp.WorkCodeReview
                     if (gvWorkCodeInfo.GetRowCellValue(I, "WorkId") != null
                         && gvWorkCodeInfo.GetRowCellValue(I, "WorkId").ToString() != ""
                         && gvWorkCodeInfo.GetRowCellValue(I, "Reviewstatus") != null
-                        && gvWorkCodeInfo.GetRowCellValue(I, "Reviewstatus").ToString() == "1")
+                        && gvWorkCodeInfo.GetRowCellValue(I, "Reviewstatus").ToString() == "已复核")
                     {
                         MisWorkcode.WorkId = Convert.ToInt64(gvWorkCodeInfo.GetRowCellValue(I, "WorkId").ToString());
                         // Status "0" is sent, and the cancelling user and time are written into

@@ -34,7 +34,7 @@ namespace Server
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*)" + From + f.Sql, f.Values).Rows[0][0]);
             result.DataSetData = new MisCustomerreview_DS();
             Rows.Copy(Database.Query("SELECT w.WORK_ID, w.WORKCODE, w.REPL_COST, w.GET_PERSON, w.GET_ADDRESS, w.CILIEN_NAME, w.CLIENT_PHONE, w.GOODS_NUM, "
-                + "w.GOODS_WEIGHT, w.WRITE_UNIT, w.RECEIVE_TIME AS WRITE_TIME, IFNULL(c.CV_ID, 0) AS CV_ID, c.WRITE_UNIT AS reviewUnit, c.WRITE_TIME AS reviewTime, "
+                + "w.GOODS_WEIGHT, w.WRITE_UNIT, w.RECEIVE_TIME AS WRITE_TIME, w.CUSTOMER_REMARK AS REMERK, IFNULL(c.CV_ID, 0) AS CV_ID, c.WRITE_UNIT AS reviewUnit, c.WRITE_TIME AS reviewTime, "
                 + "c.WRITE_CODE, c.ACCOUNT, c.REMARK, c.colorconfirm, IFNULL(c.CONFIRMSTATE, '2') AS CONFIRMSTATE, c.CUSTOMER_UPDATECODE, "
                 + "s.WRITE_UNIT AS SIGNUNIT, s.WRITE_TIME AS SIGNTIME, s.SIGNPERSON AS sign_person" + From + f.Sql + " ORDER BY w.WORK_ID"
                 + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), f.Values), result.DataSetData.MisCustomerreview);
