@@ -1,0 +1,70 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.CollectionRiskMonitor;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static Tests.AbnormalTypeTests;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 011: the cash-on-delivery amounts verified by the head office, and the waybills watched until they are.
+    /// </summary>
+    [Collection("Server")]
+    public class CollectionRiskMonitorTests
+    {
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void ASignedAmountIsVerified()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_ChargeCollection));
+                Find<TextBox>(form, "txtWorkCodes").Text = "011000001";
+                Find<Button>(form, "btnSearchByWorkcode").PerformClick();
+                GridView grid = (GridView)Find<GridControl>(form, "gcInfo").MainView;
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("已签收", grid.GetRowCellValue(0, "SIGNSTATE"));
+                Assert.Equal("北京分公司", grid.GetRowCellValue(0, "YFCOMPANY"));
+                Assert.Equal("未核销", grid.GetRowCellValue(0, "VERIFICATIONSTATE"));
+                grid.SetRowCellValue(0, "Check", true);
+                Answer(DialogResult.OK);
+                Find<Button>(form, "btnConfirm").PerformClick();
+                DataRow row = Server.Database.Query("SELECT VERIFICATIONSTATE, VERIFICATIONCODE FROM NetChargecollection WHERE ID = 9011001").Rows[0];
+                Assert.Equal("1", row[0]);
+                Assert.Equal("1000", Convert.ToString(row[1]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheSignedWaybillsAcceptedByTheSitesAreWatched()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_CollectionRiskMonitor));
+                Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 2, 1);
+                Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 2, 28);
+                Find<Button>(form, "btnSearch").PerformClick();
+                DataRow[] rows = ((DataTable)Find<GridControl>(form, "gcInfo").DataSource).Rows.Cast<DataRow>().ToArray();
+                DataRow signed = rows.Single(r => (string)r["WORKCODE"] == "011000001");
+                Assert.Equal("已签收", signed["SIGN_TYPE"]);
+                Assert.Equal("北京分公司", signed["SIGN_UNIT"]);
+                Assert.DoesNotContain(rows, r => (string)r["WORKCODE"] == "011000002");
+                form.Close();
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.Offset;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static Tests.AbnormalTypeTests;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 133: a cash-on-delivery amount a site owes offset by the head office.
+    /// </summary>
+    [Collection("Server")]
+    public class OffsetTests
+    {
+        [Fact]
+        public void AnAmountIsOffsetByTheHeadOffice()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_Offset));
+                form.Controls.Find("txtWorkCodes", true).Single().Text = "011000002";
+                ((Button)form.Controls.Find("btnSearchByWorkcode", true).Single()).PerformClick();
+                GridView grid = (GridView)((GridControl)form.Controls.Find("gcInfo", true).Single()).MainView;
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("未冲抵", grid.GetRowCellValue(0, "ISOFFSET"));
+                Assert.Equal("上海分公司", grid.GetRowCellValue(0, "YFCOMPANY"));
+                grid.SetRowCellValue(0, "Check", true);
+                grid.SetRowCellValue(0, "OFFSETREMARK", "月底冲抵");
+                Answer(DialogResult.OK);
+                ((Button)form.Controls.Find("btnConfirm", true).Single()).PerformClick();
+                var row = Server.Database.Query("SELECT ISOFFSET, OFFSETREMARK, OFFSETUNIT FROM NetChargecollection WHERE ID = 9011002").Rows[0];
+                Assert.Equal(new object[] { "1", "月底冲抵", "1" }, row.ItemArray);
+                form.Close();
+            }
+        }
+    }
+}
