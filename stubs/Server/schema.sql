@@ -144,3 +144,32 @@ ALTER TABLE MisWorkcodeinfo ADD COLUMN CUSTOMER_REMARK TEXT;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN CUSTOMER_UPDATE_CODE TEXT;
 -- part 037: the log of the waybills cleared away (the other columns are the data contract's members).
 CREATE TABLE MisUpdatelog (Id INTEGER PRIMARY KEY);
+-- part 019: the costs shared over the waybills of a send code, and the send code and carrier given to the
+-- pick-up orders, delivery lists and waybills sent direct (the load lists keep theirs in MisScanoutmaster).
+CREATE TABLE MisNewopercostlist (Id INTEGER PRIMARY KEY, Workid INTEGER, Workcode TEXT, Opervolume REAL, Opernum INTEGER, Operhav REAL, Opercost REAL, Opermanname INTEGER, Operunit INTEGER, Opertime DATETIME, Dstate TEXT, Copytimestamp DATETIME, Opertype TEXT, Opertypeid INTEGER, Sendcode TEXT, Repnum TEXT, Sumcost INTEGER);
+ALTER TABLE MisBillofladingmanage ADD COLUMN SENDCODE TEXT;
+ALTER TABLE MisBillofladingmanage ADD COLUMN CARRIER_ID INTEGER;
+ALTER TABLE MisBillofladingmanage ADD COLUMN CARRIER_NAME TEXT;
+ALTER TABLE MisScandelivermaster ADD COLUMN SENDCODE TEXT;
+ALTER TABLE MisScandelivermaster ADD COLUMN CARRIER_ID INTEGER;
+ALTER TABLE MisScandelivermaster ADD COLUMN CARRIER_NAME TEXT;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN SENDCODE TEXT;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN CARRIER_ID INTEGER;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN CARRIER_NAME TEXT;
+-- part 011: a waybill's settlement, sender, and its verification by the site and the head office.
+ALTER TABLE MisWorkcodeinfo ADD COLUMN SETTLEMENTWAY TEXT;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN CLIENT_PERSON TEXT;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN COLORCONFIRM TEXT;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN COLORCONFIRM_FEE REAL;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN COLORCONFIRM_REMARK TEXT;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN COLORCONFIRM_TIME DATETIME;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN COLORCONFIRM_UNIT INTEGER;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN COLORCONFIRM_CODE INTEGER;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN COLORCONFIRM_UPDATE_CODE INTEGER;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN ARREARSAMOUNT REAL;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN PAYBYCARAMOUNT REAL;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN COUNTERFEE REAL;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN TRANSFEROFFUNDSAMOUNT REAL;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN FINANCIALFLOWS TEXT;
+-- part 015: the payment codes made for a top-up of a site's account.
+CREATE TABLE MIS_PAYQRCODE (Iid INTEGER PRIMARY KEY, Dataid INTEGER, Wxqrcode TEXT, Zfbqrcode TEXT, Qrcodetime DATETIME, Workcode TEXT, Totalfee REAL, Orgid INTEGER, Empcode INTEGER, Opertype INTEGER, Alipayqrcodetime DATETIME);
