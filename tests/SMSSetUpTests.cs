@@ -58,5 +58,29 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ATemplateEditedKeepsItsNodeAndIsSaved()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_SMSSearch));
+                Find<ComboBox>(form, "cboNode").Text = "签收";
+                Find<Button>(form, "btnCheck").PerformClick();
+                WhenOpen<frm_AddUpdateSMS>(d =>
+                {
+                    Assert.Equal("签收", Find<ComboBox>(d, "cboNode").Text);
+                    Find<TextBox>(d, "txtContent").Text = "您的快件已签收。";
+                    Answer(DialogResult.OK);
+                    Find<Button>(d, "btnSave").PerformClick();
+                });
+                // The grid's 查看 button.
+                typeof(frm_SMSSearch).GetMethod("repositoryItemButtonEdit_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                Assert.Equal(new object[] { "您的快件已签收。", "2" }, Server.Database.Query("SELECT NOTE_TEXT, OPERATE_NODE FROM SetSmstemplate WHERE SMS_ID = 1").Rows[0].ItemArray);
+                form.Close();
+            }
+        }
     }
 }

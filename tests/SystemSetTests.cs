@@ -39,11 +39,8 @@ namespace Tests
             Form form = Open();
             Assert.Equal("E", Find<Control>(form, "txtWorkcodeHead").Text);
             Find<Control>(form, "txtWorkcodeHead").Text = "EX";
-            // Mono's lists match a SelectedValue by type: the text values loaded select nothing, so pick as a user does.
-            foreach (ComboBox box in new[] { "cboSentTransportModeFlag", "cboRefundsSentTransportModeFlag", "cboGOODS_TYPE", "cboPayType", "cboOrderType", "cboSETTLEMENTWAY", "comReplCostSETTLEMENTWAY", "cboChargingmode" }.Select(n => Find<ComboBox>(form, n)))
-            {
-                box.SelectedIndex = 0;
-            }
+            // The lists show the values loaded.
+            Assert.Equal(new[] { "现金", "按重量" }, new[] { "cboSETTLEMENTWAY", "cboChargingmode" }.Select(n => Find<ComboBox>(form, n).Text));
             AbnormalTypeTests.Answer(DialogResult.OK);
             Find<Button>(form, "btnSave").PerformClick();
             Assert.Equal("EX", Server.Database.Query("SELECT WorkCodeHead FROM SetSystemlogic WHERE Id = 1").Rows[0][0]);

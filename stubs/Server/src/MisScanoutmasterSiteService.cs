@@ -1,5 +1,5 @@
 // Stand-in for the application server: the sites' send scans (tables MisScanoutmaster, MisScanoutlist) with the waybills'
-// states, operation records and traces they write, and the waybill and intercept look-ups of the scan.
+// states, operation records and traces they write, the car they leave on, and the waybill and intercept look-ups of the scan.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -92,6 +92,21 @@ namespace Server
                 var fields = Rows.FieldsOf(o, "MisWorkState");
                 if (o.Workid == null) Rows.InsertNext("MisWorkState", fields, "WORKID");
                 else if (Rows.Update("MisWorkState", "WORKID", o.Workid, fields) == 0) Rows.Insert("MisWorkState", fields);
+            }
+            CarScanOutInfo cars = saveObj.CarsInfo;
+            if (cars != null && cars.barCode != null && !string.IsNullOrEmpty(cars.barCode.Barcode))
+            {
+                // The car the manifests leave on (table MisCarscanout), the manifests it carries (MisCarscanlist; this
+                // scan's when none is named) and its barcode (MisCarbarcode).
+                long csoId = Rows.InsertNext("MisCarscanout", Rows.FieldsOf(cars.ScanMaster, "MisCarscanout"), "CSO_ID");
+                List<MisCarscanlistObject> carried = cars.ScanList ?? new List<MisCarscanlistObject>();
+                if (carried.Count == 0 && saveObj.MasterObj != null) carried.Add(new MisCarscanlistObject { SomId = somId, WriteUnit = cars.ScanMaster.WriteUnit });
+                foreach (MisCarscanlistObject l in carried)
+                {
+                    l.CsoId = csoId;
+                    Rows.InsertNext("MisCarscanlist", Rows.FieldsOf(l, "MisCarscanlist"), "CSL_ID");
+                }
+                Rows.Insert("MisCarbarcode", Rows.FieldsOf(cars.barCode, "MisCarbarcode"));
             }
             return 0;
         }
