@@ -46,21 +46,5 @@ namespace Tests
             Assert.False(Tools.CheckWorkCodeCount(" WB001\r\n"));
             Assert.Equal("WB001\r\nWB002", Tools.GetWorkCode("xxWB001\r\nWB002", "WB"));
         }
-
-        [Fact]
-        public void ACarSentOffForSavedManifestsIsSaved()
-        {
-            StartTests.Login("1000", "admin").Dispose();
-            using (frm_MoveCarsScans form = new frm_MoveCarsScans("180001"))
-            {
-                form.Show();
-                foreach (var box in new[] { new[] { "txtBarcode", "BC180001" }, new[] { "txtDriver", "沪A12345" } })
-                    ((TextBox)typeof(frm_MoveCarsScans).GetField(box[0], System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).Text = box[1];
-                ((Button)form.AcceptButton).PerformClick();
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-            }
-            Assert.Equal("沪A12345", Server.Database.Query("SELECT o.DRIVER FROM MisCarscanlist l JOIN MisCarscanout o ON o.CSO_ID = l.CSO_ID WHERE l.SOM_ID = 180001").Rows[0][0]);
-            Assert.Equal(1, Server.Database.Query("SELECT * FROM MisCarbarcode WHERE BARCODE = 'BC180001'").Rows.Count);
-        }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the application server: the search of send-scan manifests (tables MisScanoutmaster,
-// its parcels MisScanoutlist) and of the routes (table SetRoute).
+// its parcels MisScanoutlist, the car it left on MisCarscanout) and of the routes (table SetRoute).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -98,10 +98,13 @@ namespace Server
             masters.Columns.Add("ExpressUnit");
             masters.Columns.Add("OUTTYPE");
             masters.Columns.Add("SignNum");
+            masters.Columns.Add("CARS_NAME");
             foreach (DataRow row in masters.Rows)
             {
                 row["ExpressUnit"] = row["CARRIER_NAME"];
                 row["OUTTYPE"] = row["OUT_TYPE"];
+                // The car the manifest left on (its plate), empty before the car is sent off.
+                row["CARS_NAME"] = Database.Query("SELECT o.DRIVER FROM MisCarscanlist l JOIN MisCarscanout o ON o.CSO_ID = l.CSO_ID WHERE l.SOM_ID = @p0", row["SOM_ID"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault() ?? "";
                 row["SignNum"] = Database.Query("SELECT COUNT(*) FROM MisScanoutlist l JOIN SignScanInfo g ON g.WORKCODE = l.WORKCODE AND g.IS_SIGN = '1' WHERE l.SOM_ID = @p0", row["SOM_ID"]).Rows[0][0];
             }
             DataSet ds = new DataSet("MisScanoutmaster_DS");
