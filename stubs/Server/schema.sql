@@ -159,3 +159,7 @@ ALTER TABLE MisWorkcodeinfo ADD COLUMN CARRIER_NAME TEXT;
 -- part 011: a waybill's settlement, sender, and its verification by the site and the head office.
 -- part 015: the payment codes made for a top-up of a site's account.
 CREATE TABLE MIS_PAYQRCODE (Iid INTEGER PRIMARY KEY, Dataid INTEGER, Wxqrcode TEXT, Zfbqrcode TEXT, Qrcodetime DATETIME, Workcode TEXT, Totalfee REAL, Orgid INTEGER, Empcode INTEGER, Opertype INTEGER, Alipayqrcodetime DATETIME);
+-- part 128: the addresses learnt for each delivery site when waybills are sorted by hand.
+CREATE TABLE SetAddressMatch (ID INTEGER PRIMARY KEY, ADDRESS TEXT, DISTRIBUTION_UNIT INTEGER, WRITE_CODE INTEGER, WRITE_UNIT INTEGER, WRITE_TIME DATETIME);
+-- part 061: the clients' rules sending the waybills sorted to one site to another.
+CREATE TABLE SetReplacearea (RA_ID INTEGER PRIMARY KEY, CLIENT_NUM INTEGER, CLIENT_NAME TEXT, EXPECT_UNIT INTEGER, ACT_UNIT INTEGER, DSTATE TEXT, WRITE_CODE INTEGER, WRITE_UNIT INTEGER, UPDATE_CODE INTEGER, UPDATE_UNIT INTEGER, UPDATE_TIME DATETIME, WRITE_TIME DATETIME);

@@ -475,3 +475,14 @@ INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, GOODS_NUM, WEIGHT
 INSERT INTO MisBillofladingmanage (Id, Clientname, Clientphone, Clientaddress, Weight, Goodsnum, Drivername, Carcode, Isfinish, Dstate, Writetime, Writeunit, Writecode) VALUES (9019001, '丁公司', '13900000019', '上海市浦东新区三号', 40, 3, '王二', '沪A01901', '1', '0', '2026-03-02 08:00:00', 1, 1000);
 INSERT INTO MisNewopercostlist (Id, Workid, Workcode, Opernum, Operhav, Opercost, Opermanname, Operunit, Opertime, Dstate, Opertype, Sendcode, Repnum) VALUES (9019001, 9019001, '019000001', 2, 10, 25, 1000, 1, '2026-03-02 12:00:00', '0', '3', 'HP019001', '0');
 INSERT INTO MisNewopercostlist (Id, Workid, Workcode, Opernum, Operhav, Opercost, Opermanname, Operunit, Opertime, Dstate, Opertype, Sendcode, Repnum) VALUES (9019002, 9019003, '019000003', 1, 5, 8, 1000, 1, '2026-03-02 12:00:00', '0', '1', 'HP019009', '1');
+-- part 128: the sorting codes of the branches, two waybills to sort by hand (the first with its entry operation) and
+-- the Hangzhou area the Shanghai branch serves.
+UPDATE Company SET SORTING_CODE = 'a' WHERE ID = 2;
+UPDATE Company SET SORTING_CODE = 'b' WHERE ID = 3;
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NAME, GOODS_NUM, GOODS_VALUE, REPL_COST, GET_PERSON, GET_ADDRESS, CLIENT_NUM, CILIEN_NAME, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (12801, '128000000001', '文件', 1, 0, 0, '周九', '浙江省杭州市西湖区文三路100号', 9001, '星光贸易', 1, 1000, '2026-01-08 09:00:00', '0');
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NAME, GOODS_NUM, GOODS_VALUE, REPL_COST, GET_PERSON, GET_ADDRESS, CLIENT_NUM, CILIEN_NAME, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (12802, '128000000002', '衣服', 2, 200, 100, '吴十', '北京市朝阳区建国路1号', 9001, '星光贸易', 1, 1000, '2026-01-08 10:00:00', '0');
+INSERT INTO MisOperationstatus (OS_ID, WORK_ID, workcode, OPERATION_CODE, OPERATION_UNIT, OPERATION_TIME, OPERATION_TYPE, DSTATE) VALUES (12801, 12801, '128000000001', 1000, 1, '2026-01-08 09:00:00', 0, '0');
+INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, SITE_UNIT, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (12801, 12801, '浙江省', '杭州市', '西湖区', '文三路', '1-199', 2, '0', '2026-01-08 09:00:00', '1000', 1);
+
+-- part 061: client 9001's waybills sorted to the Shanghai branch go to the Beijing branch.
+INSERT INTO SetReplacearea (RA_ID, CLIENT_NUM, EXPECT_UNIT, ACT_UNIT, DSTATE, WRITE_CODE, WRITE_UNIT, WRITE_TIME) VALUES (6101, 9001, 2, 3, '0', 1000, 1, '2026-01-08 09:00:00');
