@@ -152,13 +152,13 @@
               }
               // SelectedValue only selects an item if the combo's bound values contain this value.
               // An unmatched or null value leaves the combo with no valid selection.
-              cboSentTransportModeFlag.SelectedValue = Convert.ToInt32(obj.Senttransportmodeflag);
-              cboRefundsSentTransportModeFlag.SelectedValue = Convert.ToInt32(obj.Refundssenttransportmodeflag);
-              cboGOODS_TYPE.SelectedValue = Convert.ToInt32(obj.GoodsType);
-              cboPayType.SelectedValue = Convert.ToInt32(obj.PayType);
-              cboOrderType.SelectedValue = Convert.ToInt32(obj.WorkcodeType);
-              cboSETTLEMENTWAY.SelectedValue = Convert.ToInt32(obj.Settlementway);
-              comReplCostSETTLEMENTWAY.SelectedValue = Convert.ToInt32(obj.ReplCostSettlementway);
+              cboSentTransportModeFlag.SelectedValue = obj.Senttransportmodeflag;
+              cboRefundsSentTransportModeFlag.SelectedValue = obj.Refundssenttransportmodeflag;
+              cboGOODS_TYPE.SelectedValue = obj.GoodsType;
+              cboPayType.SelectedValue = obj.PayType;
+              cboOrderType.SelectedValue = obj.WorkcodeType;
+              cboSETTLEMENTWAY.SelectedValue = obj.Settlementway;
+              comReplCostSETTLEMENTWAY.SelectedValue = obj.ReplCostSettlementway;
               // The flags from here down to Nodeliverynotsign are inverted: "1" means checked and
               // "0" means unchecked. Keep this polarity when adding fields next to them.
               if (obj.Noworkcodenotsent == "1")
@@ -666,7 +666,7 @@
               {
                   ckIsSearchWorkcode.Checked = false;
               }
-              cboChargingmode.SelectedValue = Convert.ToInt32(obj.Chargingmode);
+              cboChargingmode.SelectedValue = obj.Chargingmode;
               txtWorkcodeHead.Text = obj.WorkCodeHead;
               // VERIFICATION, IsWeight and ISUPDATEREPLCOST use "1" for checked.
               if (obj.VERIFICATION == "1")

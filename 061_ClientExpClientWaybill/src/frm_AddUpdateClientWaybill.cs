@@ -286,7 +286,7 @@ namespace Client.Exp.ClientWaybill
             }
             if (!String.IsNullOrEmpty(result.Dstate))
             {
-                cboDstate.SelectedValue = Convert.ToInt32(result.Dstate);
+                cboDstate.SelectedValue = result.Dstate;
             }
         }
 

@@ -472,7 +472,7 @@ namespace Client.Exp.SMSSetUp
             {
                 // SelectedValue only takes effect if the stored node value exists among the bound
                 // items. Otherwise the selection is left unchanged.
-                cboNode.SelectedValue = Convert.ToInt32(setSms.OperateNode);
+                cboNode.SelectedValue = setSms.OperateNode;
             }
             // Empty stored fields leave the control untouched instead of clearing it.
             if (!string.IsNullOrEmpty(setSms.NoteText))
@@ -481,7 +481,7 @@ namespace Client.Exp.SMSSetUp
             }
             if (!string.IsNullOrEmpty(setSms.Dstate))
             {
-                cboDstate.SelectedValue = Convert.ToInt32(setSms.Dstate);
+                cboDstate.SelectedValue = setSms.Dstate;
             }
             if (!string.IsNullOrEmpty(setSms.Sendee))
             {

@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Client.Pub.WinFormsUI.Controls
 {
     [System.Drawing.ToolboxBitmap(typeof(ComboBox))]
-    public class XComboBox : ComboBox
+    public partial class XComboBox : ComboBox
     {
 
         protected override void OnKeyPress(KeyPressEventArgs e)
