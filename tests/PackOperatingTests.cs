@@ -46,5 +46,21 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AWaybillScannedIsListedAndOneInAnotherPackRefused()
+        {
+            using (MainForm main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_PackOperating));
+                Find<TextBox>(form, "txtWorkCode").Text = "P390003";
+                Find<Button>(form, "btnAdd").PerformClick();
+                Assert.Contains(((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcScanInfo").DataSource).Rows.Cast<DataRow>(), r => r["运单号"].ToString() == "P390003" && r["件数"].ToString() == "2");
+                Find<TextBox>(form, "txtWorkCode").Text = "P390001";
+                Find<Button>(form, "btnAdd").PerformClick();
+                Assert.Contains(((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcAbnormalInfo").DataSource).Rows.Cast<DataRow>(), r => r["运单号"].ToString() == "P390001" && r["异常信息"].ToString().Contains("HB00000001"));
+                form.Close();
+            }
+        }
     }
 }
