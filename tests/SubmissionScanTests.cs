@@ -22,5 +22,20 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AReturnScannedIsSavedAsScannedInHere()
+        {
+            using (MainForm main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SubmissionScan));
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "A0220002";
+                JobForm.Click(form, "btnAdd");
+                Assert.True(ArriveScanTests.Shows(form, "gridScanInfo", "A0220002"));
+                JobForm.Click(form, "btnSave");
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisScaninlist WHERE WORK_ID = 22002 AND WRITE_UNIT = 1 AND SCAN_TYPE = '4'").Rows[0][0]);
+                form.Close();
+            }
+        }
     }
 }

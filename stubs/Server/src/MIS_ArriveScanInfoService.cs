@@ -17,7 +17,7 @@ namespace Server
         /// <summary>
         /// The columns the scan forms read of a waybill waiting to come in (l: its send list row, m: the list, w: the waybill, s: its state).
         /// </summary>
-        internal const string Columns = "SELECT COALESCE(w.WORK_ID, l.WORK_ID) AS WORK_ID, l.SOM_ID, COALESCE(w.WORKCODE, l.WORKCODE) AS WORKCODE,"
+        private const string Columns = "SELECT COALESCE(w.WORK_ID, l.WORK_ID) AS WORK_ID, l.SOM_ID, COALESCE(w.WORKCODE, l.WORKCODE) AS WORKCODE,"
             + " COALESCE(w.WORKCODE, l.WORKCODE) AS MAIN_CODE, 0 AS CODE_TYPE, w.GOODS_NAME, w.GET_PERSON, COALESCE(w.CILIEN_NAME, l.CILIEN_NAME) AS CILIEN_NAME,"
             + " COALESCE(m.RECEIVE_UNIT, {0}) AS DELIVERY_UNIT, COALESCE(m.WRITE_UNIT, w.WRITE_UNIT) AS WRITE_UNIT, s.TARGET_CODE, w.WORKCODE_TYPE,"
             + " COALESCE(l.GOODS_NUM, w.GOODS_NUM, 1) AS GOODS_NUM, COALESCE(w.REPL_COST, l.REPL_COST, 0) AS REPL_COST, COALESCE(w.FREIGHT, l.FREIGHT, 0) AS FREIGHT,"
@@ -39,17 +39,6 @@ namespace Server
         }
 
         /// <summary>
-        /// The send lists to the unit within the days given (none: all), list and row in force.
-        /// </summary>
-        private static Filter Lists(Filter f, string units, long? unit, int? days)
-        {
-            f.Add("IFNULL(m.DSTATE, '0') = '0'").Add("IFNULL(l.DSTATE, '0') = '0'");
-            if (!string.IsNullOrEmpty(units)) f.In("m.RECEIVE_UNIT", units); else f.Eq("m.RECEIVE_UNIT", unit);
-            if (days > 0) f.Add("m.WRITE_TIME >= {0}", DateTime.Now.Date.AddDays(-days.Value));
-            return f;
-        }
-
-        /// <summary>
         /// The waybills sent to the units of DeliveryUnitStr (else DeliveryUnit) in the last LoadDays days
         /// and not scanned in there since, less the codes of WorkcodeStr ('a','b').
         /// </summary>
@@ -57,19 +46,21 @@ namespace Server
         {
             ResultPageWaitWarehousingInfoOfArrive result = new ResultPageWaitWarehousingInfoOfArrive();
             result.DataSetData = new MisArriveScanInfo_DS();
-            Fill(Waiting(filter.DeliveryUnitStr, filter.DeliveryUnit, filter.LoadDays, filter.WorkcodeStr, null), result.DataSetData.ArriveScanInfo);
+            Fill(Waiting(filter.DeliveryUnitStr, filter.DeliveryUnit, filter.LoadDays, filter.WorkcodeStr, false), result.DataSetData.ArriveScanInfo);
             result.RowCount = result.DataSetData.ArriveScanInfo.Rows.Count;
             return result;
         }
 
         /// <summary>
-        /// The waybills sent to the units (of the scan type given, else any) and not scanned in there since, less the codes listed.
+        /// The waybills on send lists in force to the units (all, else unit) within the days given (none: any time), of returns
+        /// (scan type 4) or of the others, not scanned in there since, less the codes listed.
         /// </summary>
-        internal static DataTable Waiting(string units, long? unit, int? days, string workcodeStr, string scanType)
+        internal static DataTable Waiting(string units, long? unit, int? days, string workcodeStr, bool returns)
         {
-            Filter f = Lists(new Filter(), units, unit, days)
-                .Add("NOT EXISTS (SELECT 1 FROM MisScaninlist i WHERE i.WORK_ID = l.WORK_ID AND i.WRITE_UNIT = m.RECEIVE_UNIT AND IFNULL(i.DSTATE, '0') = '0' AND i.WRITE_TIME >= m.WRITE_TIME)");
-            if (scanType != null) f.Add("m.SCAN_TYPE = {0}", scanType);
+            Filter f = new Filter().Add("IFNULL(m.DSTATE, '0') = '0'").Add("IFNULL(l.DSTATE, '0') = '0'").Add(ReturnsOrNot(returns, "m"));
+            if (!string.IsNullOrEmpty(units)) f.In("m.RECEIVE_UNIT", units); else f.Eq("m.RECEIVE_UNIT", unit);
+            if (days > 0) f.Add("m.WRITE_TIME >= {0}", DateTime.Now.Date.AddDays(-days.Value));
+            f.Add("NOT EXISTS (SELECT 1 FROM MisScaninlist i WHERE i.WORK_ID = l.WORK_ID AND i.WRITE_UNIT = m.RECEIVE_UNIT AND IFNULL(i.DSTATE, '0') = '0' AND i.WRITE_TIME >= m.WRITE_TIME)");
             object[] codes = new Filter().In("x", workcodeStr).Values;
             if (codes.Length > 0) f.Add("COALESCE(w.WORKCODE, l.WORKCODE) NOT IN (" + string.Join(", ", codes.Select((c, i) => "{" + i + "}")) + ")", codes);
             string sql = string.Format(Columns, "m.RECEIVE_UNIT") + " FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID"
@@ -84,7 +75,7 @@ namespace Server
         /// </summary>
         public ResultPageWaitWarehousingInfoOfArrive SelectInFoPageOfClientBatch(MisArriveScanObject mis)
         {
-            DataTable rows = Waybills(mis.Workcode, mis.DeliveryUnit, mis.LoadDays, null);
+            DataTable rows = Waybills(mis.Workcode, mis.DeliveryUnit, mis.LoadDays, false);
             ResultPageWaitWarehousingInfoOfArrive result = new ResultPageWaitWarehousingInfoOfArrive();
             result.DataSetData = new MisArriveScanInfo_DS();
             if (rows.Rows.Count == 0)
@@ -104,18 +95,26 @@ namespace Server
         }
 
         /// <summary>
-        /// The waybills of the number or client batch, each with the last send list (of the scan type given, else
-        /// any) to the unit within the days given, and why it can't come in (AbnorMsg: ended or signed for).
+        /// The send lists of returns (part 085: scan type 4), else the others.
         /// </summary>
-        internal static DataTable Waybills(string code, long? unit, int? days, string scanType)
+        private static string ReturnsOrNot(bool returns, string list)
+        {
+            return returns ? list + ".SCAN_TYPE = '4'" : "IFNULL(" + list + ".SCAN_TYPE, '') <> '4'";
+        }
+
+        /// <summary>
+        /// The waybills of the number or client batch, each with the last send list (of returns or of the others) to
+        /// the unit (any unit when unset) within the days given, and why it can't come in (AbnorMsg: ended or signed for).
+        /// </summary>
+        internal static DataTable Waybills(string code, long? unit, int? days, bool returns)
         {
             string sql = string.Format(Columns, "@p1") + ", CASE s.CURRENT_FLAG WHEN 14 THEN '该运单已做终结操作！' WHEN 5 THEN '当前运单已签收' END AS AbnorMsg"
                 + " FROM MisWorkcodeinfo w LEFT JOIN MisScanoutlist l ON l.SOL_ID = (SELECT l2.SOL_ID FROM MisScanoutlist l2 JOIN MisScanoutmaster m2 ON m2.SOM_ID = l2.SOM_ID"
                 + " WHERE l2.WORK_ID = w.WORK_ID AND (@p1 IS NULL OR m2.RECEIVE_UNIT = @p1) AND IFNULL(m2.DSTATE, '0') = '0' AND IFNULL(l2.DSTATE, '0') = '0'"
-                + (days > 0 ? " AND m2.WRITE_TIME >= @p2" : "") + (scanType != null ? " AND m2.SCAN_TYPE = @p3" : "") + " ORDER BY m2.WRITE_TIME DESC LIMIT 1)"
+                + (days > 0 ? " AND m2.WRITE_TIME >= @p2" : "") + " AND " + ReturnsOrNot(returns, "m2") + " ORDER BY m2.WRITE_TIME DESC LIMIT 1)"
                 + " LEFT JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID"
                 + " WHERE (w.WORKCODE = @p0 OR w.CLIENT_BATCH = @p0) AND IFNULL(w.DSTATE, '0') = '0' ORDER BY w.WORK_ID";
-            return Database.Query(sql, code, (object)unit ?? DBNull.Value, DateTime.Now.Date.AddDays(-(days ?? 0)), scanType);
+            return Database.Query(sql, code, (object)unit ?? DBNull.Value, DateTime.Now.Date.AddDays(-(days ?? 0)));
         }
 
         /// <summary>

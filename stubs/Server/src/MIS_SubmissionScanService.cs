@@ -31,7 +31,7 @@ namespace Server
         /// </summary>
         public ResultPageWaitWarehousingInfoOfSubmissionScan SelectInFoPageArriveScanInfo(MIS_SubmissionScanObject mIS_SubmissionScanObject)
         {
-            return Result(MIS_ArriveScanInfoService.Waiting(null, mIS_SubmissionScanObject.DeliveryUnit, null, null, Returns));
+            return Result(MIS_ArriveScanInfoService.Waiting(null, mIS_SubmissionScanObject.DeliveryUnit, null, null, true));
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Server
         /// </summary>
         public ResultPageWaitWarehousingInfoOfSubmissionScan SelectInFoPageOfClientBatch(MIS_SubmissionScanObject mIS_SubmissionScanObject)
         {
-            return Result(MIS_ArriveScanInfoService.Waybills(mIS_SubmissionScanObject.Workcode, mIS_SubmissionScanObject.DeliveryUnit, null, Returns));
+            return Result(MIS_ArriveScanInfoService.Waybills(mIS_SubmissionScanObject.Workcode, mIS_SubmissionScanObject.DeliveryUnit, null, true));
         }
 
         /// <summary>
