@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+using Client;
+using Client.Exp.SubmissionScan;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 022: the scan-in of waybills sent back, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class SubmissionScanTests
+    {
+        [Fact]
+        public void TheWaybillsSentBackHereWaitToBeScannedIn()
+        {
+            using (MainForm main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SubmissionScan));
+                Assert.True(ArriveScanTests.Shows(form, "gridWaitWarehousingInfo", "A0220001"));
+                Assert.False(ArriveScanTests.Shows(form, "gridWaitWarehousingInfo", "A0060001"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AReturnScannedIsSavedAsScannedInHere()
+        {
+            using (MainForm main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SubmissionScan));
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "A0220002";
+                JobForm.Click(form, "btnAdd");
+                Assert.True(ArriveScanTests.Shows(form, "gridScanInfo", "A0220002"));
+                JobForm.Click(form, "btnSave");
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisScaninlist WHERE WORK_ID = 22002 AND WRITE_UNIT = 1 AND SCAN_TYPE = '4'").Rows[0][0]);
+                form.Close();
+            }
+        }
+    }
+}
