@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using Client;
+using Client.Pub.Tools;
 using Client.Exp.ArriveScan;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -15,12 +16,12 @@ namespace Tests
     public class ArriveScanTests
     {
         /// <summary>
-        /// Whether a row of the grid's view holds the text in any column.
+        /// Whether a row of the grid's view holds the waybill number (in its column WORKCODE).
         /// </summary>
-        public static bool Shows(Form form, string grid, string text)
+        public static bool Shows(Form form, string grid, string code)
         {
             GridView view = (GridView)JobForm.Get<GridControl>(form, grid).MainView;
-            return Enumerable.Range(0, view.RowCount).Any(i => view.GetDataRow(i) != null && view.GetDataRow(i).ItemArray.Any(v => v.ToString() == text));
+            return Enumerable.Range(0, view.RowCount).Any(i => view.GetDataRow(i) != null && view.GetDataRow(i)["WORKCODE"].ToString() == code);
         }
 
         [Fact]
@@ -34,5 +35,36 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AWaybillScannedAndSavedIsInAndWaitsNoMore()
+        {
+            using (MainForm main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ArriveScan));
+                Assert.True(Shows(form, "gridWaitWarehousingInfo", "A0060002"));
+                // The form scans online while OfflineState is false (its 联网 branches).
+                ClientTools.OfflineState = false;
+                try
+                {
+                    JobForm.Get<TextBox>(form, "txtWorkCode").Text = "A0060002";
+                    JobForm.Click(form, "btnAdd");
+                    Assert.True(Shows(form, "gridScanInfo", "A0060002"));
+                    AbnormalTypeTests.Answer(DialogResult.OK);
+                    JobForm.Click(form, "btnSave");
+                }
+                finally
+                {
+                    ClientTools.OfflineState = true;
+                    AbnormalTypeTests.Forget();
+                }
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisScaninlist WHERE WORK_ID = 60002 AND WRITE_UNIT = 1 AND IFNULL(DSTATE, '0') = '0'").Rows[0][0]);
+                form.Close();
+                form = main.OpenForm(typeof(frm_ArriveScan));
+                Assert.False(Shows(form, "gridWaitWarehousingInfo", "A0060002"));
+                form.Close();
+            }
+        }
     }
 }
+
