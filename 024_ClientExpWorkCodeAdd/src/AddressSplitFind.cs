@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using Client.Exp.SchedulingWayBill;
 
 namespace Client.Exp.WorkCodeAdd
 {

@@ -4,12 +4,7 @@ using System.Windows.Forms;
 using Client.Exp.ShareClass;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataContract.EXP;
-using Common.DataContract.PUB;
-using Common.DataSet.BASE;
 using Common.DataSet.EXP;
-using Common.DataSet.PUB;
-using Common.DataType.EXP;
-using Common.DataType.PUB;
 using Common.OperaContract.EXP;
 
 namespace Client.Exp.WorkCodeAdd

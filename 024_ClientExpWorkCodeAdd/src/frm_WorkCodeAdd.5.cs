@@ -10,8 +10,6 @@ using Common.CommonTools.Pub;
 using Client.Pub;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;
-using Common.DataType.PUB;
-using Common.DataSet.PUB;
 /// <summary>
 /// 运单录入
 /// </summary>

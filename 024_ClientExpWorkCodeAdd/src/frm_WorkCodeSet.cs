@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;
 using Client.Pub;
+using Client.Exp.ShareClass;
 
 namespace Client.Exp.WorkCodeAdd
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Client.Pub.ServiceProxyFactoryLib;
 using Client.Pub.Tools;
 using Common.DataContract.EXP;
+using Common.DataContract.Exp;
 using Common.OperaContract.EXP;
 
 namespace Client.Exp.ShareClass
@@ -124,6 +125,43 @@ namespace Client.Exp.ShareClass
         public static decimal GetFee(string cost)
         {
             return Client.Exp.CustomerReview.frm_CustomerReview.GetFee(cost);
+        }
+
+        /// <summary>
+        /// 按重量计算运费：本网点所在城市（起始地）到收件区域（目的地）的按重量报价（客户报价，状态有效）中，
+        /// 重量所在的段位价 × 重量，不足最低报价时取最低报价；没有报价时为 0。
+        /// orderType 是调用方按重量选出的运单类型，报价不按它区分。
+        /// </summary>
+        public static decimal GetFreight(string orderType, string weight, string companyId, string sortAreaCode)
+        {
+            decimal goodsWeight;
+            int company;
+            if (!decimal.TryParse(weight, out goodsWeight) || goodsWeight <= 0 || !int.TryParse(companyId, out company))
+                return 0;
+            var station = new CompanyXML().GetCompanyObjectFromID(company);
+            if (station == null || string.IsNullOrEmpty(station.City))
+                return 0;
+            D_Set_CustomerPriceObject condition = new D_Set_CustomerPriceObject { Origin = station.City, destin = sortAreaCode, Pricetype = "0" };
+            List<D_Set_CustomerPriceObject> prices = SPF.Create<ISet_CustomerPrice>("Set_CustomerPrice_SRV").GetCustomerPriceObjList(condition);
+            foreach (D_Set_CustomerPriceObject price in prices ?? new List<D_Set_CustomerPriceObject>())
+            {
+                if ((price.State ?? 0) == 0 && price.SubStart <= goodsWeight && goodsWeight <= price.SubEnd)
+                    return Math.Max((price.SubPrice ?? 0) * goodsWeight, price.MinPrice ?? 0);
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// 备注二的长度：最多 500 个字符（按系统默认编码的字节计，同保存时的检查）
+        /// </summary>
+        public static bool CheckRemark2(string remark2)
+        {
+            if (System.Text.Encoding.Default.GetBytes(remark2 ?? string.Empty).Length > 500)
+            {
+                MessageBox.Show("备注二长度最多为500个字符！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            return true;
         }
     }
 }

@@ -1,0 +1,107 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.WorkCodeAdd;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 024: the waybill entry, its input items and its sub-waybill numbers, opened from the main
+    /// window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class WorkCodeAddTests
+    {
+        private static void Leave(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void AWaybillIsSaved()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeAdd));
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = "0240001";
+                PartForms.Find<TextBox>(form, "txtGoodWeight").Text = "2";
+                PartForms.Find<ComboBox>(form, "cboGetPersonInfo").Text = "钱七";
+                PartForms.Find<TextBox>(form, "txtGetAddress").Text = "北京市朝阳区建国路1号";
+                PartForms.Find<ComboBox>(form, "cboSETTLEMENTWAY").SelectedIndex = 0;
+                Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
+                DataTable saved = Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = '0240001'");
+                Assert.Equal("钱七", saved.Rows[0]["GET_PERSON"]);
+                Assert.Equal("", PartForms.Find<TextBox>(form, "txtWorkCode").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheFreightIsTheRoutePriceOfTheWeight()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeAdd));
+                PartForms.Find<TextBox>(form, "txtSortAreaCode").Text = "北京";
+                PartForms.Find<TextBox>(form, "txtGoodWeight").Text = "20";
+                Leave(form, "txtGoodWeight_Leave");
+                // 上海 (the head office's city) to 北京: 20 kg lies in the 10-100 kg segment at 1.5 a kg.
+                Assert.Equal(30m, decimal.Parse(PartForms.Find<TextBox>(form, "txtFreight").Text));
+                Leave(form, "txtFreight_Leave");
+                Assert.Equal(30m, decimal.Parse(PartForms.Find<TextBox>(form, "txtTotalFee").Text));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AWaybillNumberWithOtherSignsIsRefused()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeAdd));
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = "024-0002";
+                Assert.Contains("输入的运单号格式不对", PartForms.Click(form, "btnSave"));
+                Assert.Equal(0, Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = '024-0002'").Rows.Count);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AnInputItemIsHiddenAndSaved()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeSet));
+                GridView view = (GridView)PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gcWorkCodeSet").MainView;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => view.GetRowCellValue(i, "LABLENAME").ToString() == "备注二");
+                PartForms.Click(form, "btnShowHide");
+                Assert.Contains("运单输入项设置成功，重新登录系统生效！", PartForms.Click(form, "btnSave"));
+                Assert.Equal("1", Server.Database.Query("SELECT ISSHOWHIDE FROM SetWorkcodeset WHERE LABLENAME = '备注二'").Rows[0][0].ToString());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ASubWaybillNumberAWaybillHasIsMarked()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                frm_SubCodeAdd form = (frm_SubCodeAdd)main.OpenForm(typeof(frm_SubCodeAdd));
+                form.goodsNum = 1;
+                DataTable codes = PartForms.Rows(form, "gcSubCode");
+                // The number of a seeded waybill, then the empty row the grid keeps for a new entry.
+                codes.Rows.Add(codes.NewRow());
+                codes.Rows.Add(codes.NewRow());
+                codes.Rows[0]["SUB_CODE"] = "142000001";
+                Assert.Contains("数据有误，请修改！", PartForms.Click(form, "btnSave"));
+                Assert.Equal("当前子单在运单表里存在！", codes.Rows[0].RowError);
+                form.Close();
+            }
+        }
+    }
+}
