@@ -32,7 +32,6 @@ namespace Tests
                 PartForms.Find<TextBox>(form, "txtGoodWeight").Text = "2";
                 PartForms.Find<ComboBox>(form, "cboGetPersonInfo").Text = "钱七";
                 PartForms.Find<TextBox>(form, "txtGetAddress").Text = "北京市朝阳区建国路1号";
-                PartForms.Find<ComboBox>(form, "cboSETTLEMENTWAY").SelectedIndex = 0;
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 DataTable saved = Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = '0240001'");
                 Assert.Equal("钱七", saved.Rows[0]["GET_PERSON"]);

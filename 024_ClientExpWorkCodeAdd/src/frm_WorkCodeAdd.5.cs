@@ -239,7 +239,7 @@ namespace Client.Exp.WorkCodeAdd
             this.txtRemark1.Text = "";
             this.txtRemark2.Text = "";
             IsFreight = false;
-            this.dtpArriveTime.Text = DateTime.Now.ToString();
+            this.dtpArriveTime.Value = DateTime.Now;
             this.IsDirect.Checked = false;
             this.txtRemark.Text = "";       
             // Type 0 also clears the sender fields. Any other type keeps the sender so that
@@ -420,7 +420,7 @@ namespace Client.Exp.WorkCodeAdd
             // ForInfo expects reObj.WorkCodeInfo to be non-null. Each ToString on WriteUnit,
             // Hopearrivetime and Isdirect throws if that value is null.
             companyCode = reObj.WorkCodeInfo.WriteUnit.ToString(); 
-            this.dtpArriveTime.Text = reObj.WorkCodeInfo.Hopearrivetime.ToString();
+            this.dtpArriveTime.Value = reObj.WorkCodeInfo.Hopearrivetime ?? DateTime.Now;
             this.IsDirect.Checked = reObj.WorkCodeInfo.Isdirect.ToString() == "1" ? true : false;
             this.txtSEND_AREA_CODE.Text = reObj.WorkCodeInfo.SendAreaCode;
             this.cboGetMember.SelectedValue = reObj.WorkCodeInfo.Receiver;

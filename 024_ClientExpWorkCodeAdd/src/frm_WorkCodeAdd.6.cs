@@ -364,7 +364,7 @@ namespace Client.Exp.WorkCodeAdd
                                 }
                                 // The days are added to whatever date the picker holds now.
                                 // Pressing the button twice moves the arrival date forward twice.
-                                dtpArriveTime.Text = Convert.ToDateTime(dtpArriveTime.Text.Trim()).AddDays(Convert.ToInt32(data.Effectivedate)).ToString();
+                                dtpArriveTime.Value = dtpArriveTime.Value.AddDays(Convert.ToInt32(data.Effectivedate));
                                 IsFreight = true;
                             }
                         }
@@ -382,7 +382,7 @@ namespace Client.Exp.WorkCodeAdd
                                 {
                                     txtFreight.Text = price.ToString();
                                 }
-                                dtpArriveTime.Text = Convert.ToDateTime(dtpArriveTime.Text.Trim()).AddDays(Convert.ToInt32(data.Effectivedate)).ToString();
+                                dtpArriveTime.Value = dtpArriveTime.Value.AddDays(Convert.ToInt32(data.Effectivedate));
                                 IsFreight = true;
                             }
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Client.Exp.ShareClass;
 using Client.Exp.ShareClass.CacheTable;
-using Client.Pub;
 using Client.Pub.ServiceProxyFactoryLib;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;
