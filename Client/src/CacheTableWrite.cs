@@ -31,6 +31,7 @@ namespace Client
             { "EXP/NetPdaaddress.xml", "NetPdaaddress" },
             { "EXP/SetCityarea.xml", "SetCityarea" },
             { "EXP/SetCarsroute.xml", "SetCarsroute" },
+            { "EXP/SetSystemlogic.xml", "SetSystemlogic" },
         };
 
         public static void WriteAll(ILogin login, string decKey)
