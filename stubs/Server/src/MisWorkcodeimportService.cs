@@ -100,6 +100,11 @@ namespace Server
                 Rows.Update("MisWorkcodeinfo", "WORK_ID", id, fields);
             }
             Track(o, id);
+            foreach (MisWorkorderSubObject sub in o.subObjectList ?? new List<MisWorkorderSubObject>())
+            {
+                sub.WorkId = id;
+                Rows.Save("MisWorkorderSub", "WS_ID", sub, "UpdateFlag", "ExistFlag");
+            }
             return id;
         }
 
