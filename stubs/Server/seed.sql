@@ -416,3 +416,16 @@ INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, RECEIVE_UNIT, WRI
 -- part 018: the manifest the two parcels of part 125 left on.
 INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, TOTAL_HAV, TRANSPORTTYPE, WRITE_TIME, DSTATE) VALUES (180001, 'FJ180001', 1, 1000, 2, 2, 2, 0, '2026-01-06 06:00:00', '0');
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (10181, '班车属性', '全部', -1, 0, 0);
+
+-- part 013: a courier of the head office and a cash-on-delivery waybill arrived there to be delivered.
+INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (1301, '职位', '取派员', 3, 3, 0);
+INSERT INTO PUB_EMPLOYEE (ID, EMPLOYEECODE, EMPLOYEENAME, PASSWORD, COMPANYID, FIRSTCOMPANYID, POSITION, STATE, ALLOWLOGIN, POPEDOMSTRING) VALUES (1301, 1301, '赵师傅', '1301', 1, 1, 3, 0, 0, '0');
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, GOODS_WEIGHT, CILIEN_NAME, GET_PERSON, GET_PHONE, GET_ADDRESS, REPL_COST, FREIGHT, PAY_TYPE, WORKCODE_TYPE, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (1301, '130000001', 1, '书籍', 1.5, '甲公司', '钱二', '13900001301', '北京市朝阳区八路8号', 80, 10, '0', '0', 2, 2101, datetime('now', 'localtime', '-1 day'), '0');
+INSERT INTO MisWorkState (WORKID, CURRENT_UNIT, CURRENT_CODE, CURRENT_TIME, TARGET_CODE) VALUES (1301, 1, 1000, datetime('now', 'localtime', '-1 hour'), 1);
+
+-- part 077: the cash on delivery a courier of the head office owes for part 076's waybill.
+INSERT INTO NetVerificationsheet (VS_ID, HAND_UNIT, HAND_CODE, HAND_NAME, WORK_ID, WORKCODE, CILIEN_NAME, GET_MONEY, COST_TYPE, CONFIRMSTATUS, DSTATE, WRITE_TIME) VALUES (7701, 1, 1301, '赵师傅', 7611, '076100001', '丁公司', 2500, '代收款', '0', '0', datetime('now', 'localtime', '-1 hour'));
+
+-- part 017: a waybill at the head office to be sent on to Beijing.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, GOODS_WEIGHT, CILIEN_NAME, GET_PERSON, GET_ADDRESS, REPL_COST, FREIGHT, PAY_TYPE, WORKCODE_TYPE, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (1701, '170000001', 1, '衣服', 2, '乙公司', '孙三', '北京市海淀区九路9号', 0, 15, '0', '0', 1, 1000, datetime('now', 'localtime', '-1 day'), '0');
+INSERT INTO MisWorkState (WORKID, CURRENT_UNIT, CURRENT_CODE, CURRENT_TIME, TARGET_CODE) VALUES (1701, 1, 1000, datetime('now', 'localtime', '-2 hour'), 3);

@@ -126,7 +126,37 @@ namespace Server
         /// </summary>
         public DataSet SearchSomLstInfo(MisScanoutmasterObject searchObj)
         {
-            return Plain(Parcels(Masters(searchObj).Rows.Cast<DataRow>().Select(r => r["SOM_ID"]), searchObj.WorkCode));
+            DataTable masters = Masters(searchObj);
+            DataSet typed = Plain(Parcels(masters.Rows.Cast<DataRow>().Select(r => r["SOM_ID"]), searchObj.WorkCode));
+            // Text columns, as in SearchSomInfo: the client writes the names of the codes into them; with the manifest's,
+            // the waybill's and the sign's columns it reads. SignFlag "0" keeps the signed parcels, "1" the others.
+            DataTable parcels = new DataTable("MisScanoutlist");
+            foreach (DataColumn c in typed.Tables[0].Columns) parcels.Columns.Add(c.ColumnName, c.DataType == typeof(DateTime) ? typeof(DateTime) : typeof(string));
+            foreach (string c in new[] { "SENDCODE", "write_code", "Transporttype", "CARS_ATTRIBUTE", "CARS_NAME", "CARS_CODE", "ExpressUnit", "TARGET_CODE", "GOODS_NAME", "GET_TEL", "CLIENT_ADDRESS", "sign_type", "ReceiveState" })
+                parcels.Columns.Add(c);
+            foreach (DataRow row in typed.Tables[0].Rows)
+            {
+                DataRow m = masters.Rows.Cast<DataRow>().First(r => r["SOM_ID"].ToString() == row["SOM_ID"].ToString());
+                DataTable w = Database.Query("SELECT w.GOODS_NAME, w.GET_TEL, w.CLIENT_ADDRESS, s.TARGET_CODE FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID WHERE w.WORK_ID = @p0", row["WORK_ID"]);
+                DataTable g = Database.Query("SELECT SIGNTYPE FROM SignScanInfo WHERE WORKCODE = @p0 AND IS_SIGN = '1'", row["WORKCODE"]);
+                if (searchObj.SignFlag == "0" && g.Rows.Count == 0 || searchObj.SignFlag == "1" && g.Rows.Count > 0) continue;
+                DataRow p = parcels.Rows.Add(row.ItemArray);
+                p["SENDCODE"] = m["SENDCODE"];
+                p["write_code"] = m["WRITE_CODE"];
+                p["Transporttype"] = m["TRANSPORTTYPE"];
+                p["CARS_ATTRIBUTE"] = m["CARS_ATTRIBUTE"];
+                p["CARS_NAME"] = m["CAR_LINE_NAME"];
+                p["CARS_CODE"] = m["CAR_CODE"];
+                p["ExpressUnit"] = m["CARRIER_NAME"];
+                p["ReceiveState"] = row["ACCEPTED_TIME"] == DBNull.Value ? "0" : "1";
+                p["SignFlag"] = g.Rows.Count > 0 ? "已签收" : "未签收";
+                if (g.Rows.Count > 0) p["sign_type"] = g.Rows[0]["SIGNTYPE"];
+                if (w.Rows.Count == 0) continue;
+                foreach (string c in new[] { "GOODS_NAME", "GET_TEL", "CLIENT_ADDRESS", "TARGET_CODE" }) p[c] = w.Rows[0][c];
+            }
+            DataSet ds = new DataSet(typed.DataSetName);
+            ds.Tables.Add(parcels);
+            return ds;
         }
 
         /// <summary>

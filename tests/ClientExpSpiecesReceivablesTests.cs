@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.SpiecesReceivables;
+using Common.DataContract.EXP;
+using DevExpress.XtraGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 077: the money couriers hand in to their site, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ClientExpSpiecesReceivablesTests
+    {
+        [Fact]
+        public void TheCashACourierOwesIsListedAndCannotBeConfirmedBeforeTheWaybillIsSigned()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_StaffPayment));
+                Assert.Empty(PartForms.Click(form, "btnSearch"));
+                var rows = (IEnumerable<NetVerificationsheetObject>)JobForm.Get<GridControl>(form, "gcSPiecesReceiv").DataSource;
+                NetVerificationsheetObject owed = rows.Single(r => r.Workcode == "076100001");
+                Assert.Equal(2500m, owed.GetMoney);
+                foreach (NetVerificationsheetObject r in rows) r.queren = r == owed;
+                Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("未签收的运单不允许核销"));
+                Assert.Equal("0", Server.Database.Query("SELECT CONFIRMSTATUS FROM NetVerificationsheet WHERE VS_ID = 7701").Rows[0][0]);
+                form.Close();
+            }
+        }
+    }
+}
