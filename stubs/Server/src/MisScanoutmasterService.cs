@@ -75,9 +75,9 @@ namespace Server
                 string code = c.WorkCode.Workcode;
                 if (Database.Query("SELECT 1 FROM MisWorkcodeinfo WHERE WORKCODE = @p0", code).Rows.Count > 0) continue;
                 var fields = Rows.FieldsOf(c.WorkInfo ?? new MisWorkcodeinfoObject(), "MisWorkcodeinfo", "WorkId", "Workcode", "Settlementway");
-                fields.AddRange(Rows.Fields("WORKCODE", code, "PAY_TYPE", c.WorkInfo == null ? null : c.WorkInfo.Settlementway, "RECEIVE_TIME", DateTime.Now));
+                fields.AddRange(Rows.Fields("WORKCODE", code, "PAY_TYPE", c.WorkInfo == null ? null : c.WorkInfo.Settlementway));
+                if (c.WorkInfo == null || c.WorkInfo.ReceiveTime == null) fields.AddRange(Rows.Fields("RECEIVE_TIME", DateTime.Now));
                 if (c.WorkInfo == null || c.WorkInfo.Dstate == null) fields.AddRange(Rows.Fields("DSTATE", c.WorkCode.Dstate ?? "0"));
-                fields.RemoveAll(f => f.Key == "RECEIVE_TIME" && c.WorkInfo != null && c.WorkInfo.ReceiveTime != null);
                 long workId = Rows.InsertNext("MisWorkcodeinfo", fields, "WORK_ID");
                 if (c.WorkState != null)
                 {
@@ -172,7 +172,7 @@ namespace Server
 
         /// <summary>
         /// The waybill of the number scanned (or of its sub number), its next site, the waybill as one to send and its sub
-        /// numbers; AbnorMsg tells when there is no such waybill or it has been signed for.
+        /// numbers; AbnorMsg tells when there is no such waybill.
         /// </summary>
         public MisWorkCodeScanInfo SearchWorkCodeInfo(MisWorkCode searchCondition)
         {
@@ -184,7 +184,6 @@ namespace Server
             result.WorkCodeInfo = result.WorkCodeOutInfo[0].WorkCodeInfo;
             result.OperateInfo = new MisOperationstatusObject { WorkId = result.WorkCode.WorkId, TargetCode = result.WorkCodeOutInfo[0].NextCompany ?? searchCondition.nextCompanyID };
             result.NextCompany = result.OperateInfo.TargetCode;
-            if (GetSignCodebyWorkcodes(result.WorkCode.Workcode).Count > 0) result.AbnorMsg = "运单已签收";
             return result;
         }
 
