@@ -84,8 +84,14 @@ namespace Client.Exp.ShareClass
                     filter += " and CIRCUIT_TYPES=" + circuitTypes;
                 if (operationType >= 0 && all.Columns.Contains("OPERATION_TYPE"))
                     filter += " and OPERATION_TYPE=" + operationType;
+                // The send scan (part 017) reads each line's destination name from the table.
+                Route.Columns.Add("DESTINATION_Name");
+                CompanyXML company = new CompanyXML();
                 foreach (DataRow row in all.Select(filter, "ABBREVIATION"))
+                {
                     Route.ImportRow(row);
+                    Route.Rows[Route.Rows.Count - 1]["DESTINATION_Name"] = company.GetCompanyNameFromID(Convert.ToInt32(row["DESTINATION"]));
+                }
             }
             _binding = true;
             DisplayMember = "ABBREVIATION";
