@@ -46,10 +46,10 @@ namespace Tests
             using (MainForm main = PartForms.Main())
             {
                 Form form = main.OpenForm(typeof(frm_WorkCodeAdd));
-                PartForms.Find<TextBox>(form, "txtSortAreaCode").Text = "北京";
+                PartForms.Find<TextBox>(form, "txtSortAreaCode").Text = "广州";
                 PartForms.Find<TextBox>(form, "txtGoodWeight").Text = "20";
                 Leave(form, "txtGoodWeight_Leave");
-                // 上海 (the head office's city) to 北京: 20 kg lies in the 10-100 kg segment at 1.5 a kg.
+                // 上海 (the head office's city) to 广州: 20 kg lies in the 10-100 kg segment at 1.5 a kg.
                 Assert.Equal(30m, decimal.Parse(PartForms.Find<TextBox>(form, "txtFreight").Text));
                 Leave(form, "txtFreight_Leave");
                 Assert.Equal(30m, decimal.Parse(PartForms.Find<TextBox>(form, "txtTotalFee").Text));
