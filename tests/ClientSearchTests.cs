@@ -88,5 +88,30 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheContractOfTheCustomerIsFoundWithItsParties()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(CRM_ContactSearchInfo));
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "StartTime").Value = new DateTime(2026, 1, 8);
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "EndTime").Value = new DateTime(2026, 1, 8, 23, 59, 59);
+                CarrierInfoManagementTests.Find<Control>(form, "txtClientId").Text = "10001";
+                CarrierInfoManagementTests.Call(form, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = CarrierInfoManagementTests.Find<DataGridView>(form, "xDataGridView1");
+                DataGridViewRow contract = grid.Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal("HT1001", contract.Cells["Column2"].Value);
+                Assert.Equal("丁贸易公司", contract.Cells["Column5"].Value);
+                Assert.Equal("月结", contract.Cells["StmtFormStr"].Value);
+
+                CarrierInfoManagementTests.Call(form, "xDataGridView1_CellClick_1", grid, new DataGridViewCellEventArgs(0, 0));
+                var parties = (Common.DataContract.Exp.D_CRM_ContractPartyInfo[])CarrierInfoManagementTests.Find<DataGridView>(form, "dgvThird").DataSource;
+                Assert.Equal(new[] { "甲方", "乙方" }, parties.Select(p => p.DeputyNum).ToArray());
+                form.Close();
+            }
+        }
     }
 }

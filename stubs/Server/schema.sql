@@ -105,3 +105,8 @@ CREATE TABLE MIS_QUerySignInfo (SL_ID INTEGER PRIMARY KEY);
 CREATE TABLE MIS_DotTransferOperation (ID INTEGER PRIMARY KEY, WORKCODE TEXT, AMOUNT REAL, COSTTYPE TEXT, REMARK TEXT, PAYMENTTIME TEXT, BANGNAME TEXT, WRITEUNIT INTEGER, WRITEUSERCODE TEXT, WRITETIME TEXT, OFFUNIT TEXT, OFFUSERCODE TEXT, OFFTIME TEXT, CONFIRMUNIT TEXT, CONFIRMUSERCODE TEXT, CONFIRMTIME TEXT, CONFIRMSTATE TEXT, DSTATE TEXT);
 -- part 014
 CREATE TABLE NetOperatecost (OC_ID INTEGER PRIMARY KEY);
+-- part 010: the customers' contracts and their parties (the other columns are the data contracts' members).
+CREATE TABLE CRM_ContractInfo (ID INTEGER PRIMARY KEY, ContactID TEXT, ClientId TEXT, AddressSign TEXT, ContractType INTEGER, Conprop INTEGER, Contype INTEGER, ManageKind INTEGER, Cycle TEXT, DateStart DATETIME, DateEnd DATETIME, PpDate DATETIME, AuditState INTEGER, ContactState INTEGER, Insurance INTEGER, Discount INTEGER, Value REAL, ValueMark TEXT, IsHaveCOD INTEGER, RebitType TEXT, State INTEGER, StmtForm TEXT, RecordName TEXT, RecordTime DATETIME, RecordUnit INTEGER);
+CREATE TABLE CRM_ContractPartyInfo (ID INTEGER PRIMARY KEY, ContactID INTEGER, DeputyNum TEXT, ClientName TEXT, Corporation TEXT, DetailAddress TEXT, Telephone TEXT, SignDate DATETIME, Householder TEXT, Accounts TEXT, Bank TEXT, State INTEGER);
+-- part 070: the approvals of the differences reported (the other columns are the typed DataSet's).
+CREATE TABLE MisApprovalinformation (AI_ID INTEGER PRIMARY KEY, DR_ID INTEGER, DISPOSE_CODE INTEGER);

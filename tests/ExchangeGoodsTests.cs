@@ -1,0 +1,45 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Clent.Exp.ExchangeGoods;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 115: waybills linked to exchange numbers, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ExchangeGoodsTests
+    {
+        [Fact]
+        public void TheKnownPairIsLinkedAndTheUnknownNumberIsLeftMarked()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_ExchangeGoods));
+                Control code = CarrierInfoManagementTests.Find<Control>(form, "txtWorkCode"), exchange = CarrierInfoManagementTests.Find<Control>(form, "txtExWorkCode");
+                code.Text = "115000000001";
+                exchange.Text = "115000000002";
+                CarrierInfoManagementTests.Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                code.Text = "088000000004";
+                exchange.Text = "115999999999";
+                CarrierInfoManagementTests.Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                CarrierInfoManagementTests.Call(form, "btnSave_Click", null, EventArgs.Empty);
+
+                Assert.Equal("115000000002", Server.Database.Query("SELECT EXWORKCODE FROM MisExchangegoods WHERE WORKCODE = @p0", "115000000001").Rows.Cast<DataRow>().Single()[0]);
+                Assert.Empty(Server.Database.Query("SELECT 1 FROM MisExchangegoods WHERE WORKCODE = @p0", "088000000004").Rows);
+                GridView grid = CarrierInfoManagementTests.Find<DevExpress.XtraGrid.GridControl>(form, "gcExchangeWorkCode").MainView as GridView;
+                DataRow left = Enumerable.Range(0, grid.RowCount).Select(grid.GetDataRow).Single(r => r != null && r["运单号"].ToString() != "");
+                Assert.Equal("088000000004", left["运单号"]);
+                Assert.Equal("换单号不存在！", left.RowError);
+                form.Close();
+            }
+        }
+    }
+}

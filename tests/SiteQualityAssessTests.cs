@@ -1,0 +1,36 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.SiteQualityAssess;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 123: the sites' delivery quality, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class SiteQualityAssessTests
+    {
+        [Fact]
+        public void TheSiteTheSendListWentToHasOneOfItsTwoWaybillsSigned()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_SiteQualityAssess));
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpTimeStart").Value = new DateTime(2026, 2, 4);
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpTimeEnd").Value = new DateTime(2026, 2, 4, 23, 59, 59);
+                CarrierInfoManagementTests.Call(form, "xButton1_Click", null, EventArgs.Empty);
+                DataRow site = PartForms.Rows(form, "gcSiteAssess").Rows.Cast<DataRow>().Single(r => (string)r["RECEIVE_UNIT"] == "上海分公司");
+                Assert.Equal("2", site["TotalNum"]);
+                Assert.Equal("1", site["signcount"]);
+                Assert.Equal("50.00%", site["signrate"]);
+                form.Close();
+            }
+        }
+    }
+}

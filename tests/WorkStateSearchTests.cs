@@ -1,0 +1,38 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.WorkStateSearch;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 134: the state of the waybills, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class WorkStateSearchTests
+    {
+        [Fact]
+        public void TheSignedWaybillOfTheDayIsShownWithItsSignature()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_WorkStateSearch));
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 2, 4);
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 2, 4, 23, 59, 59);
+                CarrierInfoManagementTests.Find<ComboBox>(form, "cboSignType").SelectedIndex = 1;
+                CarrierInfoManagementTests.Call(form, "BtnSearchClick", null, EventArgs.Empty);
+                DataRow[] rows = PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>().ToArray();
+                DataRow signed = rows.Single(r => (string)r["WORKCODE"] == "134000000001");
+                Assert.Equal("李雷", signed["SIGN_PERSON"]);
+                Assert.Equal("丁贸易公司", signed["CILIEN_NAME"]);
+                Assert.DoesNotContain(rows, r => (string)r["WORKCODE"] == "134000000002");
+                form.Close();
+            }
+        }
+    }
+}
