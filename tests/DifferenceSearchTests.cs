@@ -44,9 +44,9 @@ namespace Tests
 
                 Assert.Equal("1", Server.Database.Query("SELECT DISPOSE_STATE FROM MisDifferencesreported WHERE DR_ID = 7001").Rows[0][0]);
                 Assert.Equal("已审批同意", Server.Database.Query("SELECT DISPOSE_DETAILS FROM MisApprovalinformation WHERE DR_ID = 7001").Rows.Cast<DataRow>().Single()[0]);
-                DataRow cost = Server.Database.Query("SELECT FEE, WORK_CODE FROM NetOperatecost WHERE WORK_ID = 66002").Rows.Cast<DataRow>().Single();
+                DataRow cost = Server.Database.Query("SELECT FEE, WORK_CODE FROM NetOperatecost WHERE WORK_ID = 7001").Rows.Cast<DataRow>().Single();
                 Assert.Equal(150m, Convert.ToDecimal(cost["FEE"]));
-                Assert.Equal("660000000002", cost["WORK_CODE"]);
+                Assert.Equal("070000000001", cost["WORK_CODE"]);
                 form.Close();
             }
         }

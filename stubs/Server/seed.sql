@@ -433,8 +433,9 @@ INSERT INTO CRM_ContractInfo (ID, ContactID, ClientId, AddressSign, ContractType
 INSERT INTO CRM_ContractPartyInfo (ID, ContactID, DeputyNum, ClientName, Corporation, DetailAddress, Telephone, SignDate, Householder, Accounts, Bank, State) VALUES (1001, 1001, '甲方', '丁贸易公司', '丁一', '上海市徐汇区,三号路', '021-10001', '2026-01-01 00:00:00', '丁贸易公司', '6222000010001', '工商银行', 0);
 INSERT INTO CRM_ContractPartyInfo (ID, ContactID, DeputyNum, ClientName, Corporation, DetailAddress, Telephone, SignDate, Householder, Accounts, Bank, State) VALUES (1002, 1001, '乙方', '总部', '管理员', '上海市浦东新区,一号路', '021-00001', '2026-01-01 00:00:00', '总部', '6222000000001', '建设银行', 0);
 
--- part 070: a shortage reported on a waybill of part 066, not yet approved; the approval, settlement, handling and difference states.
-INSERT INTO MisDifferencesreported (DR_ID, DIFFERENCES_TYPE, WORK_ID, WORKCODE, CILIEN_NAME, REPL_COST, SEND_UNIT, ARRIVE_UNIT, REASON, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DISPOSE_STATE, SETTLEMENT_STATE, DSTATE) VALUES (7001, '0', 66002, '660000000002', '丙客户', 150, 3, 1, '少一件', 1, 1000, '2026-02-02 10:00:00', '0', '0', '0');
+-- part 070: a shortage reported on a waybill, not yet approved; the approval, settlement, handling and difference states.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, REPL_COST, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (7001, '070000000001', 2, '丙客户', 150, 3, 3101, '0');
+INSERT INTO MisDifferencesreported (DR_ID, DIFFERENCES_TYPE, WORK_ID, WORKCODE, CILIEN_NAME, REPL_COST, SEND_UNIT, ARRIVE_UNIT, REASON, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DISPOSE_STATE, SETTLEMENT_STATE, DSTATE) VALUES (7001, '0', 7001, '070000000001', '丙客户', 150, 3, 1, '少一件', 1, 1000, '2026-02-02 10:00:00', '0', '0', '0');
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (70051, '审批状态', '未审批', 0, 0, 0);
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (70052, '审批状态', '已审批', 1, 1, 0);
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (70053, '结算状态', '未结算', 0, 0, 0);
