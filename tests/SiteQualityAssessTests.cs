@@ -29,6 +29,14 @@ namespace Tests
                 Assert.Equal("2", site["TotalNum"]);
                 Assert.Equal("1", site["signcount"]);
                 Assert.Equal("50.00%", site["signrate"]);
+
+                // The detail list: each waybill of the send list, the signed one counted.
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpListTimeStart").Value = new DateTime(2026, 2, 4);
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpListTimeEnd").Value = new DateTime(2026, 2, 4, 23, 59, 59);
+                CarrierInfoManagementTests.Call(form, "btnCheckList_Click", null, EventArgs.Empty);
+                DataRow[] waybills = PartForms.Rows(form, "gcList").Rows.Cast<DataRow>().ToArray();
+                Assert.Equal("1", waybills.Single(r => (string)r["workcode"] == "134000000001")["signcount"]);
+                Assert.Equal("0", waybills.Single(r => (string)r["workcode"] == "134000000002")["signcount"]);
                 form.Close();
             }
         }
