@@ -165,3 +165,8 @@ CREATE TABLE SetAddressMatch (ID INTEGER PRIMARY KEY, ADDRESS TEXT, DISTRIBUTION
 CREATE TABLE SetReplacearea (RA_ID INTEGER PRIMARY KEY, CLIENT_NUM INTEGER, CLIENT_NAME TEXT, EXPECT_UNIT INTEGER, ACT_UNIT INTEGER, DSTATE TEXT, WRITE_CODE INTEGER, WRITE_UNIT INTEGER, UPDATE_CODE INTEGER, UPDATE_UNIT INTEGER, UPDATE_TIME DATETIME, WRITE_TIME DATETIME);
 -- part 044: the return slips matched to waybills (RECEIPT_ID: the slip's own waybill row; DSTATE 0 in force, 1 undone).
 CREATE TABLE MisReceipt (ID INTEGER PRIMARY KEY, WORK_ID INTEGER, RECEIPT_ID INTEGER, WRITE_TIME DATETIME, WRITE_CODE INTEGER, WRITE_UNIT INTEGER, DSTATE INTEGER);
+-- part 010: the customers' contracts and their parties (the other columns are the data contracts' members).
+CREATE TABLE CRM_ContractInfo (ID INTEGER PRIMARY KEY, ContactID TEXT, ClientId TEXT, AddressSign TEXT, ContractType INTEGER, Conprop INTEGER, Contype INTEGER, ManageKind INTEGER, Cycle TEXT, DateStart DATETIME, DateEnd DATETIME, PpDate DATETIME, AuditState INTEGER, ContactState INTEGER, Insurance INTEGER, Discount INTEGER, Value REAL, ValueMark TEXT, IsHaveCOD INTEGER, RebitType TEXT, State INTEGER, StmtForm TEXT, RecordName TEXT, RecordTime DATETIME, RecordUnit INTEGER);
+CREATE TABLE CRM_ContractPartyInfo (ID INTEGER PRIMARY KEY, ContactID INTEGER, DeputyNum TEXT, ClientName TEXT, Corporation TEXT, DetailAddress TEXT, Telephone TEXT, SignDate DATETIME, Householder TEXT, Accounts TEXT, Bank TEXT, State INTEGER);
+-- part 070: the approvals of the differences reported (the other columns are the typed DataSet's).
+CREATE TABLE MisApprovalinformation (AI_ID INTEGER PRIMARY KEY, DR_ID INTEGER, DISPOSE_CODE INTEGER);
