@@ -113,5 +113,35 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AContractChangedInItsFormIsSavedKeepingTheFirstPartysAccount()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(CRM_ContactSearchInfo));
+                CarrierInfoManagementTests.Find<Control>(form, "txtOneClientId").Text = "10001";
+                CarrierInfoManagementTests.Call(form, "btnOneSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = CarrierInfoManagementTests.Find<DataGridView>(form, "xDataGridView1");
+                grid.CurrentCell = grid.Rows[0].Cells["ID"];
+
+                AbnormalTypeTests.WhenOpen<CRM_ContactUpdateInfo>(d =>
+                {
+                    Assert.Equal("丁贸易公司", CarrierInfoManagementTests.Find<Control>(d, "txtHClientNameJ").Text);
+                    CarrierInfoManagementTests.Find<Control>(d, "txtAddressSign").Text = "北京";
+                    CarrierInfoManagementTests.Call(d, "btnOk_Click", null, EventArgs.Empty);
+                });
+                var shown = PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "xDataGridView1_CellDoubleClick_1", grid, new DataGridViewCellEventArgs(0, 0)));
+                Assert.Contains("保存成功！", shown);
+
+                Assert.Equal("北京", Server.Database.Query("SELECT AddressSign FROM CRM_ContractInfo WHERE ID = 1001").Rows[0][0]);
+                DataTable parties = Server.Database.Query("SELECT DeputyNum, Accounts FROM CRM_ContractPartyInfo WHERE ContactID = 1001 ORDER BY DeputyNum");
+                Assert.Equal(2, parties.Rows.Count);
+                Assert.Equal("6222000010001", parties.Rows.Cast<DataRow>().Single(r => (string)r["DeputyNum"] == "甲方")["Accounts"]);
+                form.Close();
+            }
+        }
     }
 }

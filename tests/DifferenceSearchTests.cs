@@ -44,9 +44,11 @@ namespace Tests
 
                 Assert.Equal("1", Server.Database.Query("SELECT DISPOSE_STATE FROM MisDifferencesreported WHERE DR_ID = 7001").Rows[0][0]);
                 Assert.Equal("已审批同意", Server.Database.Query("SELECT DISPOSE_DETAILS FROM MisApprovalinformation WHERE DR_ID = 7001").Rows.Cast<DataRow>().Single()[0]);
-                DataRow cost = Server.Database.Query("SELECT FEE, WORK_CODE FROM NetOperatecost WHERE WORK_ID = 7001").Rows.Cast<DataRow>().Single();
+                DataRow cost = Server.Database.Query("SELECT FEE, WORK_CODE, RECEIVE_UNIT, PAYABLE_UNIT FROM NetOperatecost WHERE WORK_ID = 7001").Rows.Cast<DataRow>().Single();
                 Assert.Equal(150m, Convert.ToDecimal(cost["FEE"]));
                 Assert.Equal("070000000001", cost["WORK_CODE"]);
+                // A shortage: the arriving site (1) is paid by the sending site (3).
+                Assert.Equal(new[] { 1L, 3L }, new[] { Convert.ToInt64(cost["RECEIVE_UNIT"]), Convert.ToInt64(cost["PAYABLE_UNIT"]) });
                 form.Close();
             }
         }

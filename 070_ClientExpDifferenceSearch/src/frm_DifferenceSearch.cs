@@ -357,7 +357,7 @@ namespace Client.Exp.DifferenceSearch
                 mis.ReplCost = Convert.ToDecimal(gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "REPL_COST"));
                 mis.SendUnit = Convert.ToInt64(gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "SEND_UNIT"));
                 mis.ArriveUnit = Convert.ToInt64(gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "ARRIVE_UNIT"));
-                mis.DifferencesType = gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "DIFFERENCES_TYPE").ToString();
+                mis.DifferencesType = gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "DIFFERENCES_TYPE").ToString() == idr.GetObjectFromID("差异类型", "", 0).ItemName ? "0" : "1";
 
                 if (gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "SETTLEMENT_STATE") != DBNull.Value)
                 {
