@@ -1,0 +1,44 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.ClientBillReview;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 080: the review of the bills between sites, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ClientExpClientBillReviewTests
+    {
+        [Fact]
+        public void TheSeededBillIsListedAndItsReviewSettlesIt()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientBillReview));
+                PartForms.Find<DateTimePicker>(form, "dtp_StartTime").Value = new DateTime(2026, 3, 10);
+                PartForms.Find<DateTimePicker>(form, "dtp_End_Time").Value = new DateTime(2026, 3, 10, 23, 59, 59);
+                Assert.Empty(PartForms.Click(form, "btnSelect"));
+                DataRow bill = PartForms.Rows(form, "gc_BillReview").Rows.Cast<DataRow>().Single(r => r["SBM_ID"].ToString() == "80001");
+                Assert.Equal("未审核", bill["AUDIT_STATUS"]);
+                Assert.Equal("总部", bill["CHARGES_UNIT_Name"]);
+
+                frm_ClientBillListReview review = new frm_ClientBillListReview { SBM_ID = 80001, STATUS = "未确认", AUDIT_STATUS = "未审核", ReceivablesUnit = 1, PaymentUnit = 1 };
+                review.Show();
+                AbnormalTypeTests.Answer(DialogResult.Yes, DialogResult.OK);
+                PartForms.Find<Button>(review, "btn_Review").PerformClick();
+                AbnormalTypeTests.Forget();
+                Assert.Equal(DialogResult.OK, review.DialogResult);
+                Assert.Equal("1", Server.Database.Query("SELECT AUDIT_STATUS FROM NetSitebillmaster WHERE SBM_ID = 80001").Rows[0][0]);
+                Assert.Equal("2", Server.Database.Query("SELECT IS_BILL FROM NetOperatecost WHERE OC_ID = 80001").Rows[0][0]);
+                Assert.Equal(2L, Server.Database.Query("SELECT COUNT(*) FROM NetAccountsitetrace WHERE REMARK = '80001'").Rows[0][0]);
+                Assert.Equal(1L, Server.Database.Query("SELECT IS_LOCK FROM MisWorkcodeinfo WHERE WORK_ID = 80001").Rows[0][0]);
+                form.Close();
+            }
+        }
+    }
+}

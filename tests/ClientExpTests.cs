@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.BillCreate;
+using Client.Exp.ClientBillCreate;
+using Client.Exp.NetworkBillSearch;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 053: the bills between sites made from their costs, and when each cost type's bills are made, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ClientExpTests
+    {
+        [Fact]
+        public void ABillMadeFromAWaybillsCostIsFoundBySearch()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                // Opening, each site picker looks for its settling site in the list of sites not read yet, and says so.
+                Form form = null;
+                Assert.Equal(2, PartForms.Messages(() => form = main.OpenForm(typeof(frm_ClientBillCreate))).Count);
+                PartForms.Find<TextBox>(form, "txt_workcode").Text = "053000001";
+                Assert.Empty(PartForms.Click(form, "btnWorkCode"));
+                PartForms.Find<TextBox>(form, "txt_COST_REMARK").Text = "三月中转费";
+                string number = Regex.Match(PartForms.Click(form, "btn_save").Single(), @"账单编号为：(\d+)").Groups[1].Value;
+                Assert.Equal("1", Server.Database.Query("SELECT IS_BILL FROM NetOperatecost WHERE OC_ID = 53001").Rows[0][0]);
+                form.Close();
+
+                Form search = main.OpenForm(typeof(frm_NetworkBillSearch));
+                PartForms.Find<TextBox>(search, "txt_BillCode").Text = number;
+                Assert.Empty(PartForms.Click(search, "btn_Select"));
+                DataRow bill = PartForms.Rows(search, "gcSearch").Rows.Cast<DataRow>().Single();
+                Assert.Equal(15m, bill["AMOUNT"]);
+                Assert.Equal("三月中转费", bill["COST_REMARK"]);
+                search.Close();
+            }
+        }
+
+        [Fact]
+        public void ASettingIsAddedOnceAndVoided()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SetBillCreate));
+                PartForms.Find<ComboBox>(form, "cbo_CostType").Text = "中转费";
+                PartForms.Find<ComboBox>(form, "cbo_Cost_Type").Text = "中转费";
+                PartForms.Find<DateTimePicker>(form, "dtp_Time").Value = DateTime.Today.AddHours(8.5);
+                Assert.Empty(PartForms.Click(form, "btn_BillAdd"));
+                Func<IEnumerable<DataRow>> added = () => PartForms.Rows(form, "gridControl1").Rows.Cast<DataRow>()
+                    .Where(r => r["COSTTYPE"].ToString() == "中转费" && r["COST_TYPE"].ToString() == "中转费" && r["CREATE_TIME"].ToString() == DateTime.Today.AddHours(8.5).ToShortTimeString());
+                Assert.Single(added());
+                Assert.Equal(new[] { "已存在该类型的设置信息！" }, PartForms.Click(form, "btn_BillAdd"));
+
+                ToolStripMenuItem voiding = (ToolStripMenuItem)typeof(frm_SetBillCreate).GetField("ToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gridControl1").MainView;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(i => added().Contains(view.GetDataRow(i)));
+                Assert.Empty(PartForms.Messages(() => voiding.PerformClick()));
+                Assert.Empty(added());
+                form.Close();
+            }
+        }
+    }
+}
