@@ -1,6 +1,7 @@
 // Stand-in for the application server: the runs of the cost rules on the waybills' operations (table SetCostrun:
 // the cost type SET_COSTSETTING_ID applied to waybill WORK_ID at an operation LINK_TYPE, RUNSTATE 1 once run), and
 // whether each made its cost (a live cost of NetOperatecost of that waybill, of the type's category and name), part 068.
+using System;
 using System.Data;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
@@ -26,7 +27,7 @@ namespace Server
             SetCostrunObject o = setCostrunObject;
             Filter filter = new Filter().Between("RECORDTIME", o.Time1, o.Time2).Eq("WORKCODE", o.Workcode).In("WRITE_UNIT", o.WriteUnitStr).Eq("LINK_TYPE", o.LinkType)
                 .Eq("COST_TYPE", o.CostType).Eq("COST_NAME", o.CostName).Eq("GENERATE_STATUS", o.GenerateStatus).Eq("IID", o.Iid).Eq("WORK_ID", o.WorkId).Eq("RUNSTATE", o.Runstate);
-            int count = System.Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM (" + Runs + filter.Sql + ")", filter.Values).Rows[0][0]);
+            int count = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM (" + Runs + filter.Sql + ")", filter.Values).Rows[0][0]);
             DataTable rows = Database.Query(Runs + filter.Sql + " ORDER BY IID DESC" + (o.pagecount > 0 ? Rows.Page(o) : o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), filter.Values);
             SetCostrun_DS ds = new SetCostrun_DS();
             ds.SetCostrun.Columns.Add("WRITE_UNITSTR", typeof(string));
