@@ -170,3 +170,5 @@ CREATE TABLE CRM_ContractInfo (ID INTEGER PRIMARY KEY, ContactID TEXT, ClientId 
 CREATE TABLE CRM_ContractPartyInfo (ID INTEGER PRIMARY KEY, ContactID INTEGER, DeputyNum TEXT, ClientName TEXT, Corporation TEXT, DetailAddress TEXT, Telephone TEXT, SignDate DATETIME, Householder TEXT, Accounts TEXT, Bank TEXT, State INTEGER);
 -- part 070: the approvals of the differences reported (the other columns are the typed DataSet's).
 CREATE TABLE MisApprovalinformation (AI_ID INTEGER PRIMARY KEY, DR_ID INTEGER, DISPOSE_CODE INTEGER);
+-- part 080: a waybill is locked (IS_LOCK 1) once the bill between sites that holds it is reviewed.
+ALTER TABLE MisWorkcodeinfo ADD COLUMN IS_LOCK INTEGER;
