@@ -508,7 +508,7 @@ INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NA
 -- part 044: a waybill whose return slip is to be matched.
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, GET_PERSON, CILIEN_NAME, WRITE_UNIT, WRITE_CODE, WORKCODE_TYPE, DSTATE) VALUES (44001, 'A0440001', 1, '合同', '冯四', '己公司', 1, 1000, '0', '0');
 -- part 024: a route price; the waybill entry's input items in their Enter order, all shown, the waybill number required.
-INSERT INTO Set_CustomerPrice (ID, CustomerID, CustomerName, Origin, destin, Pricetype, MinPrice, SubStart, SubEnd, SubPrice, Effectivedate, State, Note, OperateTime) VALUES (24, 0, '', '上海', '广州', '0', 10, 10, 100, 1.5, 2, 0, '', '2026-01-07 09:00:00');
+INSERT INTO Set_CustomerPrice (ID, CustomerID, CustomerName, Origin, destin, Pricetype, MinPrice, SubStart, SubEnd, SubPrice, Effectivedate, State, Note, OperateTime) VALUES (24, 0, '', '上海', '广州', '0', 10, 10, 100, 1.5, 2, 0, '', '2025-12-24 09:00:00');
 INSERT INTO SetWorkcodeset (LABLENAME, ENTERSORT, ISSHOWHIDE, NEEDSHOW) VALUES ('运单号', 0, '0', '1');
 INSERT INTO SetWorkcodeset (LABLENAME, ENTERSORT, ISSHOWHIDE, NEEDSHOW) VALUES ('件数', 1, '0', '0');
 INSERT INTO SetWorkcodeset (LABLENAME, ENTERSORT, ISSHOWHIDE, NEEDSHOW) VALUES ('重量', 2, '0', '0');

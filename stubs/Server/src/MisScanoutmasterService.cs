@@ -13,7 +13,7 @@ namespace Server
 {
     public class MisScanoutmasterService : IMisScanoutmaster
     {
-        private const string Waybills = "SELECT w.*, w.PAY_TYPE AS SETTLEMENTWAY, s.TARGET_CODE, s.CURRENT_UNIT, s.CURRENT_TIME FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID";
+        private const string Waybills = "SELECT w.*, s.TARGET_CODE, s.CURRENT_UNIT, s.CURRENT_TIME FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID";
 
         /// <summary>
         /// The waybills of the query as waybills to send: each with its next site (the target of its state).
@@ -26,6 +26,7 @@ namespace Server
             for (int i = 0; i < rows.Rows.Count; i++)
             {
                 DataRow r = rows.Rows[i];
+                infos[i].Settlementway = infos[i].Settlementway ?? (r["PAY_TYPE"] as string);
                 MisWorkcodeOutObject o = new MisWorkcodeOutObject { WorkCode = codes[i], WorkCodeInfo = infos[i] };
                 o.NextCompany = r["TARGET_CODE"] == DBNull.Value ? (long?)null : Convert.ToInt64(r["TARGET_CODE"]);
                 o.WriteUnit = infos[i].WriteUnit;
