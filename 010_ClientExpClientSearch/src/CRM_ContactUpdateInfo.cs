@@ -204,8 +204,8 @@ namespace Client.Exp.ClientSearch
                     cbManageKind.SelectedValue = ContractAndThirdInfo.ContractInfoObj.ManageKind;
                 }
                 cbCycle.Text = ContractAndThirdInfo.ContractInfoObj.Cycle;
-                dtDateStart.Text = ContractAndThirdInfo.ContractInfoObj.DateStart.ToString();
-                dtDateEnd.Text = ContractAndThirdInfo.ContractInfoObj.DateEnd.ToString();
+                dtDateStart.Value = ContractAndThirdInfo.ContractInfoObj.DateStart ?? dtDateStart.Value;
+                dtDateEnd.Value = ContractAndThirdInfo.ContractInfoObj.DateEnd ?? dtDateEnd.Value;
                 dtPpDate.Text = ContractAndThirdInfo.ContractInfoObj.PpDate.ToString();
                 if (ContractAndThirdInfo.ContractInfoObj.AuditState != null)
                 {

@@ -8,7 +8,7 @@ namespace Client.Pub.WinFormsUI.Controls
 	/// XdateTimePicker 的摘要说明。
 	/// </summary>
 	[ToolboxBitmap(typeof(DateTimePicker))]
-	public partial class XDateTimePicker:DateTimePicker
+	public class XDateTimePicker:DateTimePicker
 	{
 		protected override void OnKeyPress(KeyPressEventArgs e)
 		{
