@@ -206,7 +206,7 @@ namespace Client.Exp.ClientSearch
                 cbCycle.Text = ContractAndThirdInfo.ContractInfoObj.Cycle;
                 dtDateStart.Value = ContractAndThirdInfo.ContractInfoObj.DateStart ?? dtDateStart.Value;
                 dtDateEnd.Value = ContractAndThirdInfo.ContractInfoObj.DateEnd ?? dtDateEnd.Value;
-                dtPpDate.Text = ContractAndThirdInfo.ContractInfoObj.PpDate.ToString();
+                dtPpDate.Value = ContractAndThirdInfo.ContractInfoObj.PpDate ?? dtPpDate.Value;
                 if (ContractAndThirdInfo.ContractInfoObj.AuditState != null)
                 {
                     cbAuditState.SelectedValue = ContractAndThirdInfo.ContractInfoObj.AuditState;
