@@ -26,10 +26,12 @@ namespace Server
             return rows;
         }
 
+        /// <summary>
+        /// The online payment configurations (table PayConfiguration).
+        /// </summary>
         public List<PayConfigurationObject> GetConfigurationObj()
         {
-            // No online payment is configured here.
-            return new List<PayConfigurationObject>();
+            return Rows.Objects<PayConfigurationObject>(Database.Query("SELECT * FROM PayConfiguration ORDER BY ID"));
         }
 
         /// <summary>
