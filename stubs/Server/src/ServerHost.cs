@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Description;
+using System.Threading;
 
 namespace Server
 {
@@ -13,6 +14,9 @@ namespace Server
 
         public static void Start(string url)
         {
+            // Each host's listener holds a pool thread: the pool starts with room for all of them and the calls.
+            ThreadPool.GetMinThreads(out int workers, out int ports);
+            ThreadPool.SetMinThreads(workers + 300, ports);
             foreach (Type service in typeof(ServerHost).Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract))
             {
                 foreach (Type contract in service.GetInterfaces().Where(i => i.IsDefined(typeof(ServiceContractAttribute), false)))
