@@ -43,8 +43,6 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_ArriveScan));
                 Assert.True(Shows(form, "gridWaitWarehousingInfo", "A0060002"));
-                // The form scans online while OfflineState is false (its 联网 branches).
-                ClientTools.OfflineState = false;
                 try
                 {
                     JobForm.Get<TextBox>(form, "txtWorkCode").Text = "A0060002";
@@ -55,7 +53,6 @@ namespace Tests
                 }
                 finally
                 {
-                    ClientTools.OfflineState = true;
                     AbnormalTypeTests.Forget();
                 }
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisScaninlist WHERE WORK_ID = 60002 AND WRITE_UNIT = 1 AND IFNULL(DSTATE, '0') = '0'").Rows[0][0]);

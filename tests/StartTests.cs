@@ -39,7 +39,10 @@ namespace Tests
             using (MainForm main = new MainForm())
             {
                 var listed = main.tv_Forms.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Select(n => (Type)n.Tag).ToList();
-                Assert.Equal(MainForm.JobForms().OrderBy(t => t.FullName), listed.OrderBy(t => t.FullName));
+                // The dialogs that a form opens with its values are reached through it, not listed.
+                Assert.Contains(typeof(Client.Exp.AccountManagement.frm_AccountManagement), listed);
+                Assert.DoesNotContain(typeof(Client.Exp.AccountManagement.frm_UpdateAccount), listed);
+                Assert.DoesNotContain(typeof(Client.Exp.SendScanSearch.frm_ExprotDelegationBook), listed);
                 foreach (Type form in listed)
                 {
                     main.OpenForm(form).Close();

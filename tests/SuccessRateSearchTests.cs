@@ -1,9 +1,15 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Client;
+using Client.Exp.ShareClass;
 using Client.Exp.SuccessRateSearch;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using Xunit;
 
 namespace Tests
@@ -33,6 +39,16 @@ namespace Tests
                 Assert.Equal("2", day["Total2"]);
                 Assert.Equal(50m, decimal.Parse((string)day["Success24HoursRate2"]));
                 Assert.Equal(50m, decimal.Parse((string)day["Success48HoursRate2"]));
+                // The export writes the bands over the columns: the site, then the figure.
+                string path = Path.Combine(Path.GetTempPath(), "rates-" + Guid.NewGuid().ToString("N") + ".xls");
+                GridExport.Write((GridView)PartForms.Find<GridControl>(form, "gcInfo").MainView, path);
+                using (FileStream stream = File.OpenRead(path))
+                {
+                    ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
+                    Assert.Equal("上海分公司", sheet.GetRow(0).GetCell(1).StringCellValue);
+                    Assert.Equal("24小时成功率", sheet.GetRow(1).GetCell(1).StringCellValue);
+                    Assert.Equal("2026-02-04", sheet.GetRow(2).GetCell(0).StringCellValue);
+                }
                 form.Close();
             }
         }

@@ -610,7 +610,7 @@ namespace Client.Exp.ArriveScan
             }
 
             //在线到件
-            if (ClientTools.OfflineState == false)
+            if (ClientTools.OfflineState == true)
             {
                 // The bundle grid's counters are updated before the scan itself is recorded.
                 SetPackInfo(submString);

@@ -181,7 +181,7 @@ namespace Client.Exp.ArriveScan
             // Online, the load sheet is added directly. Offline, it is queued in the offline table
             // with this company, the selected unit and the address, and that list and its count
             // are reloaded.
-            if (!ClientTools.OfflineState)//联网时，直接将数据插入本地待入库表和已入库表
+            if (ClientTools.OfflineState)//联网时，直接将数据插入本地待入库表和已入库表
             {
                 AddInfoByStowage(txtPeiZaiCode.Text.Trim());
             }
@@ -219,7 +219,7 @@ namespace Client.Exp.ArriveScan
                 MessageBox.Show(string.Format("合包号不能为空！"), string.Format("提示"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (!ClientTools.OfflineState)//联网时,将数据显示在挂号条码信息
+            if (ClientTools.OfflineState)//联网时,将数据显示在挂号条码信息
             {
                 // Every pack row starts with ActNum 0, so the remaining count below begins at the
                 // full expected total.

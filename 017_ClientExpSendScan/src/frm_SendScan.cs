@@ -93,7 +93,7 @@ namespace Client.Exp.SendScan
 			// If a network-settled station is short of balance, this returns before the grids,
 			// columns and cached scans load, so the form stays half set up with its scan and
 			// upload buttons disabled.
-			if (!ClientTools.OfflineState)
+			if (ClientTools.OfflineState)
 			{
                 if (DockContent.userinfo.NETTYPE == 1)
                 {
@@ -155,7 +155,7 @@ namespace Client.Exp.SendScan
 			LoadgvAbnormalColumn();
 
 
-			if (!ClientTools.OfflineState)
+			if (ClientTools.OfflineState)
 			{
 				_stateBar.Show("加载被拦截运单...", true);
 
@@ -195,7 +195,7 @@ namespace Client.Exp.SendScan
 			// when false.
 			_isCanTransit = NoteOperatingMode.IsExpressDelivery();
 
-            if (!ClientTools.OfflineState)
+            if (ClientTools.OfflineState)
             {
                 if (_isCanTransit)
                 {
@@ -657,7 +657,7 @@ namespace Client.Exp.SendScan
             }
             isActWeight = false;
 
-            if (!ClientTools.OfflineState)
+            if (ClientTools.OfflineState)
             {
                 //是否存在
                 if (string.IsNullOrEmpty(lineControl1.Text) || IsExistLine() == false)

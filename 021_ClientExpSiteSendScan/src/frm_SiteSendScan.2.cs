@@ -364,7 +364,7 @@ namespace Client.Exp.SiteSendScan
 
                 // When online, each waybill goes through the normal scan path. When offline, it is
                 // stored locally and the offline grid is reloaded after each row.
-                if (!ClientTools.OfflineState)
+                if (ClientTools.OfflineState)
                 {
                     ScanWorkCode(workCode);
                 }

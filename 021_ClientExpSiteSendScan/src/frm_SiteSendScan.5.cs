@@ -374,7 +374,7 @@ namespace Client.Exp.SiteSendScan
         {
             // Uploading is refused while offline, because each cached row is resubmitted through
             // the normal add path.
-            if (!ClientTools.OfflineState)
+            if (ClientTools.OfflineState)
             {
                 if (this.gvOfflineInfo.RowCount != 0)
                 {

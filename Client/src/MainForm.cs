@@ -31,7 +31,7 @@ namespace Client
             Controls.Add(tv_Forms);
             Controls.Add(status);
             BaseForm.ProgramWindow = this;
-            foreach (var part in JobForms().GroupBy(t => t.Namespace).OrderBy(g => g.Key))
+            foreach (var part in JobForms().Where(t => !OpenedByTheirParents.Contains(t.FullName)).GroupBy(t => t.Namespace).OrderBy(g => g.Key))
             {
                 TreeNode node = tv_Forms.Nodes.Add(part.Key);
                 foreach (Type form in part.OrderBy(t => t.Name))
@@ -40,6 +40,43 @@ namespace Client
                 }
             }
         }
+
+        /// <summary>
+        /// The forms that another form opens (with its values) and that the list leaves out.
+        /// </summary>
+        private static readonly string[] OpenedByTheirParents =
+        {
+            "Clent.Exp.ExchangeGoodsSearch.frm_UpdateExchangeGoods", "Clent.Exp.ThirdManage.frm_MatchWorkCodeByAddOrUpdate",
+            "Client.Exe.SignBill.frm_QHSignBillAdd", "Client.Exe.SignBill.frm_SHSignBillAdd",
+            "Client.Exp.AccountManagement.frm_DeductionDetail", "Client.Exp.AccountManagement.frm_OpenAnAccount",
+            "Client.Exp.AccountManagement.frm_Recharge", "Client.Exp.AccountManagement.frm_UpdateAccount",
+            "Client.Exp.Address.frm_AddUpdateAddress", "Client.Exp.Advances.frmCancelAdvances",
+            "Client.Exp.ArriveScanSearch.frm_ArriveScanSearchList", "Client.Exp.BillCreate.frm_SetBillCreate",
+            "Client.Exp.CarInSearch.frm_CarInList", "Client.Exp.CarLineSetUp.frm_CarLineSetUpAddOrUpdate",
+            "Client.Exp.CarOutSearch.frm_CarOutList", "Client.Exp.CarrierInfoManagement.frm_CarriersInPut",
+            "Client.Exp.ClientBillReview.frm_ClientBillListReview",
+            "Client.Exp.ClientSearch.CRM_ContactUpdateInfo", "Client.Exp.ClientSearch.frm_CrmBasicAddOrUpdate",
+            "Client.Exp.ClientWaybill.frm_AddUpdateClientWaybill", "Client.Exp.DeliveryCostSet.frm_DeliveryCostAddUpdate",
+            "Client.Exp.DeliveryRateSearch.frm_DeliveryRateReport", "Client.Exp.DotTransferOperation.frm_DotTransferOperUpload",
+            "Client.Exp.EndGoodsState.frm_AddEndGoodsState", "Client.Exp.HeadAccountManagement.frm_AddAccountInfo",
+            "Client.Exp.KeyWord.frm_AddUpdateKeyWord", "Client.Exp.LineMaintain.frm_LineMaintainAddOrUpdate",
+            "Client.Exp.NetworkBillSearch.frm_NetworkBillListSearch", "Client.Exp.OrderEntry.frm_AddOrderEntry",
+            "Client.Exp.OrderInterceptSearch.frm_AddIntercept", "Client.Exp.PdaAddress.frm_SelectEmployee",
+            "Client.Exp.PosConfirm.frm_PosSetTemplate", "Client.Exp.PrintWorkOrder.frm_WorkCodePrint",
+            "Client.Exp.SchedulingWayBill.frm_SchedulingTest", "Client.Exp.SendAndArriveContrast.frm_WorkCodeInfo",
+            "Client.Exp.SendPiecesAddressMaintain.frm_SendPiecesAddressAddOrUpdate", "Client.Exp.SendScan.frm_Collector",
+            "Client.Exp.SendScanSearch.frm_ExprotDelegationBook", "Client.Exp.SendScanSearch.frm_SendScanList",
+            "Client.Exp.SendScanSearch.frm_UpdateLine", "Client.Exp.SendSMS.frm_PhoneBook", "Client.Exp.SendSMS.frm_SendSMS",
+            "Client.Exp.SendStatistics.frm_SendReport", "Client.Exp.ShareOperation.Frm_BatchAddWorkCode",
+            "Client.Exp.SignStatistics.frm_SignReport", "Client.Exp.SiteQualityAssess.frm_SiteQualityAssessReport",
+            "Client.Exp.SMSSetUp.frm_AddUpdateSMS", "Client.Exp.UnitBillCountStatistics.frm_UnitBillCountReport",
+            "Client.Exp.UnitInfoSearch.frm_UnitFeeSearch", "Client.Exp.UnitInfoSearch.frm_UnitNotSignSearch",
+            "Client.Exp.WayBillNumberImport.frm_CreateWayCode", "Client.Exp.WayBillNumberImport.frm_CreateWayCodeToUser",
+            "Client.Exp.WayBillNumberSearch.frm_UpdateUnit", "Client.Exp.WayBillNumberSearch.frm_UpdateUser",
+            "Client.Exp.WorkCodeAdd.frm_SubCodeAdd", "Client.Exp.WorkCodeAdd.frm_WorkCodeSet",
+            "Client.Exp.WorkCodeExport.frm_WorkCodeTemplateNameAdd", "Client.Exp.WorkCodeImport.frm_SelectClientTemplate",
+            "Client.Exp.WorkCodeImport.frm_SubCodeAdd", "Client.Pub.Popedom.PopedomGroup", "Client.Pub.Popedom.UseGroup"
+        };
 
         /// <summary>
         /// Every BaseForm of the client, and of the parts built as libraries beside it

@@ -41,8 +41,15 @@ namespace DevExpress.Data
             if (drv != null) return drv.Row.Table.Columns.Contains(member) ? drv.Row[member] : null;
             var dr = item as DataRow;
             if (dr != null) return dr.Table.Columns.Contains(member) ? dr[member] : null;
-            var pd = TypeDescriptor.GetProperties(item).Find(member, true);
+            var pd = FindMember(item, member);
             return pd == null ? null : pd.GetValue(item);
+        }
+
+        /// <summary>The property of that name: the one of the same case first, else one whose name differs only in case.</summary>
+        public static PropertyDescriptor FindMember(object item, string member)
+        {
+            var properties = TypeDescriptor.GetProperties(item);
+            return properties.Find(member, false) ?? properties.Find(member, true);
         }
 
         /// <summary>Writes one member of a list item; false when the item has no such member.</summary>
@@ -57,7 +64,7 @@ namespace DevExpress.Data
                 return true;
             }
             if (item == null) return false;
-            var pd = TypeDescriptor.GetProperties(item).Find(member, true);
+            var pd = FindMember(item, member);
             if (pd == null || pd.IsReadOnly) return false;
             object v = value;
             if (v != null && !(v is DBNull) && !pd.PropertyType.IsInstanceOfType(v))

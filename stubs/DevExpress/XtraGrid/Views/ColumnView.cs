@@ -235,7 +235,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list == null || list.Count == 0 || list[0] == null) return false;
             object first = list[0];
             if (first is DataRow) return ((DataRow)first).Table.Columns.Contains(fieldName);
-            return TypeDescriptor.GetProperties(first).Find(fieldName, true) != null;
+            return ListHelper.FindMember(first, fieldName) != null;
         }
 
         Type MemberType(string fieldName)
@@ -243,7 +243,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (dataView != null && dataView.Table.Columns.Contains(fieldName)) return dataView.Table.Columns[fieldName].DataType;
             if (list != null && list.Count > 0 && list[0] != null && !(list[0] is DataRow))
             {
-                var pd = TypeDescriptor.GetProperties(list[0]).Find(fieldName, true);
+                var pd = ListHelper.FindMember(list[0], fieldName);
                 if (pd != null) return Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
             }
             return typeof(object);

@@ -30,7 +30,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int Width { get; set; }
         public AppearanceObject AppearanceHeader { get; private set; }
         public GridBandCollection Children { get; private set; }
-        internal GridBand ParentBand { get; set; }
+        public GridBand ParentBand { get; internal set; }
     }
 
     public class GridBandCollection : Collection<GridBand>

@@ -1,0 +1,32 @@
+using System.Linq;
+using System.Windows.Forms;
+using Client.Exp.ReturnGoods;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 111: returns registered by waybill, opened from the main window, against the server.
+    /// </summary>
+    [Collection("Server")]
+    public class ReturnGoodsTests
+    {
+        [Fact]
+        public void AWaybillAddedShowsItsNumberAndIsRegisteredAsReturned()
+        {
+            using (var main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ReturnGoods));
+                PartForms.Find<Control>(form, "txtWorkCode").Text = "142000002";
+                Assert.Empty(PartForms.Click(form, "btn_add"));
+                GridView view = (GridView)PartForms.Find<GridControl>(form, "gcInfo").MainView;
+                Assert.Equal("142000002", view.GetRowCellDisplayText(0, "Workcode"));
+                Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "xbtn_reserve"));
+                form.Close();
+            }
+            Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM ReturnGoods WHERE WORKCODE = '142000002' AND DSTATE = '0'").Rows[0][0]);
+        }
+    }
+}
