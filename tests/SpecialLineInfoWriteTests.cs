@@ -23,8 +23,8 @@ namespace Tests
                 Form form = main.OpenForm(typeof(Client.Exp.SpecialLineInfoWrite.frm_SpecialLineInfoWrite));
                 CarrierInfoManagementTests.Find<CompanySelect>(form, "companySelect1").SetCurCompanyID(2);
                 CarrierInfoManagementTests.Find<Control>(form, "txtWorkcode").Text = "660000000001";
-                AbnormalTypeTests.Answer(DialogResult.OK);
-                CarrierInfoManagementTests.Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                // A waybill found is queued without a word.
+                Assert.Empty(PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "btnAdd_Click", null, EventArgs.Empty)));
                 AbnormalTypeTests.Answer(DialogResult.OK);
                 CarrierInfoManagementTests.Call(form, "btnSave_Click", null, EventArgs.Empty);
                 DataTable saved = Server.Database.Query("SELECT UnitId, OperState, Sendtime FROM Mis_Speciallinestate WHERE Workcode = @p0", "660000000001");
@@ -37,8 +37,7 @@ namespace Tests
                 while (!(page is TabPage)) page = page.Parent;
                 ((TabControl)page.Parent).SelectedTab = (TabPage)page;
                 CarrierInfoManagementTests.Find<Control>(form, "txtWorkcodeOrSom_id").Text = "660000000001";
-                AbnormalTypeTests.Answer(DialogResult.OK);
-                CarrierInfoManagementTests.Call(form, "xButton2_Click", null, EventArgs.Empty);
+                Assert.Empty(PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "xButton2_Click", null, EventArgs.Empty)));
                 AbnormalTypeTests.Answer(DialogResult.OK);
                 CarrierInfoManagementTests.Call(form, "xButton1_Click", null, EventArgs.Empty);
                 Assert.NotEqual(DBNull.Value, Server.Database.Query("SELECT Sendtime FROM Mis_Speciallinestate WHERE Workcode = @p0", "660000000001").Rows[0][0]);

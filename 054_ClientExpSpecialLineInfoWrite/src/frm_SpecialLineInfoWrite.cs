@@ -187,7 +187,7 @@ namespace Client.Exp.SpecialLineInfoWrite
                         {
                             if (model.Workcode == wk) { N = N + 1; }
                         }
-                        if (N > 0) { x = x + wk + ","; }
+                        if (N == 0) { x = x + wk + ","; }
                         N = 0;
                     }
                 }
@@ -410,7 +410,7 @@ namespace Client.Exp.SpecialLineInfoWrite
                         {
                             if (model1.Workcode == wk) { N = N + 1; }
                         }
-                        if (N > 0) { x = x + wk + ","; }
+                        if (N == 0) { x = x + wk + ","; }
                         N = 0;
                     }
                 }
