@@ -33,6 +33,7 @@ namespace Tests
                     DataRow sent = JobForm.Rows(list, "gcScanInList").Rows.Cast<DataRow>().Single();
                     Assert.Equal(690001L, sent["SOM_ID"]);
                     Assert.Equal("北京分公司", sent["WRITE_UNIT"]);
+                    Assert.Equal("王五", sent["WRITE_CODE"]);
                 }
             }
         }

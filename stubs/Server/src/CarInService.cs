@@ -1,6 +1,8 @@
 // Stand-in for the application server: the shuttle-car arrivals (part 069), table CarIndt, and the
 // send-out lists (MisScanoutmaster) a car brought.
 using System;
+using System.Data;
+using System.Linq;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
 using Common.OperaContract.EXP;
@@ -26,7 +28,8 @@ namespace Server
         }
 
         /// <summary>
-        /// The send-out lists of the car's bar code (SENDCODE) bound for the site.
+        /// The send-out lists of the car's bar code (SENDCODE) bound for the site, each with the name of
+        /// its loader (WRITE_CODE).
         /// </summary>
         public ResultPageMisScanoutmaster SearchCarInList(CarInObject objCarInObject)
         {
@@ -35,6 +38,8 @@ namespace Server
             result.DataSetData = new MisScanoutmaster_DS();
             if (string.IsNullOrEmpty(objCarInObject.BarCode)) return result;
             Rows.Copy(Database.Query("SELECT * FROM MisScanoutmaster" + s.Sql + " ORDER BY WRITE_TIME", s.Values), result.DataSetData.MisScanoutmaster);
+            foreach (DataRow row in result.DataSetData.MisScanoutmaster.Rows)
+                row["WRITE_CODE"] = Database.Query("SELECT EMPLOYEENAME FROM PUB_EMPLOYEE WHERE EMPLOYEECODE = @p0", row["WRITE_CODE"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault() ?? row["WRITE_CODE"];
             result.RowCount = result.DataSetData.MisScanoutmaster.Rows.Count;
             return result;
         }
