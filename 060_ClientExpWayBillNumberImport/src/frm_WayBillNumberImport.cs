@@ -145,8 +145,8 @@ namespace Client.Exp.WayBillNumberImport
         }
 
         /// <summary>
-        /// Returns false as soon as any non-empty cell in the first three view columns carries a
-        /// column error. A cell that is empty or null is skipped even when it has an error.
+        /// Returns false as soon as any cell in the first three view columns carries a column
+        /// error, an empty one (a unit not found) too.
         /// </summary>
         public bool CheckHasRedPoint()
         {
@@ -164,7 +164,7 @@ namespace Client.Exp.WayBillNumberImport
                         {
                             if (gvInfo.Columns[j] != null && gvInfo.Columns[j].ToString() != "")
                             {
-                                if (gvInfo.GetDataRow(i)[j] != null && gvInfo.GetDataRow(i)[j].ToString() != "")
+                                if (gvInfo.GetDataRow(i)[j] != null)
                                 {
                                     if (gvInfo.GetDataRow(i).GetColumnError(j) != "")
                                     {
