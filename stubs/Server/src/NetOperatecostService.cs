@@ -83,12 +83,14 @@ namespace Server
         }
 
         /// <summary>
-        /// Adds the costs; 0 when all were saved.
+        /// Adds the costs, each of the cost type of its cost's name in SET_COSTSETTING; 0 when all were saved.
         /// </summary>
         public int InsertNetOperatecostArray(NetOperatecostObject[] netOperatecostArray)
         {
             foreach (NetOperatecostObject o in netOperatecostArray)
             {
+                DataTable setting = Database.Query("SELECT CostType FROM SET_COSTSETTING WHERE CostName = @p0 ORDER BY State", o.CostName);
+                if (o.CostType == null && setting.Rows.Count > 0) o.CostType = Convert.ToInt64(setting.Rows[0][0]);
                 o.OcId = null;
                 o.WriteTime = o.WriteTime ?? DateTime.Now;
                 o.Dstate = o.Dstate ?? "0";
@@ -116,10 +118,15 @@ namespace Server
             return netOperatecostObjects;
         }
 
+        /// <summary>
+        /// The costs of the fields set not billed yet, each with its cost's name (Cost_TypeName).
+        /// </summary>
         public List<NetOperatecostObject> SelectInFoList(NetOperatecostObject netOperatecostObject)
         {
             List<object> values = new List<object>();
-            return TableRows.ToList<NetOperatecostObject>(TableRows.Select(Table, Where(netOperatecostObject, values), values, "OC_ID", netOperatecostObject));
+            string where = Where(netOperatecostObject, values);
+            where += (where == "" ? " WHERE " : " AND ") + "IFNULL(IS_BILL, '0') <> '1'";
+            return TableRows.ToList<NetOperatecostObject>(Database.Query("SELECT COST_NAME AS Cost_TypeName, * FROM NetOperatecost" + where + " ORDER BY OC_ID", values.ToArray()));
         }
 
         /// <summary>
