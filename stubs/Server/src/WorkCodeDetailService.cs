@@ -14,21 +14,42 @@ namespace Server
     public partial class WorkCodeDetailService : IWorkCodeDetail
     {
         /// <summary>
-        /// The waybill WorkCode, or the waybills (or orders, IsLikeOrderCode "0") of the list Workcode.
+        /// The waybill WorkCode, or the waybills (or orders, IsLikeOrderCode "0") of the list Workcode, or the
+        /// waybills of the terms set: accepted (RECEIVE_TIME) in WriteTimeStart..WriteTimeEnd, at the units
+        /// chosen (accepting, current or delivering), of the state, type, settlement way, client, people,
+        /// address and fee (ReplCost/Freight compared by Operator; both set: either of them).
         /// </summary>
         private static Filter WaybillFilter(MisWorkcodeinfoObject searchObject)
         {
-            return new Filter()
+            Filter filter = new Filter()
                 .Eq("WORKCODE", searchObject.WorkCode)
-                .In(searchObject.IsLikeOrderCode == "0" ? "ORDER_CODE" : "WORKCODE", searchObject.Workcode);
+                .In(searchObject.IsLikeOrderCode == "0" ? "ORDER_CODE" : "WORKCODE", searchObject.Workcode)
+                .Between("RECEIVE_TIME", searchObject.WriteTimeStart, searchObject.WriteTimeEnd)
+                .In("WRITE_UNIT", searchObject.WriteUnits)
+                .In("(SELECT s.CURRENT_UNIT FROM MisWorkState s WHERE s.WORKID = MisWorkcodeinfo.WORK_ID)", searchObject.CurrentUnits)
+                .In("(SELECT s.DELIVERY_UNIT FROM MisWorkState s WHERE s.WORKID = MisWorkcodeinfo.WORK_ID)", searchObject.DeliveryUnit)
+                .Eq("IFNULL(DSTATE, '0')", searchObject.Dstate).Eq("WORKCODE_TYPE", searchObject.WorkcodeType)
+                .Eq("SETTLEMENTWAY", searchObject.Settlementway).Eq("CLIENT_NUM", searchObject.ClientNum).In("CLIENT_NUM", searchObject.ClientNumStr)
+                .Like("CLIENT_PERSON", searchObject.ClientPerson).Like("GET_PERSON", searchObject.GetPerson).Like("GET_CITY", searchObject.GetCity)
+                .Eq("ORDER_CODE", searchObject.OrderCode).Like("DELIVERY_REUIRE", searchObject.DeliveryReuire)
+                .Eq("GET_PHONE", searchObject.GetPhone).Like("GET_ADDRESS", searchObject.GetAddress);
+            string op = searchObject.Operator == ">" || searchObject.Operator == "<" ? searchObject.Operator : "=";
+            if (searchObject.ReplCost != null && searchObject.Freight != null)
+                filter.Add("(REPL_COST " + op + " {0} OR FREIGHT " + op + " {1})", searchObject.ReplCost, searchObject.Freight);
+            else if (searchObject.ReplCost != null) filter.Add("REPL_COST " + op + " {0}", searchObject.ReplCost);
+            else if (searchObject.Freight != null) filter.Add("FREIGHT " + op + " {0}", searchObject.Freight);
+            return filter;
         }
 
+        /// <summary>
+        /// The waybills of the filter, their acceptance time as WRITE_TIME (受理时间).
+        /// </summary>
         public WorkCodeDetailResult SearchWorkCodeInfo(MisWorkcodeinfoObject searchObject)
         {
             Filter filter = WaybillFilter(searchObject);
             WorkCodeDetailResult result = new WorkCodeDetailResult();
             result.DataSetData = new WorkCodeDetail_DS();
-            DataTable rows = Database.Query("SELECT * FROM MisWorkcodeinfo" + filter.Sql + " ORDER BY WORKCODE", filter.Values);
+            DataTable rows = Database.Query("SELECT *, RECEIVE_TIME AS WRITE_TIME FROM MisWorkcodeinfo" + filter.Sql + " ORDER BY WORKCODE", filter.Values);
             Rows.Copy(rows, result.DataSetData.Tables["WorkCodeDetaildt"]);
             result.RowCount = rows.Rows.Count;
             return result;
