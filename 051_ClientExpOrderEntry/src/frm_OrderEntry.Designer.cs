@@ -196,6 +196,7 @@ namespace Client.Exp.OrderEntry
             this.cbo_IsReceive.Items.AddRange(new object[] {
             "全部",
             "已接收",
+            "未接收",
             "已录单",
             "已拒绝"});
             this.cbo_IsReceive.Location = new System.Drawing.Point(433, 106);

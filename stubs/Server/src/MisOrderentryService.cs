@@ -49,15 +49,17 @@ namespace Server
         }
 
         /// <summary>
-        /// Writes the order back: 2 when it was received already, 3 when it was entered already, else 0.
+        /// Writes the order back (the form edits received and entered orders): 0 when saved; 2 (received)
+        /// or 3 (entered) when a waybill has been made of the order already.
         /// </summary>
         public int UpdateMisOrderentry(MisOrderentryObject misOrderentry)
         {
-            DataTable stored = Database.Query("SELECT IS_RECEIVE FROM MisOrderEntry WHERE ID = @p0", misOrderentry.Id);
+            DataTable stored = Database.Query("SELECT IS_RECEIVE, WORKCODE FROM MisOrderEntry WHERE ID = @p0", misOrderentry.Id);
             if (stored.Rows.Count == 0) return 1;
             string state = stored.Rows[0][0].ToString();
-            if (state == "1") return 2;
-            if (state == "2") return 3;
+            bool billed = stored.Rows[0][1].ToString() != "";
+            if (billed && state == "1") return 2;
+            if (billed && state == "2") return 3;
             return TableRows.Update(Table, "ID", misOrderentry) == 1 ? 0 : 1;
         }
     }
