@@ -29,9 +29,14 @@ namespace Tests
                 Assert.Equal(2, PartForms.Messages(() => form = main.OpenForm(typeof(frm_ClientBillCreate))).Count);
                 PartForms.Find<TextBox>(form, "txt_workcode").Text = "053000001";
                 Assert.Empty(PartForms.Click(form, "btnWorkCode"));
+                Assert.Equal("中转费", ((List<Common.DataContract.EXP.NetOperatecostObject>)PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gc_operatecost").DataSource).Single().Cost_TypeName);
                 PartForms.Find<TextBox>(form, "txt_COST_REMARK").Text = "三月中转费";
                 string number = Regex.Match(PartForms.Click(form, "btn_save").Single(), @"账单编号为：(\d+)").Groups[1].Value;
                 Assert.Equal("1", Server.Database.Query("SELECT IS_BILL FROM NetOperatecost WHERE OC_ID = 53001").Rows[0][0]);
+                // Billed, the cost is not offered for a second bill.
+                PartForms.Find<TextBox>(form, "txt_workcode").Text = "053000001";
+                Assert.Empty(PartForms.Click(form, "btnWorkCode"));
+                Assert.Null(PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gc_operatecost").DataSource);
                 form.Close();
 
                 Form search = main.OpenForm(typeof(frm_NetworkBillSearch));

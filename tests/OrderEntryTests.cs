@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Client;
@@ -33,6 +34,26 @@ namespace Tests
                 Assert.Equal(1, grid.RowCount);
                 Assert.Equal("手机配件", grid.GetRowCellValue(0, "GOODS_NAME"));
                 Assert.Equal("上海分公司", grid.GetRowCellValue(0, "TRUSTEESHIP_UNITSTR"));
+
+                // Not received yet it is found as 未接收; once received, a double click edits it and the edit is saved.
+                ComboBox state = (ComboBox)form.Controls.Find("cbo_IsReceive", true).Single();
+                state.SelectedItem = "未接收";
+                Assert.Equal("未接收", state.Text);
+                search.PerformClick();
+                Assert.Equal(1, grid.RowCount);
+                Server.Database.Execute("UPDATE MisOrderEntry SET IS_RECEIVE = '1' WHERE CLIENT_NAME = @p0", "乙电子商行");
+                state.SelectedItem = "已接收";
+                search.PerformClick();
+                List<string> shown = null;
+                AbnormalTypeTests.WhenOpen<frm_AddOrderEntry>(d =>
+                {
+                    d.Controls.Find("txtGET_PHONE", true).Single().Text = "13900000009";
+                    shown = PartForms.Click(d, "btnAddOrderEntry");
+                    d.Close();
+                });
+                CarrierInfoManagementTests.Call(form, "gvOrderEntry_DoubleClick", null, EventArgs.Empty);
+                Assert.Equal(new[] { "保存成功！" }, shown);
+                Assert.Equal("13900000009", Server.Database.Query("SELECT GET_PHONE FROM MisOrderEntry WHERE CLIENT_NAME = @p0", "乙电子商行").Rows[0][0]);
                 form.Close();
             }
         }

@@ -48,6 +48,15 @@ namespace Tests
                 Assert.Equal("运单号已发放,不能重复发放", grid.GetDataRow(0).GetColumnError("WORKCODE"));
                 Assert.Equal(1, Server.Database.Query("SELECT * FROM MisWaybillcode WHERE WORKCODE = '6000003'").Rows.Count);
                 Assert.Equal(1, Server.Database.Query("SELECT * FROM MisWaybillcode WHERE WORKCODE = '6000004'").Rows.Count);
+
+                // An imported row of a unit not found is marked and stops the save.
+                string file = NetWorkCostImportTests.Sheet(new[] { "运单号", "所属单位", "公共号段", "电子面单" }, new[] { "6000005", "无此站点", "否", "否" });
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
+                Assert.Empty(PartForms.Click(form, "btnImport"));
+                Assert.Equal("单位不存在", grid.GetDataRow(0).GetColumnError("ALLOCATIONUNIT"));
+                Assert.Equal(new[] { "表格中存在错误信息，请删除后在保存！" }, PartForms.Click(form, "btnSave"));
+                Assert.Equal(0, Server.Database.Query("SELECT * FROM MisWaybillcode WHERE WORKCODE = '6000005'").Rows.Count);
+                System.IO.File.Delete(file);
                 form.Close();
             }
         }

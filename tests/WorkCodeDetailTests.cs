@@ -35,6 +35,14 @@ namespace Tests
                 Assert.Equal(2, grid.RowCount);
                 Assert.Equal("660000000001", grid.GetRowCellValue(0, "WORKCODE"));
                 Assert.Equal("普通运单", grid.GetRowCellValue(0, "WORKCODE_TYPE"));
+
+                // By conditions: the waybills accepted in the time range only, with their acceptance time.
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpWriteTimeStart").Value = new DateTime(2026, 1, 6, 9, 30, 0);
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpWriteTimeEnd").Value = new DateTime(2026, 1, 6, 10, 30, 0);
+                CarrierInfoManagementTests.Call(form, "BtnSearchClick", null, EventArgs.Empty);
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("660000000002", grid.GetRowCellValue(0, "WORKCODE"));
+                Assert.Equal(new DateTime(2026, 1, 6, 10, 0, 0), Convert.ToDateTime(grid.GetRowCellValue(0, "WRITE_TIME")));
                 form.Close();
             }
         }

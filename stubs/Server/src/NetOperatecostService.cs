@@ -83,13 +83,14 @@ namespace Server
         }
 
         /// <summary>
-        /// Adds the costs, each of the cost type of its cost's name in SET_COSTSETTING; 0 when all were saved.
+        /// Adds the costs, each of the cost type of its cost's name in SET_COSTSETTING (the name, or the
+        /// part after the category's name and "_" as the form's list writes it); 0 when all were saved.
         /// </summary>
         public int InsertNetOperatecostArray(NetOperatecostObject[] netOperatecostArray)
         {
             foreach (NetOperatecostObject o in netOperatecostArray)
             {
-                DataTable setting = Database.Query("SELECT CostType FROM SET_COSTSETTING WHERE CostName = @p0 ORDER BY State", o.CostName);
+                DataTable setting = Database.Query("SELECT CostType FROM SET_COSTSETTING WHERE CostName = @p0 ORDER BY State", (o.CostName ?? "").Substring((o.CostName ?? "").IndexOf('_') + 1));
                 if (o.CostType == null && setting.Rows.Count > 0) o.CostType = Convert.ToInt64(setting.Rows[0][0]);
                 o.OcId = null;
                 o.WriteTime = o.WriteTime ?? DateTime.Now;

@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.NetWorkCostImport;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Part 063: network costs imported from a sheet, opened from the main window, against the server.</summary>
+    [Collection("Server")]
+    public class NetWorkCostImportTests
+    {
+        /// <summary>An .xls file of one sheet holding the rows (the first: the column names).</summary>
+        public static string Sheet(params string[][] rows)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Sheet1");
+            for (int r = 0; r < rows.Length; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++) row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+            return file;
+        }
+
+        [Fact]
+        public void AnImportedCostIsSavedWithTheTypeOfItsName()
+        {
+            string file = Sheet(new[] { "费用名称", "应收单位", "应付单位", "金额", "运单号", "客户名称", "备注" },
+                new[] { "中转费", "总部", "北京分公司", "12", "053000001", "丙公司", "手工调账导入" });
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_NetWorkCostImport));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
+                Assert.Empty(PartForms.Click(form, "btn_Import"));
+                Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btn_Save"));
+                Assert.Equal(0L, Server.Database.Query("SELECT COST_TYPE FROM NetOperatecost WHERE REMARK LIKE '手工调账导入%'").Rows[0][0]);
+                form.Close();
+            }
+            File.Delete(file);
+        }
+    }
+}
