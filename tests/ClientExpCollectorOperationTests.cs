@@ -26,7 +26,6 @@ namespace Tests
                 add.Close();
 
                 string folder = Path.Combine(Application.StartupPath, "DataCollector", "BaseData");
-                Directory.CreateDirectory(folder);
                 Form sync = main.OpenForm(typeof(frm_SynchronousCollector));
                 PartForms.Find<CheckBox>(sync, "CKBzhandian").Checked = true;
                 Assert.Equal(new[] { "没有连接数据采集器！" }, PartForms.Click(sync, "button1"));

@@ -109,8 +109,6 @@ namespace Tests
         public void UseGroupGivesTheChosenEmployeesTheRightsOfTheCheckedGroups()
         {
             StartTests.Login("1000", "admin").Dispose();
-            Server.Database.Execute("INSERT INTO PUB_POPEDOM_GROUP (GroupName, POPEDOMSTRING, IsView) VALUES (@p0, @p1, 1)", "财务组", Rights(16, 17));
-            Server.Database.Execute("INSERT INTO PUB_POPEDOM_GROUP (GroupName, POPEDOMSTRING, IsView) VALUES (@p0, @p1, 1)", "扫描组", Rights(5, 6));
             using (MainForm main = new MainForm())
             {
                 main.Show();
@@ -125,7 +123,7 @@ namespace Tests
                     if (g["GroupName"].ToString() == "财务组" || g["GroupName"].ToString() == "扫描组") g["chk"] = "True";
                 }
                 List<string> shown = ClosingMessageBoxes(() => Find<Button>(form, "bt_OK").PerformClick());
-                Assert.Equal(Rights(5, 6, 16, 17), Server.Database.Query("SELECT POPEDOMSTRING FROM PUB_EMPLOYEE WHERE ID = 2").Rows[0][0]);
+                Assert.Equal(Rights(5, 6, 7, 11, 12, 16, 17, 18, 19, 20), Server.Database.Query("SELECT POPEDOMSTRING FROM PUB_EMPLOYEE WHERE ID = 2").Rows[0][0]);
                 Assert.Contains(shown, t => t.Contains("操作成功"));
             }
         }
