@@ -24,9 +24,9 @@ namespace Tests
         {
             using (MainForm main = PartForms.Main())
             {
-                // Opening, each site picker looks for its settling site in the list of sites not read yet, and says so.
+                // Opening, each site picker finds its settling site without a word.
                 Form form = null;
-                Assert.Equal(2, PartForms.Messages(() => form = main.OpenForm(typeof(frm_ClientBillCreate))).Count);
+                Assert.Empty(PartForms.Messages(() => form = main.OpenForm(typeof(frm_ClientBillCreate))));
                 PartForms.Find<TextBox>(form, "txt_workcode").Text = "053000001";
                 Assert.Empty(PartForms.Click(form, "btnWorkCode"));
                 Assert.Equal("中转费", ((List<Common.DataContract.EXP.NetOperatecostObject>)PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gc_operatecost").DataSource).Single().Cost_TypeName);

@@ -48,6 +48,9 @@ namespace Client.Exp.ClientBillCreate
         {
             _flag = false;
             GridControlTools.data_search(gv_operatecost, "ClientBillCreate_frm_ClientBillCreate", pub_GridControlXML1);
+            // Loaded before the station pickers' first selection runs GetChargesUnit, which searches
+            // this list.
+            dsCompanys = GetCompanys();
             Controlinitialization();
             // The bill settings link is shown only to users with permission 109.
             linkLabel1.Visible = ClientTools.PopedomCheck(109, userinfo.PopedomString) ? true : false;
@@ -69,9 +72,6 @@ namespace Client.Exp.ClientBillCreate
             item.ItemName = "--全部--";
             tem[0] = item;
             cboCostType.DataSource = tem;
-            // Must be loaded before a station picker selection runs GetChargesUnit, which searches
-            // this list.
-            dsCompanys = GetCompanys();
         }
 
         /// <summary>
