@@ -17,7 +17,8 @@ namespace Server
         /// The waybill WorkCode, or the waybills (or orders, IsLikeOrderCode "0") of the list Workcode, or the
         /// waybills of the terms set: accepted (RECEIVE_TIME) in WriteTimeStart..WriteTimeEnd, at the units
         /// chosen (accepting, current or delivering), of the state, type, settlement way, client, people,
-        /// address and fee (ReplCost/Freight compared by Operator; both set: either of them).
+        /// address and fee (ReplCost/Freight compared by Operator; both set: either of them), signed
+        /// (SignFlag 0 normally, 1 on return, 2 not yet), with a problem record, returned or not, entered by WriteName.
         /// </summary>
         private static Filter WaybillFilter(MisWorkcodeinfoObject searchObject)
         {
@@ -38,6 +39,12 @@ namespace Server
                 filter.Add("(REPL_COST " + op + " {0} OR FREIGHT " + op + " {1})", searchObject.ReplCost, searchObject.Freight);
             else if (searchObject.ReplCost != null) filter.Add("REPL_COST " + op + " {0}", searchObject.ReplCost);
             else if (searchObject.Freight != null) filter.Add("FREIGHT " + op + " {0}", searchObject.Freight);
+            const string signed = "EXISTS (SELECT 1 FROM MisSignlist s WHERE s.WORK_ID = MisWorkcodeinfo.WORK_ID AND IFNULL(s.DSTATE, '0') = '0'";
+            if (searchObject.SignFlag == 2) filter.Add("NOT " + signed + ")");
+            else if (searchObject.SignFlag != null) filter.Add(signed + " AND IFNULL(s.SIGN_TYPE, '0') = {0})", searchObject.SignFlag.ToString());
+            if (searchObject.AbnormalFlag == true) filter.Add("WORK_ID IN (SELECT WORK_ID FROM MisAbnormal)");
+            if (searchObject.ReturnFlag != null) filter.Add("WORK_ID " + (searchObject.ReturnFlag == true ? "" : "NOT ") + "IN (SELECT WORK_ID FROM MisReturnSendScan WHERE WORK_ID IS NOT NULL)");
+            if (!string.IsNullOrEmpty(searchObject.WriteName)) filter.Add("WRITE_CODE IN (SELECT EMPLOYEECODE FROM PUB_EMPLOYEE WHERE EMPLOYEENAME = {0})", searchObject.WriteName);
             return filter;
         }
 
