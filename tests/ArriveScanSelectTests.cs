@@ -26,7 +26,7 @@ namespace Tests
                 MisScanoutlistObject shanghai = rows.Single(r => r.WorkCode == "1080000001");
                 Assert.Equal("上海分公司", shanghai.WriteUnitCode_Name);
                 Assert.Equal("到件扫描", shanghai.Scan_Type_Name);
-                Assert.Equal("0", shanghai.SignFlag);
+                Assert.Equal("已签收", shanghai.SignFlag);
 
                 rows.Single(r => r.WorkCode == "1080000003").queren = true;
                 AbnormalTypeTests.Answer(DialogResult.Yes);

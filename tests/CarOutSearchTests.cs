@@ -29,6 +29,13 @@ namespace Tests
                 DataRow row = ((DataTable)form.Controls.Find("gcCarOutSearch", true).OfType<GridControl>().Single().DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal("上海分公司", row["StartSite"]);
                 Assert.Equal("张三", row["ScanMan"]);
+                Assert.Equal("否", row["ArriveFlag"]);
+                form.Controls.Find("dtpSendCarStart", true).OfType<DateTimePicker>().Single().Value = new DateTime(2026, 1, 6);
+                form.Controls.Find("dtpSendCarEnd", true).OfType<DateTimePicker>().Single().Value = new DateTime(2026, 1, 6, 23, 59, 59);
+                form.Controls.Find("txtCarsName", true).Single().Text = "京A12201";
+                form.Controls.Find("btnSearch", true).OfType<Button>().Single().PerformClick();
+                row = ((DataTable)form.Controls.Find("gcCarOutSearch", true).OfType<GridControl>().Single().DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("是", row["ArriveFlag"]);
                 form.Close();
 
                 Form list = new frm_CarOutList("CAR0990001");

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.ClientBillSearch;
@@ -25,9 +26,16 @@ namespace Tests
                 Assert.Equal("甲公司", bill["CUSTOMER_NAME"]);
                 Assert.Equal("未确认", bill["AUDIT_STATUS"]);
 
+                // By a waybill, only the bill that bills it.
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = "B0901";
+                PartForms.Click(form, "btnCheckWorkCode");
+                Assert.Equal("甲公司", PartForms.Rows(form, "gcClientBill").Rows.Cast<System.Data.DataRow>().Single()["CUSTOMER_NAME"]);
+
                 frm_ClientBillListSearchAudit audit = new frm_ClientBillListSearchAudit("1", "0", "", "0") { MdiParent = main };
                 audit.Show();
                 Assert.Equal("B0901", PartForms.Rows(audit, "gcReplBill").Rows[0]["workcode"]);
+                Assert.Equal("B11401", PartForms.Rows(audit, "gcRunBill").Rows[0]["workcode"]);
+                Assert.Equal(12m, Convert.ToDecimal(PartForms.Rows(audit, "gcCollect").Rows[1]["Runcost"]));
                 audit.Close();
                 form.Close();
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Client;
@@ -32,6 +33,13 @@ namespace Tests
                 Assert.Contains("核销成功！", PartForms.Messages(check.PerformClick));
                 Assert.Equal("已返", PartForms.Rows(form, "gcInfo").Select("WORKCODE = 'R1041'")[0]["SIGNRETURNSTATUS"]);
                 Assert.Equal("1000", Server.Database.Query("SELECT REVIEW_CODE FROM NetSignreturnreview WHERE WORK_CODE = 'R1041'").Rows[0][0]);
+
+                // Found again by its waybill number, showing when it was checked.
+                PartForms.Find<TextBox>(form, "txtWorkCodes").Text = "R1041";
+                PartForms.Click(form, "btnSearchByWorkcode");
+                receipt = PartForms.Rows(form, "gcInfo").Rows.Cast<System.Data.DataRow>().Single();
+                Assert.Equal("R1041", receipt["WORKCODE"]);
+                Assert.NotEqual("", receipt["REVIEW_TIME"].ToString());
                 form.Close();
             }
         }

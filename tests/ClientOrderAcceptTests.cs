@@ -12,14 +12,17 @@ namespace Tests
     public class ClientOrderAcceptTests
     {
         [Fact]
-        public void AnOrderFoundByItsCodeIsAcceptedAsAWaybill()
+        public void ATickedOrderIsAcceptedAsAWaybillAndTheOtherStays()
         {
             using (MainForm main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_ClientOrderSearch));
-                JobForm.Get<TextBox>(form, "txtOrderCode").Text = "1120000001";
-                JobForm.Click(form, "btnSearchOrderCode");
-                DataRow order = JobForm.Rows(form, "gcClientOrder").Rows.Cast<DataRow>().Single();
+                JobForm.Get<DateTimePicker>(form, "dtpWriteTimeStart").Value = new System.DateTime(2025, 6, 18);
+                JobForm.Get<DateTimePicker>(form, "dtpWriteTimeEnd").Value = new System.DateTime(2025, 6, 18, 23, 59, 59);
+                JobForm.Click(form, "btnSearch");
+                DataRow[] orders = JobForm.Rows(form, "gcClientOrder").Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new[] { "1120000001", "1120000002" }, orders.Select(r => r["ORDER_CODE"].ToString()));
+                DataRow order = orders[0];
                 Assert.Equal("周九", order["GET_PERSON"]);
                 Assert.Equal("总部", order["WRITE_UNITName"]);
                 Assert.Equal("否", order["IS_RECEIVE"]);
@@ -29,6 +32,7 @@ namespace Tests
                 JobForm.Click(form, "btnConfirm");
                 Assert.Equal("朝阳区", Server.Database.Query("SELECT GET_ADDRESS FROM MisWorkcodeinfo WHERE WORKCODE = '1120000001'").Rows[0][0]);
                 Assert.Equal("1", Server.Database.Query("SELECT IS_RECEIVE FROM MisOrderform WHERE OF_ID = 1120001").Rows[0][0]);
+                Assert.Equal("0", Server.Database.Query("SELECT IS_RECEIVE FROM MisOrderform WHERE OF_ID = 1120002").Rows[0][0]);
                 form.Close();
             }
         }

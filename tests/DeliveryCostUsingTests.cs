@@ -35,12 +35,18 @@ namespace Tests
 
                 TreeView units = form.Controls.Find("company", true).Single().Controls.OfType<TreeView>().Single();
                 units.Nodes.Find("3", true).Single().Checked = true;
+                units.Nodes.Find("1", true).Single().Checked = true;
                 Answer(DialogResult.OK);
                 Find<Button>(form, "btnUsing").PerformClick();
                 Assert.Equal("优惠派费", Server.Database.Query("SELECT MODELNAME FROM NetDeliverychargesset WHERE COMPANY_ID = 3 AND DSTATE = '0'").Rows[0][0]);
                 units = form.Controls.Find("company", true).Single().Controls.OfType<TreeView>().Single();
                 Assert.Equal("优惠派费", units.Nodes.Find("3", true).Single().Tag);
                 Assert.Equal("标准派费", units.Nodes.Find("2", true).Single().Tag);
+                form.Close();
+
+                // Opened again, each model is listed once however many units use it.
+                form = main.OpenForm(typeof(frm_DeliveryCostUsing));
+                Assert.Equal(new[] { "标准派费", "优惠派费" }, Find<ComboBox>(form, "cboModelName").Items.Cast<string>());
                 form.Close();
             }
         }

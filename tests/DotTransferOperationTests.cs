@@ -36,6 +36,13 @@ namespace Tests
                 AbnormalTypeTests.Answer(DialogResult.OK);
                 confirm.PerformClick();
                 Assert.Equal("1", Server.Database.Query("SELECT CONFIRMSTATE FROM MIS_DotTransferOperation WHERE ID = 1").Rows[0][0]);
+                System.Data.DataRow times = Server.Database.Query("SELECT CONFIRMTIME, OFFTIME FROM MIS_DotTransferOperation WHERE ID = 1").Rows[0];
+                Assert.NotEqual(DBNull.Value, times["CONFIRMTIME"]);
+                Assert.Equal(DBNull.Value, times["OFFTIME"]);
+                row = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetRowCellValue(i, "WORKCODE").ToString() == "1070001");
+                Assert.Equal("上海分公司", grid.GetRowCellValue(row, "WRITEUNIT"));
+                Assert.Equal("张三", grid.GetRowCellValue(row, "WRITEUSERCODE"));
+                Assert.Equal("已审核", grid.GetRowCellValue(row, "CONFIRMSTATE"));
                 form.Close();
             }
         }

@@ -48,7 +48,7 @@ namespace Server
                 where += " AND s.WORK_CODE IN (" + string.Join(",", codes.Select((c, i) => "@p" + (values.Count + i))) + ")";
                 values.AddRange(codes);
             }
-            string sql = "SELECT s.*, CASE WHEN " + Signed + " THEN '0' ELSE '1' END AS SIGN_FLAG FROM MisScaninlist s" + where + " ORDER BY s.WRITE_TIME DESC";
+            string sql = "SELECT s.*, CASE WHEN " + Signed + " THEN '已签收' ELSE '未签收' END AS SIGN_FLAG FROM MisScaninlist s" + where + " ORDER BY s.WRITE_TIME DESC";
             if (rowcount > 0) sql += " LIMIT " + rowcount;
             DataTable rows = Database.Query(sql, values.ToArray());
             Func<DataRow, string, long?> l = (r, c) => r[c] == DBNull.Value ? (long?)null : Convert.ToInt64(r[c]);

@@ -10,7 +10,8 @@ namespace Server
     public class CarOutSearchService : ICarOutSearch
     {
         /// <summary>
-        /// The departures from and to the sites chosen, of the car named, in the departure time range; at most rowcount rows.
+        /// The departures from and to the sites chosen, of the car named, in the departure time range, whether the car has
+        /// arrived (an arrival of its bar code); at most rowcount rows.
         /// </summary>
         public CarOutSearchResult SearchCarOutInfo(CarOutSearchObject searchObj)
         {
@@ -21,7 +22,7 @@ namespace Server
             CarOutSearchResult result = new CarOutSearchResult();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM CarOutSearchdt" + s.Sql, s.Values).Rows[0][0]);
             result.DataSetData = new CarOutSearchDataSet();
-            Rows.Copy(Database.Query("SELECT * FROM CarOutSearchdt" + s.Sql + " ORDER BY StartTime DESC" + (searchObj.rowcount > 0 ? " LIMIT " + searchObj.rowcount : ""), s.Values), result.DataSetData.CarOutSearchdt);
+            Rows.Copy(Database.Query("SELECT CASE WHEN EXISTS (SELECT 1 FROM CarIndt i WHERE i.BarCode = o.BarCode) THEN '是' ELSE '否' END AS ArriveFlag, o.* FROM CarOutSearchdt o" + s.Sql + " ORDER BY StartTime DESC" + (searchObj.rowcount > 0 ? " LIMIT " + searchObj.rowcount : ""), s.Values), result.DataSetData.CarOutSearchdt);
             return result;
         }
 

@@ -13,7 +13,8 @@ namespace Server
         private const string Table = "MIS_DotTransferOperation";
 
         /// <summary>
-        /// The transfers not voided of the fields set, written in STARTTIME..ENDTIME at the sites chosen (WRITEUNIT).
+        /// The transfers not voided of the fields set, written in STARTTIME..ENDTIME at the sites chosen (WRITEUNIT);
+        /// units and employees by name, the states as words.
         /// </summary>
         public DataTable QueryDotTransferOperation(MIS_DotTransferOperationObj dotObj)
         {
@@ -23,19 +24,23 @@ namespace Server
             if (!string.IsNullOrEmpty(dotObj.STARTTIME)) { terms.Add("WRITETIME >= @p" + values.Count); values.Add(dotObj.STARTTIME); }
             if (!string.IsNullOrEmpty(dotObj.ENDTIME)) { terms.Add("WRITETIME <= @p" + values.Count); values.Add(dotObj.ENDTIME); }
             terms.Add("IFNULL(DSTATE, '0') <> '1'");
-            DataTable rows = TableRows.Select(Table, TableRows.Where(terms), values, "WRITETIME", null);
+            DataTable rows = Database.Query("SELECT ID, WORKCODE, AMOUNT, COSTTYPE, REMARK, PAYMENTTIME, BANGNAME, WRITETIME, OFFUNIT, OFFUSERCODE, OFFTIME, CONFIRMTIME,"
+                + " (SELECT Name FROM Company c WHERE c.ID = t.WRITEUNIT) AS WRITEUNIT, (SELECT EMPLOYEENAME FROM PUB_EMPLOYEE e WHERE e.EMPLOYEECODE = t.WRITEUSERCODE) AS WRITEUSERCODE,"
+                + " (SELECT Name FROM Company c WHERE c.ID = t.CONFIRMUNIT) AS CONFIRMUNIT, (SELECT EMPLOYEENAME FROM PUB_EMPLOYEE e WHERE e.EMPLOYEECODE = t.CONFIRMUSERCODE) AS CONFIRMUSERCODE,"
+                + " CASE CONFIRMSTATE WHEN '1' THEN '已审核' ELSE '未审核' END AS CONFIRMSTATE, CASE DSTATE WHEN '1' THEN '作废' ELSE '正常' END AS DSTATE"
+                + " FROM (SELECT * FROM " + Table + TableRows.Where(terms) + ") t ORDER BY WRITETIME", values.ToArray());
             rows.TableName = Table;
             return rows;
         }
 
         /// <summary>
         /// Writes the set members to the transfers listed (IDs "12,15"), stamping the time of the step:
-        /// type 1 voids, 2 and 3 set the confirmation. "0" when done.
+        /// type 0 voids, 1 confirms and 2 withdraws the confirmation. "0" when done.
         /// </summary>
         public string UpdDotTransferOperation(MIS_DotTransferOperationObj obj, string text, int type)
         {
             string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            if (type == 1) obj.OFFTIME = now;
+            if (type == 0) obj.OFFTIME = now;
             else obj.CONFIRMTIME = now;
             List<object> values = new List<object>();
             List<string> set = TableRows.Equal(TableRows.Fields(obj, Table), values);

@@ -24,7 +24,7 @@ namespace Server
             ResultPageMisOrderform result = new ResultPageMisOrderform();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MisOrderform" + s.Sql, s.Values).Rows[0][0]);
             result.DataSetData = new MisOrderform_DS();
-            Rows.Copy(Database.Query("SELECT *, 0 AS \"check\" FROM MisOrderform" + s.Sql + " ORDER BY WRITE_TIME, OF_ID" + (searchObj.rowcount > 0 ? " LIMIT " + searchObj.rowcount : ""), s.Values), result.DataSetData.MisOrderform);
+            Rows.Copy(Database.Query("SELECT 0 AS \"check\", * FROM MisOrderform" + s.Sql + " ORDER BY WRITE_TIME, OF_ID" + (searchObj.rowcount > 0 ? " LIMIT " + searchObj.rowcount : ""), s.Values), result.DataSetData.MisOrderform);
             result.DataSetDataTotal = new MisOrderform_DS();
             Rows.Copy(Database.Query("SELECT COALESCE(SUM(GOODS_NUM), 0) AS GOODS_NUM, COALESCE(SUM(REPL_COST), 0) AS REPL_COST, COALESCE(SUM(GOODS_WEIGHT), 0) AS GOODS_WEIGHT FROM MisOrderform" + s.Sql, s.Values),
                 result.DataSetDataTotal.MisOrderform);

@@ -46,13 +46,16 @@ namespace Server
         }
 
         /// <summary>
-        /// The bills written in the time range, of the clients named (a quoted list) and in the audit state, at most rowcount of them.
+        /// The bills written in the time range, of the clients named (a quoted list), in the audit state and with the waybill, at most rowcount of them.
         /// </summary>
         public ResultPageNetClientbillmastersearch SelectInFoPage(NetClient netClientBill)
         {
             NetClientbillmasterserachObject s = netClientBill.NetClientBill;
             Filter filter = new Filter().Between("WRITE_TIME", s.WriteTimestart, s.WriteTimeEnd)
                 .In("CUSTOMER_NAME", s.CustomerName).Eq("AUDIT_STATUS", s.AuditStatus).Eq("CBM_ID", s.CbmId);
+            string workcode = netClientBill.WorkCode?.Workcode;
+            if (!string.IsNullOrEmpty(workcode))
+                filter.Add("CBM_ID IN (SELECT l.CBM_ID FROM NetClientbilllist l JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID WHERE w.WORKCODE = {0})", workcode);
             ResultPageNetClientbillmastersearch result = new ResultPageNetClientbillmastersearch();
             result.DataSetData = new NetClientbillmastesearch_DS();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM NetClientbillmaster" + filter.Sql, filter.Values).Rows[0][0]);
@@ -68,8 +71,8 @@ namespace Server
         {
             ResultPageNetClientbillmastersearch result = new ResultPageNetClientbillmastersearch();
             result.DataSetData = new NetClientbillmastesearch_DS();
-            DataTable lines = Database.Query("SELECT l.NCB_ID, l.WORK_ID AS Work_ID, l.BILL_TYPE AS Bill_Type, l.ROUTING AS routing, l.REPLACE_COST AS replace_cost, l.RUN_COST AS Runcost, "
-                + "l.BACK_COST AS Backcost, l.BILL_TIME AS bill_time, w.WORKCODE AS workcode, w.CILIEN_NAME, w.GET_PERSON, w.GET_ADDRESS "
+            DataTable lines = Database.Query("SELECT l.NCB_ID, l.WORK_ID AS Work_ID, l.BILL_TYPE AS Bill_Type, l.ROUTING AS routing, l.REPLACE_COST AS replace_cost, l.RUN_COST AS run_cost, "
+                + "l.BACK_COST AS back_cost, l.BILL_TIME AS bill_time, w.WORKCODE AS workcode, w.CILIEN_NAME, w.GET_PERSON, w.GET_ADDRESS "
                 + "FROM NetClientbilllist l LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID WHERE l.CBM_ID = @p0 ORDER BY l.NCB_ID", netclient.NetClientBill.CbmId);
             Rows.Copy(lines, result.DataSetData.NetClientBillListAudit);
             result.RowCount = lines.Rows.Count;

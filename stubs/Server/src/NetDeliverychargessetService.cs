@@ -11,14 +11,15 @@ namespace Server
     public class NetDeliverychargessetService : INetDeliverychargesset
     {
         /// <summary>
-        /// The units' models (of the model, unit and state set), then one row for each model of the charge table no unit uses yet.
+        /// The units' models (of the model, unit and state set; with none set, each model once), then one row for each model of
+        /// the charge table no unit uses yet.
         /// </summary>
         public ResultPageNetDeliverychargesset SelectAllModelName(NetDeliverychargessetObject oSet)
         {
             Filter c = new Filter().Eq("MODELNAME", oSet.Modelname).Eq("COMPANY_ID", oSet.CompanyId).Eq("DSTATE", oSet.Dstate);
             ResultPageNetDeliverychargesset result = new ResultPageNetDeliverychargesset();
             result.DataSetData = new NetDeliverychargesset_DS();
-            Rows.Copy(Database.Query("SELECT * FROM NetDeliverychargesset" + c.Sql + " ORDER BY DCS_ID", c.Values), result.DataSetData.NetDeliverychargesset);
+            Rows.Copy(Database.Query("SELECT * FROM NetDeliverychargesset" + c.Sql + (c.Sql == "" ? " GROUP BY MODELNAME ORDER BY MIN(DCS_ID)" : " ORDER BY DCS_ID"), c.Values), result.DataSetData.NetDeliverychargesset);
             if (oSet.CompanyId == null)
             {
                 Filter m = new Filter().Eq("MODELNAME", oSet.Modelname).Add("COALESCE(DSTATE, '0') = '0'")

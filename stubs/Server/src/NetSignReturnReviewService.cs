@@ -21,7 +21,7 @@ namespace Server
             NetCollectionRiskMonitorObject o = netCollectionRiskMonitor;
             bool bySign = o.SignOrWriteUnit == "0";
             Filter filter = new Filter().In(bySign ? "SIGN_UNIT" : "WRITE_UNIT", o.CompanyIDStr)
-                .Between(bySign ? "SIGN_TIME" : "WRITE_TIME", o.Time1, o.Time2).Eq("WORKCODE", o.WorkCode)
+                .Between(bySign ? "SIGN_TIME" : "WRITE_TIME", o.Time1, o.Time2).In("WORKCODE", o.WorkCode)
                 .Eq("IFNULL(SIGNRETURNSTATUS, '0')", o.CostType);
             if (o.SignState == "0") filter.Add("LENGTH(IFNULL(SIGN_TYPE, '')) > {0}", 0);
             if (o.SignState == "1") filter.Eq("LENGTH(IFNULL(SIGN_TYPE, ''))", 0);
@@ -45,7 +45,7 @@ namespace Server
         public int SignReturnReview(List<MisWorkcodeinfoObject> list, List<NetSignreturnreviewObject> slist)
         {
             foreach (MisWorkcodeinfoObject w in list)
-                Database.Execute("UPDATE CollectionRiskMonitorDetails SET SIGNRETURNSTATUS = @p0, ReviewTime = @p1 WHERE WORK_ID = @p2", w.SignRetrunStatus.ToString(), DateTime.Now, w.WorkId);
+                Database.Execute("UPDATE CollectionRiskMonitorDetails SET SIGNRETURNSTATUS = @p0, REVIEW_TIME = @p1 WHERE WORK_ID = @p2", w.SignRetrunStatus.ToString(), DateTime.Now, w.WorkId);
             foreach (NetSignreturnreviewObject r in slist)
             {
                 if (r.WorkCode == null)
