@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Client.Exp.AbnormalScan;
 using Xunit;
@@ -18,6 +19,8 @@ namespace Tests
             using (var main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_AbnormalScan));
+                var types = (ContextMenuStrip)typeof(frm_AbnormalScan).GetField("contextMenuStrip1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Contains("破损", types.Items.Cast<ToolStripItem>().Select(i => i.Text));
                 JobForm.Get<CheckBox>(form, "chkOne").Checked = false;
                 JobForm.Get<TextBox>(form, "txtWorkCode").Text = "660000000002\r\n101999999";
                 JobForm.Click(form, "btn_add");

@@ -14,13 +14,13 @@ namespace Tests
     [Collection("Server")]
     public class StatisticsTests
     {
-        private static DataTable Search(MainForm main, Type formType, string grid)
+        private static DataTable Search(MainForm main, Type formType, string grid, params string[] ticked)
         {
             Form form = main.OpenForm(formType);
             CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 6);
             CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 6, 23, 59, 59);
-            foreach (CheckBox type in new[] { "ckUnit", "ckLevel1Center", "ckLevel2Center" }.SelectMany(n => form.Controls.Find(n, true)).OfType<CheckBox>())
-                type.Checked = false;
+            foreach (CheckBox type in ticked.SelectMany(n => form.Controls.Find(n, true)).OfType<CheckBox>())
+                type.Checked = true;
             CarrierInfoManagementTests.Call(form, "btnSearch_Click", null, EventArgs.Empty);
             var control = (DevExpress.XtraGrid.GridControl)formType.GetField(grid, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
             DataTable rows = (DataTable)control.DataSource;
@@ -50,7 +50,7 @@ namespace Tests
             using (MainForm main = new MainForm())
             {
                 main.Show();
-                DataTable rows = Search(main, typeof(Client.Exp.GetSendStatistics.frm_GetSendStatistics), "gcGetSendStatistics");
+                DataTable rows = Search(main, typeof(Client.Exp.GetSendStatistics.frm_GetSendStatistics), "gcGetSendStatistics", "ckLevel1Center");
                 Assert.Equal(2, rows.Rows.Cast<DataRow>().Single(r => (string)r["CurrentUnit"] == "北京分公司")["SendStatistics"]);
                 Assert.True((int)rows.Rows.Cast<DataRow>().Single(r => (string)r["CurrentUnit"] == "总部")["EntryStatistics"] >= 2);
             }

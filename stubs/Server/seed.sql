@@ -101,7 +101,7 @@ INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO) V
 INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO) VALUES (6, 1, '地址错误', '0', 3);
 INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO) VALUES (7, 1, '超区', '0', 4);
 INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO) VALUES (8, 1, '收件人拒收', '0', 5);
-UPDATE SetAbnormal SET ABNORMAL_COMPANY = 1;
+UPDATE SetAbnormal SET ABNORMAL_COMPANY = 1, IS_CREATE_BY_DATE = 0, IS_CREATBYDATE = 0;
 
 -- More rights (part 030): a group's rights string covers the rights up to the largest ID.
 INSERT INTO Popedom (ID, FatherId, PopedomName, ImportantFlag) VALUES (8, 1, '权限组', 1);
