@@ -63,5 +63,22 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheDownloadedTemplateImportsBack()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_SendSMS));
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "SendSMS-" + Guid.NewGuid().ToString("N") + ".xls");
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file);
+                Assert.Empty(PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "llaTempDown_LinkClicked", null, null)));
+                DataTable template = Client.Exp.ShareClass.ImportFromExcel.Read(file);
+                Assert.True(((frm_SendSMS)form).CheckTemplateIsTrue(template));
+                form.Close();
+            }
+        }
     }
 }
