@@ -27,6 +27,23 @@ namespace Tests
                 var listed = JobForm.Rows(form, "gc_Abnormalwork").Rows.Cast<DataRow>().ToDictionary(r => r["Workcode"].ToString());
                 Assert.Equal("总部", listed["660000000002"]["WriteUnitName"]);
                 Assert.Equal("运单号不存在，无法操作", listed["101999999"]["AbnormaRemark"]);
+
+                // A sheet of waybills with their types: the unknown number is marked and nothing is saved.
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "abnormal-" + System.Guid.NewGuid().ToString("N") + ".xls");
+                var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+                var sheet = book.CreateSheet("Sheet1");
+                string[][] cells = { new[] { "运单号", "异常内容", "备注" }, new[] { "660000000002", "异常信息\\破损\\外包装破损", "盒子压扁" }, new[] { "101999999", "破损", "" } };
+                for (int r = 0; r < cells.Length; r++)
+                    for (int c = 0; c < 3; c++)
+                        (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(cells[r][c]);
+                using (var stream = System.IO.File.Create(file)) book.Write(stream);
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
+                JobForm.Click(form, "btnImport");
+                System.IO.File.Delete(file);
+                listed = JobForm.Rows(form, "gc_Abnormalwork").Rows.Cast<DataRow>().ToDictionary(r => r["Workcode"].ToString());
+                Assert.Equal("异常信息\\破损\\外包装破损", listed["660000000002"]["AbnormaContent"]);
+                Assert.NotEqual("", listed["101999999"].GetColumnError("Workcode"));
+                Assert.Contains("列表中存在错误数据，无法保存！", PartForms.Click(form, "xbtn_reserve"));
                 form.Close();
             }
         }

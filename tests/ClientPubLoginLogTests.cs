@@ -15,7 +15,7 @@ namespace Tests
     public class ClientPubLoginLogTests
     {
         /// <summary>Types the file name into the save dialog the export opens and saves.</summary>
-        public static void WhenSaveDialogOpens(string file)
+        public static void WhenSaveDialogOpens(string file, string button = "Save")
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -24,7 +24,7 @@ namespace Tests
                 if (dialog == null) return;
                 timer.Dispose();
                 foreach (ComboBox box in All(dialog).OfType<ComboBox>().Where(c => c.DropDownStyle != ComboBoxStyle.DropDownList)) box.Text = file;
-                All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
             };
             timer.Start();
         }

@@ -420,23 +420,22 @@ namespace Client.Exp.AbnormalScan
                     }
                 }
                 dt = ListToDataTable(list);
-                // Column position 7 depends on the property order that reflection returns for
-                // AbnormalScanObject. A SetColumnError here blocks saving in btn_reserve_Click.
+                // A SetColumnError here blocks saving in btn_reserve_Click.
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    if (dt.Rows[i].ItemArray[7].ToString().Trim() == "运单号不存在，无法操作")
+                    if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单号不存在，无法操作")
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单号不存在，建议删除");
                     }
-                    else if (dt.Rows[i].ItemArray[7].ToString().Trim() == "运单号已签收，无法操作" && userinfo.CompanyID != 1)
+                    else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单号已签收，无法操作" && userinfo.CompanyID != 1)
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单号已签收，建议删除");
                     }
-                    else if (dt.Rows[i].ItemArray[7].ToString().Trim() == "运单不在本单位，无法操作" && userinfo.CompanyID != 1)
+                    else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单不在本单位，无法操作" && userinfo.CompanyID != 1)
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单不在本单位，建议删除");
                     }
-                    else if (dt.Rows[i].ItemArray[7].ToString().Trim() == userinfo.CompanyID.ToString() && userinfo.CompanyID != 1)
+                    else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == userinfo.CompanyID.ToString() && userinfo.CompanyID != 1)
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单号已签收，建议删除");
                     }
@@ -661,19 +660,19 @@ namespace Client.Exp.AbnormalScan
                 dt = ListToDataTable(list);
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    if (dt.Rows[i].ItemArray[5].ToString().Trim() == "运单号不存在，无法操作")
+                    if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单号不存在，无法操作")
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单号不存在，建议删除");
                     }
-                    else if (dt.Rows[i].ItemArray[5].ToString().Trim() == "运单号已签收，无法操作" && userinfo.CompanyID != 1)
+                    else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单号已签收，无法操作" && userinfo.CompanyID != 1)
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单号已签收，建议删除");
                     }
-                    else if (dt.Rows[i].ItemArray[5].ToString().Trim() == "运单不在本单位，无法操作" && userinfo.CompanyID != 1)
+                    else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单不在本单位，无法操作" && userinfo.CompanyID != 1)
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单不在本单位，建议删除");
                     }
-                    else if (dt.Rows[i].ItemArray[5].ToString().Trim() == userinfo.CompanyID.ToString() && userinfo.CompanyID != 1)
+                    else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == userinfo.CompanyID.ToString() && userinfo.CompanyID != 1)
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单号已签收，建议删除");
                     }
@@ -1176,19 +1175,19 @@ namespace Client.Exp.AbnormalScan
                 dt = RemoveObjInListToDataTable(list, workCodeIndex);
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    if (dt.Rows[i].ItemArray[5].ToString().Trim() == "运单号不存在，无法操作")
+                    if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单号不存在，无法操作")
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单号不存在，建议删除");
                     }
-                    else if (dt.Rows[i].ItemArray[5].ToString().Trim() == "运单号已签收，无法操作" && userinfo.CompanyID != 1)
+                    else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单号已签收，无法操作" && userinfo.CompanyID != 1)
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单号已签收，建议删除");
                     }
-                    else if (dt.Rows[i].ItemArray[5].ToString().Trim() == "运单不在本单位，无法操作" && userinfo.CompanyID != 1)
+                    else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单不在本单位，无法操作" && userinfo.CompanyID != 1)
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单不在本单位，建议删除");
                     }
-                    else if (dt.Rows[i].ItemArray[5].ToString().Trim() == userinfo.CompanyID.ToString() && userinfo.CompanyID != 1)
+                    else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == userinfo.CompanyID.ToString() && userinfo.CompanyID != 1)
                     {
                         dt.Rows[i].SetColumnError("Workcode", "运单号已签收，建议删除");
                     }
@@ -1372,19 +1371,19 @@ namespace Client.Exp.AbnormalScan
             DataTable dt = ListToDataTable(list);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                if (dt.Rows[i].ItemArray[5].ToString().Trim() == "运单号不存在，无法操作")
+                if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单号不存在，无法操作")
                 {
                     dt.Rows[i].SetColumnError("Workcode", "运单号不存在，建议删除");
                 }
-                else if (dt.Rows[i].ItemArray[5].ToString().Trim() == "运单号已签收，无法操作" && userinfo.CompanyID != 1)
+                else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单号已签收，无法操作" && userinfo.CompanyID != 1)
                 {
                     dt.Rows[i].SetColumnError("Workcode", "运单号已签收，建议删除");
                 }
-                else if (dt.Rows[i].ItemArray[5].ToString().Trim() == "运单不在本单位，无法操作" && userinfo.CompanyID != 1)
+                else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == "运单不在本单位，无法操作" && userinfo.CompanyID != 1)
                 {
                     dt.Rows[i].SetColumnError("Workcode", "运单不在本单位，建议删除");
                 }
-                else if (dt.Rows[i].ItemArray[5].ToString().Trim() == userinfo.CompanyID.ToString() && userinfo.CompanyID != 1)
+                else if (dt.Rows[i]["AbnormaRemark"].ToString().Trim() == userinfo.CompanyID.ToString() && userinfo.CompanyID != 1)
                 {
                     dt.Rows[i].SetColumnError("Workcode", "运单号已签收，建议删除");
                 }
