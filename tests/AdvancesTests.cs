@@ -59,7 +59,7 @@ namespace Tests
                     EndGoodsStateTests.Find<Button>(d, "btnCancel").PerformClick();
                     EndGoodsStateTests.Find<TextBox>(d, "txtPeizai").Text = "7600";
                     EndGoodsStateTests.Find<Button>(d, "btnSearch").PerformClick();
-                    Assert.Single((List<MisOpercostlistObject>)EndGoodsStateTests.Find<GridControl>(d, "gridControl1").DataSource);
+                    Assert.Equal("重量分摊", Assert.Single((List<MisOpercostlistObject>)EndGoodsStateTests.Find<GridControl>(d, "gridControl1").DataSource).OperType);
                     EndGoodsStateTests.Find<Button>(d, "btnCancel").PerformClick();
                     d.Close();
                 });

@@ -23,7 +23,11 @@ namespace Tests
                 Form form = main.OpenForm(typeof(frm_ArriveScanSearchMaster));
                 JobForm.Get<TextBox>(form, "txt_Where").Text = "A1500001";
                 JobForm.Click(form, "btn_Select");
-                Assert.Contains((List<MisScanoutmasterObject>)JobForm.Get<GridControl>(form, "gc_ArriveScanSearch").DataSource, m => m.SomId == 150001);
+                Assert.Equal("沪京干线", Assert.Single((List<MisScanoutmasterObject>)JobForm.Get<GridControl>(form, "gc_ArriveScanSearch").DataSource, m => m.SomId == 150001).LineName);
+
+                JobForm.Get<TextBox>(form, "txtPeiZaiCode").Text = "150001";
+                JobForm.Click(form, "btnPeiZaiCode");
+                Assert.Equal(150001, Assert.Single((List<MisScanoutmasterObject>)JobForm.Get<GridControl>(form, "gc_ArriveScanSearch").DataSource).SomId);
 
                 JobForm.Get<GridControl>(form, "gc_ArriveScanSearch").DataSource = null;
                 JobForm.Get<DateTimePicker>(form, "dtp_StartTime").Value = new DateTime(2026, 2, 1);

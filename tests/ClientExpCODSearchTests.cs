@@ -23,6 +23,10 @@ namespace Tests
                 PartForms.Find<DateTimePicker>(form, "dtpWriteTimeStart").Value = new DateTime(2026, 1, 5);
                 PartForms.Find<DateTimePicker>(form, "dtpWriteTimeEnd").Value = new DateTime(2026, 1, 5, 23, 59, 59);
                 PartForms.Find<Control>(form, "txt_WayBillCode").Text = "C0001";
+                PartForms.Find<ComboBox>(form, "cboState").Text = "已登记";
+                PartForms.Click(form, "btnSearch");
+                Assert.Empty((List<CODSearchObject>)PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gcWorkCodeInfo").DataSource);
+                PartForms.Find<ComboBox>(form, "cboState").Text = "全部";
                 PartForms.Click(form, "btnSearch");
                 Func<CODSearchObject> row = () => Assert.Single((List<CODSearchObject>)PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gcWorkCodeInfo").DataSource);
                 Assert.Equal("未登记", row().InputState);

@@ -21,6 +21,7 @@ namespace Tests
             {
                 Form add = main.OpenForm(typeof(frm_AddCollectorEmployee));
                 Assert.Equal("1000", PartForms.Rows(add, "gc_xDGVCollectorEmployee").Rows[0]["EMPLOYEECODE"]);
+                Assert.Equal("", PartForms.Rows(add, "gc_xDGVCollectorEmployee").Rows[0]["PASSWORD"].ToString());
                 Assert.Equal(new[] { "添加采集器人员成功！" }, PartForms.Click(add, "btnSave"));
                 Assert.Equal("999999", Server.Database.Query("SELECT COLLECTORPASSWORD FROM CollectorEmployee WHERE COLLECTORCODE = 1000").Rows[0][0]);
                 add.Close();

@@ -25,9 +25,25 @@ namespace Tests
                 var rows = (IEnumerable<NetVerificationsheetObject>)JobForm.Get<GridControl>(form, "gcSPiecesReceiv").DataSource;
                 NetVerificationsheetObject owed = rows.Single(r => r.Workcode == "076100001");
                 Assert.Equal(2500m, owed.GetMoney);
+                Assert.Equal("未签收", owed.SignStatus);
                 foreach (NetVerificationsheetObject r in rows) r.queren = r == owed;
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("未签收的运单不允许核销"));
                 Assert.Equal("0", Server.Database.Query("SELECT CONFIRMSTATUS FROM NetVerificationsheet WHERE VS_ID = 7701").Rows[0][0]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheMoneyHandedInForAWaybillIsTotalledByType()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SearchStaffPayment));
+                JobForm.Get<TextBox>(form, "txtWorkcode").Text = "076100001";
+                JobForm.Click(form, "btnWorkcodeCheck");
+                Assert.Equal("12", JobForm.Get<TextBox>(form, "txtYSFreight").Text);
+                Assert.Equal("12", JobForm.Get<TextBox>(form, "txtSSFreight").Text);
+                Assert.Equal("2500", JobForm.Get<TextBox>(form, "txtWSReplCost").Text);
                 form.Close();
             }
         }

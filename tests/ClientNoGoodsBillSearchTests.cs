@@ -26,6 +26,13 @@ namespace Tests
                 DataRow row = rows.Rows.Cast<DataRow>().Single();
                 Assert.Equal("084000000001", row["WORKCODE"]);
                 Assert.Equal("丙", row["ABBREVIATION"]);
+
+                form.Controls.Find("dtpStartTime", true).OfType<DateTimePicker>().Single().Value = new System.DateTime(2026, 12, 1);
+                form.Controls.Find("dtpEndTime", true).OfType<DateTimePicker>().Single().Value = new System.DateTime(2026, 12, 1, 23, 0, 0);
+                Assert.True(form.Controls.Find("clientControl11", true).OfType<Client.Exp.ShareClass.ClientControl1>().Single().IsExistClient("丙客户"));
+                form.Controls.Find("btnSearch", true).OfType<Button>().Single().PerformClick();
+                rows = (DataTable)form.Controls.Find("gcInfo", true).OfType<GridControl>().Single().DataSource;
+                Assert.Equal("084000000001", rows.Rows.Cast<DataRow>().Single()["WORKCODE"]);
                 form.Close();
             }
         }

@@ -39,6 +39,10 @@ namespace Tests
                 DataRow found = ((DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewInfo").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "076100001");
                 Assert.Equal("已核销", found["ReviewState"]);
                 Assert.Equal("总部", found["reviewUnit"]);
+
+                EndGoodsStateTests.Find<TextBox>(form, "txtWorkCodes").Text = "076100001";
+                EndGoodsStateTests.Find<Button>(form, "btnSearchByWorkCode").PerformClick();
+                Assert.Equal("076100001", ((DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewInfo").DataSource).Rows.Cast<DataRow>().Single()["WORKCODE"]);
                 form.Close();
             }
         }

@@ -24,7 +24,8 @@ namespace Tests
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_ReturnSendScan));
                 GridView waiting = (GridView)((GridControl)form.Controls.Find("gcWaitOut", true).Single()).MainView;
-                Assert.Contains(Enumerable.Range(0, waiting.RowCount), i => waiting.GetDataRow(i) != null && waiting.GetDataRow(i).Table.Columns.Cast<DataColumn>().Any(c => waiting.GetDataRow(i)[c].ToString() == "8500001"));
+                int row = Enumerable.Range(0, waiting.RowCount).Single(i => waiting.GetDataRow(i) != null && waiting.GetDataRow(i).Table.Columns.Cast<DataColumn>().Any(c => waiting.GetDataRow(i)[c].ToString() == "8500001"));
+                Assert.Equal("甲贸易公司", waiting.GetRowCellValue(row, "客户名称"));
                 form.Close();
             }
         }

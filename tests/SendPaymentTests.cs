@@ -20,6 +20,11 @@ namespace Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        private static ToolStripMenuItem MenuItem(Form form, string name)
+        {
+            return (ToolStripMenuItem)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        }
+
         [Fact]
         public void WaybillsAreFoundByNumberAndByWriteTimeAndSignState()
         {
@@ -43,7 +48,11 @@ namespace Tests
                 Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 31);
                 Find<ComboBox>(form, "cboSignState").Text = "未签收";
                 Find<Button>(form, "btnSearch").PerformClick();
-                Assert.Equal("P900002", ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single()["WORKCODE"]);
+                row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("P900002", row["WORKCODE"]);
+                MenuItem(form, "MenuItemconfirm").PerformClick();
+                MenuItem(form, "MenuItemReverse").PerformClick();
+                Assert.Equal("True", row["check"]);
                 form.Close();
             }
         }

@@ -31,6 +31,16 @@ namespace Tests
                 AbnormalTypeTests.Answer(DialogResult.OK);
                 ((Button)form.Controls.Find("btnSave", true).Single()).PerformClick();
                 Assert.Equal("北京市朝阳区建国路8号", Server.Database.Query("SELECT GET_ADDRESS FROM MisUpdateaddress WHERE UA_ID = 1").Rows[0][0]);
+
+                int entry = grid.RowCount - 1;
+                grid.FocusedRowHandle = entry;
+                grid.FocusedColumn = grid.Columns["WORKCODE"];
+                grid.SetRowCellValue(entry, "WORKCODE", "7900002");
+                grid.FocusedColumn = grid.Columns["GET_ADDRESS"];
+                grid.SetRowCellValue(entry, "GET_ADDRESS", "北京市东城区王府井1号");
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                ((Button)form.Controls.Find("btnSave", true).Single()).PerformClick();
+                Assert.Equal("北京市东城区王府井1号", Server.Database.Query("SELECT GET_ADDRESS FROM MisUpdateaddress WHERE WORKCODE = '7900002'").Rows[0][0]);
                 form.Close();
             }
         }

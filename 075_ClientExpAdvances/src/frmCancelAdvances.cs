@@ -58,6 +58,12 @@ namespace Client.Exp.Advances
                 MessageBox.Show(string.Format("查询出错！{0}\u00A0MisOpercostlistSrv", ex), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            // 分摊方式 shown as frmAdvancesSearch shows it
+            foreach (MisOpercostlistObject info in list)
+            {
+                if (info.OperType == "0") info.OperType = "重量分摊";
+                else if (info.OperType == "1") info.OperType = "体积分摊";
+            }
             gridControl1.DataSource = null;
             gridControl1.DataSource = list;
         }

@@ -298,11 +298,11 @@ namespace Client.Exp.SpiecesReceivables
 
             // Sums GET_MONEY over the grid's rows per COST_TYPE. Rows whose type is none of the
             // three are ignored. Any CONFIRMSTATUS other than "0" counts as received, so due =
-            // received + outstanding. Example: for 现结运费, an unconfirmed 100 and a confirmed 50
+            // received + outstanding. Example: for 现付运费, an unconfirmed 100 and a confirmed 50
             // give due 150, received 50, outstanding 100.
             for (int i = 0; i < gvSearch.RowCount; i++)
             {
-                if (gvSearch.GetRowCellValue(i, "COST_TYPE").ToString() == "现结运费")
+                if (gvSearch.GetRowCellValue(i, "COST_TYPE").ToString() == "现付运费")
                 {
                     YSFreight = YSFreight + Convert.ToDecimal(gvSearch.GetRowCellValue(i, "GET_MONEY"));
                     if (gvSearch.GetRowCellValue(i, "CONFIRMSTATUS").ToString() == "0")

@@ -242,14 +242,14 @@ namespace Client.Exp.UpdateAddress
             {
                 errorText = CheckCurData(this.gvUpdateAddressInfo.GetRowCellValue(this.gvUpdateAddressInfo.FocusedRowHandle, "WORKCODE").ToString(), 80, "运单号");
                 // A row without UA_ID has not been saved yet, so its number was typed here. If no
-                // row in the table already holds that number, a new row carrying it is appended.
+                // other row in the table already holds that number, a new empty entry row is appended.
                 if (this.gvUpdateAddressInfo.GetRowCellValue(this.gvUpdateAddressInfo.FocusedRowHandle, "UA_ID") == null
                     || this.gvUpdateAddressInfo.GetRowCellValue(this.gvUpdateAddressInfo.FocusedRowHandle, "UA_ID").ToString() == "")//修改输入的运单号
                 {
                     // 判断当前输入运单号是否存在
                     foreach (DataRow dr in this._resobj.DataSetData.Tables["MisUpdateaddress"].Rows)
                     {
-                        if (dr["WORKCODE"].ToString() == this.gvUpdateAddressInfo.GetRowCellValue(this.gvUpdateAddressInfo.FocusedRowHandle, "WORKCODE").ToString())
+                        if (dr != this.gvUpdateAddressInfo.GetDataRow(this.gvUpdateAddressInfo.FocusedRowHandle) && dr["WORKCODE"].ToString() == this.gvUpdateAddressInfo.GetRowCellValue(this.gvUpdateAddressInfo.FocusedRowHandle, "WORKCODE").ToString())
                         {
                             IsExist = true;
                         }

@@ -118,7 +118,7 @@ namespace Client.Exp.ClientNoGoodsBillSearch
                 misnogoodsbillobject.Time2 = Convert.ToDateTime(dtpEndTime.Text);
 
                 //客户
-                if (!string.IsNullOrEmpty(lineControl1.Text) && lineControl1.Text == lineControl1.Abbreviation)
+                if (!string.IsNullOrEmpty(clientControl11.Text) && clientControl11.Text == clientControl11.ClientName)
                 {
                     misnogoodsbillobject.CilienNum = Convert.ToInt64(clientControl11.ClientNum);
                     misnogoodsbillobject.WriteUnit = Convert.ToInt64(userinfo.CompanyID);

@@ -25,20 +25,27 @@ namespace Server
             return f.Add("IFNULL(m.DSTATE, '0') = '0'").Add("IFNULL(l.DSTATE, '0') = '0'");
         }
 
+        /// <summary>
+        /// The lists of the filter, with the name of their route (LINE_NAME, else the route's of LINE_CODE).
+        /// </summary>
         private static List<MisScanoutmasterObject> Masters(Filter f)
         {
-            return Rows.ObjectsByKey<MisScanoutmasterObject>(Database.Query("SELECT * FROM MisScanoutmaster m" + f.Sql + " ORDER BY m.WRITE_TIME DESC, m.SOM_ID DESC", f.Values));
+            List<MisScanoutmasterObject> list = Rows.ObjectsByKey<MisScanoutmasterObject>(Database.Query("SELECT * FROM MisScanoutmaster m" + f.Sql + " ORDER BY m.WRITE_TIME DESC, m.SOM_ID DESC", f.Values));
+            foreach (MisScanoutmasterObject m in list.Where(m => m.LineName == null && m.LineCode != null))
+                m.LineName = Database.Query("SELECT ABBREVIATION FROM SetRoute WHERE SR_ID = @p0", m.LineCode).Rows.Cast<DataRow>().Select(r => r[0] as string).FirstOrDefault();
+            return list;
         }
 
         /// <summary>
-        /// The lists to ReceiveUnit holding any of the waybills of WorkCode ('a','b').
+        /// The lists to ReceiveUnit holding any of the waybills of WorkCode ('a','b'), or the list SomId.
         /// </summary>
         public List<MisScanoutmasterObject> ArriveScanSearch(MisScanoutmasterObject misScanoutlists)
         {
             Filter codes = InForce(new Filter()).In("COALESCE(w.WORKCODE, l.WORKCODE)", misScanoutlists.WorkCode);
             var lists = Database.Query("SELECT DISTINCT l.SOM_ID FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID"
                 + codes.Sql, codes.Values).Rows.Cast<DataRow>().Select(r => r[0]);
-            return Masters(new Filter().Add("IFNULL(m.DSTATE, '0') = '0'").Eq("m.RECEIVE_UNIT", misScanoutlists.ReceiveUnit).In("m.SOM_ID", lists.Concat(new object[] { -1L })));
+            return Masters(new Filter().Add("IFNULL(m.DSTATE, '0') = '0'").Eq("m.RECEIVE_UNIT", misScanoutlists.ReceiveUnit).Eq("m.SOM_ID", misScanoutlists.SomId)
+                .In("m.SOM_ID", lists.Concat(new object[] { -1L })));
         }
 
         /// <summary>

@@ -2,6 +2,7 @@
 // (MisWorkState), operation records (MisOperationstatus) and traces (NetOperatetrace) written with them.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;
 
@@ -36,14 +37,23 @@ namespace Server
 
         /// <summary>
         /// The problems written between Start_Time and End_Time, handled or not (IsFeed), of the sign state, client,
-        /// writing unit and content (part of it) set.
+        /// writing unit, content (part of it) and waybills (a quoted list 'A','B') set, with the names of the unit and person
+        /// that wrote them and the handling result "" where there is none. (The waybill search's Dstate "1" filters nothing.)
         /// </summary>
         public List<MisAbnormalObject> SelectAbnormalHandleList(MisAbnormalObject o)
         {
             Filter c = new Filter().Between("WRITE_TIME", o.Start_Time, o.End_Time).Eq("COALESCE(IS_FEED, '0')", o.IsFeed)
                 .Eq("SIGN_STATE", o.SignState).Eq("CILIEN_NAME", o.CilienName).Eq("WRITE_UNIT", o.WriteUnit).Like("ABNOR_CONTENT", o.AbnorContent)
-                .Eq("WORKCODE", o.Workcode).Eq("DSTATE", o.Dstate);
-            return Rows.ObjectsByKey<MisAbnormalObject>(Database.Query("SELECT * FROM MisAbnormal" + c.Sql + " ORDER BY WRITE_TIME, AB_ID", c.Values));
+                .In("WORKCODE", o.Workcode);
+            List<MisAbnormalObject> list = Rows.ObjectsByKey<MisAbnormalObject>(Database.Query("SELECT * FROM MisAbnormal" + c.Sql + " ORDER BY WRITE_TIME, AB_ID", c.Values));
+            foreach (MisAbnormalObject a in list)
+            {
+                a.FeedResult = a.FeedResult ?? "";
+                DataTable names = Database.Query("SELECT (SELECT Name FROM Company WHERE ID = @p0), (SELECT EMPLOYEENAME FROM PUB_EMPLOYEE WHERE EMPLOYEECODE = @p1)", a.WriteUnit, a.WriteCode);
+                a.CompanyName = a.CompanyName ?? names.Rows[0][0] as string;
+                a.EmployeeName = a.EmployeeName ?? names.Rows[0][1] as string;
+            }
+            return list;
         }
 
         /// <summary>

@@ -30,6 +30,8 @@ namespace Server
             ResultPageMisReturnSendScanObject result = new ResultPageMisReturnSendScanObject();
             result.DataSetData = new MisReturnSendScan_DS();
             TableRows.Copy(TableRows.Select(Table, TableRows.Where(terms), values, "WORK_ID", null), result.DataSetData.MisReturnSendScan);
+            // The form reads the client's name as CILIEN_NAME; the table keeps it as CILIENT_NAME.
+            foreach (MisReturnSendScan_DS.MisReturnSendScanRow row in result.DataSetData.MisReturnSendScan.Rows) row["CILIEN_NAME"] = row["CILIENT_NAME"];
             result.RowCount = result.DataSetData.MisReturnSendScan.Rows.Count;
             return result;
         }

@@ -52,10 +52,14 @@ namespace Server
             return Insert(list, "运单号已发放给业务员,不能重复发放");
         }
 
+        /// <summary>
+        /// The numbers of the members set (Workcode a quoted list 'A','B'), with whether a waybill or sub number bears each (USERMARK).
+        /// </summary>
         public ResultPageMisWaybillcode SelectInFoPage(MisWaybillcodeObject obj)
         {
             List<object> values = new List<object>();
-            List<string> terms = TableRows.Filter(obj, Table, values, "WRITEUNIT_STR", "ALLOCATIONUNIT_STR");
+            List<string> terms = TableRows.Filter(obj, Table, values, "WRITEUNIT_STR", "ALLOCATIONUNIT_STR", "WORKCODE");
+            TableRows.InQuoted(terms, values, "WORKCODE", obj.Workcode);
             TableRows.In(terms, values, "WRITEUNIT", obj.WriteunitStr);
             TableRows.In(terms, values, "ALLOCATIONUNIT", obj.AllocationunitStr);
             TableRows.Between(terms, values, "WRITETIME", obj);
@@ -64,6 +68,12 @@ namespace Server
             result.RowCount = TableRows.Count(Table, where, values);
             result.DataSetData = new MisWaybillcode_DS();
             TableRows.Copy(TableRows.Select(Table, where, values, "WB_ID", obj), result.DataSetData.MisWaybillcode);
+            foreach (MisWaybillcode_DS.MisWaybillcodeRow row in result.DataSetData.MisWaybillcode.Rows)
+            {
+                row["ISPUBLIC"] = row["IS_PUBLIC"];
+                row["USERMARK"] = Database.Query("SELECT 1 FROM MisWorkcodeinfo WHERE WORKCODE = @p0 AND COALESCE(DSTATE, '0') = '0'"
+                    + " UNION SELECT 1 FROM MisWorkorderSub WHERE SUB_CODE = @p0 AND COALESCE(DSTATE, '0') = '0'", row["WORKCODE"]).Rows.Count > 0 ? "已使用" : "未使用";
+            }
             return result;
         }
 

@@ -34,6 +34,8 @@ namespace Server
             result.DataSetData = new NetSendPayment_DS();
             Rows.Copy(Database.Query("SELECT * FROM SendPanymentDetails" + c.Sql + " ORDER BY WORKCODE" + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), c.Values),
                 result.DataSetData.SendPanymentDetails);
+            // The 核销 tick column comes unticked.
+            foreach (NetSendPayment_DS.SendPanymentDetailsRow row in result.DataSetData.SendPanymentDetails.Rows) row["check"] = "False";
             return result;
         }
     }

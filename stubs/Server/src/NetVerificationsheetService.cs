@@ -49,7 +49,8 @@ namespace Server
         }
 
         /// <summary>
-        /// The entries as objects with the sign state of their waybill, kept by SignStatus ("1" signed, "2" not), SignHand and SignType.
+        /// The entries as objects with the sign state of their waybill (SignStatus 已签收 or 未签收), kept by SignStatus asked ("1" signed,
+        /// "2" not), SignHand and SignType.
         /// </summary>
         private static List<NetVerificationsheetObject> Entries(NetVerificationsheetObject o)
         {
@@ -58,11 +59,11 @@ namespace Server
             foreach (NetVerificationsheetObject e in list)
             {
                 DataTable sign = Database.Query("SELECT SIGN_HAND, SIGNTYPE FROM SignScanInfo WHERE (WORKID = @p0 OR WORKCODE = @p1) AND IS_SIGN = '1' ORDER BY SL_ID DESC LIMIT 1", e.WorkId, e.Workcode);
-                e.SignStatus = sign.Rows.Count > 0 ? "1" : "2";
+                e.SignStatus = sign.Rows.Count > 0 ? "已签收" : "未签收";
                 e.SignHand = sign.Rows.Count > 0 ? sign.Rows[0]["SIGN_HAND"] as string : null;
                 e.SignType = sign.Rows.Count > 0 && sign.Rows[0]["SIGNTYPE"] != DBNull.Value ? sign.Rows[0]["SIGNTYPE"].ToString() : null;
             }
-            return list.Where(e => (string.IsNullOrEmpty(o.SignStatus) || o.SignStatus == "0" || e.SignStatus == o.SignStatus)
+            return list.Where(e => (string.IsNullOrEmpty(o.SignStatus) || o.SignStatus == "0" || e.SignStatus == (o.SignStatus == "1" ? "已签收" : "未签收"))
                 && (o.SignHand == null || e.SignHand == o.SignHand) && (o.SignType == null || e.SignType == o.SignType)).ToList();
         }
 

@@ -25,7 +25,8 @@ namespace Server
         }
 
         /// <summary>
-        /// The staff of the unit (EmployeeCompanyID) in the state UserState, of the codes CollectorCodeStr when given.
+        /// The staff of the unit (EmployeeCompanyID) in the state UserState, of the codes CollectorCodeStr when given, with
+        /// their collector password where they are collector users already.
         /// </summary>
         public ResultPageSetCollectoremployee SelectEmployeeInFo(SetCollectoremployeeObject collectorEmployee)
         {
@@ -34,6 +35,12 @@ namespace Server
             ResultPageSetCollectoremployee result = new ResultPageSetCollectoremployee();
             result.DataSetDataUser = new PubEmployee_DS();
             Rows.Copy(Database.Query("SELECT * FROM PUB_EMPLOYEE" + filter.Sql + " ORDER BY EMPLOYEECODE", filter.Values), result.DataSetDataUser.pub_employee);
+            // The 密码 column (PassWord) and the save (Collectorpassword) mean the collector password, never the login one.
+            foreach (DataRow row in result.DataSetDataUser.pub_employee.Rows)
+            {
+                DataTable user = Database.Query("SELECT COLLECTORPASSWORD FROM CollectorEmployee WHERE COLLECTORCODE = @p0", row["EMPLOYEECODE"]);
+                row["PASSWORD"] = row["Collectorpassword"] = user.Rows.Count > 0 ? user.Rows[0][0] : DBNull.Value;
+            }
             result.RowCountUser = result.DataSetDataUser.pub_employee.Rows.Count;
             return result;
         }

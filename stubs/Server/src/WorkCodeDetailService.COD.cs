@@ -20,7 +20,7 @@ namespace Server
         public List<CODSearchObject> GetCODList(CODSearchObject param)
         {
             Filter filter = Filter(param.OpenCompanyStr, param.OpenTimeType, param.OpenStartTime, param.OpenEndTime, param.WayCode);
-            if (param.InputState == "已登记") filter.Add("IFNULL(PAY_OUT_NAME, '') <> {0}", "_");
+            if (param.InputState == "已登记") filter.Add("IFNULL(PAY_OUT_NAME, '') <> {0}", "");
             if (param.InputState == "未登记") filter.Eq("IFNULL(PAY_OUT_NAME, '_')", "_");
             if (param.DeliveryState != null) filter.Eq("IFNULL(DELIVERY_STATE, '0')", param.DeliveryState == "已派送" ? "1" : "0");
             DataTable rows = Database.Query("SELECT *, CAST(OPEN_COMPANY AS TEXT) AS OPEN_COMPANY_STR, CAST(IFNULL(SIGN_COMPANY, 0) AS TEXT) AS SIGN_COMPANY_STR FROM CODRegister" + filter.Sql + " ORDER BY OPEN_TIME, WAY_CODE", filter.Values);
