@@ -47,6 +47,17 @@ namespace Tests
                 Assert.Contains(4.5, Server.Database.Query("SELECT SUCCEED_COST FROM NetDeliverychargesmode WHERE MODELNAME = '加急派费' AND CLIENT_NUM = 8001").Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDouble(r[0])));
                 // The model added is not left for the other parts' tests of the same server.
                 Server.Database.Execute("DELETE FROM NetDeliverychargesmode WHERE MODELNAME = '加急派费'");
+
+                // The model edited and saved keeps the costs it had (1.5 is no whole number).
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(i => grid.GetRowCellValue(i, "MODELNAME").ToString() == "标准派费");
+                AbnormalTypeTests.WhenOpen<frm_DeliveryCostAddUpdate>(d =>
+                {
+                    AbnormalTypeTests.Answer(DialogResult.OK);
+                    ((Button)d.Controls.Find("btnSave", true).Single()).PerformClick();
+                    d.Close();
+                });
+                CarrierInfoManagementTests.Call(form, "GetFocusedRowData");
+                Assert.Equal(1.5, Convert.ToDouble(Server.Database.Query("SELECT SUCCEED_COST FROM NetDeliverychargesmode WHERE DCM_ID = 9501").Rows[0][0]));
                 form.Close();
             }
         }

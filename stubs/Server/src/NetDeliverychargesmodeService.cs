@@ -53,12 +53,13 @@ namespace Server
         }
 
         /// <summary>
-        /// Every client with its prices in the model (DCM_ID 0 and costs 0 where it has none).
+        /// Every client with its prices in the model (DCM_ID 0 and costs 0 where it has none; the costs as REAL, or a first
+        /// whole cost would make the column whole and round the others).
         /// </summary>
         public ResultPageNetDeliverychargesmode SelectDeliveryFromCurModel(NetDeliverychargesmodeObject modeObj)
         {
-            return Result(Database.Query("SELECT IFNULL(m.DCM_ID, 0) AS DCM_ID, CAST(c.CLIENT_NUM AS INTEGER) AS CLIENT_NUM, c.CLIENT_NAME, IFNULL(m.SUCCEED_COST, 0) AS SUCCEED_COST,"
-                + " IFNULL(m.FAILLED_COST, 0) AS FAILLED_COST, @p0 AS MODELNAME FROM ClientInfo c LEFT JOIN NetDeliverychargesmode m ON m.CLIENT_NUM = CAST(c.CLIENT_NUM AS INTEGER)"
+            return Result(Database.Query("SELECT IFNULL(m.DCM_ID, 0) AS DCM_ID, CAST(c.CLIENT_NUM AS INTEGER) AS CLIENT_NUM, c.CLIENT_NAME, CAST(IFNULL(m.SUCCEED_COST, 0) AS REAL) AS SUCCEED_COST,"
+                + " CAST(IFNULL(m.FAILLED_COST, 0) AS REAL) AS FAILLED_COST, @p0 AS MODELNAME FROM ClientInfo c LEFT JOIN NetDeliverychargesmode m ON m.CLIENT_NUM = CAST(c.CLIENT_NUM AS INTEGER)"
                 + " AND m.MODELNAME = @p0 AND m.DSTATE = @p1 ORDER BY c.CLIENT_NUM", modeObj.Modelname, modeObj.Dstate ?? "0"));
         }
 
