@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Part 012: the lines a cost is set for, searched by name, with their ends named.
+    /// Part 012: the lines a cost is set for, searched by name, with their ends named, and chosen.
     /// </summary>
     [Collection("Server")]
     public class CostSetTests
@@ -33,6 +33,14 @@ namespace Tests
                 Assert.Equal("丙公司", fromClient.L_DepartureName);
                 Assert.Equal("上海分公司", fromClient.L_DestinationName);
                 Assert.Equal("客户发货", fromClient.L_OperationType);
+                // Every line found, ticked and moved right, each with its ends named.
+                lines.ForEach(l => l.Check = true);
+                EndGoodsStateTests.Find<Button>(form, "btn_RMove").PerformClick();
+                var chosen = (List<SET_CostSettingDetailsObject>)EndGoodsStateTests.Find<GridControl>(form, "gridControl2").DataSource;
+                Assert.Equal(lines.Count, chosen.Count);
+                SET_CostSettingDetailsObject siteLine = chosen.Single(l => l.L_Abbreviation == "总部京支线");
+                Assert.Equal("总部", siteLine.L_DepartureName);
+                Assert.Equal("北京分公司", siteLine.L_DestinationName);
                 form.Close();
             }
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Part 014: the costs sites owe each other, found by waybill number from the main window.
+    /// Part 014: the costs sites owe each other, found by waybill number and by cost name from the main window, named.
     /// </summary>
     [Collection("Server")]
     public class NetWorkCostSelectTests
@@ -29,6 +30,16 @@ namespace Tests
                 Assert.Equal(8.5m, cost.Fee);
                 Assert.Equal("上海分公司", cost.ReceiveUnitName);
                 Assert.Equal("北京分公司", cost.PayableUnitName);
+                // The cost's name, its category (大类) and its cost type (小类, the cost setting of that name).
+                Assert.Equal("中转费", cost.CostName);
+                Assert.Equal("中转费", cost.CostTypeName);
+                Assert.Equal("中转费", cost.Cost_TypeName);
+                // Found again by its cost name over the year.
+                JobForm.Get<DateTimePicker>(form, "dtp_StartTime").Value = new DateTime(2026, 1, 1);
+                form.Controls.Find("txtCostName", true).Single().Text = "中转费";
+                ((Button)form.Controls.Find("btn_Select", true).Single()).PerformClick();
+                var named = (List<NetOperatecostObject>)((GridControl)form.Controls.Find("gc_NetWorkCost", true).Single()).DataSource;
+                Assert.Contains(named, c => c.OcId == 1 && c.Cost_TypeName == "中转费");
                 form.Close();
             }
         }

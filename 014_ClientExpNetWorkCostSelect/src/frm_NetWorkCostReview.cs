@@ -132,9 +132,9 @@ namespace Client.Exp.NetWorkCostSelect
             // in gv_SumNetWorkCost_Click.
             GridControlTools.data_search(gv_SumNetWorkCost, "NetWorkCostSelect_frm_NetWorkCostSelect_gv_SumNetWorkCost", pub_GridControlXML1);
             csShowRow.Clear();
-            // Index 2 is the "no filter" position in both combos, as read in btn_Select_Click.
+            // The "no filter" position of each combo (全部), as read in btn_Select_Click.
             cboBillState.SelectedIndex = 2;
-            Signstatus.SelectedIndex = 2;
+            Signstatus.SelectedIndex = 0;
             // ToShortDateString drops the time, so the start is midnight one month before today.
             this.dtp_StartTime.Value = System.Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToShortDateString());
             // The end is pinned to 23:59:59 today so that the whole current day is included.
@@ -254,14 +254,13 @@ namespace Client.Exp.NetWorkCostSelect
             {
                 netOperatecostObject.CostName = txtCostName.Text.Trim();
             }
-            // Index 2 sends SIGN as null, meaning no sign-status filter. Any other index is sent
-            // as its index text.
-            if (Signstatus.SelectedIndex == 2)
+            // Index 0 (全部) sends SIGN as null, meaning no sign-status filter; 已签收 sends "1", 未签收 "0".
+            if (Signstatus.SelectedIndex == 0)
             {
                 netOperatecostObject.SIGN =null;
             }
             else {
-                netOperatecostObject.SIGN = Signstatus.SelectedIndex.ToString();//签收状态
+                netOperatecostObject.SIGN = Signstatus.SelectedIndex == 1 ? "1" : "0";//签收状态
             }
             
             // Index 2 (全部) sends no settlement filter. Index 0 and 1 are sent as "0" and "1", the
@@ -466,6 +465,10 @@ namespace Client.Exp.NetWorkCostSelect
                     netOperatecostObject.IsBill = "已结算";
                 else if (netOperatecostObject.IsBill == "2")
                     netOperatecostObject.IsBill = "结算失败";
+                if (netOperatecostObject.SIGN == "1")
+                    netOperatecostObject.SIGN = "已签收";
+                else if (netOperatecostObject.SIGN == "0")
+                    netOperatecostObject.SIGN = "未签收";
             }
             return list;
         }
@@ -840,10 +843,51 @@ namespace Client.Exp.NetWorkCostSelect
             if (string.IsNullOrEmpty(str))
             {
                 MessageBox.Show("请先勾选表格中数据！", "提示");
+                return;
             }
+            NetOperatecostObject obj = new NetOperatecostObject();
+            obj.ConfirmCode = DockContent.userinfo.EmployeeCode;
+            obj.ConfirmUnit = DockContent.userinfo.CompanyID;
+            obj.ConfirmTime = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            updDotInfo(obj, str, 1);
         }
+        /// <summary>
+        /// Writes the confirmer of obj to the costs of IDStr (ids each followed by a comma); type 1 marks them
+        /// 已确认, 0 未确认. The local rows get the same, and the grid is shown again.
+        /// </summary>
         public void updDotInfo(NetOperatecostObject obj, string IDStr, int type)
         {
+            List<NetOperatecostObject> costs = new List<NetOperatecostObject>();
+            foreach (string id in IDStr.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                NetOperatecostObject cost = new NetOperatecostObject();
+                cost.OcId = long.Parse(id);
+                cost.Status = type == 1 ? "已确认" : "未确认";
+                cost.ConfirmCode = obj.ConfirmCode;
+                cost.ConfirmUnit = obj.ConfirmUnit;
+                cost.ConfirmTime = obj.ConfirmTime;
+                costs.Add(cost);
+            }
+            if (UpdateNetoperatecostArray(costs.ToArray()) != 0)
+            {
+                MessageBox.Show("复核失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            foreach (NetOperatecostObject item in list)
+            {
+                NetOperatecostObject cost = costs.Find(c => c.OcId == item.OcId);
+                if (cost != null)
+                {
+                    item.Status = cost.Status;
+                    item.ConfirmCode = cost.ConfirmCode;
+                    item.ConfirmUnit = cost.ConfirmUnit;
+                    item.ConfirmTime = cost.ConfirmTime;
+                }
+            }
+            MessageBox.Show("复核成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            CheckRowCount = 0;
+            gc_NetWorkCost.DataSource = null;
+            gc_NetWorkCost.DataSource = NetOperatecostToIdr(ref list);
         }
 
         protected override void Dispose(bool disposing)

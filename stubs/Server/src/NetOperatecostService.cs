@@ -53,20 +53,38 @@ namespace Server
             int count = TableRows.Count(Table, where, values);
             List<NetOperatecostObject> list = TableRows.ToList<NetOperatecostObject>(TableRows.Select(Table, where, values, "WRITE_TIME", netOperatecost));
             foreach (NetOperatecostObject o in list) o.rowcount = count;
+            return Named(list);
+        }
+
+        /// <summary>
+        /// Each cost's category by name (费用所属类别 of COST_TYPE) and its cost type (the SET_COSTSETTING of that
+        /// category and COST_NAME: Cost_Type, Cost_TypeName).
+        /// </summary>
+        private static List<NetOperatecostObject> Named(List<NetOperatecostObject> list)
+        {
+            foreach (NetOperatecostObject o in list)
+            {
+                DataTable category = Database.Query("SELECT ITEMNAME FROM PUB_IDREPLACE WHERE TYPENAME = '费用所属类别' AND VALUE = @p0", o.CostType);
+                if (category.Rows.Count > 0) o.CostTypeName = Convert.ToString(category.Rows[0][0]);
+                DataTable setting = Database.Query("SELECT Iid, CostName FROM SET_COSTSETTING WHERE CostType = @p0 AND CostName = @p1", Convert.ToString(o.CostType), o.CostName);
+                if (setting.Rows.Count == 0) continue;
+                o.Cost_Type = Convert.ToInt64(setting.Rows[0]["Iid"]);
+                o.Cost_TypeName = Convert.ToString(setting.Rows[0]["CostName"]);
+            }
             return list;
         }
 
         /// <summary>
-        /// The fees of the costs of the fields set, summed per receiving unit, paying unit and cost type.
+        /// The fees of the costs of the fields set, summed per receiving unit, paying unit, category and cost name.
         /// </summary>
         public List<NetOperatecostObject> GetSumNetOperatecostsToNetWorkSelect(NetOperatecostObject netOperatecost)
         {
             List<object> values = new List<object>();
             List<NetOperatecostObject> list = TableRows.ToList<NetOperatecostObject>(Database.Query(
-                "SELECT RECEIVE_UNIT, PAYABLE_UNIT, COST_TYPE, SUM(FEE) AS FEE FROM NetOperatecost" + Where(netOperatecost, values)
-                + " GROUP BY RECEIVE_UNIT, PAYABLE_UNIT, COST_TYPE ORDER BY RECEIVE_UNIT, PAYABLE_UNIT", values.ToArray()));
+                "SELECT RECEIVE_UNIT, PAYABLE_UNIT, COST_TYPE, COST_NAME, SUM(FEE) AS FEE FROM NetOperatecost" + Where(netOperatecost, values)
+                + " GROUP BY RECEIVE_UNIT, PAYABLE_UNIT, COST_TYPE, COST_NAME ORDER BY RECEIVE_UNIT, PAYABLE_UNIT", values.ToArray()));
             foreach (NetOperatecostObject o in list) o.rowcount = list.Count;
-            return list;
+            return Named(list);
         }
 
         /// <summary>
