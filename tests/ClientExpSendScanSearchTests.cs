@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.SendScanSearch;
@@ -23,6 +24,15 @@ namespace Tests
                 PartForms.Find<DateTimePicker>(form, "dtpSendTimeStart").Value = new DateTime(2026, 1, 1);
                 Assert.Empty(PartForms.Click(form, "btnSearch"));
                 Assert.Contains(JobForm.Rows(form, "gcSendScanMaster").Rows.Cast<DataRow>(), r => r["SENDCODE"].ToString() == "FJ180001");
+                // Found by its load number, and its parcels opened with its line's name.
+                PartForms.Find<TextBox>(form, "txtPeiZaiCode").Text = "180001";
+                Assert.Empty(PartForms.Click(form, "btnPeiZai"));
+                DataRow found = JobForm.Rows(form, "gcSendScanMaster").Rows.Cast<DataRow>().Single();
+                Assert.Equal("FJ180001", found["SENDCODE"]);
+                string line = null;
+                AbnormalTypeTests.WhenOpen<frm_SendScanList>(d => { line = d.LineName; d.Close(); });
+                PartForms.Messages(() => typeof(frm_SendScanSearchMaster).GetMethod("GetFocusedRowData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+                Assert.Equal(found["ABBREVIATION"].ToString(), line);
                 PartForms.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Assert.Empty(PartForms.Click(form, "btnSearch"));
                 DataRow parcel = JobForm.Rows(form, "gcSomList").Rows.Cast<DataRow>().Single(r => r["WORKCODE"].ToString() == "880000000001");

@@ -12,7 +12,8 @@ namespace Server
 {
     public class MisScanoutmasterSearchService : IMisScanoutmasterSearch
     {
-        private static readonly string[] MasterSkip = { "SomIds", "WorkCode", "SearchFlag", "StrWriteUnit", "StrReceiveUnit", "WriteTimeStart", "WriteTimeEnd", "SignFlag", "WorkId", "WriteUnitName", "WriteCodeName", "LineName" };
+        // Remark is no term: the search by load number (SomId) sends the same number as Remark too.
+        private static readonly string[] MasterSkip = { "SomIds", "WorkCode", "SearchFlag", "StrWriteUnit", "StrReceiveUnit", "WriteTimeStart", "WriteTimeEnd", "SignFlag", "WorkId", "WriteUnitName", "WriteCodeName", "LineName", "Remark" };
 
         /// <summary>
         /// The manifests' conditions besides their members set: the sending and receiving units
@@ -92,15 +93,18 @@ namespace Server
             foreach (DataColumn c in found.Columns) masters.Columns.Add(c.ColumnName, c.DataType == typeof(DateTime) ? typeof(DateTime) : typeof(string));
             foreach (DataRow r in found.Rows) masters.Rows.Add(r.ItemArray);
             // The client adds the sender's name itself; it reads the receiver's name, the courier,
-            // the out type and the parcels signed.
+            // the out type, the parcels signed and the line's name.
             masters.Columns.Remove("WRITE_UNIT_NAME");
             masters.Columns.Add("RECEIVE_UNIT_NAME");
             masters.Columns.Add("ExpressUnit");
             masters.Columns.Add("OUTTYPE");
             masters.Columns.Add("SignNum");
             masters.Columns.Add("CARS_NAME");
+            masters.Columns.Add("ABBREVIATION");
             foreach (DataRow row in masters.Rows)
             {
+                // The line's name: the short name of its route (LINE_CODE), else the name the list carries.
+                row["ABBREVIATION"] = Database.Query("SELECT ABBREVIATION FROM SetRoute WHERE SR_ID = @p0", row["LINE_CODE"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault() ?? row["LINE_NAME"];
                 row["ExpressUnit"] = row["CARRIER_NAME"];
                 row["OUTTYPE"] = row["OUT_TYPE"];
                 // The car the manifest left on (its plate), empty before the car is sent off.

@@ -1,5 +1,5 @@
 // Stand-in for the application server: the changes of the sites' prepaid accounts (table
-// NetAccountsitetrace; AS_ID is the account, whose site is NetAccountsite's INTER_UNIT).
+// NetAccountsitetrace; AS_ID is the account, whose site is NetAccountsite's INTER_UNIT, shown with each change).
 using System;
 using System.Data;
 using System.Linq;
@@ -14,6 +14,11 @@ namespace Server
         internal static readonly string[] Skip = { "BalancesStr", "UnitStr" };
 
         /// <summary>
+        /// The members a search matches by a part of their text.
+        /// </summary>
+        private static readonly string[] Parts = { "Remark", "CostName" };
+
+        /// <summary>
         /// A condition that the change is of an account of one of the sites of the comma-separated list.
         /// </summary>
         private static Filter Sites(Filter filter, string units)
@@ -24,11 +29,12 @@ namespace Server
 
         private static DataTable Select(NetAccountsitetraceObject o, out int count)
         {
-            DataTable rows = Rows.Select("NetAccountsitetrace", Sites(Rows.Match(o, "NetAccountsitetrace", Skip), o.UnitStr).Between("WRITE_TIME", o.Time1, o.Time2),
-                "WRITE_TIME DESC, AST_ID DESC", o, out count);
+            DataTable rows = Rows.Select("NetAccountsitetrace", Sites(Rows.Match(o, "NetAccountsitetrace", Skip.Concat(Parts).ToArray()), o.UnitStr)
+                .Like("REMARK", o.Remark).Like("COST_NAME", o.CostName).Between("WRITE_TIME", o.Time1, o.Time2), "WRITE_TIME DESC, AST_ID DESC", o, out count);
             foreach (DataRow row in rows.Rows)
             {
                 row["ID"] = row["AST_ID"];
+                row["INTER_UNIT"] = Database.Query("SELECT INTER_UNIT FROM NetAccountsite WHERE AS_ID = @p0", row["AS_ID"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault() ?? DBNull.Value;
                 row["WRITE_NAME"] = Database.Query("SELECT EMPLOYEENAME FROM PUB_EMPLOYEE WHERE EMPLOYEECODE = @p0", row["WRITE_CODE"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault() ?? DBNull.Value;
             }
             return rows;

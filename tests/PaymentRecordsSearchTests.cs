@@ -1,0 +1,38 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.PaymentRecordsSearch;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 015: the changes of the sites' accounts, found by a part of their remark or cost name, each with its site.
+    /// </summary>
+    [Collection("Server")]
+    public class PaymentRecordsSearchTests
+    {
+        [Fact]
+        public void ChangesAreFoundByAPartOfTheirRemarkOrCostNameWithTheirSite()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_PaymentRecordsSearch));
+                PartForms.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 6, 1);
+                PartForms.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 6, 30);
+                PartForms.Find<TextBox>(form, "txtRemark").Text = "充值";
+                PartForms.Click(form, "btnSearch");
+                DataRow recharge = PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>().Single();
+                Assert.Equal(1501L, Convert.ToInt64(recharge["AST_ID"]));
+                Assert.Equal(2L, Convert.ToInt64(recharge["INTER_UNIT"]));
+                PartForms.Find<TextBox>(form, "txtRemark").Text = "";
+                PartForms.Find<TextBox>(form, "txtCostName").Text = "扣款";
+                PartForms.Click(form, "btnSearch");
+                Assert.Equal(1502L, Convert.ToInt64(PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>().Single()["AST_ID"]));
+                form.Close();
+            }
+        }
+    }
+}
