@@ -120,8 +120,8 @@ namespace Client.Exp.WorkCodeAdd
                 foreach (MisWorkorderSubObject item in subCodeInfo)
                 {
                     DataRow newRow = dtSubCode.NewRow(); 
-                    newRow["WORK_ID"] = item.WorkId;
-                    newRow["WS_ID"] = item.WsId;
+                    newRow["WORK_ID"] = (object)item.WorkId ?? DBNull.Value;
+                    newRow["WS_ID"] = (object)item.WsId ?? DBNull.Value;
                     newRow["SUB_CODE"] = item.SubCode;
                     // Codes passed in are marked "2", and GetSubOrderInfo and DeleteSubCodeInfo
                     // carry the mark back.
@@ -664,12 +664,13 @@ namespace Client.Exp.WorkCodeAdd
                     dtSubCode.Rows.Clear();
 
                     // Replaces every row. Each row gets the WORK_ID and WS_ID of subCodeInfo[0],
-                    // so the list must hold at least one item. The number part is parsed as Int32.
+                    // none for a new waybill's empty list. The number part is parsed as Int32.
+                    MisWorkorderSubObject first = subCodeInfo != null && subCodeInfo.Count > 0 ? subCodeInfo[0] : new MisWorkorderSubObject();
                     for (int i = 0; i < goodsNum; i++)
                     {
                         DataRow newRow = dtSubCode.NewRow();
-                        newRow["WORK_ID"] = subCodeInfo[0].WorkId;
-                        newRow["WS_ID"] = subCodeInfo[0].WsId;
+                        newRow["WORK_ID"] = (object)first.WorkId ?? DBNull.Value;
+                        newRow["WS_ID"] = (object)first.WsId ?? DBNull.Value;
                         newRow["SUB_CODE"] = prefix + (Convert.ToInt32(subcode.ToString()) + i).ToString();
                         newRow["subUpdateFlag"] = "2";
                         dtSubCode.Rows.Add(newRow);
@@ -759,8 +760,8 @@ namespace Client.Exp.WorkCodeAdd
                 DataRow newRow = dtSubCode.NewRow();
                 // WORK_ID always comes from the first item, and subUpdateFlag "2" is set only for
                 // items that already have a WsId.
-                newRow["WORK_ID"] = subCodeInfo[0].WorkId;
-                newRow["WS_ID"] = item.WsId;
+                newRow["WORK_ID"] = (object)subCodeInfo[0].WorkId ?? DBNull.Value;
+                newRow["WS_ID"] = (object)item.WsId ?? DBNull.Value;
                 newRow["SUB_CODE"] = item.SubCode;
                 if (item.WsId.HasValue)
                 {

@@ -406,6 +406,9 @@ INSERT INTO NetAccountsitetrace (AST_ID, AS_ID, COST_TYPE, COST_NAME, BALANCES, 
 -- part 020: two parcels out for delivery at the head office, one already signed.
 INSERT INTO SignScanInfo (SL_ID, WORKID, WORKCODE, CLIENT_NAME, GET_PERSON, DELIVER_UNIT, DELIVER_CODE, DELIVER_NAME, IS_SIGN, SCAN_TIME) VALUES (1, 90001, '880000000001', '甲公司', '赵六', 1, 1000, '管理员', '0', '2026-01-06 08:00:00');
 INSERT INTO SignScanInfo (SL_ID, WORKID, WORKCODE, CLIENT_NAME, GET_PERSON, DELIVER_UNIT, DELIVER_CODE, DELIVER_NAME, IS_SIGN, SCAN_TIME, WRITE_TIME) VALUES (2, 90002, '880000000002', '乙公司', '钱七', 1, 1000, '管理员', '1', '2026-01-06 08:05:00', '2026-01-06 12:00:00');
+-- A waybill standing at the head office, to go out for delivery (part 013) and be signed for.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, GOODS_WEIGHT, CILIEN_NAME, GET_PERSON, GET_PHONE, GET_ADDRESS, REPL_COST, FREIGHT, PAY_TYPE, WORKCODE_TYPE, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (2001, '200000001', 1, '文件', 0.5, '丙公司', '孙三', '13900002001', '上海市黄浦区九路9号', 20, 8, '0', '0', 2, 2101, datetime('now', 'localtime', '-2 hours'), '0');
+INSERT INTO MisWorkState (WORKID, CURRENT_UNIT, CURRENT_CODE, CURRENT_TIME, TARGET_CODE) VALUES (2001, 1, 1000, datetime('now', 'localtime', '-1 hour'), 1);
 
 -- part 004: the account cost types.
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (10041, '账户费用类型', '应收账款', 1, 0, 0);
@@ -511,6 +514,8 @@ INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NA
 -- part 044: a waybill whose return slip is to be matched.
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, GET_PERSON, CILIEN_NAME, WRITE_UNIT, WRITE_CODE, WORKCODE_TYPE, DSTATE) VALUES (44001, 'A0440001', 1, '合同', '冯四', '己公司', 1, 1000, '0', '0');
 -- part 024: a route price; the waybill entry's input items in their Enter order, all shown, the waybill number required.
+-- A waybill of more pieces than the GoodsNumFlag setting gets sub numbers, made from its own number.
+UPDATE SetSystemlogic SET Subcodeflag = '0', ProduceSubCodeflag = '0' WHERE Id = 1;
 INSERT INTO Set_CustomerPrice (ID, CustomerID, CustomerName, Origin, destin, Pricetype, MinPrice, SubStart, SubEnd, SubPrice, Effectivedate, State, Note, OperateTime) VALUES (24, 0, '', '上海', '广州', '0', 10, 10, 100, 1.5, 2, 0, '', '2025-12-24 09:00:00');
 INSERT INTO SetWorkcodeset (LABLENAME, ENTERSORT, ISSHOWHIDE, NEEDSHOW) VALUES ('运单号', 0, '0', '1');
 INSERT INTO SetWorkcodeset (LABLENAME, ENTERSORT, ISSHOWHIDE, NEEDSHOW) VALUES ('件数', 1, '0', '0');

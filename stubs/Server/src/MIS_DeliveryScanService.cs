@@ -1,6 +1,6 @@
 // Stand-in for the application server: the delivery scan (part 013): the waybills waiting at a site to go out
 // for delivery (MisWorkState, MisWorkcodeinfo), the delivery lists saved (MisScandelivermaster, Mis_Scandeliverlist),
-// each waybill handed out (MIS_DeliveryScan), the money the courier owes for it (NetVerificationsheet), the exchange
+// each waybill handed out (MIS_DeliveryScan) and then waiting for its sign (SignScanInfo), the money the courier owes for it (NetVerificationsheet), the exchange
 // goods of a waybill (MisExchangegoods) and the waybills intercepted (MisIntercept).
 using System;
 using System.Collections.Generic;
@@ -145,6 +145,13 @@ namespace Server
                     "CILIEN_NAME", of("CILIEN_NAME"), "CLIENT_NUM", of("CLIENT_NUM"), "GOODS_NUM", line.GoodsNum, "GOODS_WEIGHT", line.Weight, "ACT_NUM", line.ActNum,
                     "REPL_COST", of("REPL_COST"), "FREIGHT", of("FREIGHT"), "SETTLEMENTWAY", of("PAY_TYPE"), "GET_PERSON", of("GET_PERSON"), "GET_PHONE", of("GET_PHONE"),
                     "GET_ADDRESS", of("GET_ADDRESS"), "ENDFLAG", "0"));
+                // The parcel now waits for its sign at the site (SignScanInfo, not signed; a parcel out again keeps its row).
+                var waiting = Rows.Fields("WORKID", line.Workid, "WORKCODE", of("WORKCODE"), "CLIENT_NAME", of("CILIEN_NAME"), "GET_PERSON", of("GET_PERSON"),
+                    "REPL_COST", of("REPL_COST"), "FREIGHT", of("FREIGHT"), "SETTLEMENTWAY", of("SETTLEMENTWAY") ?? of("PAY_TYPE"), "PAY_TYPE", of("PAY_TYPE"),
+                    "DELIVER_UNIT", misScandelivermasterObject.WriteUnit, "DELIVER_CODE", misScandelivermasterObject.DeliverCode,
+                    "DELIVER_NAME", Database.Query("SELECT EMPLOYEENAME FROM PUB_EMPLOYEE WHERE EMPLOYEECODE = @p0", misScandelivermasterObject.DeliverCode).Rows.Cast<DataRow>().Select(e => e[0]).FirstOrDefault(),
+                    "SDM_ID", sdmId, "SCAN_TIME", line.ScanTime ?? DateTime.Now, "IS_SIGN", "0", "DSTATE", "0");
+                if (Rows.Update("SignScanInfo", "WORKID", line.Workid, waiting) == 0) Rows.InsertNext("SignScanInfo", waiting, "SL_ID");
             }
             foreach (MisOperationstatusObject o in misOperationstatusObjects ?? new List<MisOperationstatusObject>())
             {

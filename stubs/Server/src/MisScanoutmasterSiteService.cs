@@ -40,7 +40,7 @@ namespace Server
 
         /// <summary>
         /// The waybill of the number scanned (a waybill or one of its sub numbers) with its sub numbers; AbnorMsg tells
-        /// when there is no such waybill.
+        /// when there is no such waybill or when it has been sent and not scanned in since.
         /// </summary>
         public MisWorkCodeScanInfo SearchWorkCodeInfo(MisWorkCode misWorkCode, int companyType)
         {
@@ -58,6 +58,11 @@ namespace Server
             }
             result.WorkCode = Rows.ObjectsByKey<MisWorkcodeObject>(waybill)[0];
             result.WorkCodeInfo = Rows.ObjectsByKey<MisWorkcodeinfoObject>(waybill)[0];
+            // Sent already: on a live send list and not scanned in anywhere since.
+            if (Database.Query("SELECT 1 FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID WHERE l.WORK_ID = @p0"
+                + " AND IFNULL(m.DSTATE, '0') = '0' AND IFNULL(l.DSTATE, '0') = '0' AND NOT EXISTS (SELECT 1 FROM MisScaninlist i"
+                + " WHERE i.WORK_ID = l.WORK_ID AND IFNULL(i.DSTATE, '0') = '0' AND i.WRITE_TIME >= COALESCE(l.WRITE_TIME, m.WRITE_TIME))", waybill.Rows[0]["WORK_ID"]).Rows.Count > 0)
+                result.AbnorMsg = "该运单已发件！";
             result.subList = Rows.ObjectsByKey<MisWorkorderSubObject>(Database.Query("SELECT * FROM MisWorkorderSub WHERE WORK_CODE = @p0 AND COALESCE(DSTATE, '0') = '0' ORDER BY WS_ID", code));
             if (sub.Rows.Count > 0) result.SubInfo = Rows.ObjectsByKey<MisWorkorderSubObject>(sub)[0];
             return result;
@@ -83,6 +88,9 @@ namespace Server
                 var fields = Rows.FieldsOf(line, "MisScanoutlist");
                 fields.RemoveAll(f => f.Key == "SOM_ID" || f.Key == "SOL_ID");
                 fields.AddRange(Rows.Fields("SOM_ID", somId));
+                // The client sends the waybill's id only: its number is the waybill's.
+                if (!fields.Any(f => f.Key == "WORKCODE"))
+                    fields.AddRange(Rows.Fields("WORKCODE", Database.Query("SELECT WORKCODE FROM MisWorkcodeinfo WHERE WORK_ID = @p0", line.WorkId).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault()));
                 Rows.InsertNext("MisScanoutlist", fields, "SOL_ID");
             }
             foreach (MisOperationstatusObject o in saveObj.OpreateObj ?? new List<MisOperationstatusObject>())

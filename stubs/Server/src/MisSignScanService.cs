@@ -1,5 +1,5 @@
 // Stand-in for the application server: sign scans of the parcels out for delivery (table SignScanInfo:
-// one row per parcel, IS_SIGN "1" once signed).
+// one row per parcel, IS_SIGN "1" once signed; the delivery scan of part 013 adds the parcels it hands out).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,6 +16,16 @@ namespace Server
         {
             int count;
             DataTable rows = Rows.Select("SignScanInfo", filter, "SCAN_TIME, SL_ID", o, out count);
+            // The columns the sign scan reads besides the row's own: the waybill's id as WORK_ID, its client and amount
+            // to collect (the waybill's where the row has none) and the sign state (5 signed, else 0).
+            foreach (DataRow row in rows.Rows)
+            {
+                DataTable w = Database.Query("SELECT CILIEN_NAME, REPL_COST FROM MisWorkcodeinfo WHERE WORK_ID = @p0", row["WORKID"]);
+                row["WORK_ID"] = row["WORKID"];
+                if (row["CILIEN_NAME"] == DBNull.Value) row["CILIEN_NAME"] = row["CLIENT_NAME"] != DBNull.Value || w.Rows.Count == 0 ? row["CLIENT_NAME"] : w.Rows[0]["CILIEN_NAME"];
+                if (row["REPL_COST"] == DBNull.Value) row["REPL_COST"] = w.Rows.Count == 0 || w.Rows[0]["REPL_COST"] == DBNull.Value ? (object)0 : w.Rows[0]["REPL_COST"];
+                if (row["SIGNSTATE"] == DBNull.Value) row["SIGNSTATE"] = Convert.ToString(row["IS_SIGN"]) == "1" ? 5 : 0;
+            }
             ResultPageMisSignScan result = new ResultPageMisSignScan();
             result.RowCount = count;
             result.DataSetData = new MIS_SignScan_DS();

@@ -103,6 +103,8 @@ namespace Server
             foreach (MisWorkorderSubObject sub in o.subObjectList ?? new List<MisWorkorderSubObject>())
             {
                 sub.WorkId = id;
+                // A new waybill's sub numbers come without its number.
+                sub.WorkCode = sub.WorkCode ?? head.Workcode ?? info.Workcode ?? info.WorkCode;
                 Rows.Save("MisWorkorderSub", "WS_ID", sub, "UpdateFlag", "ExistFlag");
             }
             return id;
