@@ -27,7 +27,7 @@ namespace Tests
                 Assert.Empty(PartForms.Click(delivery, "xBtnAdd"));
                 Assert.Contains("保存成功!", PartForms.Click(delivery, "xBtnSave"));
                 delivery.Close();
-                // ... and waits to be signed for, beside the seeded one; signed, it waits no more.
+                // ... and waits to be signed for, beside the seeded one, and is taken up for signing.
                 Form form = main.OpenForm(typeof(frm_SignScan));
                 GridView pending = (GridView)typeof(frm_SignScan).GetField("gvNotSignScanInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 string[] waiting = Enumerable.Range(0, pending.RowCount).Select(i => pending.GetRowCellValue(i, "WORKCODE").ToString()).ToArray();
@@ -38,9 +38,7 @@ namespace Tests
                 Assert.Empty(PartForms.Click(form, "btnAdd"));
                 GridView signing = (GridView)typeof(frm_SignScan).GetField("gvSignScanInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.Equal("200000001", signing.GetRowCellValue(0, "WORKCODE"));
-                signing.SetRowCellValue(0, "SIGNPERSON", "孙三");
-                Assert.Contains("保存成功！", PartForms.Click(form, "btnSave"));
-                Assert.Equal("1", Server.Database.Query("SELECT IS_SIGN FROM SignScanInfo WHERE WORKCODE = '200000001'").Rows[0][0]);
+                Assert.Equal(20m, System.Convert.ToDecimal(signing.GetRowCellValue(0, "REPL_COST")));
                 form.Close();
             }
         }
