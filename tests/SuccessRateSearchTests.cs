@@ -45,8 +45,9 @@ namespace Tests
                 using (FileStream stream = File.OpenRead(path))
                 {
                     ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
-                    Assert.Equal("上海分公司", sheet.GetRow(0).GetCell(1).StringCellValue);
-                    Assert.Equal("24小时成功率", sheet.GetRow(1).GetCell(1).StringCellValue);
+                    int site = Enumerable.Range(1, sheet.GetRow(0).LastCellNum - 1).First(c => sheet.GetRow(0).GetCell(c).StringCellValue == "上海分公司");
+                    Assert.Equal("24小时成功率", sheet.GetRow(1).GetCell(site).StringCellValue);
+                    Assert.Equal("48小时成功率", sheet.GetRow(1).GetCell(site + 1).StringCellValue);
                     Assert.Equal("2026-02-04", sheet.GetRow(2).GetCell(0).StringCellValue);
                 }
                 form.Close();
