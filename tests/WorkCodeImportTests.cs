@@ -1,9 +1,12 @@
+using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Client.Exp.WorkCodeImport;
 using Client.Exp.WorkCodeReview;
 using DevExpress.XtraGrid;
+using NPOI.HSSF.UserModel;
 using Xunit;
 using static Tests.AbnormalTypeTests;
 
@@ -27,6 +30,38 @@ namespace Tests
             return sheet;
         }
 
+        /// <summary>
+        /// Imports a sheet of the standard template's columns (no 收货员) with one row, through the import button's file dialog.
+        /// </summary>
+        private static void Import(Form form, string code)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xls");
+            HSSFWorkbook book = new HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Sheet1");
+            string[][] cells = { new[] { "运单号", "收件人", "收件地址", "重量", "客户编号", "客户名称" }, new[] { code, "李雷", "北京市朝阳区八路8号", "2.5", "0", "零散客户" } };
+            for (int r = 0; r < cells.Length; r++)
+                for (int c = 0; c < cells[r].Length; c++)
+                    (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(cells[r][c]);
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("DialogForm"));
+                if (dialog == null) return;
+                timer.Dispose();
+                foreach (ComboBox box in All(dialog).OfType<ComboBox>().Where(b => b.DropDownStyle == ComboBoxStyle.DropDown)) box.Text = file;
+                dialog.AcceptButton.PerformClick();
+            };
+            timer.Start();
+            JobForm.Click(form, "btnImport");
+            File.Delete(file);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
         private static DataTable Save(Form form)
         {
             DataTable sheet = Sheet(form, "026100001");
@@ -41,10 +76,14 @@ namespace Tests
             using (var main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_WorkCodeImport));
-                Assert.Equal(new[] { "运单号", "收件人", "收件地址", "重量", "客户编号", "客户名称" },
+                Assert.Equal(new[] { "运单号", "收件人", "收件地址", "重量", "客户编号", "客户名称", "收货员" },
                     ((DataTable)JobForm.Get<GridControl>(form, "gcWorkCodeImport").DataSource).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
                 JobForm.Get<ComboBox>(form, "cboGetMember").SelectedIndex = 0;
-                Save(form);
+                // The sheet has no 收货员: the chosen receiver fills it in and is saved.
+                Import(form, "026100001");
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                Assert.Equal("1000", Server.Database.Query("SELECT RECEIVER FROM MisWorkcodeinfo WHERE WORKCODE = '026100001'").Rows[0][0].ToString());
 
                 Form review = main.OpenForm(typeof(frm_WorkCodeReview));
                 var waybill = WorkCodeReviewTests.Search(review, "026100001").Single(w => w.Workcode == "026100001");

@@ -417,10 +417,11 @@ INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, RECEIVE_UNIT, WRI
 INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, TOTAL_HAV, TRANSPORTTYPE, WRITE_TIME, DSTATE) VALUES (180001, 'FJ180001', 1, 1000, 2, 2, 2, 0, '2026-01-06 06:00:00', '0');
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (10181, '班车属性', '全部', -1, 0, 0);
 
--- part 026: the standard template's customer columns, a customer's own template, the numbers the head office may hand out,
+-- part 026: the standard template's customer and receiver columns, a customer's own template, the numbers the head office may hand out,
 -- its account, how waybills are made.
 INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2601, '客户编号', 'ClientNum', 'NUMBER', '10', '1', '0', '0');
 INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2602, '客户名称', 'CilienName', 'NVARCHAR2', '50', '1', '0', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2603, '收货员', 'Receiver', 'NVARCHAR2', '20', '1', '0', '0');
 INSERT INTO MisWaybillcode (WB_ID, UNIT, WORKCODE, DSTATE) VALUES (260001, 1, '026000000001', '0');
 INSERT INTO MisWaybillcode (WB_ID, UNIT, WORKCODE, DSTATE) VALUES (260002, 1, '026000000002', '0');
 INSERT INTO NetAccountsite (AS_ID, INTER_UNIT, BALANCES, UNIT_ARREARS, UNIT_RECEIVABLES, MARK) VALUES (260001, 1, 1000, 0, 0, 0);
