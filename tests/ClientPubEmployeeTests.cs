@@ -44,6 +44,8 @@ namespace Tests
                 Find<Control>(form, "tb_EmployeeName").Text = "李";
                 Find<Button>(form, "button_Search1").PerformClick();
                 Assert.Equal(new[] { "李四" }, ((Employee_DataContract_Object[])grid.DataSource).Select(x => x.EMPLOYEENAME));
+                // The list columns show the names of the stored codes.
+                Assert.Equal(new object[] { "业务员", "上海分公司", "女" }, new[] { "Position", "FIRSTCOMPANYIDColumn", "SEXColumn" }.Select(c => grid[c, 0].FormattedValue));
 
                 // Add from the form's toolbar, a name left empty first: the dialog stays open.
                 Find<Control>(form, "tb_EmployeeName").Text = "赵六";

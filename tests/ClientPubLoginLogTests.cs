@@ -47,6 +47,7 @@ namespace Tests
                 LoginLogTable[] rows = (LoginLogTable[])form.Controls.Find("xDataGridView1", true).OfType<DataGridView>().Single().DataSource;
                 Assert.NotEmpty(rows);
                 Assert.All(rows, r => Assert.Equal(1000, r.EmployeeCode));
+                Assert.Equal("总部", form.Controls.Find("xDataGridView1", true).OfType<DataGridView>().Single()["CompanyID", 0].FormattedValue);
                 // The grid shows the first page; the export writes every login found.
                 int page = form.Controls.Find("turnPage1", true).OfType<Client.Pub.WinFormsUI.Controls.TurnPage>().Single().SingerPageRows;
                 int all = Server.Database.Query("SELECT * FROM LoginLog WHERE EmployeeCode = 1000").Rows.Count;

@@ -25,6 +25,7 @@ namespace Tests
                 DataGridView grid = (DataGridView)OrganizationTests.Member(form, "xDataGridView1");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("00-11-22-33-44-55", grid["MAC", 0].Value);
+                Assert.Equal("总部", grid["CompanyID", 0].FormattedValue);
 
                 // Double click the row and switch the mobile on in the dialog; the search runs again.
                 DataGridViewCellEventArgs cell = new DataGridViewCellEventArgs(grid.Columns["MAC"].Index, 0);

@@ -55,6 +55,9 @@ namespace Tests
                 TreeView tree = (TreeView)Member(form, "xTreeView1");
                 Assert.Equal("001  总部", tree.Nodes[0].Text);
                 Assert.Equal(new[] { "010  北京分公司", "021  上海分公司" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(s => s));
+                // The head office's staff: a position shows its name.
+                DataGridView staff = (DataGridView)Member(form, "grid_Details");
+                Assert.Equal("取派员", staff.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["eMPLOYEENAMEDataGridViewTextBoxColumn"].Value.Equals("赵师傅")).Cells["PositionColumn"].FormattedValue);
 
                 // Add a unit under 上海分公司 through the dialog the menu opens.
                 Member(form, "xTreeView1_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(Find(tree.Nodes, "2"), MouseButtons.Right, 1, 0, 0));

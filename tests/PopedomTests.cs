@@ -42,6 +42,11 @@ namespace Tests
             return shown;
         }
 
+        private static IEnumerable<TreeNode> All(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(All(n.Nodes)));
+        }
+
         private static string Rights(params int[] ids)
         {
             char[] rights = new string('0', 21).ToCharArray();
@@ -66,6 +71,13 @@ namespace Tests
                 Assert.Contains(shown, t => t.Contains("保存成功"));
                 DataTable saved = Server.Database.Query("SELECT POPEDOMSTRING FROM PUB_POPEDOM_GROUP WHERE GroupName = @p0", row["GroupName"]);
                 Assert.Equal(Rights(5, 6, 7), saved.Rows.Cast<DataRow>().Single()[0]);
+
+                // Selecting the group shows its rights on the tree.
+                DataGridView grid = Find<DataGridView>(form, "xDataGridView1");
+                grid.CurrentCell = grid["GroupName", grid.NewRowIndex];
+                grid.CurrentCell = grid["GroupName", groups.Rows.IndexOf(row)];
+                TreeView tree = Find<TreeView>(form, "treeViewCheckBox1");
+                Assert.Equal(new[] { "5", "6", "7" }, All(tree.Nodes).Where(n => n.Checked).Select(n => n.Name));
                 form.Close();
             }
         }
@@ -101,6 +113,7 @@ namespace Tests
                 ClosingMessageBoxes(() => Find<Button>(form, "button_Search1").PerformClick());
                 Employee_DataContract_Object[] found = (Employee_DataContract_Object[])Find<DataGridView>(form, "xDataGridView1").DataSource;
                 Assert.Equal("张三", found.Single().EMPLOYEENAME);
+                Assert.Equal("总部", Find<DataGridView>(form, "xDataGridView1")["FirstCompanyIDColumn", 0].FormattedValue);
                 form.Close();
             }
         }
