@@ -1,10 +1,16 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.SpecialLineExceptionManagement;
 using Common.DataContract.EXP;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace Tests
@@ -33,6 +39,41 @@ namespace Tests
                 Assert.Equal("运单号不存在，无法操作", list.Single(m => m.Workcode == "669999999999").AbnormaRemark);
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void ImportedWaybillsAreSavedWithTheProblemChosenForThem()
+        {
+            Server.Database.Execute("INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO, ABNORMAL_COMPANY, IS_CREATBYDATE) VALUES (41001, 1, '专线破损', '0', 1, 1, '0'), (41002, 41001, '外箱压坏', '0', 1, 1, '0')");
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                var form = (frm_SpecialLineExceptionManagement)main.OpenForm(typeof(frm_SpecialLineExceptionManagement));
+                string file = WorkCodeImportTests.SheetFile(new[] { "运单号" }, new[] { "660000000001" }, new[] { "669999999999" });
+                WorkCodeImportTests.WhenOpenDialogOpens(file);
+                JobForm.Click(form, "btnImport");
+                File.Delete(file);
+                GridView view = (GridView)JobForm.Get<GridControl>(form, "gc_info").MainView;
+                GridColumn code = view.Columns.Cast<GridColumn>().Single(c => c.Caption == "运单号");
+                int row = Enumerable.Range(0, view.RowCount).Single(r => view.GetRowCellDisplayText(r, code) == "660000000001");
+
+                // The problem chosen from the grid's menu, the carrier and cost typed in: saved.
+                view.SelectRow(row);
+                ContextMenuStrip menu = (ContextMenuStrip)typeof(frm_SpecialLineExceptionManagement).GetField("contextMenuStrip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                menu.Items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Name == "41002").PerformClick();
+                row = Enumerable.Range(0, view.RowCount).Single(r => view.GetRowCellDisplayText(r, code) == "660000000001");
+                view.SetRowCellValue(row, "Carriers", "顺路物流");
+                view.SetRowCellValue(row, "Producecost", "12.5");
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                JobForm.Click(form, "xbtn_reserve");
+                DataRow saved = Server.Database.Query("SELECT * FROM Mis_Speciallineexception WHERE Workcode = '660000000001'").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { 66001L, 41002L, @"专线破损\外箱压坏", "顺路物流" }, new[] { "WorkId", "As_Id", "AbnormaContent", "Carriers" }.Select(c => saved[c]));
+                Assert.Equal(12.5m, Convert.ToDecimal(saved["Producecost"]));
+                Assert.Empty(Server.Database.Query("SELECT * FROM Mis_Speciallineexception WHERE Workcode = '669999999999'").Rows);
+                form.Close();
+            }
+            Server.Database.Execute("DELETE FROM SetAbnormal WHERE SA_ID IN (41001, 41002)");
         }
     }
 }

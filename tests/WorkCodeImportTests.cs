@@ -31,18 +31,25 @@ namespace Tests
         }
 
         /// <summary>
-        /// Imports a sheet of the standard template's columns (no 收货员) with one row, through the import button's file dialog.
+        /// Writes the rows (the first holds the column names) to a new .xls file and returns its path.
         /// </summary>
-        private static void Import(Form form, string code)
+        public static string SheetFile(params string[][] cells)
         {
             string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xls");
             HSSFWorkbook book = new HSSFWorkbook();
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Sheet1");
-            string[][] cells = { new[] { "运单号", "收件人", "收件地址", "重量", "客户编号", "客户名称" }, new[] { code, "李雷", "北京市朝阳区八路8号", "2.5", "0", "零散客户" } };
             for (int r = 0; r < cells.Length; r++)
                 for (int c = 0; c < cells[r].Length; c++)
                     (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(cells[r][c]);
             using (FileStream stream = File.Create(file)) book.Write(stream);
+            return file;
+        }
+
+        /// <summary>
+        /// Gives the next file dialog the file and accepts it.
+        /// </summary>
+        public static void WhenOpenDialogOpens(string file)
+        {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -53,13 +60,22 @@ namespace Tests
                 dialog.AcceptButton.PerformClick();
             };
             timer.Start();
-            JobForm.Click(form, "btnImport");
-            File.Delete(file);
         }
 
         private static System.Collections.Generic.IEnumerable<Control> All(Control c)
         {
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        /// <summary>
+        /// Imports a sheet of the standard template's columns (no 收货员) with one row, through the import button's file dialog.
+        /// </summary>
+        private static void Import(Form form, string code)
+        {
+            string file = SheetFile(new[] { "运单号", "收件人", "收件地址", "重量", "客户编号", "客户名称" }, new[] { code, "李雷", "北京市朝阳区八路8号", "2.5", "0", "零散客户" });
+            WhenOpenDialogOpens(file);
+            JobForm.Click(form, "btnImport");
+            File.Delete(file);
         }
 
         private static DataTable Save(Form form)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;
@@ -580,6 +581,111 @@ namespace Client.Exp.SpecialLineExceptionManagement
             return AbnormalContent;
         }
 
+        /// <summary>
+        /// 保存：表格中存在的运单连同其异常内容、承运商、产生费用和备注
+        /// </summary>
+        private void xbtn_reserve_Click(object sender, EventArgs e)
+        {
+            this.gv_info.CloseEditor();
+            List<MisSpeciallineexceptionObject> saveList = new List<MisSpeciallineexceptionObject>();
+            for (int i = 0; i < this.gv_info.RowCount; i++)
+            {
+                string code = this.gv_info.GetRowCellValue(i, "Workcode").ToString();
+                // 不存在的运单不保存
+                MisSpeciallineexceptionObject mis = this.list.Find(m => m.Workcode == code && m.WorkId != null);
+                if (mis == null)
+                {
+                    continue;
+                }
+                if (string.IsNullOrEmpty(mis.AbnormaContent))
+                {
+                    MessageBox.Show("运单【" + code + "】未选择异常内容！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                mis.Carriers = Convert.ToString(this.gv_info.GetRowCellValue(i, "Carriers"));
+                string cost = Convert.ToString(this.gv_info.GetRowCellValue(i, "Producecost")).Trim();
+                mis.Producecost = cost == "" ? (decimal?)null : Convert.ToDecimal(cost);
+                mis.Remark = Convert.ToString(this.gv_info.GetRowCellValue(i, "Remark"));
+                mis.CompanyID = userinfo.CompanyID;
+                saveList.Add(mis);
+            }
+            if (saveList.Count == 0)
+            {
+                MessageBox.Show("没有可保存的运单！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            List<MisSpeciallineexceptionObject> failed;
+            StateBar state = new StateBar();
+            state.Show("");
+            try
+            {
+                IMisSpeciallineexception jm = ServiceProxyFactoryLib.SPF.Create<IMisSpeciallineexception>("MisSpeciallineexceptionSrv");
+                failed = jm.AddMisSpeciallineexception(saveList);
+                state.Close();
+            }
+            catch (Exception ex)
+            {
+                state.Close();
+                MessageBox.Show(string.Format("保存失败！{0}MisSpeciallineexceptionSrv", ex), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (failed != null && failed.Count > 0)
+            {
+                MessageBox.Show("以下运单保存失败：" + string.Join(",", failed.ConvertAll(m => m.Workcode).ToArray()), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            MessageBox.Show("保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            this.list.Clear();
+            this.gc_info.DataSource = null;
+        }
+
+        /// <summary>
+        /// 导入：Excel 中"运单号"列的运单，同添加
+        /// </summary>
+        private void btnImport_Click(object sender, EventArgs e)
+        {
+            DataTable importDt = ImportFromExcel.Import();
+            if (importDt == null)
+            {
+                return;
+            }
+            if (!importDt.Columns.Contains("运单号"))
+            {
+                MessageBox.Show("模板格式不正确！请重新下载", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            List<string> codes = new List<string>();
+            foreach (DataRow dr in importDt.Rows)
+            {
+                if (dr["运单号"].ToString().Trim() != "")
+                {
+                    codes.Add(dr["运单号"].ToString().Trim());
+                }
+            }
+            this.txtWorkCode.Text = string.Join(",", codes.ToArray());
+            this.btn_add_Click(sender, e);
+        }
+
+        /// <summary>
+        /// 模板下载：运单号导入模板
+        /// </summary>
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            string template = AppDomain.CurrentDomain.BaseDirectory + "ImportTemplate\\WayBillCodeImport.xls";
+            if (!File.Exists(template))
+            {
+                MessageBox.Show("未找到指定的模板文件， 模板文件WayBillCodeImport.xls 可能已损坏，请重新下载安装！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "运单模板|*.xls";
+            saveFileDialog.FileName = "WayBillCodeImport";
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                File.Copy(template, saveFileDialog.FileName, true);
+            }
+        }
+
         #region 组件设计器生码
         private System.ComponentModel.IContainer components = null;
         private Common.DataSet.Exp.Pub_GridControlXML pub_GridControlXML1;
@@ -708,6 +814,7 @@ namespace Client.Exp.SpecialLineExceptionManagement
             this.linkLabel1.TabIndex = 50;
             this.linkLabel1.TabStop = true;
             this.linkLabel1.Text = "模板下载";
+            this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             // 
             // btnImport
             // 
@@ -718,6 +825,7 @@ namespace Client.Exp.SpecialLineExceptionManagement
             this.btnImport.TabIndex = 49;
             this.btnImport.Text = "导入(&I)";
             this.btnImport.UseVisualStyleBackColor = true;
+            this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
             // 
             // btnPeiZaiAdd
             // 
@@ -807,6 +915,7 @@ namespace Client.Exp.SpecialLineExceptionManagement
             this.xbtn_reserve.TabIndex = 2;
             this.xbtn_reserve.Text = "保存(&S)";
             this.xbtn_reserve.UseVisualStyleBackColor = true;
+            this.xbtn_reserve.Click += new System.EventHandler(this.xbtn_reserve_Click);
             // 
             // txtWorkCode
             // 
@@ -868,7 +977,7 @@ namespace Client.Exp.SpecialLineExceptionManagement
             // 
             this.gridColumn1.Caption = "运单号";
             this.gridColumn1.ColumnEdit = this.repositoryItemHyperLinkEdit1;
-            this.gridColumn1.FieldName = "WorkId";
+            this.gridColumn1.FieldName = "Workcode";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;

@@ -61,6 +61,8 @@ CREATE TABLE NetOperatetrace (OT_ID INTEGER PRIMARY KEY, WORK_ID INTEGER, LINK_T
 CREATE TABLE IF NOT EXISTS MisScandelivermaster (SDM_ID INTEGER PRIMARY KEY, DELIVER_CODE INTEGER, WRITE_CODE INTEGER, WRITE_UNIT INTEGER, UPDATE_CODE INTEGER, UPDATE_UNIT INTEGER, WRITE_TIME DATETIME, UPDATE_TIME DATETIME, DSTATE TEXT, TOTAL_REPLCOST REAL, TOTAL_HAV INTEGER, TOTAL_GOODS_NUM INTEGER, TOTAL_NUM INTEGER, TOTAL_WEIGHT REAL);
 -- part 054: special-line tracking of a waybill (the other columns are the data contract's members).
 CREATE TABLE Mis_Speciallinestate (Id INTEGER PRIMARY KEY);
+-- part 041: special-line problems registered for waybills (the other columns are the data contract's members).
+CREATE TABLE Mis_Speciallineexception (Id INTEGER PRIMARY KEY);
 -- parts 010 042 043 055: the keys of the tables whose rows the server adds (the columns are the typed DataSets').
 CREATE TABLE CrmOperationrule (ID INTEGER PRIMARY KEY);
 CREATE TABLE CrmPrivilege (ID INTEGER PRIMARY KEY);

@@ -12,5 +12,8 @@ namespace Common.OperaContract.EXP
     {
         [OperationContract]
         List<MisSpeciallineexceptionObject> SelectJoinInfoList(MisSpeciallineexceptionObject misWorkCode);
+
+        [OperationContract]
+        List<MisSpeciallineexceptionObject> AddMisSpeciallineexception(List<MisSpeciallineexceptionObject> infoList);
     }
 }
