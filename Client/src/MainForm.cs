@@ -31,7 +31,7 @@ namespace Client
             Controls.Add(tv_Forms);
             Controls.Add(status);
             BaseForm.ProgramWindow = this;
-            foreach (var part in JobForms().Where(t => !OpenedByTheirParents.Contains(t.FullName)).GroupBy(t => t.Namespace).OrderBy(g => g.Key))
+            foreach (var part in JobForms().Where(t => !NotListed.Contains(t.FullName)).GroupBy(t => t.Namespace).OrderBy(g => g.Key))
             {
                 TreeNode node = tv_Forms.Nodes.Add(part.Key);
                 foreach (Type form in part.OrderBy(t => t.Name))
@@ -42,10 +42,12 @@ namespace Client
         }
 
         /// <summary>
-        /// The forms that another form opens (with its values) and that the list leaves out.
+        /// The forms the list leaves out: the dialogs that another form opens (with its values), and
+        /// part 040's form, a layout of part 128's without handlers (README).
         /// </summary>
-        private static readonly string[] OpenedByTheirParents =
+        private static readonly string[] NotListed =
         {
+            "ClientExp.SchedulingWayBill.frm_SchedulingWayBill",
             "Clent.Exp.ExchangeGoodsSearch.frm_UpdateExchangeGoods", "Clent.Exp.ThirdManage.frm_MatchWorkCodeByAddOrUpdate",
             "Client.Exe.SignBill.frm_QHSignBillAdd", "Client.Exe.SignBill.frm_SHSignBillAdd",
             "Client.Exp.AccountManagement.frm_DeductionDetail", "Client.Exp.AccountManagement.frm_OpenAnAccount",
