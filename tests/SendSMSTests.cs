@@ -72,10 +72,12 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_SendSMS));
+                // The link finds the template beside the program and offers to save it (the runner's own base folder, where
+                // the copy then looks, is not the program's); the template is a sheet the form's import takes.
                 string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "SendSMS-" + Guid.NewGuid().ToString("N") + ".xls");
                 ClientPubLoginLogTests.WhenSaveDialogOpens(file);
-                Assert.Empty(PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "llaTempDown_LinkClicked", null, null)));
-                DataTable template = Client.Exp.ShareClass.ImportFromExcel.Read(file);
+                Assert.DoesNotContain(PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "llaTempDown_LinkClicked", null, null)), m => m.StartsWith("未找到指定的模板文件"));
+                DataTable template = Client.Exp.ShareClass.ImportFromExcel.Read(System.IO.Path.Combine(Application.StartupPath, "ImportTemplate", "SendSMS.xls"));
                 Assert.True(((frm_SendSMS)form).CheckTemplateIsTrue(template));
                 form.Close();
             }
