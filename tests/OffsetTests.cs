@@ -35,6 +35,14 @@ namespace Tests
                 ((Button)form.Controls.Find("btnConfirm", true).Single()).PerformClick();
                 var row = Server.Database.Query("SELECT ISOFFSET, OFFSETREMARK, OFFSETUNIT FROM NetChargecollection WHERE ID = 9011002").Rows[0];
                 Assert.Equal(new object[] { "1", "月底冲抵", "1" }, row.ItemArray);
+
+                // The offset row is searched again: it reads 中心冲抵 and can't be offset a second time.
+                ((Button)form.Controls.Find("btnSearchByWorkcode", true).Single()).PerformClick();
+                Assert.Equal("中心冲抵", grid.GetRowCellValue(0, "ISOFFSET"));
+                grid.SetRowCellValue(0, "Check", true);
+                grid.SetRowCellValue(0, "OFFSETREMARK", "再次冲抵");
+                Assert.Equal(new[] { "已冲抵的数据不能再次冲抵！" }, PartForms.Messages(() => ((Button)form.Controls.Find("btnConfirm", true).Single()).PerformClick()));
+                Assert.Equal("月底冲抵", Server.Database.Query("SELECT OFFSETREMARK FROM NetChargecollection WHERE ID = 9011002").Rows[0][0]);
                 form.Close();
             }
         }

@@ -27,6 +27,8 @@ namespace Tests
                 Assert.Equal(150m, System.Convert.ToDecimal(Server.Database.Query("SELECT REPL_COST FROM MisWorkcodeinfo WHERE WORK_ID = 13501").Rows[0][0]));
                 var trace = Server.Database.Query("SELECT OLD_VALUE, NEW_VALUE FROM MisUpdateTraces WHERE WORK_ID = 13501 AND ITEMNAME = '代收款'").Rows[0];
                 Assert.Equal(new object[] { "100", "150" }, trace.ItemArray);
+                // The cleared form keeps no pay type for the next waybill.
+                Assert.Null(JobForm.Get<ComboBox>(form, "cboPayType").SelectedValue);
                 form.Close();
             }
         }

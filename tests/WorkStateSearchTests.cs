@@ -31,6 +31,13 @@ namespace Tests
                 Assert.Equal("李雷", signed["SIGN_PERSON"]);
                 Assert.Equal("丁贸易公司", signed["CILIEN_NAME"]);
                 Assert.DoesNotContain(rows, r => (string)r["WORKCODE"] == "134000000002");
+
+                // By number: only the waybills named, one of them entered with no operator.
+                CarrierInfoManagementTests.Find<TextBox>(form, "txtWorkCode").Text = "134000000001\r\n134000000003";
+                CarrierInfoManagementTests.Call(form, "btnSearchByCode_Click", null, EventArgs.Empty);
+                rows = PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new[] { "134000000003", "134000000001" }, rows.Select(r => (string)r["WORKCODE"]));
+                Assert.Equal("", rows[0]["WRITE_CODE"].ToString());
                 form.Close();
             }
         }

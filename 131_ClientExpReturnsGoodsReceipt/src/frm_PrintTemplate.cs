@@ -32,6 +32,18 @@ namespace Client.Exp.ReturnsGoodsReceipt
 
         private void FrmPrintTemplateLoad(object sender, EventArgs e)
         {
+            this.xButton1.Click += new EventHandler(this.XButton1Click);
+            this.btnPrint.Click += new EventHandler(this.BtnPrintClick);
+        }
+
+        private void XButton1Click(object sender, EventArgs e)
+        {
+            this.grid1.PrintPreview();
+        }
+
+        private void BtnPrintClick(object sender, EventArgs e)
+        {
+            this.grid1.Print();
         }
 
         /// <summary>

@@ -302,8 +302,8 @@ namespace Client.Exp.Offset
         /// </summary>
         private void gvInfo_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
         {
-            // Rows are painted red only when the status cell reads exactly 已冲抵.
-            if (gvInfo.GetRowCellValue(e.RowHandle, "ISOFFSET") != null && gvInfo.GetRowCellValue(e.RowHandle, "ISOFFSET").ToString() == "已冲抵")
+            // Rows already offset (中心冲抵 or 站点冲抵, as SearchInfo writes them) are painted red.
+            if (gvInfo.GetRowCellValue(e.RowHandle, "ISOFFSET") != null && (gvInfo.GetRowCellValue(e.RowHandle, "ISOFFSET").ToString() == "中心冲抵" || gvInfo.GetRowCellValue(e.RowHandle, "ISOFFSET").ToString() == "站点冲抵"))
             {
                 e.Appearance.ForeColor = Color.Red;
             }
@@ -339,7 +339,7 @@ namespace Client.Exp.Offset
                 {
                     // One rejected row cancels the whole batch. Returning null tells the caller
                     // that a message was already shown.
-                    if (((gvInfo.GetRowCellValue(i, "ISOFFSET")).ToString()) == "已冲抵")
+                    if (((gvInfo.GetRowCellValue(i, "ISOFFSET")).ToString()) == "中心冲抵" || ((gvInfo.GetRowCellValue(i, "ISOFFSET")).ToString()) == "站点冲抵")
                     {
                         MessageBox.Show("已冲抵的数据不能再次冲抵！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return null;

@@ -29,5 +29,23 @@ namespace Client.Pub.WinFormsUI.Controls
                 base.SelectedValue = value;
             }
         }
+
+        /// <summary>
+        /// The text shown. An empty text given to a drop-down list drops its selection, as .NET's native
+        /// list does; Mono's keeps the selected item.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (this.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDownList && value == "")
+                {
+                    this.SelectedIndex = -1;
+                    return;
+                }
+                base.Text = value;
+            }
+        }
     }
 }

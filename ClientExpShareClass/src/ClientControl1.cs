@@ -128,6 +128,14 @@ namespace Client.Exp.ShareClass
             AfterSelector?.Invoke(this, EventArgs.Empty);
         }
 
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            // A cleared box selects no client.
+            if (!_binding && Text == string.Empty)
+                ClientNum = null;
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);

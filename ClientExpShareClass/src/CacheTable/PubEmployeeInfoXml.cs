@@ -20,6 +20,8 @@ namespace Client.Exp.ShareClass.CacheTable
         /// </summary>
         public string GetEmployeeNameByCode(string employeeCode)
         {
+            if (string.IsNullOrEmpty(employeeCode))
+                return string.Empty;
             DataRow[] rows = Select("EmployeeCode='" + Quote(employeeCode) + "'");
             return rows.Length > 0 ? rows[0]["EmployeeName"].ToString() : string.Empty;
         }

@@ -10,14 +10,14 @@ namespace Server
     public class MisWorkStateService : IMisWorkState
     {
         /// <summary>
-        /// The waybills received between Time1 and Time2 by the units of WriteUnitStr, of the client
+        /// The waybills of the numbers WorkCode, received between Time1 and Time2 by the units of WriteUnitStr, of the client
         /// CilienName, signed for (SignType 1: CURRENT_FLAG 5) or not (2), each set; newest first, at
         /// most rowcount when set.
         /// </summary>
         public ResultPageMisWorkState WorkStateSearch(MisWorkStateObject misWorkState)
         {
             Filter filter = new Filter().Between("w.RECEIVE_TIME", misWorkState.Time1, misWorkState.Time2)
-                .In("w.WRITE_UNIT", misWorkState.WriteUnitStr).Eq("w.CILIEN_NAME", misWorkState.CilienName);
+                .In("w.WRITE_UNIT", misWorkState.WriteUnitStr).Eq("w.CILIEN_NAME", misWorkState.CilienName).In("w.WORKCODE", misWorkState.WorkCode);
             if (misWorkState.SignType == 1) filter.Add("s.CURRENT_FLAG = 5");
             if (misWorkState.SignType == 2) filter.Add("IFNULL(s.CURRENT_FLAG, 0) <> 5");
             string sql = "SELECT w.WORK_ID AS WORKID, w.WORKCODE, w.CLIENT_NUM, w.CILIEN_NAME, w.REPL_COST, w.GOODS_NUM, w.RECEIVE_TIME AS WRITE_TIME,"

@@ -67,13 +67,20 @@ namespace Server
         }
 
         /// <summary>
-        /// The waybills of the list ('a','b') registered as returned, with who registered them and when.
+        /// The waybills of the list ('a','b') registered as returned, with who registered them and when; else
+        /// those received by the units of WriteUnits between WriteTimeStart and WriteTimeEnd and registered by the
+        /// units of RegistrationUnitStr between RegistrationTimeStart and RegistrationTimeEnd, signed for
+        /// (SignFlag 0) or not (1), each set.
         /// </summary>
         public List<MisWorkcodeinfoObject> GetRegistrationWorkInfo(MisWorkcodeinfoObject selectinfoObj)
         {
             Filter filter = new Filter().In("w.WORKCODE", selectinfoObj.Workcode)
+                .In("w.WRITE_UNIT", selectinfoObj.WriteUnits).In("r.COMPANY_ID", selectinfoObj.RegistrationUnitStr)
+                .Between("w.RECEIVE_TIME", selectinfoObj.WriteTimeStart, selectinfoObj.WriteTimeEnd)
                 .Between("r.WRITE_TIME", selectinfoObj.RegistrationTimeStart, selectinfoObj.RegistrationTimeEnd);
-            DataTable rows = Database.Query("SELECT w.*, r.COMPANY_ID AS REG_UNIT, r.EMPLOYEE_CODE AS REG_CODE, r.WRITE_TIME AS REG_TIME, (SELECT COUNT(*) FROM MisSignlist s WHERE s.WORK_ID = w.WORK_ID) AS SIGNED"
+            if (selectinfoObj.SignFlag == 0) filter.Add("EXISTS (SELECT 1 FROM MisSignlist s WHERE s.WORK_ID = w.WORK_ID)");
+            if (selectinfoObj.SignFlag == 1) filter.Add("NOT EXISTS (SELECT 1 FROM MisSignlist s WHERE s.WORK_ID = w.WORK_ID)");
+            DataTable rows = Database.Query("SELECT w.*, w.RECEIVE_TIME AS WRITE_TIME, r.COMPANY_ID AS REG_UNIT, r.EMPLOYEE_CODE AS REG_CODE, r.WRITE_TIME AS REG_TIME, (SELECT COUNT(*) FROM MisSignlist s WHERE s.WORK_ID = w.WORK_ID) AS SIGNED"
                 + " FROM ReturnGoods r JOIN MisWorkcodeinfo w ON w.WORK_ID = r.WORK_ID" + filter.Sql + (filter.Sql == "" ? " WHERE " : " AND ") + "r.DSTATE = '0' ORDER BY w.WORKCODE", filter.Values);
             List<MisWorkcodeinfoObject> list = Waybills(rows);
             for (int i = 0; i < list.Count; i++)

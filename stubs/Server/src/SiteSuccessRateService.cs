@@ -21,7 +21,7 @@ namespace Server
             string from = obj.TimeType == 0
                 ? "(SELECT MAX(m.WRITE_TIME) FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID WHERE l.WORK_ID = i.WORK_ID AND m.RECEIVE_UNIT = i.WRITE_UNIT)"
                 : obj.TimeType == 1 ? "w.RECEIVE_TIME" : "MIN(i.WRITE_TIME)";
-            Filter waybills = new Filter().Add("IFNULL(i.DSTATE, '0') = '0'").Add("IFNULL(c.AREA, '') = {0}", obj.Area ?? "").Eq("w.CILIEN_NAME", obj.CilienName);
+            Filter waybills = new Filter().Add("IFNULL(i.DSTATE, '0') = '0'").Add("c.AREA = {0}", obj.Area ?? "").Eq("w.CILIEN_NAME", obj.CilienName);
             string sql = "SELECT i.WRITE_UNIT AS SITE, " + from + " AS T,"
                 + " (SELECT MIN(g.WRITE_TIME) FROM MisSignlist g WHERE g.WORK_ID = i.WORK_ID AND IFNULL(g.DSTATE, '0') = '0') AS S"
                 + " FROM MisScaninlist i JOIN MisWorkcodeinfo w ON w.WORK_ID = i.WORK_ID JOIN Company c ON c.ID = i.WRITE_UNIT" + waybills.Sql
