@@ -29,8 +29,19 @@ namespace Tests
                 DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal("北京分公司", row["StartSite"]);
                 Assert.Equal("总部", row["ArriveSite"]);
-                Assert.Equal("0", row["ArriveFlag"]);
                 Assert.Equal("CL1220001", row["BARCODE"]);
+                // The route allows eight hours; the car came two hours late.
+                Assert.Equal(new DateTime(2026, 1, 7, 4, 0, 0), row["ShouldArriveTime"]);
+                Assert.Equal("8小时0分", row["AgingTime"]);
+                Assert.Equal("2小时0分", row["LateTime"]);
+                Assert.Equal("晚点", row["ArriveFlag"]);
+
+                // The late cars that left that day, of every type and property.
+                CarrierInfoManagementTests.Find<ComboBox>(form, "cboCarsState").Text = "晚点";
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpWriteTimeStart").Value = new DateTime(2026, 1, 6);
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpWriteTimeEnd").Value = new DateTime(2026, 1, 6, 23, 59, 59);
+                CarrierInfoManagementTests.Call(form, "BtnSearchClick", null, EventArgs.Empty);
+                Assert.Equal("CL1220001", ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single()["BARCODE"]);
                 form.Close();
             }
         }

@@ -20,6 +20,79 @@ namespace Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        /// <summary>
+        /// A workbook of one sheet: the header row, then the rows.
+        /// </summary>
+        public static string Workbook(params string[][] rows)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pos-" + System.Guid.NewGuid().ToString("N") + ".xls");
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = book.CreateSheet("POS");
+            for (int r = 0; r < rows.Length; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++)
+                    row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            using (var stream = System.IO.File.Create(file)) book.Write(stream);
+            return file;
+        }
+
+        /// <summary>
+        /// Types the file name into the open dialog the import shows and opens it.
+        /// </summary>
+        public static void WhenOpenDialogOpens(string file)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("FileDialog") || f.GetType().Name.Contains("DialogForm"));
+                if (dialog == null) return;
+                timer.Dispose();
+                foreach (ComboBox box in All(dialog).OfType<ComboBox>().Where(c => c.DropDownStyle != ComboBoxStyle.DropDownList)) box.Text = file;
+                All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+            };
+            timer.Start();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        [Fact]
+        public void AnUnknownWaybillOfTheBankFileIsFlaggedAndAKnownTradeMatches()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientPosConfirm));
+                Find<ComboBox>(form, "cboPosOperators").SelectedIndex = 1;
+                WhenOpenDialogOpens(Workbook(new[] { "订单号", "金额", "终端号" }, new[] { "P120001", "35.5", "T12001" }, new[] { "P120999", "10", "T12001" }));
+                Find<Button>(form, "btnImport").PerformClick();
+                DataTable rows = (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource;
+                Assert.False(rows.Rows[0].HasErrors);
+                Assert.Equal("运单在系统中不存在", rows.Rows[1].GetColumnError("订单号"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AWaybillWithNoTradeIsTakenForANewOneByTheOldConfirm()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientPosConfirm_old));
+                Find<ComboBox>(form, "cboPosOperators").Text = "易宝支付";
+                WhenOpenDialogOpens(Workbook(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "131000001", "20.00", "T13101", "L13101" }));
+                Find<Button>(form, "btnImport").PerformClick();
+                DataRow row = ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource).Rows[0];
+                Assert.Equal("13101", row["work_id"].ToString());
+                Assert.Equal("0", row["isExit"].ToString());
+                Assert.False(row.HasErrors);
+                form.Close();
+            }
+        }
+
         [Fact]
         public void ATemplateIsListedRenamedAndAnEmptyNameRefused()
         {
@@ -34,7 +107,7 @@ namespace Tests
                 // Choosing the template shows its columns; a new name is saved over it, an empty one refused.
                 form.GetType().GetMethod("dgvCrmTemplatemasterInfo_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
                 DataTable columns = (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gridRowsInfo").DataSource;
-                Assert.Equal(new[] { "订单号", "金额" }, columns.Rows.Cast<DataRow>().Select(r => r["TEMPLATE_KEY"].ToString()));
+                Assert.Equal(new[] { "订单号", "金额", "终端号" }, columns.Rows.Cast<DataRow>().Select(r => r["TEMPLATE_KEY"].ToString()));
                 Find<TextBox>(form, "txtTemplateName").Text = "";
                 Answer(DialogResult.OK);
                 Find<Button>(form, "btnCrmTemplatemasterSave").PerformClick();
@@ -42,7 +115,7 @@ namespace Tests
                 Answer(DialogResult.OK);
                 Find<Button>(form, "btnCrmTemplatemasterSave").PerformClick();
                 Assert.Equal("银联导入模板", ((DataTable)masters.DataSource).Rows.Cast<DataRow>().Single()["TEMPLATE_NAME"]);
-                Assert.Equal(2L, Server.Database.Query("SELECT COUNT(*) FROM CrmPostemplatelist WHERE CTM_ID = 12001").Rows[0][0]);
+                Assert.Equal(3L, Server.Database.Query("SELECT COUNT(*) FROM CrmPostemplatelist WHERE CTM_ID = 12001").Rows[0][0]);
                 form.Close();
             }
         }

@@ -27,7 +27,7 @@ namespace Tests
                 var client = EndGoodsStateTests.Find<Client.Exp.ShareClass.ClientControl1>(form, "cboClient");
                 Assert.True(client.IsExistClient("星光贸易"));
                 EndGoodsStateTests.Find<Button>(form, "btnSearch").PerformClick();
-                Assert.DoesNotContain(((DataTable)EndGoodsStateTests.Find<GridControl>(form, "gridSearchReturnSingle").DataSource).Rows.Cast<DataRow>(), r => (string)r["WORKCODE"] == "131000001");
+                Assert.Null(EndGoodsStateTests.Find<GridControl>(form, "gridSearchReturnSingle").DataSource);
                 client.Text = "";
                 EndGoodsStateTests.Find<Button>(form, "btnSearch").PerformClick();
                 DataTable found = (DataTable)EndGoodsStateTests.Find<GridControl>(form, "gridSearchReturnSingle").DataSource;
@@ -42,6 +42,34 @@ namespace Tests
                 DataRow slip = print.Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "131000001");
                 Assert.Equal("孙七", slip["GET_PERSON"]);
                 Assert.Equal("总部", slip["TARGET_CODEName"]);
+
+                // Printed: the slip's file is downloaded from the file server into DownFile.
+                string served = System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "ftpfile");
+                System.IO.Directory.CreateDirectory(served);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(served, "131000001.pdf"), "%PDF 131000001");
+                slip["Choose"] = true;
+                Assert.Contains("保存成功！", PartForms.Click(form, "btnPrint"));
+                Assert.Equal("%PDF 131000001", System.IO.File.ReadAllText(System.IO.Path.Combine(Application.StartupPath, "DownFile", "131000001.pdf")));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AScannedSlipNamedByWaybillAndSiteIsTakenForUpload()
+        {
+            using (MainForm main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_UploadReturnSingle));
+                string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "slips-" + Guid.NewGuid().ToString("N"));
+                System.IO.Directory.CreateDirectory(folder);
+                string file = System.IO.Path.Combine(folder, "131000001_021.pdf");
+                System.IO.File.WriteAllText(file, "%PDF");
+                PosConfirmTests.WhenOpenDialogOpens(file);
+                Assert.Empty(PartForms.Click(form, "btnTour"));
+                DataRow row = JobForm.Rows(form, "gridUpload").Rows[0];
+                Assert.Equal("131000001_021.pdf", row["FILE_NAME"]);
+                Assert.Equal("131000001", row["WORKCODE"]);
+                Assert.Equal("上海分公司", row["RECEIVE_UNITNAME"]);
                 form.Close();
             }
         }

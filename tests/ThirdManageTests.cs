@@ -67,7 +67,7 @@ namespace Tests
                 Answer(DialogResult.OK);
                 Find<Button>(form, "btnSave").PerformClick();
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisTplScanoutlist WHERE WORK_ID = 10001").Rows[0][0]);
-                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisTplscanoutmaster").Rows[0][0]);
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisTplscanoutmaster WHERE SOM_ID IN (SELECT SOM_ID FROM MisTplScanoutlist WHERE WORK_ID = 10001)").Rows[0][0]);
                 form.Close();
             }
         }

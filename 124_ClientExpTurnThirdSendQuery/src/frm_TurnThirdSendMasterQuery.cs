@@ -1,10 +1,14 @@
 namespace Client.Exp.TurnThirdSendQuery
 {
     using Client.Exp.ShareClass;
+    using Client.Exp.ShareClass.CacheTable;
     using Client.Pub;
     using Client.Pub.Tools;
+    using Client.Pub.ServiceProxyFactoryLib;
     using Client.Pub.WinFormsUI.Controls;
+    using Client.Pub.WinFormsUI.Docking;
     using Common.DataContract.EXP;
+    using Common.OperaContract.EXP;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
@@ -14,6 +18,7 @@ namespace Client.Exp.TurnThirdSendQuery
     using DevExpress.XtraGrid.Views.Grid;
     using System;
     using System.ComponentModel;
+    using System.Data;
     using System.Drawing;
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
@@ -207,12 +212,88 @@ namespace Client.Exp.TurnThirdSendQuery
 
         private void SearchSomInfo(MisTplscanoutmasterObject searchObj)
         {
-
+            StateBar msg = new StateBar();
+            msg.Show("");
+            ResultPageMisTplscanoutmaster result = null;
+            try
+            {
+                IMisTplscanoutmaster srv = SPF.Create<IMisTplscanoutmaster>("MisTplscanoutmasterSrvQuery");
+                result = srv.SelectMisTplscanoutmasterInfo(searchObj);
+                msg.Close();
+            }
+            catch (Exception ex)
+            {
+                msg.Close();
+                MessageBox.Show(string.Format("查询数据库失败！{0}MisTplscanoutmasterSrvQuery", ex), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (result == null || result.DataSetData.MisTplscanoutmaster.Rows.Count == 0)
+            {
+                this.gcTurnThirdMasterQuery.DataSource = null;
+                MessageBox.Show("没有查询到数据！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            foreach (DataRow row in result.DataSetData.MisTplscanoutmaster.Rows)
+            {
+                this.ShowNames(row);
+            }
+            this.gcTurnThirdMasterQuery.DataSource = result.DataSetData.MisTplscanoutmaster;
+            this.gvTurnThirdMasterQuery.RefreshData();
         }
 
         private void SearchSomLstInfo(MisTplscanoutmasterObject searchObj)
         {
+            StateBar msg = new StateBar();
+            msg.Show("");
+            ResultPageMisTplScanoutlist result = null;
+            try
+            {
+                IMisTplscanoutmaster srv = SPF.Create<IMisTplscanoutmaster>("MisTplscanoutmasterSrvQuery");
+                result = srv.SelectMisTplScanoutlistInfo(searchObj);
+                msg.Close();
+            }
+            catch (Exception ex)
+            {
+                msg.Close();
+                MessageBox.Show(string.Format("查询数据库失败！{0}MisTplscanoutmasterSrvQuery", ex), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (result == null || result.DataSetData.MisTplScanoutlist.Rows.Count == 0)
+            {
+                this.gcTurnThirdListQuery.DataSource = null;
+                MessageBox.Show("没有查询到数据！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            foreach (DataRow row in result.DataSetData.MisTplScanoutlist.Rows)
+            {
+                this.ShowNames(row);
+            }
+            this.gcTurnThirdListQuery.DataSource = result.DataSetData.MisTplScanoutlist;
+            this.gvTurnThirdListQuery.RefreshData();
+        }
 
+        /// <summary>
+        /// The express company, site and operator of a row by their names.
+        /// </summary>
+        private void ShowNames(DataRow row)
+        {
+            if (this._company == null)
+            {
+                this._company = new CompanyXML();
+            }
+            if (row["RECEIVE_UNIT"].ToString() != "")
+            {
+                Common.DataType.Pub.IDReplace_DataContract_Object express = this._idr.GetObjectFromID("第三方快递公司", "", Convert.ToInt32(row["RECEIVE_UNIT"]));
+                row["RECEIVE_UNIT"] = express == null ? row["RECEIVE_UNIT"] : express.ItemName;
+            }
+            if (row.Table.Columns.Contains("WRITE_UNIT") && row["WRITE_UNIT"].ToString() != "")
+            {
+                row["WRITE_UNIT"] = this._company.GetCompanyNameFromID(Convert.ToInt32(row["WRITE_UNIT"]));
+            }
+            if (row["WRITE_CODE"].ToString() != "")
+            {
+                row["WRITE_CODE"] = new PubEmployeeInfoXml().GetEmployeeNameByCode(row["WRITE_CODE"].ToString());
+            }
         }
 
         #region Component Designer generated code

@@ -196,7 +196,7 @@ namespace Client.Exp.ReturnsGoodsReceipt
                     string fileName = gvSearchReturnSingle.GetRowCellValue(i, "FILE_NAME").ToString();
                     string localFile = GetDownFilePath(fileName);
                     if (localFile != null)
-                        mywebclient.DownloadFile("http://203.0.113.108:8080/ftpfile/" + fileName, localFile);
+                        mywebclient.DownloadFile(System.Configuration.ConfigurationSettings.AppSettings["ServerPath"] + "/ftpfile/" + fileName, localFile);
                 }
                 var misBackdocumentsprintObject = new MisBackdocumentsprintObject();
                 if (!string.IsNullOrEmpty(gvSearchReturnSingle.GetRowCellValue(i, "WORK_ID").ToString()))

@@ -75,9 +75,8 @@ namespace Client.Exp.ReturnsGoodsReceipt
             string fileName = "";
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                // Keeps only the part after the last backslash, so the checks see the bare file
-                // name, for example "123_AB.pdf".
-                fileName = openFileDialog.FileName.Substring(openFileDialog.FileName.LastIndexOf("\\") + 1);
+                // Keeps only the bare file name, so the checks see for example "123_AB.pdf".
+                fileName = Path.GetFileName(openFileDialog.FileName);
             }
             // An empty name means the dialog was cancelled; nothing is validated or added.
             if (fileName == "") return;

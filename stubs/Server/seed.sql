@@ -207,14 +207,19 @@ INSERT INTO NetDeliverychargesmode (DCM_ID, MODELNAME, CLIENT_NUM, CLIENT_NAME, 
 INSERT INTO NetDeliverychargesset (DCS_ID, MODELNAME, COMPANY_ID, DSTATE) VALUES (9501, '标准派费', 2, '0');
 
 -- part 120
--- The standard POS import fields, one bank's import template and one POS trade of a waybill.
-INSERT INTO CrmPosnormaltemplate (PT_ID, PT_NAME, PT_VALUE, PT_TYPE, DSTATE) VALUES (12001, '运单号', 'WORK_CODE', 'string', '0');
-INSERT INTO CrmPosnormaltemplate (PT_ID, PT_NAME, PT_VALUE, PT_TYPE, DSTATE) VALUES (12002, '交易金额', 'PAYABLE_AMOUNT', 'decimal', '0');
+-- The standard POS import fields (by the names and codes the confirm form checks), one bank's import template and one
+-- POS trade of a waybill.
+INSERT INTO CrmPosnormaltemplate (PT_ID, PT_NAME, PT_VALUE, PT_TYPE, DSTATE) VALUES (12001, '运单号', 'WORKCODE', 'string', '0');
+INSERT INTO CrmPosnormaltemplate (PT_ID, PT_NAME, PT_VALUE, PT_TYPE, DSTATE) VALUES (12002, '实收金额', 'PAYABLE_AMOUNT', 'decimal', '0');
 INSERT INTO CrmPosnormaltemplate (PT_ID, PT_NAME, PT_VALUE, PT_TYPE, DSTATE) VALUES (12003, '交易时间', 'REQUEST_TIME', 'datetime', '0');
+INSERT INTO CrmPosnormaltemplate (PT_ID, PT_NAME, PT_VALUE, PT_TYPE, DSTATE) VALUES (12004, 'POS终端号', 'TRANSACTION_NUM', 'string', '0');
+INSERT INTO CrmPosnormaltemplate (PT_ID, PT_NAME, PT_VALUE, PT_TYPE, DSTATE) VALUES (12005, '终端流水号', 'CERTIFICATE_NUM', 'string', '0');
+INSERT INTO CrmPosnormaltemplate (PT_ID, PT_NAME, PT_VALUE, PT_TYPE, DSTATE) VALUES (12006, '凭证号', 'TERMINAL_NUM', 'string', '0');
 INSERT INTO CrmPostemplatemaster (CTM_ID, TEMPLATE_NAME, DSTATE, WRITE_CODE, WRITE_UNIT) VALUES (12001, '银联导入', '0', 1000, 1);
-INSERT INTO CrmPostemplatelist (CTL_ID, CTM_ID, TEMPLATE_KEY, TEMPLATE_VALUE, TEMPLATE_NAME, DSTATE) VALUES (12001, 12001, '订单号', 'WORK_CODE', '运单号', '0');
-INSERT INTO CrmPostemplatelist (CTL_ID, CTM_ID, TEMPLATE_KEY, TEMPLATE_VALUE, TEMPLATE_NAME, DSTATE) VALUES (12002, 12001, '金额', 'PAYABLE_AMOUNT', '交易金额', '0');
-INSERT INTO MisPostrade (PT_ID, WORK_CODE, PAY_TYPE, DSTATE, PAYABLE_AMOUNT, TRANSACTION_TYPE, REQUEST_TIME, IS_CONFORMSTATE) VALUES (12001, 'P120001', '01', '0', 35.5, '0', '2026-01-05 10:00:00', '0');
+INSERT INTO CrmPostemplatelist (CTL_ID, CTM_ID, TEMPLATE_KEY, TEMPLATE_VALUE, TEMPLATE_NAME, DSTATE) VALUES (12001, 12001, '订单号', 'WORKCODE', '运单号', '0');
+INSERT INTO CrmPostemplatelist (CTL_ID, CTM_ID, TEMPLATE_KEY, TEMPLATE_VALUE, TEMPLATE_NAME, DSTATE) VALUES (12002, 12001, '金额', 'PAYABLE_AMOUNT', '实收金额', '0');
+INSERT INTO CrmPostemplatelist (CTL_ID, CTM_ID, TEMPLATE_KEY, TEMPLATE_VALUE, TEMPLATE_NAME, DSTATE) VALUES (12003, 12001, '终端号', 'TRANSACTION_NUM', 'POS终端号', '0');
+INSERT INTO MisPostrade (PT_ID, WORK_CODE, PAY_TYPE, DSTATE, PAYABLE_AMOUNT, TRANSACTION_TYPE, REQUEST_TIME, IS_CONFORMSTATE, TRANSACTION_NUM) VALUES (12001, 'P120001', '01', '0', 35.5, '0', '2026-01-05 10:00:00', '0', 'T12001');
 -- part 118
 INSERT INTO ClientInfo (ID, CLIENT_NUM, CLIENT_NAME, SHORT_NAME, BELONG_UNIT, MOBILE, ADDRESS) VALUES (11181, '8001', '甲贸易公司', '甲贸易', 2, '13800000001', '上海市浦东新区');
 INSERT INTO SetClientAbnormal (CA_ID, CLIENT_NUM, SA_ID, ABNORMAL_ITEM, DSTATE, WRITE_CODE, WRITE_UNIT) VALUES (1, 8001, 3, '货物损坏', '0', 1000, 1);
@@ -278,6 +283,12 @@ INSERT INTO MisAbnormal (AB_ID, WORK_ID, WORKCODE, ABNOR_CONTENT, ABNORSETID, WR
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, REPL_COST, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (10001, 'P100001', 1, '书籍', '星光贸易', 0, 2, 1000, '0');
 INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, TPL_NAME, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, CLIENT_NAME, CILIEN_NAME, GOODS_NAME, GOODS_NUM) VALUES (10001, 'P100001', 10001, 'JD0001', 0, '甲快递', 2, '1000', '2026-01-05 10:00:00', '0', '星光贸易', '星光贸易', '书籍', 1);
 
+-- part 124: a waybill the Shanghai branch handed to 甲快递 on a send scan, with the number 甲快递 gave it.
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, REPL_COST, GET_ADDRESS, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (12401, 'P124001', 2, '鞋', '星光贸易', 30, '杭州市西湖区一路1号', 2, 1000, '0');
+INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, TPL_NAME, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, CLIENT_NAME, CILIEN_NAME, GOODS_NAME, GOODS_NUM) VALUES (12401, 'P124001', 12401, 'JD1240', 0, '甲快递', 2, '1000', '2026-01-06 09:00:00', '0', '星光贸易', '星光贸易', '鞋', 2);
+INSERT INTO MisTplscanoutmaster (SOM_ID, TOTAL_HAV, TOTAL_NUM, TOTAL_WEIGHT, TOTAL_REPLCOST, RECEIVE_UNIT, WRITE_UNIT, WRITE_CODE, WRITE_TIME, SCAN_TYPE, DSTATE) VALUES (12401, 2, 1, 3, 30, 0, 2, 1000, '2026-01-06 10:00:00', '2', '0');
+INSERT INTO MisTplScanoutlist (SOL_ID, SOM_ID, WORK_ID, GOODS_NUM, ACT_NUM, WEIGHT, DSTATE) VALUES (12401, 12401, 12401, 2, 2, 3, '0');
+
 -- part 021
 -- The sites' line type (2, the one the site send scan lists), a line of it from the head office to Beijing and a waybill taken in at Beijing, to be sent on by the head office.
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (2101, '线路类型', '网点线路', 2, 2, 0);
@@ -290,6 +301,8 @@ INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, GOODS_NUM, WRITE_UNIT, WR
 -- part 122: a shuttle car that left Beijing for the head office and arrived.
 INSERT INTO CarOutSearchdt (StartSite, ArriveSite, BarCode, StartTime, CarName, ScanMan, CarCode, DriverName, DriverPhone, REMARK) VALUES ('3', '1', 'CL1220001', '2026-01-06 20:00:00', '京A12201', '3101', 'C122', '周九', '13800001220', '');
 INSERT INTO CarIndt (ArriveSite, ArriveTime, BarCode, ScanMan, CarName, CarCode, DriverName, DriverPhone) VALUES ('1', '2026-01-07 06:00:00', 'CL1220001', '1000', '京A12201', 'C122', '周九', '13800001220');
+-- The route from Beijing to the head office allows the car eight hours: it came two hours late.
+INSERT INTO SetCarsroute (CR_ID, CID, DEPART_SITE_UNIT, ARRIVE_SITE_UNIT, AGING_HOUR, AGING_MINUTE, DSTATE) SELECT 12201, C_ID, 3, 1, 8, 0, '0' FROM SetCars WHERE CARS_NAME = '京A12201';
 -- part 042: the cash-on-delivery waybill signed for at the head office.
 INSERT INTO MisSignlist (SL_ID, WORK_ID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, SIGN_TYPE, SIGN_PERSON) VALUES (420001, 66002, 1, 1000, '2026-01-07 15:00:00', '0', '0', '孙八');
 

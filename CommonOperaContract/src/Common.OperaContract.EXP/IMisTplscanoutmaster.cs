@@ -4,7 +4,7 @@ using Common.DataContract.EXP;
 namespace Common.OperaContract.EXP
 {
     /// <summary>
-    /// Service contract IMisTplscanoutmaster: the operations its callers call (endpoints MisTplscanoutmasterSrv, MisTplscanoutmasterSrv1, MisTplscanoutmasterSrvIntercept).
+    /// Service contract IMisTplscanoutmaster: the operations its callers call (endpoints MisTplscanoutmasterSrv, MisTplscanoutmasterSrv1, MisTplscanoutmasterSrvIntercept, MisTplscanoutmasterSrvQuery).
     /// </summary>
     [ServiceContract]
     public interface IMisTplscanoutmaster
@@ -17,5 +17,11 @@ namespace Common.OperaContract.EXP
 
         [OperationContract]
         ResultPageOrderIntercept SelectAllOrderIntercept();
+
+        [OperationContract]
+        ResultPageMisTplscanoutmaster SelectMisTplscanoutmasterInfo(MisTplscanoutmasterObject searchObj);
+
+        [OperationContract]
+        ResultPageMisTplScanoutlist SelectMisTplScanoutlistInfo(MisTplscanoutmasterObject searchObj);
     }
 }

@@ -16,7 +16,7 @@ namespace Server
         /// </summary>
         private static Filter Where(MisBackdocumentsObject o)
         {
-            return new Filter().Eq("b.BD_ID", o.BdId).Eq("b.WORK_ID", o.WorkId).Eq("b.WORKCODE", o.WorkCode).Eq("b.CUSTOMER_NUMBER", o.CustomerNumber == 0 ? null : o.CustomerNumber)
+            return new Filter().Eq("b.BD_ID", o.BdId).Eq("b.WORK_ID", o.WorkId).Eq("b.WORKCODE", o.WorkCode).Eq("b.FILE_NAME", o.FileName).Eq("b.CUSTOMER_NUMBER", o.CustomerNumber == 0 ? null : o.CustomerNumber)
                 .In("b.RECEIVE_UNIT", o.ReceiveUnitStr).Eq("b.DSTATE", o.Dstate).Eq("IFNULL(b.IS_PRINT, '0')", o.IsPrint)
                 .Between("b.WRITE_TIME", o.WriteTimeStart, o.WriteTimeEnd);
         }

@@ -29,11 +29,19 @@ namespace Server
         }
 
         /// <summary>
-        /// The trades of the waybills of the objects.
+        /// The trades of the waybills of the objects, then those of the waybills with no trade by their number and id
+        /// (WORKCODE, WORK_ID), for a trade to be added for them.
         /// </summary>
         public ResultPageMisPostrade SelectInFoPage(List<MisPostradeObject> initparamscheck)
         {
-            return Trades(new Filter().In("WORK_CODE", initparamscheck.SelectMany(o => Codes(o.WorkCode))), 0);
+            object[] codes = initparamscheck.SelectMany(o => Codes(o.WorkCode)).ToArray();
+            ResultPageMisPostrade result = Trades(new Filter().In("WORK_CODE", codes), 0);
+            if (codes.Length == 0)
+                return result;
+            Filter waybills = new Filter().In("WORKCODE", codes).Add("WORKCODE NOT IN (SELECT IFNULL(WORK_CODE, '') FROM MisPostrade)");
+            Rows.Copy(Database.Query("SELECT WORK_ID, WORKCODE FROM MisWorkcodeinfo" + waybills.Sql + " ORDER BY WORK_ID", waybills.Values), result.DataSetData.MisPostrade);
+            result.RowCount = result.DataSetData.MisPostrade.Rows.Count;
+            return result;
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
 // Stand-in for the application server: the send scans of waybills handed to third-party express companies (tables
-// MisTplscanoutmaster, MisTplScanoutlist) and the intercepts in force the scan checks against (table MisIntercept).
+// MisTplscanoutmaster, MisTplScanoutlist; parts 001 and 124) and the intercepts in force the scan checks against (table MisIntercept).
 using System;
 using System.Collections.Generic;
 using Common.DataContract.EXP;
@@ -48,6 +48,52 @@ namespace Server
                 else if (Rows.Update("MisWorkState", "WORKID", o.Workid, fields) == 0) Rows.Insert("MisWorkState", fields);
             }
             return 0;
+        }
+
+        /// <summary>
+        /// The lines of the scans with their master, waybill and the number the express company gave the waybill.
+        /// </summary>
+        private const string Lines = " FROM MisTplScanoutlist l JOIN MisTplscanoutmaster m ON m.SOM_ID = l.SOM_ID"
+            + " LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID"
+            + " LEFT JOIN MisTplWorkcode t ON t.TPL_ID = (SELECT MAX(x.TPL_ID) FROM MisTplWorkcode x WHERE x.WORK_ID = l.WORK_ID AND x.TPL_VALUE = m.RECEIVE_UNIT AND IFNULL(x.DSTATE, '0') = '0')";
+
+        /// <summary>
+        /// The lines asked for: of the waybill Workcode (SearchFlag 0), of the express company's number Workcode (1),
+        /// else of the scan SomId, or of the scans to the express company ReceiveUnit between WriteTimeOpen and WriteTimeEnd.
+        /// </summary>
+        private static Filter Terms(MisTplscanoutmasterObject o)
+        {
+            Filter filter = new Filter().Add("IFNULL(l.DSTATE, '0') = '0'").Add("IFNULL(m.DSTATE, '0') = '0'");
+            if (o.SearchFlag == "0") return filter.Add("w.WORKCODE = {0}", o.Workcode ?? "");
+            if (o.SearchFlag == "1") return filter.Add("t.TPL_WORKCODE = {0}", o.Workcode ?? "");
+            if (o.SomId != null) return filter.Add("m.SOM_ID = {0}", o.SomId.Value);
+            return filter.Between("m.WRITE_TIME", o.WriteTimeOpen, o.WriteTimeEnd).Eq("m.RECEIVE_UNIT", o.ReceiveUnit);
+        }
+
+        /// <summary>
+        /// The scans (masters) that hold the lines asked for, newest first.
+        /// </summary>
+        public ResultPageMisTplscanoutmaster SelectMisTplscanoutmasterInfo(MisTplscanoutmasterObject searchObj)
+        {
+            Filter filter = Terms(searchObj);
+            ResultPageMisTplscanoutmaster result = new ResultPageMisTplscanoutmaster { DataSetData = new MisTplscanoutmaster_DS() };
+            Rows.Copy(Database.Query("SELECT * FROM MisTplscanoutmaster WHERE SOM_ID IN (SELECT l.SOM_ID" + Lines + filter.Sql + ") ORDER BY WRITE_TIME DESC, SOM_ID DESC", filter.Values), result.DataSetData.MisTplscanoutmaster);
+            result.RowCount = result.DataSetData.MisTplscanoutmaster.Rows.Count;
+            return result;
+        }
+
+        /// <summary>
+        /// The lines asked for, each with its waybill's number, goods payment and address, the express company's number
+        /// and its scan's operator, time and express company.
+        /// </summary>
+        public ResultPageMisTplScanoutlist SelectMisTplScanoutlistInfo(MisTplscanoutmasterObject searchObj)
+        {
+            Filter filter = Terms(searchObj);
+            ResultPageMisTplScanoutlist result = new ResultPageMisTplScanoutlist { DataSetData = new MisTplScanoutlist_DS() };
+            Rows.Copy(Database.Query("SELECT l.SOL_ID, l.SOM_ID, l.WORK_ID, l.GOODS_NUM, l.ACT_NUM, l.WEIGHT, l.ACT_WEIGHT, l.SCAN_TIME, w.WORKCODE, t.TPL_WORKCODE, w.REPL_COST, w.GET_ADDRESS, m.WRITE_CODE, m.WRITE_TIME, m.RECEIVE_UNIT"
+                + Lines + filter.Sql + " ORDER BY m.WRITE_TIME DESC, l.SOM_ID DESC, l.SOL_ID", filter.Values), result.DataSetData.MisTplScanoutlist);
+            result.RowCount = result.DataSetData.MisTplScanoutlist.Rows.Count;
+            return result;
         }
 
         /// <summary>

@@ -30,6 +30,7 @@ namespace Server
                     hosts.Add(host);
                 }
             }
+            FileHost.Start(url, System.Configuration.ConfigurationManager.AppSettings["FileFolder"]);
         }
 
         /// <summary>
@@ -49,6 +50,7 @@ namespace Server
         {
             foreach (ServiceHost host in hosts) host.Close();
             hosts.Clear();
+            FileHost.Stop();
         }
     }
 }
