@@ -18,7 +18,8 @@ namespace Server
         {
             if (string.IsNullOrEmpty(folder)) return;
             listener = new HttpListener();
-            listener.Prefixes.Add(url.TrimEnd('/') + "/files/ftpfile/");
+            // On the services' port by every address, as Mono's services hold it (a listener of 127.0.0.1 alone can't share it).
+            listener.Prefixes.Add("http://*:" + new Uri(url).Port + "/files/ftpfile/");
             listener.Start();
             new Thread(() => Serve(folder)) { IsBackground = true }.Start();
         }
