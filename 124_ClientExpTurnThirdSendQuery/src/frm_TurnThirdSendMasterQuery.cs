@@ -230,7 +230,6 @@ namespace Client.Exp.TurnThirdSendQuery
             if (result == null || result.DataSetData.MisTplscanoutmaster.Rows.Count == 0)
             {
                 this.gcTurnThirdMasterQuery.DataSource = null;
-                MessageBox.Show("没有查询到数据！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             foreach (DataRow row in result.DataSetData.MisTplscanoutmaster.Rows)
@@ -261,7 +260,6 @@ namespace Client.Exp.TurnThirdSendQuery
             if (result == null || result.DataSetData.MisTplScanoutlist.Rows.Count == 0)
             {
                 this.gcTurnThirdListQuery.DataSource = null;
-                MessageBox.Show("没有查询到数据！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             foreach (DataRow row in result.DataSetData.MisTplScanoutlist.Rows)
