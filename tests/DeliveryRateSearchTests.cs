@@ -38,7 +38,7 @@ namespace Tests
                 ((ComboBox)form.Controls.Find("cboTimeType", true).Single()).Text = "依据商家发货时间";
                 ((XDateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 2, 4);
                 ((XDateTimePicker)form.Controls.Find("dtpEndTime", true).Single()).Value = new DateTime(2026, 2, 4, 23, 59, 59);
-                ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick();
+                Assert.Empty(PartForms.Messages(() => ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick()));
                 Assert.Equal(1, grid.RowCount);
                 Assert.Equal("总部", grid.GetRowCellValue(0, "Unit"));
                 Assert.Equal(2m, grid.GetRowCellValue(0, "NoFeedBackNum"));
