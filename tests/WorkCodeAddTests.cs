@@ -47,7 +47,7 @@ namespace Tests
                 DataTable saved = Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = '0240001'");
                 Assert.Equal("钱七", saved.Rows[0]["GET_PERSON"]);
                 DataTable subs = Server.Database.Query("SELECT * FROM MisWorkorderSub WHERE WORK_CODE = '0240001'");
-                Assert.Contains(subs.Rows.Cast<DataRow>(), r => r["SUB_CODE"].ToString() == "0240001-3-1" && r["WORK_ID"].ToString() == saved.Rows[0]["WORK_ID"].ToString());
+                Assert.Equal(made, subs.Rows.Cast<DataRow>().Where(r => r["WORK_ID"].ToString() == saved.Rows[0]["WORK_ID"].ToString()).Select(r => r["SUB_CODE"].ToString()).OrderBy(c => c));
                 Assert.Equal("", PartForms.Find<TextBox>(form, "txtWorkCode").Text);
                 form.Close();
             }
@@ -106,8 +106,7 @@ namespace Tests
                 frm_SubCodeAdd form = (frm_SubCodeAdd)main.OpenForm(typeof(frm_SubCodeAdd));
                 form.goodsNum = 1;
                 DataTable codes = PartForms.Rows(form, "gcSubCode");
-                // The number of a seeded waybill, then the empty row the grid keeps for a new entry.
-                codes.Rows.Add(codes.NewRow());
+                // The number of a seeded waybill (the grid keeps its own row for a new entry).
                 codes.Rows.Add(codes.NewRow());
                 codes.Rows[0]["SUB_CODE"] = "142000001";
                 Assert.Contains("数据有误，请修改！", PartForms.Click(form, "btnSave"));

@@ -88,7 +88,7 @@ namespace Client.Exp.ShareClass
                         sheet.AddMergedRegion(new CellRangeAddress(level, level, c, last));
                 }
             }
-            for (int r = 0; r < gridView.RowCount; r++)
+            for (int r = 0; r < gridView.DataRowCount; r++)
             {
                 IRow row = sheet.CreateRow(r + depth);
                 for (int c = 0; c < columns.Count; c++)

@@ -23,7 +23,7 @@ namespace DevExpress.XtraGrid.Export
             IRow header = sheet.CreateRow(0);
             for (int c = 0; c < columns.Count; c++)
                 header.CreateCell(c).SetCellValue(columns[c].Caption.Length > 0 ? columns[c].Caption : columns[c].FieldName);
-            for (int r = 0; r < v.RowCount; r++)
+            for (int r = 0; r < v.DataRowCount; r++)
             {
                 IRow row = sheet.CreateRow(r + 1);
                 for (int c = 0; c < columns.Count; c++)

@@ -112,7 +112,7 @@ namespace DevExpress.XtraGrid.Views.Base
             ApplySortCore();
             RebuildOrder();
             int prev = focused;
-            focused = RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
+            focused = DataRowCount > 0 ? 0 : GridControl.InvalidRowHandle;
             layoutDirty = true;
             EnsureLayout();
             SyncSurfaceFocus();
@@ -171,8 +171,14 @@ namespace DevExpress.XtraGrid.Views.Base
             return string.Compare(Convert.ToString(x), Convert.ToString(y), StringComparison.CurrentCulture);
         }
 
-        /// <summary>The number of rows the view shows.</summary>
+        /// <summary>The number of rows the view shows: its data rows, and the new item row where one is shown.</summary>
         public override int RowCount
+        {
+            get { return DataRowCount + (OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False ? 1 : 0); }
+        }
+
+        /// <summary>The number of data rows the view shows.</summary>
+        public int DataRowCount
         {
             get
             {
@@ -183,9 +189,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public int DataRowCount { get { return RowCount; } }
-
-        internal bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
+        internal bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataRowCount; }
 
         /// <summary>The list item (a DataRowView for tables) shown at a row handle, or null.</summary>
         public object GetRow(int rowHandle)
@@ -441,8 +445,8 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 int h = value;
-                if (h >= RowCount) h = RowCount - 1;
-                if (h < 0) h = RowCount > 0 && value >= 0 ? 0 : GridControl.InvalidRowHandle;
+                if (h >= DataRowCount) h = DataRowCount - 1;
+                if (h < 0) h = DataRowCount > 0 && value >= 0 ? 0 : GridControl.InvalidRowHandle;
                 if (h == focused) return;
                 int prev = focused;
                 focused = h;
@@ -458,7 +462,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveNext() { if (FocusedRowHandle < RowCount - 1) FocusedRowHandle = FocusedRowHandle + 1; }
+        public void MoveNext() { if (FocusedRowHandle < DataRowCount - 1) FocusedRowHandle = FocusedRowHandle + 1; }
         public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle = FocusedRowHandle - 1; }
 
         void OnFocusedRowChanged(int prev, int now)
@@ -720,7 +724,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (s == null) return;
             if (layoutDirty) { EnsureLayout(); return; }
             var gc = GridControl;
-            int n = RowCount;
+            int n = DataRowCount;
             if (s.Columns.Count > 0 && s.RowCount != n)
             {
                 gc.SuspendSurfaceEvents = true;
@@ -900,7 +904,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void SurfacePaintEmpty(PaintEventArgs e)
         {
-            if (RowCount > 0 || CustomDrawEmptyForeground == null) return;
+            if (DataRowCount > 0 || CustomDrawEmptyForeground == null) return;
             var s = Surface;
             int top = s.ColumnHeadersVisible ? s.ColumnHeadersHeight : 0;
             var bounds = new Rectangle(0, top, s.ClientSize.Width, Math.Max(0, s.ClientSize.Height - top));
@@ -971,7 +975,7 @@ namespace DevExpress.XtraGrid.Views.Base
             UpdateSortGlyphs();
             SyncRows();
             if (item != null)
-                for (int i = 0; i < RowCount; i++) if (Equals(GetRow(i), item) || (item is DataRowView && GetDataRow(i) == ((DataRowView)item).Row)) { FocusedRowHandle = i; break; }
+                for (int i = 0; i < DataRowCount; i++) if (Equals(GetRow(i), item) || (item is DataRowView && GetDataRow(i) == ((DataRowView)item).Row)) { FocusedRowHandle = i; break; }
         }
 
         internal void SurfaceColumnWidthChanged(DataGridViewColumnEventArgs e)
@@ -1025,7 +1029,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     string field = string.IsNullOrEmpty(item.FieldName) ? c.FieldName : item.FieldName;
                     decimal sum = 0; int count = 0; object min = null, max = null;
-                    for (int i = 0; i < RowCount; i++)
+                    for (int i = 0; i < DataRowCount; i++)
                     {
                         object v = GetRowCellValue(i, field);
                         if (ListHelper.IsEmpty(v)) continue;
@@ -1038,7 +1042,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     switch (item.SummaryType)
                     {
                         case SummaryItemType.Sum: item.SummaryValue = sum; break;
-                        case SummaryItemType.Count: item.SummaryValue = RowCount; break;
+                        case SummaryItemType.Count: item.SummaryValue = DataRowCount; break;
                         case SummaryItemType.Min: item.SummaryValue = min; break;
                         case SummaryItemType.Max: item.SummaryValue = max; break;
                         default: item.SummaryValue = null; break;
