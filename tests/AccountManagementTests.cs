@@ -31,6 +31,61 @@ namespace Tests
                 form.Controls.Find("comCompanySearch", true).OfType<CompanySelect>().Single().SetCurCompanyID(3);
                 ((Button)form.Controls.Find("btnSearch", true).Single()).PerformClick();
                 Assert.Equal(DBNull.Value, grid.GetDataRow(Row(grid, 3))["AS_ID"]);
+
+                // An account is opened for it: only a site with no account is offered, the account is the user's unit's.
+                AbnormalTypeTests.WhenOpen<frm_OpenAnAccount>(d =>
+                {
+                    ComboBox sites = PartForms.Find<ComboBox>(d, "cboCompanyId");
+                    Assert.Equal(new[] { "北京分公司" }, sites.Items.Cast<object>().Select(sites.GetItemText));
+                    PartForms.Find<Control>(d, "txtRecharge").Text = "300";
+                    PartForms.Find<Button>(d, "btnConfirm").PerformClick();
+                });
+                Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btnAccount"));
+                Assert.Equal(1L, Server.Database.Query("SELECT WRITE_UNIT FROM NetAccountsite WHERE INTER_UNIT = 3").Rows[0][0]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ARechargeRaisesTheBalanceAndTheDeductionDetailListsIt()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AccountManagement));
+                GridView grid = (GridView)typeof(frm_AccountManagement).GetField("gvInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(i => Convert.ToInt64(grid.GetRowCellValue(i, "ID")) == 1);
+                long account = Convert.ToInt64(grid.GetRowCellValue(grid.FocusedRowHandle, "AS_ID"));
+                decimal before = Convert.ToDecimal(grid.GetRowCellValue(grid.FocusedRowHandle, "BALANCES"));
+                AbnormalTypeTests.WhenOpen<frm_Recharge>(d => { PartForms.Find<Control>(d, "txtRecharge").Text = "200"; PartForms.Find<Button>(d, "btnRecharge").PerformClick(); });
+                Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btnrecharge"));
+                Assert.Equal(before + 200, Convert.ToDecimal(Server.Database.Query("SELECT BALANCES FROM NetAccountsite WHERE AS_ID = @p0", account).Rows[0][0]));
+
+                System.Data.DataTable listed = null;
+                AbnormalTypeTests.WhenOpen<frm_DeductionDetail>(d => { listed = (System.Data.DataTable)PartForms.Find<DevExpress.XtraGrid.GridControl>(d, "gcInfo").DataSource; d.Close(); });
+                typeof(frm_AccountManagement).GetMethod("djMoney_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                System.Data.DataRow trace = listed.Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToDecimal(r["BALANCES"]) == 200);
+                Assert.Equal(before, Convert.ToDecimal(trace["BEFORETOTALFEE"]));
+                Assert.Equal(before + 200, Convert.ToDecimal(trace["ADDFEE"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AnAccountOpensForEditingWithItsRemarkAndAttachmentEmpty()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AccountManagement));
+                GridView grid = (GridView)typeof(frm_AccountManagement).GetField("gvInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                grid.FocusedRowHandle = Row(grid, 2);
+                string[] shown = null;
+                AbnormalTypeTests.WhenOpen<frm_UpdateAccount>(d =>
+                {
+                    shown = new[] { "xTextBox1", "txtRemark", "txtInformation" }.Select(b => PartForms.Find<Control>(d, b).Text).ToArray();
+                    d.Close();
+                });
+                typeof(frm_AccountManagement).GetMethod("repositoryItemButtonEdit1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "上海分公司", "", "" }, shown);
                 form.Close();
             }
         }

@@ -43,6 +43,28 @@ namespace Tests
         }
 
         [Fact]
+        public void ACarrierEnteredIsFoundByTheSearchOfToday()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form input = main.OpenForm(typeof(frm_CarriersInPut));
+                Find<Control>(input, "txtCarriersName").Text = "速通快运";
+                Find<Control>(input, "txtNemonicCode").Text = "STKY";
+                Find<Control>(input, "txtAbbreviation").Text = "速通";
+                Find<ComboBox>(input, "cmbPayment").SelectedIndex = 1;
+                Find<ComboBox>(input, "cmbAffiliation").SelectedIndex = 1;
+                Assert.Equal(new[] { "保存成功！" }, PartForms.Click(input, "btnSave"));
+                input.Close();
+
+                Form form = main.OpenForm(typeof(frm_CarriersSearch));
+                Find<Control>(form, "txtCarriersName").Text = "速通";
+                Call(form, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Equal("速通快运", Find<DataGridView>(form, "dgvTra_CarrierInfo").Rows.Cast<DataGridViewRow>().Single().Cells["CarriersName"].Value);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void APriceSegmentEditedInItsDialogIsSavedAndShownAgain()
         {
             using (LoginForm login = StartTests.Login("1000", "admin")) { }

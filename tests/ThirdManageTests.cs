@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -48,6 +49,28 @@ namespace Tests
         }
 
         [Fact]
+        public void AMatchAddedIsSavedAndAnEmptyListRefused()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_MatchWorkCodeToTurnThird));
+                WhenOpen<frm_MatchWorkCodeByAddOrUpdate>(d =>
+                {
+                    Find<Button>(d, "btnSave").PerformClick();
+                    Find<Control>(d, "txtWC").Text = "073000001";
+                    Find<Control>(d, "txtExpressWC").Text = "YT777";
+                    Find<ComboBox>(d, "cboTplValue").Text = "甲快递";
+                    Find<Button>(d, "btnAdd").PerformClick();
+                    Find<Button>(d, "btnSave").PerformClick();
+                });
+                List<string> shown = PartForms.Messages(() => Find<Button>(form, "btnAdd").PerformClick());
+                Assert.Equal(new[] { "没有数据可以保存！", "保存成功！" }, shown.Take(2));
+                Assert.Equal("YT777", Server.Database.Query("SELECT TPL_WORKCODE FROM MisTplWorkcode WHERE WORKCODE = '073000001'").Rows[0][0]);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AWaybillMatchedToTheChosenCompanyIsScannedAndSentAndAnEmptyNumberRefused()
         {
             using (LoginForm login = StartTests.Login("1000", "admin")) { }
@@ -64,6 +87,7 @@ namespace Tests
                 Find<TextBox>(form, "txtWC").Text = "P100001";
                 Find<Button>(form, "btnSearch").PerformClick();
                 Assert.Equal("JD0001", scans.GetRowCellValue(0, "TPL_WORKCODE"));
+                Assert.Equal("星光贸易", scans.GetRowCellValue(0, "CILIEN_NAME"));
                 Answer(DialogResult.OK);
                 Find<Button>(form, "btnSave").PerformClick();
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisTplScanoutlist WHERE WORK_ID = 10001").Rows[0][0]);

@@ -435,7 +435,7 @@ namespace Clent.Exp.ThirdManage
 
         private void BtnSaveClick(object sender, EventArgs e)
         {
-            if (gvFirstView.RowCount == 0)
+            if (gvFirstView.RowCount <= 1)
             {
                 MessageBox.Show("没有数据可以保存！","提示",MessageBoxButtons.OK,MessageBoxIcon.Warning);
                 return;

@@ -116,7 +116,7 @@ namespace Client.Exp.AccountManagement
             // With no site left in the list, SelectedValue is null and Convert.ToInt32 gives 0.
             netAccountsite.InterUnit = Convert.ToInt32(this.cboCompanyId.SelectedValue);
             netAccountsite.WriteCode = userinfo.EmployeeCode;
-            netAccountsite.WriteCode = userinfo.CompanyID;
+            netAccountsite.WriteUnit = userinfo.CompanyID;
             try
             {
                 netAccountsite.Balances = Convert.ToDecimal(this.txtRecharge.Text.Trim());

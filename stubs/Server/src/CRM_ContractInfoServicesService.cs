@@ -33,7 +33,7 @@ namespace Server
 
         /// <summary>
         /// Saves the contract (a new one when ID is not one of a contract; recorded now, under the
-        /// customer's unit unless given), its parties and, when given, the customer's members set; 0 done.
+        /// customer's unit unless given, numbered unless given), its parties and, when given, the customer's members set; 0 done.
         /// </summary>
         public int SaveCRM_ContractInfo(D_CRM_ContractInfo contractObj, D_CRM_ContractPartyInfo[] contractPartyList, CrmBasicObject propertyInfoObj)
         {
@@ -50,6 +50,9 @@ namespace Server
                 if (contractObj.RecordUnit == null && customer.Rows.Count > 0 && customer.Rows[0][0] != DBNull.Value)
                     contractObj.RecordUnit = Convert.ToInt32(customer.Rows[0][0]);
                 id = Rows.Insert(Contracts, Rows.FieldsOf(contractObj, Contracts, "ID"));
+                // The number of a new contract is the server's: HT and the contract's ID.
+                if (string.IsNullOrEmpty(contractObj.ContactID))
+                    Rows.Update(Contracts, "ID", id, Rows.Fields("ContactID", "HT" + id));
             }
             foreach (D_CRM_ContractPartyInfo party in contractPartyList ?? new D_CRM_ContractPartyInfo[0]) party.ContactID = (int)id;
             SaveParties(contractPartyList ?? new D_CRM_ContractPartyInfo[0]);

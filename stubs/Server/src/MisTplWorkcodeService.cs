@@ -44,8 +44,20 @@ namespace Server
 
         public List<MisTplWorkcodeObject> SelectInFoList(MisTplWorkcodeObject selectObj)
         {
-            Filter c = Filter(selectObj);
-            return Rows.ObjectsByKey<MisTplWorkcodeObject>(Database.Query("SELECT * FROM MisTplWorkcode" + c.Sql + " ORDER BY TPL_ID", c.Values));
+            return Matches(Filter(selectObj));
+        }
+
+        /// <summary>
+        /// The matches of the filter, each with ClientName the client's name as the match stores it (CILIEN_NAME), else
+        /// as its waybill holds it.
+        /// </summary>
+        private static List<MisTplWorkcodeObject> Matches(Filter c)
+        {
+            DataTable rows = Database.Query("SELECT *, COALESCE(CILIEN_NAME, (SELECT w.CILIEN_NAME FROM MisWorkcodeinfo w WHERE w.WORK_ID = t.WORK_ID)) AS NAME_OF_CLIENT FROM MisTplWorkcode t"
+                + c.Sql + " ORDER BY TPL_ID", c.Values);
+            rows.Columns.Remove("CLIENT_NAME");
+            rows.Columns["NAME_OF_CLIENT"].ColumnName = "CLIENT_NAME";
+            return Rows.ObjectsByKey<MisTplWorkcodeObject>(rows);
         }
 
         /// <summary>
@@ -57,7 +69,7 @@ namespace Server
             MisTplWorkcode_DS ds = new MisTplWorkcode_DS();
             Rows.Copy(Database.Query("SELECT w.WORK_ID, w.WORKCODE, w.CILIEN_NAME, w.GOODS_NAME, w.REPL_COST, w.GOODS_NUM, w.GET_ADDRESS, "
                 + "(SELECT MIN(t.TPL_ID) FROM MisTplWorkcode t WHERE t.WORKCODE = w.WORKCODE AND t.DSTATE = '0') AS TPL_ID FROM MisWorkcodeinfo w" + c.Sql, c.Values), ds.MisTplWorkcode);
-            return ds;
+            return Plain(ds);
         }
 
         /// <summary>
@@ -68,7 +80,17 @@ namespace Server
             Filter c = new Filter().In("WORKCODE", Codes(workCodeInfo.Workcodes)).Eq("WORKCODE", workCodeInfo.Workcode).Add("DSTATE = '0'");
             MisTplWorkcode_DS ds = new MisTplWorkcode_DS();
             Rows.Copy(Database.Query("SELECT * FROM MisTplWorkcode" + c.Sql + " ORDER BY TPL_ID", c.Values), ds.MisTplWorkcode);
-            return ds;
+            return Plain(ds);
+        }
+
+        /// <summary>
+        /// The typed DataSet's tables in a plain DataSet, the type the contract answers with.
+        /// </summary>
+        private static DataSet Plain(DataSet typed)
+        {
+            DataSet plain = new DataSet(typed.DataSetName);
+            plain.Merge(typed);
+            return plain;
         }
 
         /// <summary>
@@ -79,7 +101,7 @@ namespace Server
         {
             List<object> codes = Codes(selectObj.MergerWc).Concat(Codes(selectObj.Workcode)).ToList();
             Filter c = new Filter().In("WORKCODE", codes).Eq("TPL_VALUE", selectObj.TplValue).Add("DSTATE = '0'");
-            List<MisTplWorkcodeObject> found = Rows.ObjectsByKey<MisTplWorkcodeObject>(Database.Query("SELECT * FROM MisTplWorkcode" + c.Sql + " ORDER BY TPL_ID", c.Values));
+            List<MisTplWorkcodeObject> found = Matches(c);
             if (found.Count > 0)
             {
                 found.ForEach(o => o.ExistFlag = "1");
@@ -97,6 +119,8 @@ namespace Server
         {
             foreach (MisTplWorkcodeObject o in sveListObj)
             {
+                // The caller sends the waybill's ID alone: the match keeps its number too.
+                o.Workcode = o.Workcode ?? Database.Query("SELECT WORKCODE FROM MisWorkcodeinfo WHERE WORK_ID = @p0", o.WorkId).Rows.Cast<DataRow>().Select(r => r[0] as string).FirstOrDefault();
                 var fields = Rows.FieldsOf(o, "MisTplWorkcode").Where(f => f.Key != "UPDATE_FLAG" && f.Key != "WORKCODES" && f.Key != "WRITE_TIME_START" && f.Key != "WRITE_TIME_END").ToList();
                 // The client's name is shown from CILIEN_NAME, as the waybill table holds it.
                 fields.AddRange(Rows.Fields("CILIEN_NAME", o.ClientName));

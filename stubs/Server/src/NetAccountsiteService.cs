@@ -95,24 +95,40 @@ namespace Server
         /// </summary>
         public NetAccountsiteObject SelectOneNetAccountsiteInfo(NetAccountsiteObject netAccountsiteObject)
         {
-            return SelectInFoList(netAccountsiteObject).FirstOrDefault() ?? new NetAccountsiteObject();
+            NetAccountsiteObject account = SelectInFoList(netAccountsiteObject).FirstOrDefault() ?? new NetAccountsiteObject();
+            // The attachment and remark are texts, "" where none is stored.
+            account.Information = account.Information ?? "";
+            account.Remark = account.Remark ?? "";
+            return account;
         }
 
         /// <summary>
         /// Mark 0 opens the account, Mark 1 writes the members set to account AsId, both with the
-        /// change in NetAccountsitetraceObject. 0 when done, 2 when the account changed since the
+        /// change in NetAccountsitetraceObject; a RechargeAmount with no change given is added to the
+        /// balance and recorded as a recharge. 0 when done, 2 when the account changed since the
         /// caller read its Updatecount, 1 otherwise.
         /// </summary>
         public int UpdateNetAccountsite(NetAccountsiteObject netAccountsite)
         {
             if (netAccountsite.Mark != 1)
                 return InsertNetAccountsite(netAccountsite);
-            DataTable row = Database.Query("SELECT UPDATECOUNT FROM NetAccountsite WHERE AS_ID = @p0", netAccountsite.AsId);
+            DataTable row = Database.Query("SELECT UPDATECOUNT, BALANCES FROM NetAccountsite WHERE AS_ID = @p0", netAccountsite.AsId);
             if (row.Rows.Count == 0)
                 return 1;
             long count = row.Rows[0][0] == DBNull.Value ? 0 : Convert.ToInt64(row.Rows[0][0]);
             if (netAccountsite.Updatecount != null && netAccountsite.Updatecount != count)
                 return 2;
+            if (netAccountsite.RechargeAmount != null && netAccountsite.NetAccountsitetraceObject == null)
+            {
+                // As the account form records a top-up: Beforetotalfee the balance before, Addfee the balance after, Balances the amount.
+                decimal before = row.Rows[0][1] == DBNull.Value ? 0 : Convert.ToDecimal(row.Rows[0][1]);
+                netAccountsite.Balances = before + netAccountsite.RechargeAmount;
+                netAccountsite.NetAccountsitetraceObject = new NetAccountsitetraceObject
+                {
+                    CostType = 0, CostName = "帐户充值", Rechargemode = "0", Beforetotalfee = before, Addfee = netAccountsite.Balances,
+                    Balances = netAccountsite.RechargeAmount, WriteCode = netAccountsite.UpdateCode, WriteUnit = netAccountsite.UpdateUnit, Dstate = "0"
+                };
+            }
             netAccountsite.Updatecount = count + 1;
             netAccountsite.UpdateTime = DateTime.Now;
             Rows.Save("NetAccountsite", "AS_ID", netAccountsite, Skip);

@@ -26,13 +26,14 @@ namespace Server
         }
 
         /// <summary>
-        /// Adds the carrier: 2 when its code or name is taken already.
+        /// Adds the carrier, stamped with the time of entry: 2 when its code or name is taken already.
         /// </summary>
         public int InsertTra_CarrierInfo(D_Set_CarrierInfoObject traCarrierInfo)
         {
             if (Database.Query("SELECT 1 FROM Set_CarrierInfo WHERE CarriersName = @p0 OR (@p1 IS NOT NULL AND CarriersCode = @p1)",
                 traCarrierInfo.CarriersName, traCarrierInfo.CarriersCode).Rows.Count > 0)
                 return 2;
+            traCarrierInfo.OperateTime = DateTime.Now;
             Rows.Ensure("Set_CarrierInfo", typeof(D_Set_CarrierInfoObject));
             Rows.Insert("Set_CarrierInfo", Rows.FieldsOf(traCarrierInfo, "Set_CarrierInfo", "ID"));
             return 0;
