@@ -71,6 +71,8 @@ namespace Client.QP.QuickRecorded
 
             try
             {
+                Common.OperaContract.EXP.IMIS_PayCost payCost = Client.Pub.ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMIS_PayCost>("MIS_PayCost_SRV");
+                modelList = payCost.SearchPayCostDetails(model);
             }
             catch (Exception ex)
             {

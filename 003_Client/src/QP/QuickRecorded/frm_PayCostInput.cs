@@ -80,6 +80,9 @@ namespace Client.QP.QuickRecorded
             
             try
             {
+                Common.OperaContract.EXP.IMIS_PayCost payCost = Client.Pub.ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMIS_PayCost>("MIS_PayCost_SRV");
+                MonthPay = payCost.SearchMonthPay(WhereModel);
+                CutCost = payCost.SearchPayCost(WhereModel);
             }
             catch (Exception ex)
             {
@@ -630,6 +633,8 @@ namespace Client.QP.QuickRecorded
             int result = -1;
             try
             {
+                Common.OperaContract.EXP.IMIS_PayCost payCost = Client.Pub.ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMIS_PayCost>("MIS_PayCost_SRV");
+                result = payCost.SavePayCost(AddList, UpdateList);
             }
             catch (Exception ex)
             {

@@ -114,6 +114,8 @@ namespace Client.QP.QuickRecorded
             List<Common.DataContract.Exp.D_MIS_PayCostSearch> list = new List<Common.DataContract.Exp.D_MIS_PayCostSearch>();
             try
             {
+                Common.OperaContract.EXP.IMIS_PayCost payCost = Client.Pub.ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMIS_PayCost>("MIS_PayCost_SRV");
+                list = payCost.SearchPayCostDetails(D_MIS_PayCostSearch);
             }
             catch (Exception ex)
             {
