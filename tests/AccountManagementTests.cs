@@ -33,14 +33,17 @@ namespace Tests
                 Assert.Equal(DBNull.Value, grid.GetDataRow(Row(grid, 3))["AS_ID"]);
 
                 // An account is opened for it: only a site with no account is offered, the account is the user's unit's.
+                Form dialog = null;
                 AbnormalTypeTests.WhenOpen<frm_OpenAnAccount>(d =>
                 {
+                    dialog = d;
                     ComboBox sites = PartForms.Find<ComboBox>(d, "cboCompanyId");
                     Assert.Equal(new[] { "北京分公司" }, sites.Items.Cast<object>().Select(sites.GetItemText));
                     PartForms.Find<Control>(d, "txtRecharge").Text = "300";
                     PartForms.Find<Button>(d, "btnConfirm").PerformClick();
                 });
                 Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btnAccount"));
+                dialog.Dispose();
                 Assert.Equal(1L, Server.Database.Query("SELECT WRITE_UNIT FROM NetAccountsite WHERE INTER_UNIT = 3").Rows[0][0]);
                 form.Close();
             }
@@ -56,13 +59,16 @@ namespace Tests
                 grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(i => Convert.ToInt64(grid.GetRowCellValue(i, "ID")) == 1);
                 long account = Convert.ToInt64(grid.GetRowCellValue(grid.FocusedRowHandle, "AS_ID"));
                 decimal before = Convert.ToDecimal(grid.GetRowCellValue(grid.FocusedRowHandle, "BALANCES"));
-                AbnormalTypeTests.WhenOpen<frm_Recharge>(d => { PartForms.Find<Control>(d, "txtRecharge").Text = "200"; PartForms.Find<Button>(d, "btnRecharge").PerformClick(); });
+                Form dialog = null;
+                AbnormalTypeTests.WhenOpen<frm_Recharge>(d => { dialog = d; PartForms.Find<Control>(d, "txtRecharge").Text = "200"; PartForms.Find<Button>(d, "btnRecharge").PerformClick(); });
                 Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btnrecharge"));
+                dialog.Dispose();
                 Assert.Equal(before + 200, Convert.ToDecimal(Server.Database.Query("SELECT BALANCES FROM NetAccountsite WHERE AS_ID = @p0", account).Rows[0][0]));
 
                 System.Data.DataTable listed = null;
-                AbnormalTypeTests.WhenOpen<frm_DeductionDetail>(d => { listed = (System.Data.DataTable)PartForms.Find<DevExpress.XtraGrid.GridControl>(d, "gcInfo").DataSource; d.Close(); });
+                AbnormalTypeTests.WhenOpen<frm_DeductionDetail>(d => { listed = (System.Data.DataTable)PartForms.Find<DevExpress.XtraGrid.GridControl>(d, "gcInfo").DataSource; dialog = d; d.Close(); });
                 typeof(frm_AccountManagement).GetMethod("djMoney_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                dialog.Dispose();
                 System.Data.DataRow trace = listed.Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToDecimal(r["BALANCES"]) == 200);
                 Assert.Equal(before, Convert.ToDecimal(trace["BEFORETOTALFEE"]));
                 Assert.Equal(before + 200, Convert.ToDecimal(trace["ADDFEE"]));
@@ -79,12 +85,15 @@ namespace Tests
                 GridView grid = (GridView)typeof(frm_AccountManagement).GetField("gvInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 grid.FocusedRowHandle = Row(grid, 2);
                 string[] shown = null;
+                Form dialog = null;
                 AbnormalTypeTests.WhenOpen<frm_UpdateAccount>(d =>
                 {
                     shown = new[] { "xTextBox1", "txtRemark", "txtInformation" }.Select(b => PartForms.Find<Control>(d, b).Text).ToArray();
+                    dialog = d;
                     d.Close();
                 });
                 typeof(frm_AccountManagement).GetMethod("repositoryItemButtonEdit1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                dialog.Dispose();
                 Assert.Equal(new[] { "上海分公司", "", "" }, shown);
                 form.Close();
             }

@@ -54,8 +54,10 @@ namespace Tests
             using (MainForm main = PartForms.Main())
             {
                 Form form = main.OpenForm(typeof(frm_MatchWorkCodeToTurnThird));
+                Form dialog = null;
                 WhenOpen<frm_MatchWorkCodeByAddOrUpdate>(d =>
                 {
+                    dialog = d;
                     Find<Button>(d, "btnSave").PerformClick();
                     Find<Control>(d, "txtWC").Text = "073000001";
                     Find<Control>(d, "txtExpressWC").Text = "YT777";
@@ -64,6 +66,7 @@ namespace Tests
                     Find<Button>(d, "btnSave").PerformClick();
                 });
                 List<string> shown = PartForms.Messages(() => Find<Button>(form, "btnAdd").PerformClick());
+                dialog.Dispose();
                 Assert.Equal(new[] { "没有数据可以保存！", "保存成功！" }, shown.Take(2));
                 Assert.Equal("YT777", Server.Database.Query("SELECT TPL_WORKCODE FROM MisTplWorkcode WHERE WORKCODE = '073000001'").Rows[0][0]);
                 form.Close();
