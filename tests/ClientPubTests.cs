@@ -50,7 +50,7 @@ namespace Tests
                 form.Show();
                 select.SetTopCompany = 1;
                 select.Init();
-                Assert.Null(select.GetSelectValue);
+                Assert.Equal("1", select.GetSelectValue);
 
                 // Open the drop-down as the user does and read the tree it shows.
                 select.Controls.OfType<Button>().Single().PerformClick();

@@ -24,6 +24,7 @@ namespace Tests
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_DotTransferOperation));
                 ((DateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 1, 1);
+                ((Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect)form.Controls.Find("comSearch", true).Single()).SetCurCompanyID(1);
                 ((Button)form.Controls.Find("btnExport", true).Single()).PerformClick();
                 GridView grid = (GridView)((GridControl)form.Controls.Find("gcInfo", true).Single()).MainView;
                 int row = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetRowCellValue(i, "WORKCODE").ToString() == "1070001");

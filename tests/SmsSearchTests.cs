@@ -22,6 +22,11 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_SmsSearch));
+                // The senders are the employees of the user's own site, then 全部.
+                DataTable senders = (DataTable)CarrierInfoManagementTests.Find<ComboBox>(form, "cbosendCode").DataSource;
+                string[] codes = senders.Rows.Cast<DataRow>().Select(r => r["EmployeeCode"].ToString()).ToArray();
+                Assert.Contains("1000", codes);
+                Assert.Equal("0", codes.Last());
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 2, 6);
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 2, 6, 23, 59, 59);
                 CarrierInfoManagementTests.Find<Control>(form, "txtReceivePhone").Text = "13800011301";

@@ -168,7 +168,7 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
         }
 
         /// <summary>
-        /// 从公司缓存表建树，清空选择
+        /// 从公司缓存表建树，树根公司（单独勾选）为当前公司
         /// </summary>
         public void Init()
         {
@@ -176,6 +176,8 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
             Company_DataContract_Object[] companies = companyXml.GetCompanyBind();
             _tree.BeginUpdate();
             _tree.Nodes.Clear();
+            _currentCompany = 0;
+            _text.Text = string.Empty;
             Company_DataContract_Object top = companyXml.GetCompanyObjectFromID(_topCompany);
             if (top != null)
             {
@@ -183,10 +185,16 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
                 _tree.Nodes.Add(topNode);
                 AddChildren(topNode, _topCompany, companies);
                 topNode.Expand();
+                _tree.AllowChange(true);
+                _tree.TreeDownNianDong = false;
+                topNode.Checked = true;
+                _tree.TreeDownNianDong = _checkBoxInitState;
+                _tree.AllowChange(_changeCheckBoxState);
+                _tree.SelectedNode = topNode;
+                _currentCompany = _topCompany;
+                _text.Text = topNode.Text;
             }
             _tree.EndUpdate();
-            _currentCompany = 0;
-            _text.Text = string.Empty;
         }
 
         /// <summary>

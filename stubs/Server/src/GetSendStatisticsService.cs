@@ -13,11 +13,15 @@ namespace Server
     public class GetSendStatisticsService : IGetSendStatistics
     {
         /// <summary>
-        /// One row per company (of CurrentUnit and of the company types of Type, when set) with its counts.
+        /// One row per company (of CurrentUnit or under it, and of the company types of Type, when set) with its counts.
         /// </summary>
         public ResultPageGetSendStatistics GetSendStatistics(GetSendStatisticsObject conditions)
         {
-            Filter companies = new Filter().In("ID", conditions.CurrentUnit).In("Type", conditions.Type);
+            // The chosen units and every company under them.
+            Filter chosen = new Filter().In("ID", conditions.CurrentUnit);
+            DataTable tree = Database.Query("WITH RECURSIVE t(ID) AS (SELECT ID FROM Company" + chosen.Sql
+                + " UNION SELECT c.ID FROM Company c JOIN t ON c.FatherID = t.ID) SELECT ID FROM t", chosen.Values);
+            Filter companies = new Filter().In("ID", tree.Rows.Cast<DataRow>().Select(r => r["ID"])).In("Type", conditions.Type);
             object t1 = conditions.Time1 ?? DateTime.MinValue, t2 = conditions.Time2 ?? DateTime.MaxValue;
             int n = companies.Values.Length;
             string sql = "SELECT c.ID AS CurrentUnit,"
