@@ -22,6 +22,7 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_AppJurisdictionSearch));
+                ((Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect)form.Controls.Find("comUnit", true).Single()).SetCurCompanyID(1);
                 Button search = (Button)form.Controls.Find("btnSearch", true).Single();
                 search.PerformClick();
                 GridView grid = (GridView)((GridControl)form.Controls.Find("gcSearch", true).Single()).MainView;

@@ -46,6 +46,8 @@ namespace Tests
                 CarrierInfoManagementTests.Find<ComboBox>(form, "cboCarsState").Text = "晚点";
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpWriteTimeStart").Value = new DateTime(2026, 1, 8);
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpWriteTimeEnd").Value = new DateTime(2026, 1, 8, 23, 59, 59);
+                CarrierInfoManagementTests.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comStartSite").SetCurCompanyID(1);
+                CarrierInfoManagementTests.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comEndSite").SetCurCompanyID(1);
                 CarrierInfoManagementTests.Call(form, "BtnSearchClick", null, EventArgs.Empty);
                 Assert.Equal("CL1220003", ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single()["BARCODE"]);
                 form.Close();

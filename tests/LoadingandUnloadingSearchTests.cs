@@ -20,6 +20,8 @@ namespace Tests
                 Form form = main.OpenForm(typeof(frm_LoadingandUnloadingSearch));
                 JobForm.Get<DateTimePicker>(form, "dtpTimeStart").Value = new DateTime(2025, 6, 18);
                 JobForm.Get<DateTimePicker>(form, "dtpTimeEnd").Value = new DateTime(2025, 6, 18, 23, 59, 59);
+                JobForm.Get<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comWriteUnit").SetCurCompanyID(1);
+                JobForm.Get<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comHandOverUnit").SetCurCompanyID(1);
                 JobForm.Get<ComboBox>(form, "cbxType").SelectedIndex = 0;
                 JobForm.Click(form, "btnSearch");
                 DataRow row = JobForm.Rows(form, "gcSearch").Rows.Cast<DataRow>().Single(r => (string)r["CODE"] == "7800000001");

@@ -26,6 +26,7 @@ namespace Tests
                 Form form = main.OpenForm(typeof(frm_OrderEntry));
                 GridView grid = (GridView)((GridControl)form.Controls.Find("gcOrderEntry", true).Single()).MainView;
                 Button search = (Button)form.Controls.Find("btnSearch", true).Single();
+                ((Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect)form.Controls.Find("companySelect1", true).Single()).SetCurCompanyID(1);
                 form.Controls.Find("txtClientName", true).Single().Text = "乙电子商行";
                 search.PerformClick();
                 Assert.Equal(0, grid.RowCount);

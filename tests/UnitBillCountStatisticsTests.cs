@@ -22,6 +22,8 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_UnitBillCount));
+                EndGoodsStateTests.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comScanUnit").SetCurCompanyID(1);
+                EndGoodsStateTests.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comDeliveryUnit").SetCurCompanyID(1);
                 EndGoodsStateTests.Find<Button>(form, "btnCheck").PerformClick();
                 DataTable counts = (DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcBillCount").DataSource;
                 DataRow shanghai = counts.Rows.Cast<DataRow>().Single(r => (string)r["receive_unit"] == "上海分公司");
@@ -37,6 +39,8 @@ namespace Tests
                 Control page = listButton;
                 while (!(page is TabPage)) page = page.Parent;
                 ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                EndGoodsStateTests.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comScanSite").SetCurCompanyID(1);
+                EndGoodsStateTests.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comDeliverySite").SetCurCompanyID(1);
                 listButton.PerformClick();
                 DataTable list = (DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcList").DataSource;
                 Assert.Equal(all[0].ToString(), list.Rows.Count.ToString());

@@ -44,6 +44,7 @@ namespace Tests
 
                 Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 5);
                 Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 5, 23, 59, 59);
+                Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comWRITEUNIT").SetCurCompanyID(1);
                 Find<TextBox>(form, "txtOplink").Text = "发件";
                 Find<Button>(form, "btnSearch").PerformClick();
                 Assert.Equal("P460001", ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single()["OPCODE"]);
