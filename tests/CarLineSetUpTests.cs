@@ -29,6 +29,8 @@ namespace Tests
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_CarLineSetUp));
                 Find<TextBox>(form, "txtCarsName").Text = "沪京";
+                Find<CompanySelect>(form, "comStartSite").SetCurCompanyID(1);
+                Find<CompanySelect>(form, "comEndSite").SetCurCompanyID(1);
                 Find<Button>(form, "btnSearch").PerformClick();
                 DataTable found = (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gridCarsInfo").DataSource;
                 Assert.Equal("干线", found.Rows.Cast<DataRow>().Single()["CARS_TYPEName"]);

@@ -23,6 +23,7 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_ClientReceivablesSearch));
+                ((Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect)form.Controls.Find("comSearch", true).Single()).SetCurCompanyID(1);
                 ((DateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 2, 1);
                 ((DateTimePicker)form.Controls.Find("dtpEndTime", true).Single()).Value = new DateTime(2026, 2, 20);
                 ((ComboBox)form.Controls.Find("cboSettlementType", true).Single()).Text = "代收款";

@@ -22,6 +22,7 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_NetWorkCostReview));
                 PartForms.Find<DateTimePicker>(form, "dtp_StartTime").Value = new DateTime(2026, 1, 1);
+                PartForms.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comWriteUnit").SetCurCompanyID(1);
                 Func<string, List<NetOperatecostObject>> search = state =>
                 {
                     PartForms.Find<ComboBox>(form, "Signstatus").SelectedItem = state;

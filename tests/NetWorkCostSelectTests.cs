@@ -24,6 +24,7 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_NetWorkCostSelect));
+                ((Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect)form.Controls.Find("comWriteUnit", true).Single()).SetCurCompanyID(1);
                 form.Controls.Find("txt_WorkCode", true).Single().Text = "1400001";
                 ((Button)form.Controls.Find("btn_SelectByWorkCode", true).Single()).PerformClick();
                 NetOperatecostObject cost = ((List<NetOperatecostObject>)((GridControl)form.Controls.Find("gc_NetWorkCost", true).Single()).DataSource).Single();

@@ -22,6 +22,7 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_QuerySignList));
+                ((Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect)form.Controls.Find("comUnit", true).Single()).SetCurCompanyID(1);
                 form.Controls.Find("textWorkCode", true).Single().Text = "5800001\r\n5809999";
                 ((Button)form.Controls.Find("BtnQueryByCode", true).Single()).PerformClick();
                 GridView grid = (GridView)((GridControl)form.Controls.Find("gridSignListInfo", true).Single()).MainView;

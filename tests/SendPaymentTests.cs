@@ -33,6 +33,7 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_SendPayment));
+                Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comSearch").SetCurCompanyID(1);
                 var grid = Find<DevExpress.XtraGrid.GridControl>(form, "gcInfo");
                 Answer(DialogResult.OK);
                 Find<Button>(form, "btnSearchByWorkcode").PerformClick();

@@ -52,6 +52,8 @@ namespace Tests
         public void SearchShowsTheLinkedUnitsAndTheSamePairIsNotAddedTwice()
         {
             Form form = Open();
+            Find<CompanySelect>(form, "companySelectA").SetCurCompanyID(1);
+            Find<CompanySelect>(form, "companySelectB").SetCurCompanyID(1);
             Find<Button>(form, "btnSearch").PerformClick();
             var pairs = (List<SetSignunitObject>)Find<GridControl>(form, "gridControl1").DataSource;
             Assert.Contains(pairs, p => p.Unita == 2 && p.Unitb == 3 && p.UnitAName == "上海分公司");
