@@ -57,6 +57,7 @@ namespace Tests
                 Form form = main.OpenForm(typeof(frm_CollectionRiskMonitor));
                 Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 2, 1);
                 Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 2, 28);
+                Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comSearch").SetCurCompanyID(1);
                 Find<Button>(form, "btnSearch").PerformClick();
                 DataRow[] rows = ((DataTable)Find<GridControl>(form, "gcInfo").DataSource).Rows.Cast<DataRow>().ToArray();
                 DataRow signed = rows.Single(r => (string)r["WORKCODE"] == "011000001");

@@ -32,6 +32,7 @@ namespace Tests
 
                 EndGoodsStateTests.Find<TextBox>(form, "txtWriteName").Text = "张三";
                 EndGoodsStateTests.Find<ComboBox>(form, "cboSendState").SelectedIndex = 0;
+                EndGoodsStateTests.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comSite").SetCurCompanyID(1);
                 EndGoodsStateTests.Find<Button>(form, "btnSearch").PerformClick();
                 shown = (List<MisCustomerregistrationObject>)grid.DataSource;
                 Assert.Equal("152000002", shown.Single().WorkCode);

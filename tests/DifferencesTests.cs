@@ -24,6 +24,7 @@ namespace Tests
                 Form form = main.OpenForm(typeof(Client.Exp.ShippedAndNotArrive.frm_ShippedAndNotArrive));
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 6);
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 6, 23, 59, 0);
+                CarrierInfoManagementTests.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comShipCompany").SetCurCompanyID(1);
                 CarrierInfoManagementTests.Call(form, "BtnSearchClick", null, EventArgs.Empty);
                 var grid = (DevExpress.XtraGrid.GridControl)form.GetType().GetField("gcInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "660000000002");

@@ -41,6 +41,7 @@ namespace Tests
                 Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 1);
                 Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 31);
                 Find<TextBox>(form, "txtPackCode").Text = "HB00000001";
+                Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "companySelect1").SetCurCompanyID(1);
                 Find<Button>(form, "btnArraySearch").PerformClick();
                 Assert.Equal("上海发北京", ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single()["PACKNOTE"]);
                 form.Close();

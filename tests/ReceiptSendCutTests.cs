@@ -20,6 +20,7 @@ namespace Tests
                 Form form = main.OpenForm(typeof(frm_ReceiptSendCut));
                 JobForm.Get<DateTimePicker>(form, "dtp_StartDate").Value = new DateTime(2025, 6, 18);
                 JobForm.Get<DateTimePicker>(form, "dtp_EndDate").Value = new DateTime(2025, 6, 18, 23, 59, 59);
+                JobForm.Get<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "cbo_Company").SetCurCompanyID(1);
                 JobForm.Click(form, "btnSearch");
                 DataRow pickup = JobForm.Rows(form, "gcReceiptCut").Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "9200000001");
                 Assert.Equal("张三", pickup["WRITE_NAME"]);

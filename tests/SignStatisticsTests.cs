@@ -20,6 +20,7 @@ namespace Tests
                 Form form = main.OpenForm(typeof(frm_SignStatistics));
                 JobForm.Get<DateTimePicker>(form, "dtp_StartDate").Value = new DateTime(2025, 6, 18);
                 JobForm.Get<DateTimePicker>(form, "dtp_EndDate").Value = new DateTime(2025, 6, 18, 23, 59, 59);
+                JobForm.Get<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "cbo_Company").SetCurCompanyID(1);
                 JobForm.Click(form, "btnSearch");
                 DataRow site = JobForm.Rows(form, "gcSignStatistics").Rows.Cast<DataRow>().Single(r => (string)r["SendUnit"] == "上海分公司");
                 Assert.Equal(1, site["SendSum"]);
