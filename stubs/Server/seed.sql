@@ -779,5 +779,11 @@ INSERT INTO SET_PRINTTEMPLATEDETAIL (ID, TEMPLATEID, CAPTION, COLUMNNAME, RVALUE
 INSERT INTO NetPdaaddress (ID, CODING, CODE, ADDRESS, AREA_CODE, STATE, WRITE_CODE, WRITE_TIME, WRITE_UNIT) VALUES (1, '021', 'a', '上海', '上海市', '0', '1000', '2026-01-05 09:00:00', 1);
 INSERT INTO NetPdaaddress (ID, CODING, CODE, ADDRESS, AREA_CODE, STATE, WRITE_CODE, WRITE_TIME, WRITE_UNIT) VALUES (2, '010', 'b', '北京', '北京市', '0', '1000', '2026-01-05 09:00:00', 1);
 
+-- part 009: a client with two cash-on-delivery waybills for its bills, and its contract price (freight by unit price).
+INSERT INTO ClientInfo (ID, CLIENT_NUM, CLIENT_NAME, SHORT_NAME, BELONG_UNIT) VALUES (9009, '9009', '庚商行', '庚', 1);
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CLIENT_NUM, CILIEN_NAME, GET_PERSON, GET_ADDRESS, GOODS_NUM, GOODS_WEIGHT, REPL_COST, FREIGHT, WRITE_UNIT, RECEIVE_TIME, DSTATE) VALUES (90091, '900900000001', 9009, '庚商行', '周九', '北京市朝阳区建国路9号', 1, 2, 200, 15, 1, '2026-09-09 09:00:00', '0');
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CLIENT_NUM, CILIEN_NAME, GET_PERSON, GET_ADDRESS, GOODS_NUM, GOODS_WEIGHT, REPL_COST, FREIGHT, WRITE_UNIT, RECEIVE_TIME, DSTATE) VALUES (90092, '900900000002', 9009, '庚商行', '吴十', '上海市静安区南京西路9号', 1, 3, 300, 20, 1, '2026-09-09 10:00:00', '0');
+INSERT INTO Exp_ClientContract (ID, CLIENTIDSTART, ImputationPrice, LargessRule, DistributionMode, UnitPriceRise) VALUES (1, 9009, 3, 0, 0, 0.5);
+
 -- part 027: every seeded waybill has a settlement way, as one entered through part 024 does (its pay type where set, else 现金).
 UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = IFNULL(PAY_TYPE, '0') WHERE SETTLEMENTWAY IS NULL OR SETTLEMENTWAY = '';
