@@ -12,14 +12,14 @@ namespace Server
     public class ReplBillService : IReplBill
     {
         /// <summary>
-        /// The lines under the names the form reads: the grid's fields, the names of its edit handler and the
-        /// import template's headers its save reads (Repl_Cost, differing from REPL_COST only in case, is added after).
+        /// The lines under the names the form reads: the grid's fields, the names of its edit handler, the
+        /// import template's headers its save reads and the amounts its totals read (the grid's REPL_COST is Repl_Cost: a row's column is found whatever its case).
         /// </summary>
-        private const string Select = "SELECT NCB_ID, WORK_ID, WORK_ID AS workid, WORKCODE, CLIENT_ID AS Client_ID, CILIEN_NAME, REPL_COST, "
+        private const string Select = "SELECT NCB_ID, WORK_ID, WORK_ID AS workid, WORKCODE, CLIENT_ID AS Client_ID, CILIEN_NAME, REPL_COST AS Repl_Cost, "
             + "REPL_COST AS Repl_CostOld, POSROUTING, BILL_TIME, BILL_TIME AS BillDate, WRITE_TIME, WRITE_TIME AS gridColumn1, GET_PERSON, GET_ADDRESS, "
             + "SIGN_PERSON, SIGN_TIME, ABNORMALCONTENT, BILL_TYPE, UPDATE_PERSON AS UpdatePerson, UPDATE_TIME AS UpdateTime, 0 AS Back_Cost, 0 AS Runcost, "
             + "WORKCODE AS \"运单号\", CLIENT_ID AS \"客户名称\", REPL_COST AS \"代收金额\", POSROUTING AS \"POS分账\", BILL_TIME AS \"账单日期\", "
-            + "WRITE_TIME AS \"受理时间\", BILL_TYPE AS \"账单类型\" FROM Exp_ReplBill";
+            + "WRITE_TIME AS \"受理时间\", BILL_TYPE AS \"账单类型\", 0 AS \"应退金额\", 0 AS \"运费\" FROM Exp_ReplBill";
 
         public DataSet GetReplBillInfo(Exp_ReplBillInfo info)
         {
@@ -62,20 +62,10 @@ namespace Server
         private static DataSet Lines(Filter filter)
         {
             DataTable lines = Database.Query(Select + filter.Sql + " ORDER BY NCB_ID", filter.Values);
-            CopyColumn(lines, "REPL_COST", "Repl_Cost");
             lines.TableName = "ReplBill";
             DataSet result = new DataSet("ReplBill");
             result.Tables.Add(lines);
             return result;
-        }
-
-        /// <summary>
-        /// Adds a copy of the column under a second name (one that differs only in case, which a query can't give).
-        /// </summary>
-        internal static void CopyColumn(DataTable table, string from, string to)
-        {
-            table.Columns.Add(to, table.Columns[from].DataType);
-            foreach (DataRow row in table.Rows) row[to] = row[from];
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Server
     {
         /// <summary>
         /// The lines under the names the form reads: the grid's fields, the grid's column names its save and edit
-        /// handler read (Work_ID, differing from WORK_ID only in case, is added after), and the totals' amounts.
+        /// handler read (their Work_ID is WORK_ID: a row's column is found whatever its case), and the totals' amounts.
         /// </summary>
         private const string Select = "SELECT ID, WORK_ID, WORKCODE, WORKCODE AS Work_Code, CLIENT_ID AS Client_ID, CILIEN_NAME, CILIEN_NAME AS ClientNameRun, "
             + "RUNCOST AS FREIGHT, RUNCOST AS Runcost, RUNCOST AS RuncostOld, BILL_TIME, BILL_TIME AS RunBillDate, WRITE_TIME, WRITE_TIME AS gridColumn7, "
@@ -49,7 +49,6 @@ namespace Server
         private static DataSet Lines(Filter filter)
         {
             DataTable lines = Database.Query(Select + filter.Sql + " ORDER BY ID", filter.Values);
-            ReplBillService.CopyColumn(lines, "WORK_ID", "Work_ID");
             lines.TableName = "RunBill";
             DataSet result = new DataSet("RunBill");
             result.Tables.Add(lines);
