@@ -51,6 +51,11 @@ namespace Client.Exp.ClientBillImport
             comWriteUnit.NodeStyle = Pub.WinFormsUI.Controls.Order.OrderControl.NodeStyleEnum.unit;
             companySelect2.NodeStyle = Pub.WinFormsUI.Controls.Order.OrderControl.NodeStyleEnum.unit;
             companySelect3.NodeStyle = Pub.WinFormsUI.Controls.Order.OrderControl.NodeStyleEnum.unit;
+
+            //主页下方统计：表的列即 gvCollect 的列
+            DataTable collect = new DataTable();
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in gvCollect.Columns) collect.Columns.Add(column.FieldName);
+            gcCollect.DataSource = collect;
         }
         /// <summary>
         /// 功能描述：单行回车查询
@@ -2707,6 +2712,7 @@ namespace Client.Exp.ClientBillImport
             this.btnExport.TabIndex = 51;
             this.btnExport.Text = "导出(&E)";
             this.btnExport.UseVisualStyleBackColor = true;
+            this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
             // csRowCount
             this.csRowCount.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.csRowCount.FormattingEnabled = true;
@@ -2880,6 +2886,7 @@ namespace Client.Exp.ClientBillImport
             this.gcReplBill.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvReplBill});
             this.gcReplBill.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gcReplBill_KeyDown);
+            this.gcReplBill.KeyUp += new System.Windows.Forms.KeyEventHandler(this.gcReplBill_KeyUp);
             // contextMenuStripRepl
             this.contextMenuStripRepl.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ToolStripMenuItemRepl});
@@ -3038,6 +3045,7 @@ namespace Client.Exp.ClientBillImport
             this.xButton2.Size = new System.Drawing.Size(38, 177);
             this.xButton2.TabIndex = 96;
             this.xButton2.Text = "查询(&D)";
+            this.xButton2.Click += new System.EventHandler(this.xButton2_Click);
             this.xButton2.UseVisualStyleBackColor = true;
             // groupBox2
             this.groupBox2.Controls.Add(this.xButton1);
@@ -3097,6 +3105,7 @@ namespace Client.Exp.ClientBillImport
             this.xButton1.Size = new System.Drawing.Size(100, 29);
             this.xButton1.TabIndex = 79;
             this.xButton1.Text = "导出(&E)";
+            this.xButton1.Click += new System.EventHandler(this.btnExport_Click);
             this.xButton1.UseVisualStyleBackColor = true;
             // btnSearch
             this.highlighter1.SetHighlightOnFocus(this.btnSearch, true);
@@ -3105,6 +3114,7 @@ namespace Client.Exp.ClientBillImport
             this.btnSearch.Size = new System.Drawing.Size(100, 29);
             this.btnSearch.TabIndex = 79;
             this.btnSearch.Text = "查询(&F)";
+            this.btnSearch.Click += new System.EventHandler(this.btnSearchArray_Click);
             this.btnSearch.UseVisualStyleBackColor = true;
             // clientControl11
             this.clientControl11.BelongUnit = -1L;
@@ -3491,6 +3501,7 @@ namespace Client.Exp.ClientBillImport
             this.gcRunBill.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvRunBill});
             this.gcRunBill.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gcRunBill_KeyDown);
+            this.gcRunBill.KeyUp += new System.Windows.Forms.KeyEventHandler(this.gcRunBill_KeyUp);
             // contextMenuStripRun
             this.contextMenuStripRun.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ToolStripMenuItemRun});

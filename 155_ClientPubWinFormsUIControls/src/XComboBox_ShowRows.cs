@@ -17,7 +17,7 @@ namespace Client.Pub.WinFormsUI.Controls
 		}
 
 		/// <summary>
-		/// The default row counts, unless the form gave the list its own items.
+		/// The default row counts, unless the form gave the list its own items; the first one selected.
 		/// </summary>
 		protected override void OnCreateControl()
 		{
@@ -25,6 +25,10 @@ namespace Client.Pub.WinFormsUI.Controls
 			if (this.Items.Count == 0)
 			{
 				Clear();
+			}
+			else if (this.SelectedIndex < 0)
+			{
+				this.SelectedIndex = 0;
 			}
 		}
 
