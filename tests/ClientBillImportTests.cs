@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Client;
+using Client.Exp.ClientBillImport;
+using NPOI.SS.UserModel;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Part 009: the clients' bills (代收账单, 运费账单) imported from a sheet, searched, edited in the grid, saved and
+    /// exported, opened from the main window, against the server (its client 9009 and two waybills of it).
+    /// </summary>
+    [Collection("Server")]
+    public class ClientBillImportTests
+    {
+        private static readonly string[] ReplHeader = { "运单号", "客户名称", "代收金额", "POS分账", "账单日期", "受理时间", "收件人", "收件地址", "签收人", "签收时间", "最后一次异常内容", "账单类型" };
+        private static readonly string[] RunHeader = { "运单号", "客户名称", "运费", "账单日期", "受理时间", "收件人", "收件地址", "签收人", "签收时间", "最后一次异常内容" };
+
+        /// <summary>
+        /// The two waybills of the bills (both received in September 2026), as the code box takes them.
+        /// </summary>
+        private const string Codes = "900900000001\n900900000002";
+
+        /// <summary>
+        /// A 代收账单 sheet: the two waybills with these amounts.
+        /// </summary>
+        private static string ReplSheet(params string[] headers)
+        {
+            return NetWorkCostImportTests.Sheet(new[] { headers.Length > 0 ? headers : ReplHeader }.Concat(new[] { "200", "300" }.Select((cost, i) =>
+                new[] { "90090000000" + (i + 1), "9009", cost, "0", "2026-09-10", "2026-09-09 10:00:00", "周九", "北京", "周九", "2026-09-11", "", "0" })).ToArray());
+        }
+
+        /// <summary>
+        /// Runs the action; answers the account check (确定), each message box (Yes where asked, else OK) and returns
+        /// the boxes' texts.
+        /// </summary>
+        private static List<string> Answered(Action action, bool confirm = false)
+        {
+            if (confirm) AbnormalTypeTests.WhenOpen<frm_AccountGetDetail>(d => PartForms.Find<Button>(d, "btnOK").PerformClick());
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        List<Button> buttons = box.Controls.OfType<Button>().ToList();
+                        (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") ?? buttons.First()).PerformClick();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        /// <summary>
+        /// Clicks the button; answers the checks and boxes it shows (returns the boxes' texts).
+        /// </summary>
+        private static List<string> Click(Form form, string button, bool confirm = false)
+        {
+            return Answered(() => PartForms.Find<Button>(form, button).PerformClick(), confirm);
+        }
+
+        /// <summary>
+        /// Clicks an import button: confirms, and picks the file in the open dialog.
+        /// </summary>
+        private static List<string> Import(Form form, string button, string file)
+        {
+            ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
+            return Click(form, button, true);
+        }
+
+        /// <summary>
+        /// Types a value into the grid's cell of the waybill's row, in the column of the field, as a user does.
+        /// </summary>
+        private static List<string> Edit(Form form, string grid, string workCode, string field, object value)
+        {
+            DataGridView surface = PartForms.Find<DevExpress.XtraGrid.GridControl>(form, grid).Controls.OfType<DataGridView>().Single();
+            DataTable rows = PartForms.Rows(form, grid);
+            int row = rows.Rows.IndexOf(rows.Select("WORKCODE = '" + workCode + "'").Single());
+            DataGridViewColumn column = Assert.Single(surface.Columns.Cast<DataGridViewColumn>(), c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == field);
+            return Answered(() => surface.Rows[row].Cells[column.Index].Value = value);
+        }
+
+        /// <summary>
+        /// The value of the field in the grid's row of the waybill.
+        /// </summary>
+        private static decimal Shown(Form form, string grid, string workCode, string field)
+        {
+            return Convert.ToDecimal(PartForms.Rows(form, grid).Select("WORKCODE = '" + workCode + "'").Single()[field]);
+        }
+
+        [Fact]
+        public void ACashBillSheetIsImportedSearchedAndAnEditedCostSaved()
+        {
+            string file = ReplSheet();
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientBillImport));
+                Assert.Empty(Import(form, "btnReplBillImport", file));
+                Assert.Equal(2, PartForms.Rows(form, "gcReplBill").Rows.Count);
+
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = Codes;
+                PartForms.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 9, 1);
+                PartForms.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 9, 30);
+                Assert.Equal(new[] { "总共查询到 2 条数据" }, Click(form, "btnSearchArray"));
+                Assert.Equal(200m, Shown(form, "gcReplBill", "900900000001", "Repl_Cost"));
+
+                // The edited amount is saved as it is typed; the grid is searched again.
+                Assert.Equal(new[] { "总共查询到 2 条数据" }, Edit(form, "gcReplBill", "900900000001", "Repl_Cost", "250"));
+                Assert.Equal(new[] { "是否对2条明细进行保存操作？", "总共查询到 2 条数据" }, Click(form, "btnSave", true));
+                Assert.Equal(new[] { "总共查询到 2 条数据" }, Click(form, "btnSearchArray"));
+                Assert.Equal(250m, Shown(form, "gcReplBill", "900900000001", "Repl_Cost"));
+                Assert.Equal(300m, Shown(form, "gcReplBill", "900900000002", "Repl_Cost"));
+                Assert.Equal(250m, Convert.ToDecimal(Server.Database.Query("SELECT REPL_COST FROM Exp_ReplBill WHERE WORKCODE = '900900000001'").Rows[0][0]));
+                form.Close();
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void AFreightBillSheetIsImportedPricedByTheContractEditedAndSaved()
+        {
+            string file = NetWorkCostImportTests.Sheet(RunHeader,
+                new[] { "900900000001", "9009", "15", "2026-09-10", "2026-09-09 09:00:00", "周九", "北京", "周九", "2026-09-11", "" },
+                new[] { "900900000002", "9009", "20", "2026-09-10", "2026-09-09 10:00:00", "吴十", "上海", "吴十", "2026-09-11", "" });
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientBillImport));
+                PartForms.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Assert.Empty(Import(form, "btnRunBillImport", file));
+                Assert.Equal(2, PartForms.Rows(form, "gcRunBill").Rows.Count);
+                // The client's contract (by unit price, 0.5 rise) priced both lines.
+                DataTable priced = Server.Database.Query("SELECT RIMPUTATION, UNITPRICERISE FROM Exp_RunBill WHERE CLIENT_ID = 9009");
+                Assert.Equal(2, priced.Rows.Count);
+                Assert.All(priced.Rows.Cast<DataRow>(), r => { Assert.Equal(3L, Convert.ToInt64(r[0])); Assert.Equal(0.5m, Convert.ToDecimal(r[1])); });
+
+                PartForms.Find<TextBox>(form, "txtRunWorkCode").Text = Codes;
+                PartForms.Find<DateTimePicker>(form, "xDateTimePicker1").Value = new DateTime(2026, 9, 1);
+                PartForms.Find<DateTimePicker>(form, "xDateTimePicker2").Value = new DateTime(2026, 9, 30);
+                Assert.Empty(Click(form, "btnSearch"));
+                Assert.Equal(15m, Shown(form, "gcRunBill", "900900000001", "Runcost"));
+
+                Assert.Empty(Edit(form, "gcRunBill", "900900000001", "Runcost", "33"));
+                Assert.Equal(new[] { "是否对2条明细进行保存操作？" }, Click(form, "btnSave", true));
+                Assert.Empty(Click(form, "btnSearch"));
+                Assert.Equal(33m, Shown(form, "gcRunBill", "900900000001", "Runcost"));
+                Assert.Equal(20m, Shown(form, "gcRunBill", "900900000002", "Runcost"));
+                DataRow saved = Server.Database.Query("SELECT RUNCOST, RIMPUTATION FROM Exp_RunBill WHERE WORKCODE = '900900000001'").Rows[0];
+                Assert.Equal(33m, Convert.ToDecimal(saved[0]));
+                Assert.Equal(3L, Convert.ToInt64(saved[1]));
+                form.Close();
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void TheGridIsExportedWithItsRows()
+        {
+            string file = ReplSheet();
+            string export = Path.Combine(Path.GetTempPath(), "bills-" + Guid.NewGuid().ToString("N") + ".xls");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientBillImport));
+                Assert.Empty(Import(form, "btnReplBillImport", file));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(export);
+                Assert.Equal(new[] { "导出成功！" }, Click(form, "btnExport"));
+                using (FileStream stream = File.OpenRead(export))
+                {
+                    ISheet sheet = WorkbookFactory.Create(stream).GetSheetAt(0);
+                    Assert.Equal(2, sheet.LastRowNum);
+                    int code = sheet.GetRow(0).Cells.First(c => c.StringCellValue == "运单号").ColumnIndex;
+                    Assert.Equal(new[] { "900900000001", "900900000002" }, new[] { 1, 2 }.Select(r => sheet.GetRow(r).GetCell(code).ToString()).OrderBy(c => c));
+                }
+                form.Close();
+            }
+            File.Delete(file);
+            File.Delete(export);
+        }
+
+        [Fact]
+        public void ASheetWithoutAColumnIsRefusedAndNothingImported()
+        {
+            string file = ReplSheet(ReplHeader.Where(c => c != "POS分账").ToArray());
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientBillImport));
+                int before = Server.Database.Query("SELECT * FROM Exp_ReplBill").Rows.Count;
+                Assert.Equal(new[] { "Excel模板格式有误，请注意字段!" }, Import(form, "btnReplBillImport", file));
+                Assert.Equal(before, Server.Database.Query("SELECT * FROM Exp_ReplBill").Rows.Count);
+                form.Close();
+            }
+            File.Delete(file);
+        }
+    }
+}
