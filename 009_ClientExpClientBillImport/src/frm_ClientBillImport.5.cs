@@ -691,6 +691,7 @@ namespace Client.Exp.ClientBillImport
                 }
                 else   //运费账单
                 {
+                    gvRunBill.Columns.Clear();
                     DataSet RunBillRun = Pub_Class.DefineGridControlXML.NewDataSet(Exp_Comm_List_Information.DataSetExp, "RunBill.xml");
                     gcRunBill.DataSource = RunBillRun.Tables[0];
                     string strWorkCodes = txtRunWorkCode.Text.ToString();
