@@ -102,7 +102,7 @@ namespace Server
                     Write(Rows.Fields("WORK_ID", o["WORK_ID"], "WORKCODE", o["WORKCODE"], "CLIENT_ID", o["CLIENT_NUM"], "CILIEN_NAME", Value(o, "CILIEN_NAME"),
                         "REPL_COST", o["REPL_COST"], "GET_PERSON", Value(o, "GET_PERSON"), "GET_ADDRESS", Value(o, "GET_ADDRESS"),
                         "WRITE_TIME", Value(o, "RECEIVE_TIME") ?? model.WRITE_TIME), model);
-            }
+                }
             }
             return Lines(new Filter().In("CLIENT_ID", clients.Length > 0 ? clients : new object[] { model.Client_ID }));
         }
