@@ -37,22 +37,30 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs the action; answers the account check (确定), each message box (Yes where asked, else OK) and returns
-        /// the boxes' texts.
+        /// Runs the action; while it runs, confirms the account check (确定), gives the file to a file dialog, answers
+        /// each message box (Yes where asked, else OK) and returns the boxes' texts.
         /// </summary>
-        private static List<string> Answered(Action action, bool confirm = false)
+        private static List<string> Answered(Action action, string file = null)
         {
-            if (confirm) AbnormalTypeTests.WhenOpen<frm_AccountGetDetail>(d => PartForms.Find<Button>(d, "btnOK").PerformClick());
             List<string> shown = new List<string>();
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                        List<Button> buttons = box.Controls.OfType<Button>().ToList();
-                        (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") ?? buttons.First()).PerformClick();
+                        if (open is frm_AccountGetDetail) PartForms.Find<Button>(open, "btnOK").PerformClick();
+                        else if (open.GetType().Name == "DialogForm" && file != null)
+                        {
+                            foreach (ComboBox box in All(open).OfType<ComboBox>().Where(c => c.DropDownStyle != ComboBoxStyle.DropDownList)) box.Text = file;
+                            All(open).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save").PerformClick();
+                        }
+                        else if (open.GetType().Name == "MessageBoxForm")
+                        {
+                            shown.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open));
+                            List<Button> buttons = open.Controls.OfType<Button>().ToList();
+                            (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") ?? buttons.First()).PerformClick();
+                        }
                     }
                 };
                 timer.Start();
@@ -61,21 +69,17 @@ namespace Tests
             return shown;
         }
 
-        /// <summary>
-        /// Clicks the button; answers the checks and boxes it shows (returns the boxes' texts).
-        /// </summary>
-        private static List<string> Click(Form form, string button, bool confirm = false)
+        private static IEnumerable<Control> All(Control c)
         {
-            return Answered(() => PartForms.Find<Button>(form, button).PerformClick(), confirm);
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         }
 
         /// <summary>
-        /// Clicks an import button: confirms, and picks the file in the open dialog.
+        /// Clicks the button; answers the checks, the file dialog and the boxes it shows (returns the boxes' texts).
         /// </summary>
-        private static List<string> Import(Form form, string button, string file)
+        private static List<string> Click(Form form, string button, string file = null)
         {
-            ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
-            return Click(form, button, true);
+            return Answered(() => PartForms.Find<Button>(form, button).PerformClick(), file);
         }
 
         /// <summary>
@@ -105,7 +109,7 @@ namespace Tests
             using (MainForm main = PartForms.Main())
             {
                 Form form = main.OpenForm(typeof(frm_ClientBillImport));
-                Assert.Empty(Import(form, "btnReplBillImport", file));
+                Assert.Empty(Click(form, "btnReplBillImport", file));
                 Assert.Equal(2, PartForms.Rows(form, "gcReplBill").Rows.Count);
 
                 PartForms.Find<TextBox>(form, "txtWorkCode").Text = Codes;
@@ -116,7 +120,7 @@ namespace Tests
 
                 // The edited amount is saved as it is typed; the grid is searched again.
                 Assert.Equal(new[] { "总共查询到 2 条数据" }, Edit(form, "gcReplBill", "900900000001", "Repl_Cost", "250"));
-                Assert.Equal(new[] { "是否对2条明细进行保存操作？", "总共查询到 2 条数据" }, Click(form, "btnSave", true));
+                Assert.Equal(new[] { "是否对2条明细进行保存操作？", "总共查询到 2 条数据" }, Click(form, "btnSave"));
                 Assert.Equal(new[] { "总共查询到 2 条数据" }, Click(form, "btnSearchArray"));
                 Assert.Equal(250m, Shown(form, "gcReplBill", "900900000001", "Repl_Cost"));
                 Assert.Equal(300m, Shown(form, "gcReplBill", "900900000002", "Repl_Cost"));
@@ -136,7 +140,7 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_ClientBillImport));
                 PartForms.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
-                Assert.Empty(Import(form, "btnRunBillImport", file));
+                Assert.Empty(Click(form, "btnRunBillImport", file));
                 Assert.Equal(2, PartForms.Rows(form, "gcRunBill").Rows.Count);
                 // The client's contract (by unit price, 0.5 rise) priced both lines.
                 DataTable priced = Server.Database.Query("SELECT RIMPUTATION, UNITPRICERISE FROM Exp_RunBill WHERE CLIENT_ID = 9009");
@@ -150,7 +154,7 @@ namespace Tests
                 Assert.Equal(15m, Shown(form, "gcRunBill", "900900000001", "Runcost"));
 
                 Assert.Empty(Edit(form, "gcRunBill", "900900000001", "Runcost", "33"));
-                Assert.Equal(new[] { "是否对2条明细进行保存操作？" }, Click(form, "btnSave", true));
+                Assert.Equal(new[] { "是否对2条明细进行保存操作？" }, Click(form, "btnSave"));
                 Assert.Empty(Click(form, "btnSearch"));
                 Assert.Equal(33m, Shown(form, "gcRunBill", "900900000001", "Runcost"));
                 Assert.Equal(20m, Shown(form, "gcRunBill", "900900000002", "Runcost"));
@@ -170,9 +174,8 @@ namespace Tests
             using (MainForm main = PartForms.Main())
             {
                 Form form = main.OpenForm(typeof(frm_ClientBillImport));
-                Assert.Empty(Import(form, "btnReplBillImport", file));
-                ClientPubLoginLogTests.WhenSaveDialogOpens(export);
-                Assert.Equal(new[] { "导出成功！" }, Click(form, "btnExport"));
+                Assert.Empty(Click(form, "btnReplBillImport", file));
+                Assert.Equal(new[] { "导出成功！" }, Click(form, "btnExport", export));
                 using (FileStream stream = File.OpenRead(export))
                 {
                     ISheet sheet = WorkbookFactory.Create(stream).GetSheetAt(0);
@@ -194,7 +197,7 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_ClientBillImport));
                 int before = Server.Database.Query("SELECT * FROM Exp_ReplBill").Rows.Count;
-                Assert.Equal(new[] { "Excel模板格式有误，请注意字段!" }, Import(form, "btnReplBillImport", file));
+                Assert.Equal(new[] { "Excel模板格式有误，请注意字段!" }, Click(form, "btnReplBillImport", file));
                 Assert.Equal(before, Server.Database.Query("SELECT * FROM Exp_ReplBill").Rows.Count);
                 form.Close();
             }
