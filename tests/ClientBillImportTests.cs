@@ -28,7 +28,7 @@ namespace Tests
         private const string Codes = "900900000001\n900900000002";
 
         /// <summary>
-        /// A 代收账单 sheet: the two waybills with these amounts.
+        /// A 代收账单 sheet (under these headers, else the template's): the two waybills, 200 and 300 to collect.
         /// </summary>
         private static string ReplSheet(params string[] headers)
         {
