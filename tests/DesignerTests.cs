@@ -44,5 +44,32 @@ namespace Tests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void ExportToPdfWritesTheTemplateAsOnePage()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "issue24-" + Guid.NewGuid().ToString("N") + ".pdf");
+            try
+            {
+                using (var designer = new Designer.frmMain(new string[0]))
+                {
+                    designer.Show();
+                    var grid = GridOf(designer);
+                    grid.Cell(2, 2).Text = "运单模板";
+                    grid.Cell(3, 1).Text = "No. 1001";
+                    grid.Range(3, 1, 3, 4).Merge();
+                    grid.Range(3, 1, 3, 4).set_Borders(FlexCell.EdgeEnum.eAllExternalEdges, FlexCell.LineStyleEnum.Thin);
+                    ClientPubLoginLogTests.WhenSaveDialogOpens(file);
+                    var menu = (System.Windows.Forms.ToolStripMenuItem)typeof(Designer.frmMain).GetField("menuExporToPDF", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(designer);
+                    Assert.Equal(new[] { "导出成功。" }, PartForms.Messages(() => menu.PerformClick()));
+                }
+                using (var pdf = PdfSharp.Pdf.IO.PdfReader.Open(file, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
+                    Assert.Equal(1, pdf.PageCount);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }

@@ -528,18 +528,19 @@ namespace FlexCell
                 }
                 else TextRenderer.DrawText(g, d.Text, font, inner, fore, flags);
             }
-            DrawBorder(g, d.BorderLeft, b.Left, b.Top, b.Left, b.Bottom - 1);
-            DrawBorder(g, d.BorderTop, b.Left, b.Top, b.Right - 1, b.Top);
-            DrawBorder(g, d.BorderRight, b.Right - 1, b.Top, b.Right - 1, b.Bottom - 1);
-            DrawBorder(g, d.BorderBottom, b.Left, b.Bottom - 1, b.Right - 1, b.Bottom - 1);
-            DrawBorder(g, d.Diagonal, b.Left, b.Top, b.Right - 1, b.Bottom - 1);
-            DrawBorder(g, d.BackDiagonal, b.Left, b.Bottom - 1, b.Right - 1, b.Top);
+            Borders(d, b, (width, x1, y1, x2, y2) => { using (var pen = new Pen(Color.Black, width)) g.DrawLine(pen, x1, y1, x2, y2); });
         }
 
-        private static void DrawBorder(Graphics g, LineStyleEnum style, int x1, int y1, int x2, int y2)
+        /// <summary>Hands each border line of the cell to draw: its pen width (Medium 2, Thin 1) and its ends.</summary>
+        internal static void Borders(CellData d, Rectangle b, Action<int, int, int, int, int> draw)
         {
-            if (style == LineStyleEnum.None) return;
-            using (var pen = new Pen(Color.Black, style == LineStyleEnum.Medium ? 2 : 1)) g.DrawLine(pen, x1, y1, x2, y2);
+            Action<LineStyleEnum, int, int, int, int> line = (style, x1, y1, x2, y2) => { if (style != LineStyleEnum.None) draw(style == LineStyleEnum.Medium ? 2 : 1, x1, y1, x2, y2); };
+            line(d.BorderLeft, b.Left, b.Top, b.Left, b.Bottom - 1);
+            line(d.BorderTop, b.Left, b.Top, b.Right - 1, b.Top);
+            line(d.BorderRight, b.Right - 1, b.Top, b.Right - 1, b.Bottom - 1);
+            line(d.BorderBottom, b.Left, b.Bottom - 1, b.Right - 1, b.Bottom - 1);
+            line(d.Diagonal, b.Left, b.Top, b.Right - 1, b.Bottom - 1);
+            line(d.BackDiagonal, b.Left, b.Bottom - 1, b.Right - 1, b.Top);
         }
 
         internal static TextFormatFlags TextFlags(CellData d)

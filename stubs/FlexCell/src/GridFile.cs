@@ -374,12 +374,5 @@ namespace FlexCell
             styles[key] = style;
             return style;
         }
-
-        /// <summary>PDF output needs a PDF writer this stand-in does not have; nothing is written.</summary>
-        public bool ExportToPDF(string fileName)
-        {
-            MessageBox.Show(FindForm(), "PDF export is not available; print to a PDF printer instead.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            return false;
-        }
     }
 }

@@ -33,9 +33,8 @@ namespace FlexCell
         /// <summary>The printed pages as pictures, one pixel a hundredth of an inch (A4: 827 x 1169).</summary>
         internal List<Bitmap> RenderPages()
         {
-            var size = PageSetup.Landscape ? new Size(1169, 827) : new Size(827, 1169);
-            var margins = new Rectangle(PageSetup.LeftMargin, PageSetup.TopMargin,
-                size.Width - PageSetup.LeftMargin - PageSetup.RightMargin, size.Height - PageSetup.TopMargin - PageSetup.BottomMargin);
+            var size = PaperSize();
+            var margins = PrintArea(size);
             var result = new List<Bitmap>();
             foreach (var block in Paginate(margins))
             {
@@ -48,6 +47,16 @@ namespace FlexCell
                 result.Add(bmp);
             }
             return result;
+        }
+
+        /// <summary>A4 in PageSetup's orientation, in hundredths of an inch.</summary>
+        private Size PaperSize() { return PageSetup.Landscape ? new Size(1169, 827) : new Size(827, 1169); }
+
+        /// <summary>The paper less PageSetup's margins, in hundredths of an inch.</summary>
+        private Rectangle PrintArea(Size size)
+        {
+            return new Rectangle(PageSetup.LeftMargin, PageSetup.TopMargin,
+                size.Width - PageSetup.LeftMargin - PageSetup.RightMargin, size.Height - PageSetup.TopMargin - PageSetup.BottomMargin);
         }
 
         public void ShowPageSetupDialog()
@@ -125,6 +134,13 @@ namespace FlexCell
             var state = g.Save();
             g.TranslateTransform(origin.X, origin.Y);
             g.ScaleTransform(100f / 96f, 100f / 96f);
+            LayBlock(block, (d, r) => DrawCell(g, d, r, null, false));
+            g.Restore(state);
+        }
+
+        /// <summary>Hands each printable cell of the block to draw (a merge once, in its first cell) with its rectangle in pixels from the block's corner.</summary>
+        private void LayBlock(CellRect block, Action<CellData, Rectangle> draw)
+        {
             var xs = new Dictionary<int, int>();
             var ys = new Dictionary<int, int>();
             int x = 0, y = 0;
@@ -145,10 +161,9 @@ namespace FlexCell
                     if (w == 0 || h == 0) continue;
                     var d = cells[m.HasValue ? m.Value.R1 : r][m.HasValue ? m.Value.C1 : c];
                     if (!d.Printable) continue;
-                    DrawCell(g, d, new Rectangle(xs[start.X], ys[start.Y], w, h), null, false);
+                    draw(d, new Rectangle(xs[start.X], ys[start.Y], w, h));
                 }
             }
-            g.Restore(state);
         }
     }
 }
