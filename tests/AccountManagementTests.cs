@@ -25,6 +25,9 @@ namespace Tests
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_AccountManagement));
                 GridView grid = (GridView)typeof(frm_AccountManagement).GetField("gvInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                // The head office with the sites under it.
+                form.Controls.Find("comCompanySearch", true).OfType<CompanySelect>().Single().SetCurCompanyID(1);
+                ((Button)form.Controls.Find("btnSearch", true).Single()).PerformClick();
                 Assert.Equal(500m, Convert.ToDecimal(grid.GetRowCellValue(Row(grid, 2), "BALANCES")));
 
                 // The Beijing branch, searched for, is listed with no account.
@@ -83,6 +86,8 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_AccountManagement));
                 GridView grid = (GridView)typeof(frm_AccountManagement).GetField("gvInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                PartForms.Find<CompanySelect>(form, "comCompanySearch").SetCurCompanyID(2);
+                PartForms.Find<Button>(form, "btnSearch").PerformClick();
                 grid.FocusedRowHandle = Row(grid, 2);
                 string[] shown = null;
                 Form dialog = null;

@@ -21,6 +21,9 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_CarOutSearch));
+                // Departures from and to any site under the head office.
+                form.Controls.Find("comStartSite", true).OfType<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>().Single().SetCurCompanyID(1);
+                form.Controls.Find("comEndSite", true).OfType<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>().Single().SetCurCompanyID(1);
                 form.Controls.Find("dtpSendCarStart", true).OfType<DateTimePicker>().Single().Value = new DateTime(2026, 12, 1);
                 form.Controls.Find("dtpSendCarEnd", true).OfType<DateTimePicker>().Single().Value = new DateTime(2026, 12, 1, 23, 59, 59);
                 form.Controls.Find("CboShowRow", true).Single().Text = "100";

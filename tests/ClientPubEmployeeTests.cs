@@ -41,6 +41,8 @@ namespace Tests
                 main.Show();
                 Form form = main.OpenForm(typeof(EmployeeSet));
                 DataGridView grid = Find<DataGridView>(form, "xDataGridView1");
+                // 李四 works at the Shanghai branch, under the head office.
+                Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "companySelect1").SetCurCompanyID(1);
                 Find<Control>(form, "tb_EmployeeName").Text = "李";
                 Find<Button>(form, "button_Search1").PerformClick();
                 Assert.Equal(new[] { "李四" }, ((Employee_DataContract_Object[])grid.DataSource).Select(x => x.EMPLOYEENAME));
@@ -85,6 +87,8 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(EmployeeSet));
+                // The staff of every site under the head office.
+                Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "companySelect1").SetCurCompanyID(1);
                 Find<ComboBox>(form, "cb_Position").SelectedValue = 2;
                 string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "staff-" + Guid.NewGuid().ToString("N") + ".xls");
                 ClientPubLoginLogTests.WhenSaveDialogOpens(file);

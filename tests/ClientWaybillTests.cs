@@ -19,6 +19,9 @@ namespace Tests
     {
         private static DataRow Rule(Form form, long raId)
         {
+            // The rules of every site under the head office.
+            PartForms.Find<CompanySelect>(form, "comExpect").SetCurCompanyID(1);
+            PartForms.Find<CompanySelect>(form, "comActUnit").SetCurCompanyID(1);
             PartForms.Click(form, "btnCheck");
             return PartForms.Rows(form, "gcWaybill").Rows.Cast<DataRow>().SingleOrDefault(r => (long)r["RA_ID"] == raId);
         }

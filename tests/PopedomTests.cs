@@ -109,6 +109,8 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(PopedomAssign));
+                // 张三 works at the Shanghai branch, under the head office.
+                Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "companySelect1").SetCurCompanyID(1);
                 Find<TextBox>(form, "tb_EmployeeCode").Text = "2101";
                 ClosingMessageBoxes(() => Find<Button>(form, "button_Search1").PerformClick());
                 Employee_DataContract_Object[] found = (Employee_DataContract_Object[])Find<DataGridView>(form, "xDataGridView1").DataSource;
