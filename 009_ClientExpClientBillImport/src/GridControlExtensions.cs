@@ -21,7 +21,7 @@ namespace Client.Exp.ClientBillImport
         };
 
         /// <summary>
-        /// 把表格所绑的汇总表（每票一行）按类型合成一行，单量与各金额相加；并给表格配上汇总的各列（类型、单量、代收款、应退金额、运费）
+        /// 把表格所绑的汇总表（每票一行）按类型合成一行，单量与各金额相加；并给表格的汇总各列（类型、单量、代收款、应退金额、运费）配上标题与次序
         /// </summary>
         public static void UpdateCollectColumn(this GridControl grid)
         {
@@ -44,11 +44,6 @@ namespace Client.Exp.ClientBillImport
             for (int c = 0; c < CollectColumns.GetLength(0); c++)
             {
                 GridColumn column = view.Columns[CollectColumns[c, 0]];
-                if (column == null)
-                {
-                    column = new GridColumn { FieldName = CollectColumns[c, 0], Name = CollectColumns[c, 0] };
-                    view.Columns.Add(column);
-                }
                 column.Caption = CollectColumns[c, 1];
                 column.Visible = true;
                 column.VisibleIndex = c;

@@ -12,14 +12,20 @@ namespace Server
     public class ReplBillService : IReplBill
     {
         /// <summary>
+        /// The freight and the amount to refund of the line's waybill.
+        /// </summary>
+        private const string Freight = "IFNULL((SELECT w.FREIGHT FROM MisWorkcodeinfo w WHERE w.WORK_ID = Exp_ReplBill.WORK_ID), 0)",
+            Refund = "IFNULL((SELECT w.REFUNDABLE_AMOUNT FROM MisWorkcodeinfo w WHERE w.WORK_ID = Exp_ReplBill.WORK_ID), 0)";
+
+        /// <summary>
         /// The lines under the names the form reads: the grid's fields, the names of its edit handler, the
         /// import template's headers its save reads and the amounts its totals read (the grid's REPL_COST is Repl_Cost: a row's column is found whatever its case).
         /// </summary>
         private const string Select = "SELECT NCB_ID, WORK_ID, WORK_ID AS workid, WORKCODE, CLIENT_ID AS Client_ID, CILIEN_NAME, REPL_COST AS Repl_Cost, "
             + "REPL_COST AS Repl_CostOld, POSROUTING, BILL_TIME, BILL_TIME AS BillDate, WRITE_TIME, WRITE_TIME AS gridColumn1, GET_PERSON, GET_ADDRESS, "
-            + "SIGN_PERSON, SIGN_TIME, ABNORMALCONTENT, BILL_TYPE, UPDATE_PERSON AS UpdatePerson, UPDATE_TIME AS UpdateTime, 0 AS Back_Cost, 0 AS Runcost, "
+            + "SIGN_PERSON, SIGN_TIME, ABNORMALCONTENT, BILL_TYPE, UPDATE_PERSON AS UpdatePerson, UPDATE_TIME AS UpdateTime, " + Refund + " AS Back_Cost, " + Freight + " AS Runcost, "
             + "WORKCODE AS \"运单号\", CLIENT_ID AS \"客户名称\", REPL_COST AS \"代收金额\", POSROUTING AS \"POS分账\", BILL_TIME AS \"账单日期\", "
-            + "WRITE_TIME AS \"受理时间\", BILL_TYPE AS \"账单类型\", 0 AS \"应退金额\", 0 AS \"运费\" FROM Exp_ReplBill";
+            + "WRITE_TIME AS \"受理时间\", BILL_TYPE AS \"账单类型\", " + Refund + " AS \"应退金额\", " + Freight + " AS \"运费\" FROM Exp_ReplBill";
 
         public DataSet GetReplBillInfo(Exp_ReplBillInfo info)
         {

@@ -13,12 +13,14 @@ namespace Server
     {
         /// <summary>
         /// The lines under the names the form reads: the grid's fields, the grid's column names its save and edit
-        /// handler read (their Work_ID is WORK_ID: a row's column is found whatever its case), and the totals' amounts.
+        /// handler read (their Work_ID is WORK_ID: a row's column is found whatever its case), and the totals' amounts
+        /// (the waybill's collection and amount to refund).
         /// </summary>
         private const string Select = "SELECT ID, WORK_ID, WORKCODE, WORKCODE AS Work_Code, CLIENT_ID AS Client_ID, CILIEN_NAME, CILIEN_NAME AS ClientNameRun, "
             + "RUNCOST AS FREIGHT, RUNCOST AS Runcost, RUNCOST AS RuncostOld, BILL_TIME, BILL_TIME AS RunBillDate, WRITE_TIME, WRITE_TIME AS gridColumn7, "
             + "GET_PERSON, GET_PERSON AS gridColumn8, GET_ADDRESS, GET_ADDRESS AS gridColumn9, SIGN_PERSON, SIGN_PERSON AS gridColumn10, "
-            + "SIGN_TIME, SIGN_TIME AS gridColumn11, ABNORMALCONTENT, ABNORMALCONTENT AS gridColumn12, RUNACCOUNT, 0 AS Repl_Cost, 0 AS Back_Cost FROM Exp_RunBill";
+            + "SIGN_TIME, SIGN_TIME AS gridColumn11, ABNORMALCONTENT, ABNORMALCONTENT AS gridColumn12, RUNACCOUNT, IFNULL((SELECT w.REPL_COST FROM MisWorkcodeinfo w WHERE w.WORK_ID = Exp_RunBill.WORK_ID), 0) AS Repl_Cost, "
+            + "IFNULL((SELECT w.REFUNDABLE_AMOUNT FROM MisWorkcodeinfo w WHERE w.WORK_ID = Exp_RunBill.WORK_ID), 0) AS Back_Cost FROM Exp_RunBill";
 
         public DataSet GetRunBillInfo(Exp_RunBill run)
         {
