@@ -59,14 +59,24 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_AccountManagement));
                 GridView grid = (GridView)typeof(frm_AccountManagement).GetField("gvInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(i => Convert.ToInt64(grid.GetRowCellValue(i, "ID")) == 1);
+                // The head office has one account, the one the dialog finds by site.
+                grid.FocusedRowHandle = Row(grid, 1);
                 long account = Convert.ToInt64(grid.GetRowCellValue(grid.FocusedRowHandle, "AS_ID"));
                 decimal before = Convert.ToDecimal(grid.GetRowCellValue(grid.FocusedRowHandle, "BALANCES"));
+                object recharged = Server.Database.Query("SELECT RECHARGE_AMOUNT FROM NetAccountsite WHERE AS_ID = @p0", account).Rows[0][0];
                 Form dialog = null;
-                AbnormalTypeTests.WhenOpen<frm_Recharge>(d => { dialog = d; PartForms.Find<Control>(d, "txtRecharge").Text = "200"; PartForms.Find<Button>(d, "btnRecharge").PerformClick(); });
+                AbnormalTypeTests.WhenOpen<frm_Recharge>(d => { dialog = d; PartForms.Find<Control>(d, "txtRecharge").Text = "200"; PartForms.Find<Control>(d, "txtRemark").Text = "六月充值"; PartForms.Find<Button>(d, "btnRecharge").PerformClick(); });
                 Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btnrecharge"));
                 dialog.Dispose();
-                Assert.Equal(before + 200, Convert.ToDecimal(Server.Database.Query("SELECT BALANCES FROM NetAccountsite WHERE AS_ID = @p0", account).Rows[0][0]));
+                // A second recharge adds to the first.
+                grid.FocusedRowHandle = Row(grid, 1);
+                AbnormalTypeTests.WhenOpen<frm_Recharge>(d => { dialog = d; PartForms.Find<Control>(d, "txtRecharge").Text = "50"; PartForms.Find<Button>(d, "btnRecharge").PerformClick(); });
+                Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btnrecharge"));
+                dialog.Dispose();
+                System.Data.DataRow saved = Server.Database.Query("SELECT BALANCES, RECHARGE_AMOUNT, REMARK FROM NetAccountsite WHERE AS_ID = @p0", account).Rows[0];
+                Assert.Equal(before + 250, Convert.ToDecimal(saved["BALANCES"]));
+                Assert.Equal((recharged == DBNull.Value ? 0 : Convert.ToDecimal(recharged)) + 250, Convert.ToDecimal(saved["RECHARGE_AMOUNT"]));
+                Assert.Equal("六月充值", saved["REMARK"]);
 
                 System.Data.DataTable listed = null;
                 AbnormalTypeTests.WhenOpen<frm_DeductionDetail>(d => { listed = (System.Data.DataTable)PartForms.Find<DevExpress.XtraGrid.GridControl>(d, "gcInfo").DataSource; dialog = d; d.Close(); });

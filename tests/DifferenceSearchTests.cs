@@ -41,6 +41,8 @@ namespace Tests
                     CarrierInfoManagementTests.Call(d, "BtnSaveClick", null, EventArgs.Empty);
                 });
                 Assert.Equal(new[] { "保存成功！" }, PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "GetFocusedRowData")));
+                // The list, searched again, names the approver.
+                Assert.Equal("管理员", grid.GetRowCellValue(Enumerable.Range(0, grid.RowCount).Single(i => Convert.ToInt64(grid.GetRowCellValue(i, "DR_ID")) == 7001), "DISPOSE_NAME"));
 
                 Assert.Equal("1", Server.Database.Query("SELECT DISPOSE_STATE FROM MisDifferencesreported WHERE DR_ID = 7001").Rows[0][0]);
                 Assert.Equal("已审批同意", Server.Database.Query("SELECT DISPOSE_DETAILS FROM MisApprovalinformation WHERE DR_ID = 7001").Rows.Cast<DataRow>().Single()[0]);

@@ -46,6 +46,7 @@ namespace Client.Exp.AccountManagement
             netAccountsiteObj.UpdateCode = DockContent.userinfo.EmployeeCode;
             netAccountsiteObj.UpdateUnit = DockContent.userinfo.CompanyID;
             netAccountsiteObj.Dstate = "0";
+            netAccountsiteObj.Remark = txtRemark.Text.Trim();
 
             try
             {

@@ -15,18 +15,19 @@ namespace Server
 
         /// <summary>
         /// Records the approval (now, by DisposeCode of DisposeUnit), gives the difference DrId its
-        /// states and details, and books the cost when one is given; 0 done.
+        /// states, details and approver, and books the cost when one is given; 0 done.
         /// </summary>
         public int InsertMisApprovalinformation(MisApprovalinformationObject misApprovalinformation)
         {
             MisApprovalinformationObject o = misApprovalinformation;
             DateTime now = DateTime.Now;
             DataTable employee = Database.Query("SELECT EMPLOYEENAME FROM PUB_EMPLOYEE WHERE EMPLOYEECODE = @p0", o.DisposeCode ?? 0);
+            object name = employee.Rows.Count > 0 ? employee.Rows[0][0] : null;
             Rows.InsertNext(Table, Rows.Fields("DR_ID", o.DrId, "DISPOSE_STATE", o.DisposeState, "SETTLEMENT_STATE", o.SettlementState, "DSTATE", o.Dstate ?? "0",
-                "DISPOSE_DETAILS", o.DisposeDetails, "DISPOSE_CODE", o.DisposeCode, "DISPOSE_NAME", employee.Rows.Count > 0 ? employee.Rows[0][0] : null,
+                "DISPOSE_DETAILS", o.DisposeDetails, "DISPOSE_CODE", o.DisposeCode, "DISPOSE_NAME", name,
                 "DISPOSE_UNIT", o.DisposeUnit, "DISPOSE_TIME", now), "AI_ID");
             Rows.Update("MisDifferencesreported", "DR_ID", o.DrId, Rows.Fields("DISPOSE_STATE", o.DisposeState, "SETTLEMENT_STATE", o.SettlementState,
-                "DISPOSE_DETAILS", o.DisposeDetails, "DISPOSE_CODE", o.DisposeCode, "DISPOSE_UNIT", o.DisposeUnit, "DISPOSE_TIME", now));
+                "DISPOSE_DETAILS", o.DisposeDetails, "DISPOSE_CODE", o.DisposeCode, "DISPOSE_NAME", name, "DISPOSE_UNIT", o.DisposeUnit, "DISPOSE_TIME", now));
             NetOperatecostObject cost = o.NetOperatecost;
             if (cost != null && cost.CostType != null)
             {

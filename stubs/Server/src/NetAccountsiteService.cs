@@ -105,14 +105,14 @@ namespace Server
         /// <summary>
         /// Mark 0 opens the account, Mark 1 writes the members set to account AsId, both with the
         /// change in NetAccountsitetraceObject; a RechargeAmount with no change given is added to the
-        /// balance and recorded as a recharge. 0 when done, 2 when the account changed since the
+        /// balance and to the amount recharged so far, and recorded as a recharge. 0 when done, 2 when the account changed since the
         /// caller read its Updatecount, 1 otherwise.
         /// </summary>
         public int UpdateNetAccountsite(NetAccountsiteObject netAccountsite)
         {
             if (netAccountsite.Mark != 1)
                 return InsertNetAccountsite(netAccountsite);
-            DataTable row = Database.Query("SELECT UPDATECOUNT, BALANCES FROM NetAccountsite WHERE AS_ID = @p0", netAccountsite.AsId);
+            DataTable row = Database.Query("SELECT UPDATECOUNT, BALANCES, RECHARGE_AMOUNT FROM NetAccountsite WHERE AS_ID = @p0", netAccountsite.AsId);
             if (row.Rows.Count == 0)
                 return 1;
             long count = row.Rows[0][0] == DBNull.Value ? 0 : Convert.ToInt64(row.Rows[0][0]);
@@ -128,6 +128,7 @@ namespace Server
                     CostType = 0, CostName = "帐户充值", Rechargemode = "0", Beforetotalfee = before, Addfee = netAccountsite.Balances,
                     Balances = netAccountsite.RechargeAmount, WriteCode = netAccountsite.UpdateCode, WriteUnit = netAccountsite.UpdateUnit, Dstate = "0"
                 };
+                netAccountsite.RechargeAmount += row.Rows[0][2] == DBNull.Value ? 0 : Convert.ToDecimal(row.Rows[0][2]);
             }
             netAccountsite.Updatecount = count + 1;
             netAccountsite.UpdateTime = DateTime.Now;
