@@ -30,6 +30,24 @@ namespace Tests
                 Assert.Equal("660000000002", row["WORKCODE"]);
                 Assert.Equal("已签收", row["SIGN_TYPE"]);
                 Assert.Equal("总部", row["SIGNUNIT"]);
+
+                // Paid to the unit the picker starts on, the payment is listed by name on the three tabs of saved payments.
+                PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "btnConfirmPayMoney_Click", null, EventArgs.Empty));
+                try
+                {
+                    foreach (string search in new[] { "btnSearchSKInfo_Click", "btnSearchFKInfo_Click", "btnGetMoneyInfoListSearch_Click" })
+                        CarrierInfoManagementTests.Call(form, search, null, EventArgs.Empty);
+                    foreach (string list in new[] { "gcSearchSKInfo", "gcGetMoney", "gcGetMoneyList" })
+                    {
+                        DataRow paid = PartForms.Rows(form, list).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "660000000002");
+                        Assert.Equal("总部", paid["FCOST_UNIT"]);
+                        Assert.Equal("总部", paid["SCOST_UNIT"]);
+                    }
+                }
+                finally
+                {
+                    Server.Database.Execute("DELETE FROM MisDffreightreplcostreview WHERE WORK_ID = (SELECT WORK_ID FROM MisWorkcodeinfo WHERE WORKCODE = '660000000002')");
+                }
                 form.Close();
             }
         }
