@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.UnitInfoSearch;
@@ -17,6 +18,9 @@ namespace Tests
         [Fact]
         public void TheSitesAccountShowsAndItsFeesListWhatItOwesAndIsOwed()
         {
+            // A waybill the arrival scan at Shanghai made of a number it had no record of: no settlement way.
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, WRITE_UNIT, DSTATE) VALUES (13901, '139000000001', 1, 2, '0')");
+            Server.Database.Execute("INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (13901, 13901, '139000000001', 2, '2026-02-06 09:00:00', '0')");
             using (MainForm main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_UnitInfoSearch));
@@ -25,6 +29,18 @@ namespace Tests
                 NetAccountsiteObject account = ((List<NetAccountsiteObject>)JobForm.Get<GridControl>(form, "gc_UnitInfoSearch").DataSource).Single();
                 Assert.Equal("上海分公司", account.InterUnitStr);
                 Assert.Equal(500m, account.Balances.Value);
+
+                // 已到未签收票数: the waybills scanned in at Shanghai and not signed (also 134000000002 of part 132's
+                // scan-in; not its signed 134000000001 nor the waybills Shanghai wrote).
+                List<MisWorkcodeinfoObject> unsigned = null;
+                AbnormalTypeTests.WhenOpen<frm_UnitNotSignSearch>(d => { unsigned = (List<MisWorkcodeinfoObject>)JobForm.Get<GridControl>(d, "gc_UnitNotSignSearch").DataSource; d.Close(); });
+                typeof(frm_UnitInfoSearch).GetMethod("repositoryItemHyperLinkEdit3_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                Assert.Equal("现金", unsigned.Single(w => w.Workcode == "139000000001").Settlementway);
+                Assert.Contains(unsigned, w => w.Workcode == "134000000002");
+                Assert.DoesNotContain(unsigned, w => w.Workcode == "134000000001" || w.Workcode == "153000001");
+                Assert.Equal((long?)unsigned.Count, account.Mark);
+                Server.Database.Execute("DELETE FROM MisScaninlist WHERE SIL_ID = 13901");
+                Server.Database.Execute("DELETE FROM MisWorkcodeinfo WHERE WORK_ID = 13901");
                 form.Close();
 
                 using (frm_UnitFeeSearch owes = new frm_UnitFeeSearch(2, 1))

@@ -1,5 +1,5 @@
 // Stand-in for the application server: the sites' accounts (part 139), tables NetAccountsite,
-// NetOperatecost (the fees between sites) and MisWorkcodeinfo / MisSignlist (waybills and signs).
+// NetOperatecost (the fees between sites) and MisWorkcodeinfo / MisScaninlist / MisSignlist (waybills, arrivals and signs).
 using System.Collections.Generic;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;
@@ -9,12 +9,15 @@ namespace Server
     public class Mis_UnitInfoSearchService : IMis_UnitInfoSearch
     {
         /// <summary>
-        /// The accounts of the sites listed (comma-separated IDs).
+        /// The accounts of the sites listed (comma-separated IDs), each with its count of waybills
+        /// arrived and not signed in Mark.
         /// </summary>
         public List<NetAccountsiteObject> UnitInfoSearch(string units)
         {
             Filter s = new Filter().In("INTER_UNIT", units ?? "0");
-            return Rows.Objects<NetAccountsiteObject>(Database.Query("SELECT * FROM NetAccountsite" + s.Sql + " ORDER BY INTER_UNIT", s.Values));
+            List<NetAccountsiteObject> accounts = Rows.Objects<NetAccountsiteObject>(Database.Query("SELECT * FROM NetAccountsite" + s.Sql + " ORDER BY INTER_UNIT", s.Values));
+            foreach (NetAccountsiteObject a in accounts) a.Mark = UnitNotSignList(a.InterUnit ?? 0).Count;
+            return accounts;
         }
 
         /// <summary>
@@ -40,12 +43,16 @@ namespace Server
         }
 
         /// <summary>
-        /// The waybills the site wrote that have no sign yet.
+        /// The waybills that arrived at the site (scanned in there) and have no sign yet; a waybill
+        /// without a settlement way answers its pay type (现金 where it has neither).
         /// </summary>
         public List<MisWorkcodeinfoObject> UnitNotSignList(long unitId)
         {
-            Filter s = new Filter().Eq("WRITE_UNIT", unitId).Add("WORK_ID NOT IN (SELECT WORK_ID FROM MisSignlist WHERE WORK_ID IS NOT NULL AND COALESCE(DSTATE, '0') <> {0})", "1");
-            return Rows.Objects<MisWorkcodeinfoObject>(Database.Query("SELECT * FROM MisWorkcodeinfo" + s.Sql + " ORDER BY WORKCODE", s.Values));
+            Filter s = new Filter().Add("WORK_ID IN (SELECT WORK_ID FROM MisScaninlist WHERE WRITE_UNIT = {0} AND COALESCE(DSTATE, '0') = '0')", unitId)
+                .Add("WORK_ID NOT IN (SELECT WORK_ID FROM MisSignlist WHERE WORK_ID IS NOT NULL AND COALESCE(DSTATE, '0') <> {0})", "1");
+            List<MisWorkcodeinfoObject> waybills = Rows.Objects<MisWorkcodeinfoObject>(Database.Query("SELECT * FROM MisWorkcodeinfo" + s.Sql + " ORDER BY WORKCODE", s.Values));
+            foreach (MisWorkcodeinfoObject w in waybills) w.Settlementway = w.Settlementway ?? w.PayType ?? "0";
+            return waybills;
         }
     }
 }
