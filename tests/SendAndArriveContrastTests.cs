@@ -30,7 +30,7 @@ namespace Tests
                 EndGoodsStateTests.Find<CompanySelect>(form, "comArriveUnit").SetCurCompanyID(3);
                 EndGoodsStateTests.Find<Button>(form, "btnSearch").PerformClick();
                 SendAndArriveContrastObject row = ((List<SendAndArriveContrastObject>)EndGoodsStateTests.Find<GridControl>(form, "gcInfo").DataSource).Single();
-                Assert.Equal(new int?[] { 3, 2, 1, 1, 1, 1, 2, 1 },
+                Assert.Equal(new int?[] { 3, 2, 1, 1, 1, 1, 1, 1 },
                     new[] { row.SendNum, row.ArriveNumber, row.NoArriveNum, row.HandoutNum, row.NoHandoutNum, row.SignNum, row.NoSignNum, row.AbnormalNum });
 
                 List<WorkCodeInfoObject> listed = null;
@@ -38,6 +38,7 @@ namespace Tests
                 typeof(frm_SendAndArriveContrast).GetMethod("SendNum_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
                 Assert.Equal(new[] { "153000001", "153000002", "153000003" }, listed.Select(w => w.WorkCode));
                 Assert.Equal(12m, listed[0].Freight);
+                Assert.Equal("现金", listed[0].Settlementway);
                 form.Close();
             }
         }

@@ -19,7 +19,8 @@ namespace Server
 
         /// <summary>
         /// One row: the waybills SendUnit sent to ArriveUnit in the time, and of them those that
-        /// arrived there, were sent on from there, delivered from there, signed, or have a problem.
+        /// arrived there, were sent on from there, delivered from there, signed, have a problem, or
+        /// are neither signed nor have a problem.
         /// </summary>
         public List<SendAndArriveContrastObject> GetInfo(SendAndArriveContrastObject queryInfo)
         {
@@ -34,7 +35,7 @@ namespace Server
             List<string> abnormal = of("SELECT WORK_ID FROM MisAbnormal WHERE IFNULL(DSTATE, '0') = @p0 AND WORK_ID", "0");
             List<string> noArrive = sent.Except(arrived).ToList();
             List<string> noHandout = arrived.Except(handout).ToList();
-            List<string> noSign = sent.Except(signed).ToList();
+            List<string> noSign = sent.Except(signed).Except(abnormal).ToList();
             return new List<SendAndArriveContrastObject>
             {
                 new SendAndArriveContrastObject
@@ -54,13 +55,13 @@ namespace Server
         }
 
         /// <summary>
-        /// The waybills of the comma-joined WORK_IDs, with the freight and settlement of their sign.
+        /// The waybills of the comma-joined WORK_IDs, with the freight and settlement (its name) of their sign.
         /// </summary>
         public List<WorkCodeInfoObject> GetWorkCodeInfo(string workIds, long sendUnit, long arriveUnit, int type)
         {
             Filter f = new Filter().In("w.WORK_ID", workIds);
-            return Database.Query("SELECT w.*, s.FREIGHT AS SIGN_FREIGHT, s.SETTLEMENTWAY AS SIGN_SETTLEMENTWAY FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID"
-                + f.Sql + " ORDER BY w.WORK_ID", f.Values).Rows.Cast<DataRow>().Select(r => new WorkCodeInfoObject
+            return Database.Query("SELECT w.*, s.FREIGHT AS SIGN_FREIGHT, p.ITEMNAME AS SIGN_SETTLEMENTWAY FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID"
+                + " LEFT JOIN PUB_IDREPLACE p ON p.TYPENAME = '结算方式' AND p.VALUE = s.SETTLEMENTWAY" + f.Sql + " ORDER BY w.WORK_ID", f.Values).Rows.Cast<DataRow>().Select(r => new WorkCodeInfoObject
             {
                 WorkCode = r["WORKCODE"] as string,
                 Freight = r["SIGN_FREIGHT"] == DBNull.Value ? null : (decimal?)Convert.ToDecimal(r["SIGN_FREIGHT"]),
