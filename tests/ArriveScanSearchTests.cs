@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.ArriveScanSearch;
@@ -36,6 +39,20 @@ namespace Tests
                 var lists = (List<MisScanoutmasterObject>)JobForm.Get<GridControl>(form, "gc_ArriveScanSearch").DataSource;
                 Assert.Contains(lists, m => m.SomId == 150001);
                 Assert.DoesNotContain(lists, m => m.SomId == 60001);
+
+                // A double click on the list opens its waybills under its totals.
+                DataGridView surface = JobForm.Get<GridControl>(form, "gc_ArriveScanSearch").Controls.OfType<DataGridView>().First();
+                int row = lists.FindIndex(m => m.SomId == 150001);
+                surface.CurrentCell = surface.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Rectangle cell = surface.GetCellDisplayRectangle(surface.CurrentCell.ColumnIndex, row, false);
+                OrganizationTests.WithDialog<frm_ArriveScanSearchList>(() => typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(surface, new object[] { new MouseEventArgs(MouseButtons.Left, 2, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0) }), list =>
+                {
+                    Assert.Equal("3", JobForm.Get<TextBox>(list, "txt_TotalHav").Text);
+                    Assert.Equal("6", JobForm.Get<TextBox>(list, "txt_TotalWeight").Text);
+                    Assert.Equal("A1500001", Assert.Single((List<MisScanoutlistObject>)JobForm.Get<GridControl>(list, "gc_ArriveScanSearchList").DataSource).WorkCode);
+                    list.Close();
+                });
 
                 JobForm.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 JobForm.Click(form, "btn_Select");
