@@ -90,6 +90,20 @@ namespace Tests
                 ((Control)Member(form, "tb_Search")).Text = "浦东新区";
                 Member(form, "tb_Search_KeyDown", null, new KeyEventArgs(Keys.Enter));
                 Assert.Equal(added.Name, tree.SelectedNode.Name);
+
+                // Void it: after three Yes it leaves the tree, voided on the server.
+                Member(form, "xTreeView1_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(tree.SelectedNode, MouseButtons.Right, 1, 0, 0));
+                try
+                {
+                    AbnormalTypeTests.Answer(DialogResult.Yes, DialogResult.Yes, DialogResult.Yes, DialogResult.OK);
+                    Member(form, "CompanySet_Delete__Click", null, EventArgs.Empty);
+                }
+                finally
+                {
+                    AbnormalTypeTests.Forget();
+                }
+                Assert.Null(Find(tree.Nodes, added.Name));
+                Assert.Equal("1", Server.Database.Query("SELECT State FROM Company WHERE Code = '0211'").Rows[0][0].ToString());
                 form.Close();
             }
         }
