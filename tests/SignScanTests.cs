@@ -39,6 +39,13 @@ namespace Tests
                 GridView signing = (GridView)typeof(frm_SignScan).GetField("gvSignScanInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.Equal("200000001", signing.GetRowCellValue(0, "WORKCODE"));
                 Assert.Equal(20m, System.Convert.ToDecimal(signing.GetRowCellValue(0, "REPL_COST")));
+                // Saved with its signer, it is signed for the other jobs too: its sign and its state (5).
+                signing.SetRowCellValue(0, "SIGNPERSON", "孙三");
+                System.Collections.Generic.List<string> saved = null;
+                OrganizationTests.WithDialog<frm_DeliveryStatistics>(() => saved = PartForms.Click(form, "btnSave"), statistics => statistics.Close());
+                Assert.Contains("保存成功！", saved);
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisSignlist WHERE WORK_ID = 2001 AND DSTATE = '0'").Rows[0][0]);
+                Assert.Equal("5", Server.Database.Query("SELECT CURRENT_FLAG FROM MisWorkState WHERE WORKID = 2001").Rows[0][0].ToString());
                 form.Close();
             }
         }

@@ -429,7 +429,7 @@ INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, WRITE_UNIT, RECEI
 INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (15301, 15301, '153000001', 3, datetime('now', 'localtime'), '0');
 INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (15302, 15302, '153000002', 3, datetime('now', 'localtime'), '0');
 INSERT INTO MIS_DeliveryScan (WORK_ID, WORKCODE, CURRENT_UNIT, SCANTIME) VALUES (15301, '153000001', 3, datetime('now', 'localtime'));
-INSERT INTO SignScanInfo (SL_ID, WORKID, WORKCODE, FREIGHT, SETTLEMENTWAY, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (15301, 15301, '153000001', 12, '0', 3, datetime('now', 'localtime'), '0');
+INSERT INTO SignScanInfo (SL_ID, WORKID, WORKCODE, FREIGHT, SETTLEMENTWAY, WRITE_UNIT, WRITE_TIME, DSTATE, IS_SIGN) VALUES (15301, 15301, '153000001', 12, '0', 3, datetime('now', 'localtime'), '0', '1');
 INSERT INTO MisAbnormal (AB_ID, WORK_ID, WORKCODE, ABNOR_CONTENT, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (15302, 15302, '153000002', '外包装破损', 3, datetime('now', 'localtime'), '0');
 
 -- part 023: the system settings and a pair of linked signing units.

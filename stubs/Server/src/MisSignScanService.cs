@@ -68,7 +68,7 @@ namespace Server
 
         /// <summary>
         /// Signs each parcel (its row gets the sign members and IS_SIGN "1"; a parcel not out for
-        /// delivery gets a new row). Parcels already signed are left as they are; the answer lists
+        /// delivery gets a new row), with its sign (MisSignlist) and state (flag 5: signed) as the other services read them. Parcels already signed are left as they are; the answer lists
         /// their WorkIds, comma-separated ("" when every parcel was signed now).
         /// </summary>
         public string InsertSignScanInfo(List<MisSignScanObject> misSignScan, int companyID)
@@ -87,6 +87,11 @@ namespace Server
                 sign.WriteUnit = sign.WriteUnit ?? companyID;
                 sign.WriteTime = sign.WriteTime ?? DateTime.Now;
                 Rows.Save("SignScanInfo", "SL_ID", sign);
+                Rows.InsertNext("MisSignlist", Rows.Fields("WORK_ID", sign.WorkId, "WRITE_UNIT", sign.WriteUnit, "WRITE_CODE", sign.WriteCode, "WRITE_TIME", sign.WriteTime,
+                    "DSTATE", "0", "SIGN_HAND", sign.SignHand, "SIGN_TYPE", sign.SignType, "SIGN_PERSON", sign.SignPerson, "SIGN_REMARK", sign.SIGNREMARK,
+                    "CHANGE_PAYTYPE", sign.ChangePaytype, "PAY_REMARK", sign.PayRemark, "DELIVERY_CODE", sign.DeliverCode), "SL_ID");
+                var state = Rows.Fields("CURRENT_FLAG", 5, "CURRENT_CODE", sign.WriteCode, "CURRENT_UNIT", sign.WriteUnit, "CURRENT_TIME", sign.WriteTime, "WORKCODE", sign.WorkCode);
+                if (Rows.Update("MisWorkState", "WORKID", sign.WorkId, state) == 0) Rows.Insert("MisWorkState", Rows.Fields("WORKID", sign.WorkId).Concat(state).ToList());
             }
             return string.Join(",", signedBefore);
         }

@@ -31,7 +31,7 @@ namespace Server
             List<string> arrived = of("SELECT WORK_ID FROM MisScaninlist WHERE WRITE_UNIT = @p0 AND IFNULL(DSTATE, '0') = '0' AND WORK_ID", queryInfo.ArriveUnit);
             List<string> transfers = of("SELECT WORK_ID FROM MisScanoutlist WHERE WRITE_UNIT = @p0 AND IFNULL(DSTATE, '0') = '0' AND WORK_ID", queryInfo.ArriveUnit);
             List<string> handout = of("SELECT WORK_ID FROM MIS_DeliveryScan WHERE CURRENT_UNIT = @p0 AND WORK_ID", queryInfo.ArriveUnit);
-            List<string> signed = of("SELECT WORKID FROM SignScanInfo WHERE IFNULL(DSTATE, '0') = @p0 AND WORKID", "0");
+            List<string> signed = of("SELECT WORKID FROM SignScanInfo WHERE IFNULL(DSTATE, '0') = '0' AND IS_SIGN = @p0 AND WORKID", "1");
             List<string> abnormal = of("SELECT WORK_ID FROM MisAbnormal WHERE IFNULL(DSTATE, '0') = @p0 AND WORK_ID", "0");
             List<string> noArrive = sent.Except(arrived).ToList();
             List<string> noHandout = arrived.Except(handout).ToList();
