@@ -72,7 +72,12 @@ namespace Tests
         /// </summary>
         private static void Import(Form form, string code)
         {
-            string file = SheetFile(new[] { "运单号", "收件人", "收件地址", "重量", "客户编号", "客户名称" }, new[] { code, "李雷", "北京市朝阳区八路8号", "2.5", "0", "零散客户" });
+            Import(form, new[] { "运单号", "收件人", "收件地址", "重量", "客户编号", "客户名称" }, new[] { code, "李雷", "北京市朝阳区八路8号", "2.5", "0", "零散客户" });
+        }
+
+        private static void Import(Form form, params string[][] cells)
+        {
+            string file = SheetFile(cells);
             WhenOpenDialogOpens(file);
             JobForm.Click(form, "btnImport");
             File.Delete(file);
@@ -92,7 +97,7 @@ namespace Tests
             using (var main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_WorkCodeImport));
-                Assert.Equal(new[] { "运单号", "收件人", "收件地址", "重量", "客户编号", "客户名称", "收货员" },
+                Assert.Equal(new[] { "运单号", "收件人", "收件地址", "重量", "客户编号", "客户名称", "收货员", "件数", "收件区域" },
                     ((DataTable)JobForm.Get<GridControl>(form, "gcWorkCodeImport").DataSource).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
                 JobForm.Get<ComboBox>(form, "cboGetMember").SelectedIndex = 0;
                 // The sheet has no 收货员: the chosen receiver fills it in and is saved.
@@ -124,6 +129,68 @@ namespace Tests
                 DataTable sheet = Sheet(form, "");
                 JobForm.Get<CheckBox>(form, "ckAutoWorkCode").Checked = true;
                 Assert.Equal("026000000001", sheet.Rows[0]["运单号"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheSubWaybillsOfAnImportedWaybillAreSavedUnderItsNumber()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeImport));
+                JobForm.Get<ComboBox>(form, "cboGetMember").SelectedIndex = 0;
+                Import(form, new[] { "运单号", "收件人", "重量", "件数", "收件区域" }, new[] { "026200001", "韩梅", "3", "3", "北京" });
+                DataTable listed = null;
+                WhenOpen<frm_SubCodeAdd>(d =>
+                {
+                    listed = JobForm.Rows(d, "gcNotScan");
+                    JobForm.Click(d, "CreatSubCode");
+                    JobForm.Click(d, "btnSave");
+                });
+                JobForm.Click(form, "btnAddSubCode");
+                // 收件地址 of the waybill to scan: the receiver's area, what the labels are sorted by.
+                Assert.Equal(new object[] { "026200001", "3", "北京" }, new[] { "WorkCode", "GoodNum", "GetAddress" }.Select(c => listed.Rows.Cast<DataRow>().Single()[c]));
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                DataTable subs = Server.Database.Query("SELECT s.* FROM MisWorkorderSub s JOIN MisWorkcodeinfo w ON w.WORK_ID = s.WORK_ID WHERE w.WORKCODE = '026200001' ORDER BY s.SUB_CODE");
+                Assert.Equal(new[] { "026200001-3-1", "026200001-3-2", "026200001-3-3" }, subs.Rows.Cast<DataRow>().Select(r => r["SUB_CODE"].ToString()));
+                Assert.All(subs.Rows.Cast<DataRow>(), r => Assert.Equal("026200001", r["WORK_CODE"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ATemplateChosenThroughItsDialogIsTheCustomersAndNamesTheCustomer()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeImport));
+                JobForm.Get<ComboBox>(form, "cboGetMember").SelectedIndex = 0;
+                WhenOpen<frm_SelectTemplate>(d =>
+                {
+                    JobForm.Get<RadioButton>(d, "rbClientTemplate").Checked = true;
+                    // The customer is chosen once the dialog shows, its load's 请选择客户！ closed.
+                    Timer choose = new Timer { Interval = 200 };
+                    choose.Tick += (s, e) =>
+                    {
+                        Form c = Application.OpenForms.OfType<frm_SelectClientTemplate>().FirstOrDefault();
+                        if (c == null || !c.Visible || Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name.Contains("MessageBox"))) return;
+                        choose.Dispose();
+                        JobForm.Get<ComboBox>(c, "clientControl11").Text = "丁贸易公司";
+                        JobForm.Click(c, "btnConfirm");
+                    };
+                    choose.Start();
+                    PartForms.Messages(() => JobForm.Click(d, "btnConfirm"));
+                });
+                JobForm.Click(form, "btnSelectTemplate");
+                Assert.Equal("您当前选择的是客户：【10001_丁贸易公司】的模板【丁贸易发货单】", JobForm.Get<Label>(form, "lbTemplateName").Text);
+                Assert.Equal(new[] { "单号", "收货人" }, JobForm.Rows(form, "gcWorkCodeImport").Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                Import(form, new[] { "单号", "收货人" }, new[] { "026200002", "马六" });
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                DataRow saved = Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = '026200002'").Rows[0];
+                Assert.Equal(new object[] { "马六", 10001L, "丁贸易公司" }, new[] { "GET_PERSON", "CLIENT_NUM", "CILIEN_NAME" }.Select(c => saved[c]));
                 form.Close();
             }
         }

@@ -215,8 +215,19 @@ namespace Client.Exp.WorkCodeImport{
         /// </summary>
         private void BtnSelectTemplateClick(object sender, EventArgs e)
         {
-
-
+            //客户模板在标准模板上替换列名，所以从数据库中的标准模板开始
+            ClearAllColumns();
+            LoadNormalTemplateDt();
+            frm_SelectTemplate selectTemplate = new frm_SelectTemplate(_normalTemplate);
+            selectTemplate.ShowDialog();
+            _clientNum = selectTemplate.ClientNum;
+            _clientName = selectTemplate.ClientName;
+            //客户模板按收货员模式导入
+            rbNormalTemplate.Checked = string.IsNullOrEmpty(_clientNum);
+            lbTemplateName.Text = selectTemplate._templateName ?? "【" + "标准模板" + "】";
+            _downTemplateFlag = true;
+            gcWorkCodeImport.DataSource = AddColumnToDt();
+            SetColumnStyle(AddColumnToDt());
         }
 
         /// <summary>
@@ -2065,13 +2076,12 @@ namespace Client.Exp.WorkCodeImport{
             // btnSelectTemplate
             // 
             this.btnSelectTemplate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSelectTemplate.Location = new System.Drawing.Point(684, 150);
+            this.btnSelectTemplate.Location = new System.Drawing.Point(878, 53);
             this.btnSelectTemplate.Name = "btnSelectTemplate";
             this.btnSelectTemplate.Size = new System.Drawing.Size(86, 29);
             this.btnSelectTemplate.TabIndex = 13;
             this.btnSelectTemplate.Text = "选择模板(&T)";
             this.btnSelectTemplate.UseVisualStyleBackColor = true;
-            this.btnSelectTemplate.Visible = false;
             this.btnSelectTemplate.Click += new System.EventHandler(this.BtnSelectTemplateClick);
             // 
             // btnExport

@@ -77,7 +77,7 @@ namespace Client
             "Client.Exp.WayBillNumberSearch.frm_UpdateUnit", "Client.Exp.WayBillNumberSearch.frm_UpdateUser",
             "Client.Exp.WorkCodeAdd.frm_SubCodeAdd", "Client.Exp.WorkCodeAdd.frm_WorkCodeSet",
             "Client.Exp.WorkCodeExport.frm_WorkCodeTemplateNameAdd", "Client.Exp.WorkCodeImport.frm_SelectClientTemplate",
-            "Client.Exp.WorkCodeImport.frm_SubCodeAdd", "Client.Pub.Popedom.PopedomGroup", "Client.Pub.Popedom.UseGroup"
+            "Client.Exp.WorkCodeImport.frm_SelectTemplate", "Client.Exp.WorkCodeImport.frm_SubCodeAdd", "Client.Pub.Popedom.PopedomGroup", "Client.Pub.Popedom.UseGroup"
         };
 
         /// <summary>
