@@ -148,7 +148,7 @@ namespace Tests
                     JobForm.Click(d, "CreatSubCode");
                     JobForm.Click(d, "btnSave");
                 });
-                JobForm.Click(form, "btnAddSubCode");
+                PartForms.Click(form, "btnAddSubCode");
                 // 收件地址 of the waybill to scan: the receiver's area, what the labels are sorted by.
                 Assert.Equal(new object[] { "026200001", "3", "北京" }, new[] { "WorkCode", "GoodNum", "GetAddress" }.Select(c => listed.Rows.Cast<DataRow>().Single()[c]));
                 Answer(DialogResult.OK);

@@ -527,8 +527,8 @@ INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_
 INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2602, '客户名称', 'CilienName', 'NVARCHAR2', '50', '1', '0', '0');
 INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2603, '收货员', 'Receiver', 'NVARCHAR2', '20', '1', '0', '0');
 -- Its pieces (more than GoodsNumFlag get sub-waybills) and the receiver's area (收件区域, shown and printed on the sub-waybills).
-INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2604, '件数', 'GoodsNum', 'NUMBER', '10', '1', '0', '0');
-INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2605, '收件区域', 'SortAreaCode', 'NVARCHAR2', '50', '1', '0', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2604, '件数', 'GoodsNum', 'NUMBER', '10', '0', '0', '0');
+INSERT INTO CrmNormaltemplate (NT_ID, NT_NAME, NT_VALUE, NT_TYPE, NT_LENGTH, NT_ISNULL, NT_DECIMAL, DSTATE) VALUES (2605, '收件区域', 'SortAreaCode', 'NVARCHAR2', '50', '0', '0', '0');
 INSERT INTO MisWaybillcode (WB_ID, UNIT, WORKCODE, DSTATE) VALUES (260001, 1, '026000000001', '0');
 INSERT INTO MisWaybillcode (WB_ID, UNIT, WORKCODE, DSTATE) VALUES (260002, 1, '026000000002', '0');
 INSERT INTO NetAccountsite (AS_ID, INTER_UNIT, BALANCES, UNIT_ARREARS, UNIT_RECEIVABLES, MARK, DSTATE) VALUES (260001, 1, 1000, 0, 0, 0, '0');
