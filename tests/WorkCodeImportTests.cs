@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -167,10 +168,11 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_WorkCodeImport));
                 JobForm.Get<ComboBox>(form, "cboGetMember").SelectedIndex = 0;
+                List<string> shown = null;
                 WhenOpen<frm_SelectTemplate>(d =>
                 {
                     JobForm.Get<RadioButton>(d, "rbClientTemplate").Checked = true;
-                    // The customer is chosen once the dialog shows, its load's 请选择客户！ closed.
+                    // The customer is chosen once the dialog shows (its load asks for none).
                     Timer choose = new Timer { Interval = 200 };
                     choose.Tick += (s, e) =>
                     {
@@ -181,9 +183,10 @@ namespace Tests
                         JobForm.Click(c, "btnConfirm");
                     };
                     choose.Start();
-                    PartForms.Messages(() => JobForm.Click(d, "btnConfirm"));
+                    shown = PartForms.Messages(() => JobForm.Click(d, "btnConfirm"));
                 });
                 JobForm.Click(form, "btnSelectTemplate");
+                Assert.DoesNotContain("请选择客户！", shown);
                 Assert.Equal("您当前选择的是客户：【10001_丁贸易公司】的模板【丁贸易发货单】", JobForm.Get<Label>(form, "lbTemplateName").Text);
                 Assert.Equal(new[] { "单号", "收货人" }, JobForm.Rows(form, "gcWorkCodeImport").Columns.Cast<DataColumn>().Select(c => c.ColumnName));
                 Import(form, new[] { "单号", "收货人" }, new[] { "026200002", "马六" });

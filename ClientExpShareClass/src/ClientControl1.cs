@@ -130,9 +130,12 @@ namespace Client.Exp.ShareClass
 
         protected override void OnTextChanged(EventArgs e)
         {
+            // Filling the list is not the user's typing: no TextChanged then.
+            if (_binding)
+                return;
             base.OnTextChanged(e);
             // A cleared box selects no client.
-            if (!_binding && Text == string.Empty)
+            if (Text == string.Empty)
                 ClientNum = null;
         }
 
