@@ -56,6 +56,19 @@ namespace Tests
                     owed.Show();
                     Assert.Equal(45m, ((List<NetOperatecostObject>)JobForm.Get<GridControl>(owed, "gc_UnitFeeSearch").DataSource).Single().Fee.Value);
                 }
+
+                // The head office's row sums the fees its link lists (the seed's 300 and 120 it owes, at least).
+                Form heads = main.OpenForm(typeof(frm_UnitInfoSearch));
+                JobForm.Get<CompanySelect>(heads, "cbo_Company").SetCurCompanyID(1);
+                JobForm.Click(heads, "btnSearch");
+                NetAccountsiteObject head = ((List<NetAccountsiteObject>)JobForm.Get<GridControl>(heads, "gc_UnitInfoSearch").DataSource).First(a => a.InterUnit == 1);
+                using (frm_UnitFeeSearch owes = new frm_UnitFeeSearch(1, 1))
+                {
+                    owes.Show();
+                    decimal listed = ((List<NetOperatecostObject>)JobForm.Get<GridControl>(owes, "gc_UnitFeeSearch").DataSource).Sum(o => o.Fee.Value);
+                    Assert.True(listed >= 420m);
+                    Assert.Equal(listed, head.UnitArrears);
+                }
             }
         }
     }

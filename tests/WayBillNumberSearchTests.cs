@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -11,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Part 140: the waybill numbers handed out, found by their numbers and one voided, against the server.
+    /// Part 140: the waybill numbers handed out, found by their numbers and one voided, and those handed to a courier, against the server.
     /// </summary>
     [Collection("Server")]
     public class WayBillNumberSearchTests
@@ -36,6 +37,25 @@ namespace Tests
                 Assert.Equal("1", Server.Database.Query("SELECT DSTATE FROM MisWaybillcode WHERE WB_ID = 140001").Rows[0][0]);
                 PartForms.Click(form, "btnOneSearch");
                 Assert.Equal("140000000002", Assert.Single(PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>())["WORKCODE"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheNumbersHandedToACourierShowHisCodeAndName()
+        {
+            Server.Database.Execute("INSERT INTO MisWaybillcode (WB_ID, UNIT, WORKCODE, ALLOCATIONUNIT, USER_CODE, USER_NAME, TO_TYPE, WRITECODE, WRITEUNIT, WRITETIME, DSTATE)"
+                + " VALUES (140101, 1, '140000000101', 1, '2101', '张三', '1', 1000, 1, '2026-02-03 09:00:00', '0')");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WayBillToUserSearch));
+                PartForms.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 2, 3);
+                PartForms.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 2, 3, 23, 59, 0);
+                PartForms.Find<TextBox>(form, "txt_UserCode").Text = "2101";
+                PartForms.Click(form, "btnSearch");
+                DataRow row = Assert.Single(PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>());
+                Assert.Equal("2101", row["USERCODE"]);
+                Assert.Equal("张三", row["USERNAME"]);
                 form.Close();
             }
         }

@@ -81,6 +81,13 @@ namespace Tests
                 pay = Assert.Single((List<PayOrderSearchObject>)Field(form, "ObjList"));
                 Assert.Equal("已登记", pay.InputState);
                 Assert.Equal("丙客户", pay.PayName);
+
+                // The export writes the bank's sheet and ends with its message.
+                pay.Check = true;
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "payorder-" + Guid.NewGuid().ToString("N") + ".xls");
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file);
+                Assert.Equal(new[] { "导出成功！" }, PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "btn_Export_Click", null, EventArgs.Empty)));
+                Assert.True(System.IO.File.Exists(file));
                 form.Close();
             }
         }

@@ -111,7 +111,7 @@ namespace Client.Exp.CollectorOperation
             // gridColumn5
             // 
             this.gridColumn5.Caption = "密码";
-            this.gridColumn5.FieldName = "PassWord";
+            this.gridColumn5.FieldName = "Collectorpassword";
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.OptionsColumn.AllowEdit = false;
             this.gridColumn5.Visible = true;

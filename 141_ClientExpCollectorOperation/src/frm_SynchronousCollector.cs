@@ -143,9 +143,8 @@ namespace Client.Exp.CollectorOperation
                     valbyte[i] = System.Text.Encoding.ASCII.GetBytes(" ")[0];
                 }
             }
-            // Bytes are decoded with the system default code page, so the result matches the
-            // GB2312 layout only where that code page is GB2312.
-            value = System.Text.Encoding.Default.GetString(valbyte, 0, valbyte.Length);
+            // The bytes are decoded as GB2312, the encoding the file is written in.
+            value = System.Text.Encoding.GetEncoding("GB2312").GetString(valbyte, 0, valbyte.Length);
             return value;
         }
     }

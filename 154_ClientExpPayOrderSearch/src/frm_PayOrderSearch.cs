@@ -634,11 +634,15 @@ namespace Client.Exp.PayOrderSearch
                     // so no Excel process is left running after the export, including on failure.
                     workbooks.Close();
                     excelApp.Quit();
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(range);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(workbooks);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                    // Only Excel's own objects are COM objects to release (not a stand-in's).
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp))
+                    {
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(range);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(workbooks);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                    }
                     // The forced collection lets the runtime finalize any COM wrappers made for
                     // intermediate ranges that were not released one by one.
                     GC.Collect();

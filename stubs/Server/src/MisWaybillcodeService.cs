@@ -71,6 +71,8 @@ namespace Server
             foreach (MisWaybillcode_DS.MisWaybillcodeRow row in result.DataSetData.MisWaybillcode.Rows)
             {
                 row["ISPUBLIC"] = row["IS_PUBLIC"];
+                row["USERCODE"] = row["USER_CODE"];
+                row["USERNAME"] = row["USER_NAME"];
                 row["USERMARK"] = Database.Query("SELECT 1 FROM MisWorkcodeinfo WHERE WORKCODE = @p0 AND COALESCE(DSTATE, '0') = '0'"
                     + " UNION SELECT 1 FROM MisWorkorderSub WHERE SUB_CODE = @p0 AND COALESCE(DSTATE, '0') = '0'", row["WORKCODE"]).Rows.Count > 0 ? "已使用" : "未使用";
             }

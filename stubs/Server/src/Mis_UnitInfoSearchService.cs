@@ -1,6 +1,7 @@
 // Stand-in for the application server: the sites' accounts (part 139), tables NetAccountsite,
 // NetOperatecost (the fees between sites) and MisWorkcodeinfo / MisScaninlist / MisSignlist (waybills, arrivals and signs).
 using System.Collections.Generic;
+using System.Linq;
 using Common.DataContract.EXP;
 using Common.OperaContract.EXP;
 
@@ -10,13 +11,18 @@ namespace Server
     {
         /// <summary>
         /// The accounts of the sites listed (comma-separated IDs), each with its count of waybills
-        /// arrived and not signed in Mark.
+        /// arrived and not signed in Mark and the sums of the fees it owes and is owed (not yet verified).
         /// </summary>
         public List<NetAccountsiteObject> UnitInfoSearch(string units)
         {
             Filter s = new Filter().In("INTER_UNIT", units ?? "0");
             List<NetAccountsiteObject> accounts = Rows.Objects<NetAccountsiteObject>(Database.Query("SELECT * FROM NetAccountsite" + s.Sql + " ORDER BY INTER_UNIT", s.Values));
-            foreach (NetAccountsiteObject a in accounts) a.Mark = UnitNotSignList(a.InterUnit ?? 0).Count;
+            foreach (NetAccountsiteObject a in accounts)
+            {
+                a.Mark = UnitNotSignList(a.InterUnit ?? 0).Count;
+                a.UnitArrears = UnitArrearsList(a.InterUnit ?? 0).Sum(o => o.Fee ?? 0);
+                a.UnitReceivables = UnitReceivablesList(a.InterUnit ?? 0).Sum(o => o.Fee ?? 0);
+            }
             return accounts;
         }
 

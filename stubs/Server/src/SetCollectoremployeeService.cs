@@ -35,7 +35,7 @@ namespace Server
             ResultPageSetCollectoremployee result = new ResultPageSetCollectoremployee();
             result.DataSetDataUser = new PubEmployee_DS();
             Rows.Copy(Database.Query("SELECT * FROM PUB_EMPLOYEE" + filter.Sql + " ORDER BY EMPLOYEECODE", filter.Values), result.DataSetDataUser.pub_employee);
-            // The 密码 column (PassWord) and the save (Collectorpassword) mean the collector password, never the login one.
+            // The 密码 column and the save (Collectorpassword) mean the collector password, never the login one (PASSWORD).
             foreach (DataRow row in result.DataSetDataUser.pub_employee.Rows)
             {
                 DataTable user = Database.Query("SELECT COLLECTORPASSWORD FROM CollectorEmployee WHERE COLLECTORCODE = @p0", row["EMPLOYEECODE"]);
