@@ -28,6 +28,7 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_CarLineSetUp));
+                Assert.Single(Find<ComboBox>(form, "cboCarsAttribute").Items.Cast<DataRowView>(), r => r["ItemName"].ToString() == "全部");
                 Find<TextBox>(form, "txtCarsName").Text = "沪京";
                 Find<CompanySelect>(form, "comStartSite").SetCurCompanyID(1);
                 Find<CompanySelect>(form, "comEndSite").SetCurCompanyID(1);

@@ -39,7 +39,7 @@ namespace Tests
                 PartForms.Click(form, "btnSearchByWorkcode");
                 receipt = PartForms.Rows(form, "gcInfo").Rows.Cast<System.Data.DataRow>().Single();
                 Assert.Equal("R1041", receipt["WORKCODE"]);
-                Assert.NotEqual("", receipt["REVIEW_TIME"].ToString());
+                Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d$", receipt["REVIEW_TIME"].ToString());
                 form.Close();
             }
         }

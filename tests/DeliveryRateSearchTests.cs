@@ -47,6 +47,10 @@ namespace Tests
                 Assert.True(((Client.Exp.ShareClass.ClientControl1)form.Controls.Find("ucClientName", true).Single()).IsExistClient("星光贸易"));
                 PartForms.Messages(() => ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick());
                 Assert.Equal(0, grid.RowCount);
+                // The box emptied: no client again.
+                form.Controls.Find("ucClientName", true).Single().Text = "";
+                PartForms.Messages(() => ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick());
+                Assert.Equal(1, grid.RowCount);
                 form.Close();
             }
         }

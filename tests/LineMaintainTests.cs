@@ -42,7 +42,7 @@ namespace Tests
                     ((Button)d.Controls.Find("btnSave", true).Single()).PerformClick();
                 });
                 ((Button)form.Controls.Find("btnAdd", true).Single()).PerformClick();
-                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM SetRoute WHERE DEPARTURE = 3 AND DESTINATION = 1 AND ABBREVIATION = '010-001'").Rows[0][0]);
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM SetRoute WHERE DEPARTURE = 3 AND DESTINATION = 1 AND ABBREVIATION = '010-001' AND WRITE_TIME IS NOT NULL").Rows[0][0]);
                 Assert.Equal(0L, Server.Database.Query("SELECT COUNT(*) FROM SetRoute WHERE DEPARTURE = 3 AND DESTINATION = 3").Rows[0][0]);
                 form.Close();
             }

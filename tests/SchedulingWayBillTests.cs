@@ -28,6 +28,7 @@ namespace Tests
             PartForms.Find<TextBox>(form, "txtWorkCode").Text = "128000000001\r\n128000000002";
             PartForms.Click(form, "btnSearch");
             Assert.Equal(new[] { 12801L, 0L }, PartForms.Rows(form, "gridWorkCodeInfo").Rows.Cast<DataRow>().OrderBy(r => r["WORKCODE"]).Select(r => (long)r["OS_ID"]));
+            Assert.Equal(new[] { 0m, 88.5m }, PartForms.Rows(form, "gridWorkCodeInfo").Rows.Cast<DataRow>().OrderBy(r => r["WORKCODE"]).Select(r => (decimal)r["REPL_COST"]));
 
             // Each waybill is given to the Shanghai branch (the site focused in the site list), then both are saved.
             GridView sites = Field<GridView>(form, "dgvUnit");

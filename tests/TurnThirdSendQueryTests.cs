@@ -34,6 +34,7 @@ namespace Tests
                 DataRow line = JobForm.Rows(form, "gcTurnThirdListQuery").Rows.Cast<DataRow>().Single();
                 Assert.Equal("P124001", line["WORKCODE"]);
                 Assert.Equal(30m, line["REPL_COST"]);
+                Assert.Equal(1.5m, line["WEIGHT"]);
 
                 // The scans of the day to 甲快递.
                 JobForm.Get<TabControl>(form, "tabControl1").SelectedIndex = 0;

@@ -34,6 +34,7 @@ namespace Tests
                 var voidItem = (ToolStripMenuItem)typeof(frm_WayBillNumberSearch).GetField("DState", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.Contains("保存成功", PartForms.Messages(() => voidItem.PerformClick()));
                 Assert.Equal("1", Server.Database.Query("SELECT DSTATE FROM MisWaybillcode WHERE WB_ID = 140001").Rows[0][0]);
+                Assert.NotEqual(System.DBNull.Value, Server.Database.Query("SELECT UPDATETIME FROM MisWaybillcode WHERE WB_ID = 140001").Rows[0][0]);
                 PartForms.Click(form, "btnOneSearch");
                 Assert.Equal("140000000002", Assert.Single(PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>())["WORKCODE"]);
                 form.Close();

@@ -136,7 +136,10 @@ namespace Client.Exp.ShareClass
             base.OnTextChanged(e);
             // A cleared box selects no client.
             if (Text == string.Empty)
+            {
                 ClientNum = null;
+                ClientName = ShortName = Mobile = Address = string.Empty;
+            }
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -14,9 +14,10 @@ namespace Client.Exp.ShareClass.用户自定义控件
         /// </summary>
         public event xLableChanged ScanChanged;
 
-        protected override void OnSelectedChanged()
+        protected override bool OnSelectedChanged()
         {
             ScanChanged?.Invoke(this, EventArgs.Empty);
+            return ScanChanged != null;
         }
     }
 }

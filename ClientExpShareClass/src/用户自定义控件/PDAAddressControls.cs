@@ -46,9 +46,10 @@ namespace Client.Exp.ShareClass.用户自定义控件
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            base.OnKeyDown(e);
-            if (e.KeyCode == Keys.Enter)
-                Confirm();
+            // The typed code is read before the form hears Enter; an Enter that picked a new address
+            // the form was already told of (ScanChanged) ends that scan and is not heard twice.
+            if (e.KeyCode != Keys.Enter || !Confirm())
+                base.OnKeyDown(e);
             KeyDown2?.Invoke(this, e);
         }
 
@@ -59,9 +60,9 @@ namespace Client.Exp.ShareClass.用户自定义控件
         }
 
         /// <summary>
-        /// 按输入的编码或地址选中一条；找不到时清空
+        /// 按输入的编码或地址选中一条；找不到时清空。返回是否新选中了一条并已告诉窗体
         /// </summary>
-        protected virtual void Confirm()
+        protected virtual bool Confirm()
         {
             DataRow row = Find(Text.Trim());
             string id = row == null ? string.Empty : row["ID"].ToString();
@@ -71,15 +72,15 @@ namespace Client.Exp.ShareClass.用户自定义控件
             Address = row == null ? string.Empty : row["ADDRESS"].ToString();
             if (row != null)
                 Text = Address;
-            if (changed)
-                OnSelectedChanged();
+            return changed && OnSelectedChanged() && row != null;
         }
 
         /// <summary>
-        /// 选中的地址变了
+        /// 选中的地址变了；返回是否告诉了窗体
         /// </summary>
-        protected virtual void OnSelectedChanged()
+        protected virtual bool OnSelectedChanged()
         {
+            return false;
         }
 
         private DataRow Find(string text)

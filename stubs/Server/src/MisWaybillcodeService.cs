@@ -86,6 +86,7 @@ namespace Server
             int failed = 0;
             foreach (MisWaybillcodeObject o in listObj)
             {
+                o.Updatetime = DateTime.Now;
                 if (TableRows.Update(Table, "WB_ID", o) != 1) failed = 1;
             }
             return failed;

@@ -45,7 +45,7 @@ namespace Server
         public int SignReturnReview(List<MisWorkcodeinfoObject> list, List<NetSignreturnreviewObject> slist)
         {
             foreach (MisWorkcodeinfoObject w in list)
-                Database.Execute("UPDATE CollectionRiskMonitorDetails SET SIGNRETURNSTATUS = @p0, REVIEW_TIME = @p1 WHERE WORK_ID = @p2", w.SignRetrunStatus.ToString(), DateTime.Now, w.WorkId);
+                Database.Execute("UPDATE CollectionRiskMonitorDetails SET SIGNRETURNSTATUS = @p0, REVIEW_TIME = @p1 WHERE WORK_ID = @p2", w.SignRetrunStatus.ToString(), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), w.WorkId);
             foreach (NetSignreturnreviewObject r in slist)
             {
                 if (r.WorkCode == null)

@@ -18,6 +18,7 @@ namespace Server
         {
             foreach (SetRouteObject route in saveObjList)
             {
+                route.WriteTime = DateTime.Now;
                 TableRows.Insert(Table, "SR_ID", route);
             }
             return 0;
@@ -25,6 +26,7 @@ namespace Server
 
         public int UpdateSetRoute(SetRouteObject updateObj)
         {
+            updateObj.UpdateTime = DateTime.Now;
             return TableRows.Update(Table, "SR_ID", updateObj) == 1 ? 0 : 1;
         }
 
