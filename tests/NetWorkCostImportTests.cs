@@ -38,7 +38,8 @@ namespace Tests
                 ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
                 Assert.Empty(PartForms.Click(form, "btn_Import"));
                 Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btn_Save"));
-                Assert.Equal(0L, Server.Database.Query("SELECT COST_TYPE FROM NetOperatecost WHERE REMARK LIKE '手工调账导入%'").Rows[0][0]);
+                System.Data.DataRow saved = Server.Database.Query("SELECT COST_TYPE, WORK_CODE FROM NetOperatecost WHERE REMARK LIKE '手工调账导入%'").Rows[0];
+                Assert.Equal(new object[] { 0L, "053000001" }, saved.ItemArray);
                 form.Close();
             }
             File.Delete(file);

@@ -102,12 +102,15 @@ namespace Server
 
         /// <summary>
         /// Adds the costs, each of the cost type of its cost's name in SET_COSTSETTING (the name, or the
-        /// part after the category's name and "_" as the form's list writes it); 0 when all were saved.
+        /// part after the category's name and "_" as the form's list writes it) and with the number of
+        /// its waybill (WorkId) where only that was sent; 0 when all were saved.
         /// </summary>
         public int InsertNetOperatecostArray(NetOperatecostObject[] netOperatecostArray)
         {
             foreach (NetOperatecostObject o in netOperatecostArray)
             {
+                DataTable waybill = Database.Query("SELECT WORKCODE FROM MisWorkcodeinfo WHERE WORK_ID = @p0", o.WorkId);
+                if (string.IsNullOrEmpty(o.WorkCode) && waybill.Rows.Count > 0) o.WorkCode = Convert.ToString(waybill.Rows[0][0]);
                 DataTable setting = Database.Query("SELECT CostType FROM SET_COSTSETTING WHERE CostName = @p0 ORDER BY State", (o.CostName ?? "").Substring((o.CostName ?? "").IndexOf('_') + 1));
                 if (o.CostType == null && setting.Rows.Count > 0) o.CostType = Convert.ToInt64(setting.Rows[0][0]);
                 o.OcId = null;
