@@ -31,6 +31,10 @@ namespace Tests
                 Assert.Equal(20m, row.RUN_COST);
                 Assert.Equal("普通运单", row.WorkCodeType);
                 Assert.Equal(rows.Where(r => r.WorkCodeType == "合计：").Sum(r => r.RUN_COST.Value).ToString("f2"), form.Controls.Find("txt_SumFee", true).Single().Text);
+                form.Controls.Find("tabControl1", true).OfType<TabControl>().Single().SelectedIndex = 1;
+                form.Controls.Find("btn_Search", true).OfType<Button>().Single().PerformClick();
+                rows = (List<BasicFreightStatisticsObject>)form.Controls.Find("gc_BaseicFreightList", true).OfType<GridControl>().Single().DataSource;
+                Assert.Equal("2026-12-01", rows.Single(r => r.ClientName == "丁客户").StatisticsDate);
                 form.Close();
             }
         }

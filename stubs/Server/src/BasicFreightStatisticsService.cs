@@ -20,11 +20,11 @@ namespace Server
         }
 
         /// <summary>
-        /// Per client, waybill type and site over the whole time range.
+        /// Per client, day of acceptance (受理时间), waybill type and site.
         /// </summary>
         public List<BasicFreightStatisticsObject> BasicFreightList(BasicFreightStatisticsObject o)
         {
-            return Sum(o, "NULL");
+            return Sum(o, "date(RECEIVE_TIME)");
         }
 
         private static List<BasicFreightStatisticsObject> Sum(BasicFreightStatisticsObject o, string day)
