@@ -36,6 +36,11 @@ namespace Tests
                 grid.FocusedRowHandle = entry;
                 grid.FocusedColumn = grid.Columns["WORKCODE"];
                 grid.SetRowCellValue(entry, "WORKCODE", "7900002");
+                Assert.Equal("", System.Convert.ToString(grid.GetRowCellValue(entry + 1, "WORKCODE")));
+                grid.FocusedRowHandle = entry + 1;
+                grid.SetRowCellValue(entry + 1, "WORKCODE", "7900002");
+                Assert.Contains("重复", grid.GetDataRow(entry + 1).GetColumnError("WORKCODE"));
+                grid.FocusedRowHandle = entry;
                 grid.FocusedColumn = grid.Columns["GET_ADDRESS"];
                 grid.SetRowCellValue(entry, "GET_ADDRESS", "北京市东城区王府井1号");
                 AbnormalTypeTests.Answer(DialogResult.OK);

@@ -257,7 +257,6 @@ namespace Client.Exp.UpdateAddress
                     if (IsExist == false)
                     {
                         this._drNew = this._resobj.DataSetData.Tables["MisUpdateaddress"].NewRow();
-                        this._drNew["WORKCODE"] = this.gvUpdateAddressInfo.GetRowCellValue(this.gvUpdateAddressInfo.FocusedRowHandle, "WORKCODE").ToString();
                         this._resobj.DataSetData.Tables["MisUpdateaddress"].Rows.Add(this._drNew);
                     }
                 }
@@ -286,9 +285,13 @@ namespace Client.Exp.UpdateAddress
             gcUpdateAddressInfo.DataSource = this._resobj.DataSetData.Tables["MisUpdateaddress"];
             if (this.gvUpdateAddressInfo.FocusedColumn.FieldName == "WORKCODE")
             {
-                // The index passed is one less than the focused column's handle.
-                // CheckWorkCodeRepeat returns at once when it gets -1.
-                CheckWorkCodeRepeat(this.gvUpdateAddressInfo, this.gvUpdateAddressInfo.FocusedColumn.ColumnHandle - 1);
+                CheckWorkCodeRepeat(this.gvUpdateAddressInfo, this.gvUpdateAddressInfo.FocusedColumn.ColumnHandle);
+                // The check drops the rows without a number, the empty entry row among them: it is appended again.
+                if (this._drNew.RowState == DataRowState.Detached)
+                {
+                    this._drNew = this._resobj.DataSetData.Tables["MisUpdateaddress"].NewRow();
+                    this._resobj.DataSetData.Tables["MisUpdateaddress"].Rows.Add(this._drNew);
+                }
             }
 
         }
