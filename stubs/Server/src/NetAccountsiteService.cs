@@ -85,9 +85,12 @@ namespace Server
             return ds;
         }
 
+        /// <summary>
+        /// One account per object asked, as SelectOneNetAccountsiteInfo answers it (an empty object when none).
+        /// </summary>
         public List<NetAccountsiteObject> SelectNetAccountsiteList(List<NetAccountsiteObject> objectList)
         {
-            return objectList.SelectMany(SelectInFoList).ToList();
+            return objectList.Select(SelectOneNetAccountsiteInfo).ToList();
         }
 
         /// <summary>
