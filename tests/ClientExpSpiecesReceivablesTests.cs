@@ -29,6 +29,16 @@ namespace Tests
                 foreach (NetVerificationsheetObject r in rows) r.queren = r == owed;
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("未签收的运单不允许核销"));
                 Assert.Equal("0", Server.Database.Query("SELECT CONFIRMSTATUS FROM NetVerificationsheet WHERE VS_ID = 7701").Rows[0][0]);
+
+                // A hand-in on the seed's signed waybill (880000000002) is confirmed.
+                Server.Database.Execute("INSERT INTO NetVerificationsheet (VS_ID, HAND_UNIT, HAND_CODE, HAND_NAME, WORK_ID, WORKCODE, GET_MONEY, COST_TYPE, CONFIRMSTATUS, DSTATE, WRITE_TIME) "
+                    + "VALUES (7790, 1, 1301, '赵师傅', 90002, '880000000002', 30, '代收款', '0', '0', datetime('now', 'localtime', '-1 hour'))");
+                Assert.Empty(PartForms.Click(form, "btnSearch"));
+                rows = (IEnumerable<NetVerificationsheetObject>)JobForm.Get<GridControl>(form, "gcSPiecesReceiv").DataSource;
+                foreach (NetVerificationsheetObject r in rows) r.queren = r.Workcode == "880000000002";
+                Assert.Equal(new[] { "保存成功!" }, PartForms.Click(form, "btnSave"));
+                Assert.Equal("1", Server.Database.Query("SELECT CONFIRMSTATUS FROM NetVerificationsheet WHERE VS_ID = 7790").Rows[0][0]);
+                Server.Database.Execute("DELETE FROM NetVerificationsheet WHERE VS_ID = 7790");
                 form.Close();
             }
         }

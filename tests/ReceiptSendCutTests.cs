@@ -33,6 +33,12 @@ namespace Tests
                 DataRow delivery = JobForm.Rows(form, "gcSendCut").Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "9200000002");
                 Assert.Equal("派件", delivery["RECEIPTSENDCUT"]);
                 Assert.Equal("月结", delivery["SETTLEMENTWAY"]);
+
+                // 全部: the pickups of every settlement way.
+                JobForm.Get<TabControl>(form, "tabControl1").SelectedIndex = 0;
+                JobForm.Get<ComboBox>(form, "cboSettlementWay").Text = "全部";
+                JobForm.Click(form, "btnSearch");
+                Assert.Single(JobForm.Rows(form, "gcReceiptCut").Rows.Cast<DataRow>(), r => (string)r["WORKCODE"] == "9200000001");
                 form.Close();
             }
         }

@@ -54,6 +54,16 @@ namespace Tests
                 MenuItem(form, "MenuItemconfirm").PerformClick();
                 MenuItem(form, "MenuItemReverse").PerformClick();
                 Assert.Equal("True", row["check"]);
+
+                // The center confirms a waybill its site has confirmed.
+                Server.Database.Execute("UPDATE SendPanymentDetails SET COLORCONFIRM = '1' WHERE WORKCODE = 'P900002'");
+                Find<TextBox>(form, "txtWorkCodes").Text = "P900002";
+                Find<Button>(form, "btnSearchByWorkcode").PerformClick();
+                MenuItem(form, "MenuItemReverse").PerformClick();
+                Assert.Contains("核销成功！", PartForms.Messages(() => MenuItem(form, "MenuItemconfirm").PerformClick()));
+                Assert.Equal("2", Server.Database.Query("SELECT COLORCONFIRM FROM MisWorkcodeinfo WHERE WORK_ID = 9002").Rows[0][0]);
+                Server.Database.Execute("UPDATE SendPanymentDetails SET COLORCONFIRM = '0' WHERE WORKCODE = 'P900002'");
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET COLORCONFIRM = '0', COLORCONFIRM_UNIT = NULL, COLORCONFIRM_TIME = NULL WHERE WORK_ID = 9002");
                 form.Close();
             }
         }
