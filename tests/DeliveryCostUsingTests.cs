@@ -33,6 +33,7 @@ namespace Tests
                 DataTable charges = (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcDeliverySet").DataSource;
                 Assert.Equal(1.0m, charges.Rows.Cast<DataRow>().Single()["SUCCEED_COST"]);
 
+                Assert.Equal(new[] { "请选择单位" }, PartForms.Click(form, "btnUsing"));
                 TreeView units = form.Controls.Find("company", true).Single().Controls.OfType<TreeView>().Single();
                 units.Nodes.Find("3", true).Single().Checked = true;
                 units.Nodes.Find("1", true).Single().Checked = true;

@@ -205,7 +205,7 @@ namespace Client.Exp.DeliveryCostUsing
                 return false;
             }
 
-            if (company.GetSelectedCompany().Split(',').Length == 0)
+            if (company.GetSelectedCompany().Length == 0)
             {
                 MessageBox.Show(@"请选择单位", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
