@@ -66,6 +66,10 @@ namespace Tests
             using (var main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_ClientPosConfirm));
+                // With the standard template, a file laid out as the template the form offers is taken.
+                string[] header = Client.Exp.ShareClass.ImportFromExcel.Read(System.IO.Path.Combine(Application.StartupPath, "ImportTemplate", "POS.xls")).Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
+                WhenOpenDialogOpens(Workbook(header, header.Select(h => h == "运单号" ? "P120001" : "").ToArray()));
+                Assert.Empty(PartForms.Messages(() => Find<Button>(form, "btnImport").PerformClick()));
                 Find<ComboBox>(form, "cboPosOperators").SelectedIndex = 1;
                 WhenOpenDialogOpens(Workbook(new[] { "订单号", "金额", "终端号" }, new[] { "P120001", "35.5", "T12001" }, new[] { "P120999", "10", "T12001" }));
                 Find<Button>(form, "btnImport").PerformClick();
