@@ -41,6 +41,7 @@ namespace Tests
                 DataTable print = (DataTable)EndGoodsStateTests.Find<GridControl>(form, "gridSearchReturnSingle").DataSource;
                 DataRow slip = print.Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "131000001");
                 Assert.Equal("孙七", slip["GET_PERSON"]);
+                Assert.Equal("丙公司", slip["CILIEN_NAME"]);
                 Assert.Equal("总部", slip["TARGET_CODEName"]);
 
                 // Printed: the slip's file is downloaded from the file server into DownFile.
@@ -64,12 +65,21 @@ namespace Tests
                 System.IO.Directory.CreateDirectory(folder);
                 string file = System.IO.Path.Combine(folder, "131000001_021.pdf");
                 System.IO.File.WriteAllText(file, "%PDF");
+                Assert.True(JobForm.Get<Client.Exp.ShareClass.ClientControl1>(form, "clientControl11").IsExistClient("丙公司"));
                 PosConfirmTests.WhenOpenDialogOpens(file);
                 Assert.Empty(PartForms.Click(form, "btnTour"));
                 DataRow row = JobForm.Rows(form, "gridUpload").Rows[0];
                 Assert.Equal("131000001_021.pdf", row["FILE_NAME"]);
                 Assert.Equal("131000001", row["WORKCODE"]);
                 Assert.Equal("上海分公司", row["RECEIVE_UNITNAME"]);
+
+                // Saved (the upload's own save, with no file server): the receipt gets its key, the waybill's number and the customer's name.
+                object slips = form.GetType().GetMethod("GetSaveAndUploadInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, null);
+                Assert.Contains("保存上传数据成功！", PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "SaveToDataBase", slips)));
+                DataRow saved = Server.Database.Query("SELECT BD_ID, WORKCODE, CUSTOMER_NAME FROM MisBackdocuments WHERE FILE_NAME = '131000001_021.pdf'").Rows.Cast<DataRow>().Single();
+                Assert.NotEqual(DBNull.Value, saved["BD_ID"]);
+                Assert.Equal(new object[] { "131000001", "丙公司" }, new[] { saved["WORKCODE"], saved["CUSTOMER_NAME"] });
+                Server.Database.Execute("DELETE FROM MisBackdocuments WHERE FILE_NAME = '131000001_021.pdf'");
                 form.Close();
             }
         }

@@ -46,16 +46,18 @@ namespace Server
         }
 
         /// <summary>
-        /// Saves the uploaded receipts; 0 when saved.
+        /// Saves the uploaded receipts, each under the next BD_ID with its waybill's number and its customer's name; 0 when saved.
         /// </summary>
         public int InsertMisBackdocumentsArray(List<MisBackdocumentsObject> saveList)
         {
             foreach (MisBackdocumentsObject o in saveList)
             {
-                Rows.Insert("MisBackdocuments", Rows.Fields("WORK_ID", o.WorkId, "WORKCODE", o.WorkCode, "FILE_NAME", o.FileName,
-                    "CUSTOMER_NUMBER", o.CustomerNumber, "CUSTOMER_NAME", o.CustomerName, "ServerPath", o.ServerPath, "RECEIVE_UNIT", o.ReceiveUnit,
+                DataTable w = Database.Query("SELECT WORKCODE FROM MisWorkcodeinfo WHERE WORK_ID = @p0", o.WorkId);
+                DataTable c = Database.Query("SELECT CLIENT_NAME FROM ClientInfo WHERE CLIENT_NUM = @p0", o.CustomerNumber);
+                Rows.InsertNext("MisBackdocuments", Rows.Fields("WORK_ID", o.WorkId, "WORKCODE", o.WorkCode ?? (w.Rows.Count > 0 ? w.Rows[0][0] : null), "FILE_NAME", o.FileName,
+                    "CUSTOMER_NUMBER", o.CustomerNumber, "CUSTOMER_NAME", o.CustomerName ?? (c.Rows.Count > 0 ? c.Rows[0][0] : null), "ServerPath", o.ServerPath, "RECEIVE_UNIT", o.ReceiveUnit,
                     "WRITE_UNIT", o.WriteUnit, "WRITE_CODE", o.WriteCode, "WRITE_TIME", DateTime.Now, "DSTATE", o.Dstate ?? "0",
-                    "LOCAL_PATH", o.LocalPath, "IS_PRINT", o.IsPrint ?? "0"));
+                    "LOCAL_PATH", o.LocalPath, "IS_PRINT", o.IsPrint ?? "0"), "BD_ID");
             }
             return 0;
         }
@@ -88,7 +90,7 @@ namespace Server
             Filter f = Where(selectObj).Add("IFNULL(b.DSTATE, '0') = {0}", "0");
             DataSet ds = new DataSet();
             ds.Tables.Add(Database.Query("SELECT b.BD_ID, b.WORK_ID, b.WORKCODE, b.FILE_NAME, b.ServerPath, IFNULL(b.IS_PRINT, '0') AS IS_PRINT, "
-                + "b.RECEIVE_UNIT AS TARGET_CODE, w.GET_PERSON, w.GET_PHONE, w.GET_ADDRESS, w.DELIVERY_REUIRE AS CURRENT_REMARK, w.GOODS_NAME, "
+                + "b.RECEIVE_UNIT AS TARGET_CODE, b.CUSTOMER_NAME AS CILIEN_NAME, w.GET_PERSON, w.GET_PHONE, w.GET_ADDRESS, w.DELIVERY_REUIRE AS CURRENT_REMARK, w.GOODS_NAME, "
                 + "w.GOODS_NUM, w.GOODS_VALUE, w.REPL_COST, w.REFUNDABLE_AMOUNT FROM MisBackdocuments b LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = b.WORK_ID"
                 + f.Sql + " ORDER BY b.WRITE_TIME, b.BD_ID" + Limit(selectObj), f.Values));
             return ds;
