@@ -30,6 +30,7 @@ namespace Tests
                 DataRow signed = rows.Single(r => (string)r["WORKCODE"] == "134000000001");
                 Assert.Equal("李雷", signed["SIGN_PERSON"]);
                 Assert.Equal("丁贸易公司", signed["CILIEN_NAME"]);
+                Assert.Equal("2", signed["WRITE_UNIT"].ToString());
                 Assert.DoesNotContain(rows, r => (string)r["WORKCODE"] == "134000000002");
 
                 // By number: only the waybills named, one of them entered with no operator.
@@ -38,6 +39,7 @@ namespace Tests
                 rows = PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>().ToArray();
                 Assert.Equal(new[] { "134000000003", "134000000001" }, rows.Select(r => (string)r["WORKCODE"]));
                 Assert.Equal("", rows[0]["WRITE_CODE"].ToString());
+                Assert.Equal("", rows[0]["WRITE_UNIT"].ToString());
                 form.Close();
             }
         }

@@ -12,7 +12,7 @@ namespace Server
         /// <summary>
         /// The waybills of the numbers WorkCode, received between Time1 and Time2 by the units of WriteUnitStr, of the client
         /// CilienName, signed for (SignType 1: CURRENT_FLAG 5) or not (2), each set; newest first, at
-        /// most rowcount when set.
+        /// most rowcount when set; WRITE_UNIT is the unit of the sign (none when not signed).
         /// </summary>
         public ResultPageMisWorkState WorkStateSearch(MisWorkStateObject misWorkState)
         {
@@ -21,7 +21,7 @@ namespace Server
             if (misWorkState.SignType == 1) filter.Add("s.CURRENT_FLAG = 5");
             if (misWorkState.SignType == 2) filter.Add("IFNULL(s.CURRENT_FLAG, 0) <> 5");
             string sql = "SELECT w.WORK_ID AS WORKID, w.WORKCODE, w.CLIENT_NUM, w.CILIEN_NAME, w.REPL_COST, w.GOODS_NUM, w.RECEIVE_TIME AS WRITE_TIME,"
-                + " w.WRITE_UNIT, w.WRITE_CODE, s.CURRENT_FLAG, s.CURRENT_WORKSTATE, s.CURRENT_UNIT, s.CURRENT_TIME,"
+                + " g.WRITE_UNIT, w.WRITE_CODE, s.CURRENT_FLAG, s.CURRENT_WORKSTATE, s.CURRENT_UNIT, s.CURRENT_TIME,"
                 + " g.WRITE_TIME AS SIGN_TIME, g.SIGN_PERSON, a.ABNOR_CONTENT AS ABNORITEM, a.WRITE_TIME AS ABNORMAL_TIME,"
                 + " (SELECT c.ABNORMAL_ITEM FROM SetClientAbnormal c WHERE c.SA_ID = a.ABNORSETID AND c.CLIENT_NUM = w.CLIENT_NUM AND IFNULL(c.DSTATE, '0') = '0' LIMIT 1) AS ABNORMAL_ITEM"
                 + " FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID"
