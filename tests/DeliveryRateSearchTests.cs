@@ -34,16 +34,22 @@ namespace Tests
                 Assert.Equal(1m, grid.GetRowCellValue(0, "NoFeedBackNum"));
                 Assert.Equal("50.00%", grid.GetRowCellValue(0, "TwentyFourRate"));
 
-                // By the client's send time: the head office's two waybills of the day, none signed; none of another client.
+                // The load list sent to the Shanghai branch counts there.
+                ((XDateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 3, 2);
+                ((XDateTimePicker)form.Controls.Find("dtpEndTime", true).Single()).Value = new DateTime(2026, 3, 2, 23, 59, 59);
+                ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick();
+                Assert.Equal(new object[] { "上海分公司", 2m }, new[] { grid.GetRowCellValue(0, "Unit"), grid.GetRowCellValue(0, "WorkNum") });
+
+                // By the client's send time: the head office's two waybills of the day, one signed within the day; none of another client.
                 ((ComboBox)form.Controls.Find("cboTimeType", true).Single()).Text = "依据商家发货时间";
                 ((XDateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 2, 4);
                 ((XDateTimePicker)form.Controls.Find("dtpEndTime", true).Single()).Value = new DateTime(2026, 2, 4, 23, 59, 59);
                 Assert.Empty(PartForms.Messages(() => ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick()));
                 Assert.Equal(1, grid.RowCount);
                 Assert.Equal("总部", grid.GetRowCellValue(0, "Unit"));
-                Assert.Equal(2m, grid.GetRowCellValue(0, "NoFeedBackNum"));
-                Assert.Equal("0.00%", grid.GetRowCellValue(0, "FeedBackRate"));
-                Assert.Equal("0.00%", grid.GetRowCellValue(0, "TwentyFourRate"));
+                Assert.Equal(1m, grid.GetRowCellValue(0, "NoFeedBackNum"));
+                Assert.Equal("50.00%", grid.GetRowCellValue(0, "FeedBackRate"));
+                Assert.Equal("50.00%", grid.GetRowCellValue(0, "TwentyFourRate"));
                 Assert.True(((Client.Exp.ShareClass.ClientControl1)form.Controls.Find("ucClientName", true).Single()).IsExistClient("星光贸易"));
                 PartForms.Messages(() => ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick());
                 Assert.Equal(0, grid.RowCount);
