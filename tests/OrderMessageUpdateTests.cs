@@ -22,6 +22,8 @@ namespace Tests
                 form.GetType().GetMethod("TxtWorkCodeKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
                 Assert.Equal("100", JobForm.Get<TextBox>(form, "txtOldReplCost").Text);
                 JobForm.Get<TextBox>(form, "txtNewReplCost").Text = "150";
+                ComboBox orderType = JobForm.Get<ComboBox>(form, "cboOrderType");
+                orderType.SelectedIndex = orderType.FindStringExact("电子运单");
                 Answer(DialogResult.OK);
                 JobForm.Click(form, "btnSave");
                 Assert.Equal(150m, System.Convert.ToDecimal(Server.Database.Query("SELECT REPL_COST FROM MisWorkcodeinfo WHERE WORK_ID = 13501").Rows[0][0]));
@@ -29,6 +31,17 @@ namespace Tests
                 Assert.Equal(new object[] { "100", "150" }, trace.ItemArray);
                 // The cleared form keeps no pay type for the next waybill.
                 Assert.Null(JobForm.Get<ComboBox>(form, "cboPayType").SelectedValue);
+
+                // Another waybill, only its amount changed: it keeps its type (the one saved before goes to no other waybill).
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "129000002";
+                form.GetType().GetMethod("TxtWorkCodeKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
+                JobForm.Get<TextBox>(form, "txtNewReplCost").Text = "90";
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                var saved = Server.Database.Query("SELECT REPL_COST, WORKCODE_TYPE FROM MisWorkcodeinfo WHERE WORK_ID = 12902").Rows[0];
+                Assert.Equal(90m, System.Convert.ToDecimal(saved["REPL_COST"]));
+                Assert.Equal("0", saved["WORKCODE_TYPE"]);
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET REPL_COST = NULL WHERE WORK_ID = 12902");
                 form.Close();
             }
         }

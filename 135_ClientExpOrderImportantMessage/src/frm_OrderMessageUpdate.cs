@@ -92,9 +92,10 @@ namespace Client.Exp.OrderImportantMessage
             {
                 MessageBox.Show("保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ClearDate();
-                // The trace list is replaced only after a save returns 0. After an exception or a
-                // non-zero result its entries stay, and the next GetSaveDate appends to them.
+                // The trace list and the update object are replaced only after a save returns 0. After
+                // an exception or a non-zero result they stay, and the next GetSaveDate adds to them.
                 _list = new List<MisUpdateTracesObject>();
+                _misWork = new MisWorkcodeinfoObject();
             }
             else
             {
