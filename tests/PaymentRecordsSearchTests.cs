@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.PaymentRecordsSearch;
@@ -31,6 +32,23 @@ namespace Tests
                 PartForms.Find<TextBox>(form, "txtCostName").Text = "扣款";
                 PartForms.Click(form, "btnSearch");
                 Assert.Equal(1502L, Convert.ToInt64(PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>().Single()["AST_ID"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ARechargeRecordsItsPendingChangeWithItsQrCode()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AccountRecharge));
+                PartForms.Find<TextBox>(form, "total_feeTxt").Text = "100";
+                PartForms.Messages(() => PartForms.Find<DevExpress.XtraEditors.ComboBoxEdit>(form, "QrCodeTypeCbx").SelectedIndex = 0);
+                Assert.NotNull(PartForms.Find<PictureBox>(form, "alipayQRCode").Image);
+                object id = ((Common.DataContract.EXP.NetAccountsitetraceObject)typeof(frm_AccountRecharge).GetField("traceObj", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).AstId;
+                DataRow pending = Server.Database.Query("SELECT * FROM NetAccountsitetrace WHERE AST_ID = @p0", id).Rows.Cast<DataRow>().Single();
+                Assert.Equal(100m, Convert.ToDecimal(pending["BALANCES"]));
+                Assert.Equal(0L, Convert.ToInt64(pending["PAY_STATE"]));
                 form.Close();
             }
         }

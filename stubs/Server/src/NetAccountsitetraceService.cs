@@ -41,13 +41,15 @@ namespace Server
         }
 
         /// <summary>
-        /// Records the change before its payment code is made; 0 when done, 1 when it has no account.
+        /// Records the change before its payment code is made, under the AST_ID PreCreateAccountSiteTrace gave it
+        /// (the next one when none is given); 0 when done, 1 when it has no account.
         /// </summary>
         public int InsertNetAccountsitetraceBeforeCreateQrCode(NetAccountsitetraceObject traceObj)
         {
             if (traceObj.AsId == null) return 1;
             traceObj.WriteTime = traceObj.WriteTime ?? DateTime.Now;
-            traceObj.AstId = Rows.Save("NetAccountsitetrace", "AST_ID", traceObj, Skip);
+            if (traceObj.AstId == null) traceObj.AstId = Rows.Save("NetAccountsitetrace", "AST_ID", traceObj, Skip);
+            else Rows.Insert("NetAccountsitetrace", Rows.FieldsIn(traceObj, Database.Query("SELECT * FROM NetAccountsitetrace LIMIT 0"), "BALANCES_STR", "UNIT_STR"));
             return 0;
         }
 
