@@ -34,14 +34,19 @@ namespace Tests
                 PartForms.Find<TextBox>(form, "txtGetAddress").Text = "北京市朝阳区建国路1号";
                 // Three pieces: the sub-waybill numbers are offered, made from the waybill's number and kept.
                 PartForms.Find<TextBox>(form, "txtGoodNum").Text = "3";
-                string[] made = null;
+                string[] made = null, fromFirst = null;
                 AbnormalTypeTests.WhenOpen<frm_SubCodeAdd>(d =>
                 {
+                    // Made from a first sub number typed in, then from the waybill's number.
+                    PartForms.Find<TextBox>(d, "txt_SubCode").Text = "S0240001001";
+                    PartForms.Find<Button>(d, "btn_SubCode").PerformClick();
+                    fromFirst = PartForms.Rows(d, "gcSubCode").Rows.Cast<DataRow>().Select(r => r["SUB_CODE"].ToString()).ToArray();
                     PartForms.Find<Button>(d, "xButton1").PerformClick();
                     made = PartForms.Rows(d, "gcSubCode").Rows.Cast<DataRow>().Select(r => r["SUB_CODE"].ToString()).ToArray();
                     PartForms.Click(d, "btnSave");
                 });
                 PartForms.Messages(() => Leave(form, "txtGoodNum_Leave"));
+                Assert.Equal(new[] { "S0240001001", "S0240001002", "S0240001003" }, fromFirst);
                 Assert.Equal(new[] { "0240001-3-1", "0240001-3-2", "0240001-3-3" }, made);
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 DataTable saved = Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = '0240001'");
