@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Client;
@@ -24,14 +25,26 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_SendScan));
                 PartForms.Find<LineControl>(form, "lineControl1").SelectData("总部京支线");
+                // A waybill with no site to go to is set aside; the line chosen stays.
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, WRITE_UNIT, DSTATE) VALUES (1709, '170000009', 1, '乙公司', 1, '0')");
+                PartForms.Find<Control>(form, "txtWorkCode").Text = "170000009";
+                Assert.Empty(PartForms.Click(form, "btnAdd"));
+                Assert.Equal("当前运单没有配送站点", ((GridView)JobForm.Get<GridControl>(form, "gcAbnormal").MainView).GetRowCellValue(0, "异常信息"));
+                Assert.Equal("总部京支线", PartForms.Find<LineControl>(form, "lineControl1").Text);
                 PartForms.Find<Control>(form, "txtWorkCode").Text = "170000001";
                 Assert.Empty(PartForms.Click(form, "btnAdd"));
+                // Closed unsaved, the scan is there again when the form opens again.
+                form.Close();
+                form = main.OpenForm(typeof(frm_SendScan));
                 GridView scans = (GridView)JobForm.Get<GridControl>(form, "gcScan").MainView;
                 Assert.Equal("170000001", scans.GetRowCellValue(0, "运单号"));
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 form.Close();
             }
-            Assert.Equal("3", Server.Database.Query("SELECT m.RECEIVE_UNIT FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID WHERE l.WORK_ID = 1701").Rows[0][0].ToString());
+            DataRow sent = Server.Database.Query("SELECT m.RECEIVE_UNIT, m.LINE_CODE, l.WRITE_TIME FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID WHERE l.WORK_ID = 1701").Rows[0];
+            Assert.Equal("3", sent["RECEIVE_UNIT"].ToString());
+            Assert.Equal("2101", sent["LINE_CODE"].ToString());
+            Assert.NotEqual(DBNull.Value, sent["WRITE_TIME"]);
         }
     }
 }

@@ -222,14 +222,17 @@ namespace Client.Exp.SendScan
         #region 录入扫描信息表
 
         /// <summary>
-        /// Rows are copied by ItemArray, so the source table's columns must be in the same order as
-        /// the scan table's columns.
+        /// Rows are copied column by column under the source table's column names, which the scan
+        /// table must have.
         /// </summary>
         private void InsertScanInfo(DataTable dataTable)
         {
             foreach (DataRow row in dataTable.Rows)
             {
-                _scanDt.Rows.Add(row.ItemArray);
+                DataRow scan = _scanDt.NewRow();
+                foreach (DataColumn column in dataTable.Columns)
+                    scan[column.ColumnName] = row[column];
+                _scanDt.Rows.Add(scan);
             }
         }
 

@@ -101,7 +101,7 @@ namespace Client.Exp.ShareClass
         }
 
         /// <summary>
-        /// 按线路简称、目的网点名称或目的网点 ID 选中一条线路；找不到时 Abbreviation 为空
+        /// 按线路简称、目的网点名称或目的网点 ID 选中一条线路；找不到时保留所选线路，Abbreviation 为空
         /// </summary>
         public void SelectData(string value)
         {
@@ -120,7 +120,6 @@ namespace Client.Exp.ShareClass
                     }
                 }
             }
-            SelectedIndex = -1;
             Abbreviation = string.Empty;
         }
 

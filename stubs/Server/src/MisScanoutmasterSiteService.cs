@@ -69,16 +69,17 @@ namespace Server
         }
 
         /// <summary>
-        /// Saves a send scan: its master and waybill lines, the operation records, the waybills' states (added when they
-        /// have none). 0 done.
+        /// Saves a send scan: its master and waybill lines (stamped with the master's time when they carry none), the
+        /// operation records, the waybills' states (added when they have none). 0 done.
         /// </summary>
         public int SaveScanInfo(MisScanInfoObject saveObj)
         {
             long somId = saveObj.MasterObj != null && saveObj.MasterObj.SomId != null ? saveObj.MasterObj.SomId.Value : GetSomId();
+            DateTime stamp = saveObj.MasterObj != null && saveObj.MasterObj.WriteTime != null ? saveObj.MasterObj.WriteTime.Value : DateTime.Now;
             if (saveObj.MasterObj != null)
             {
                 var master = Rows.FieldsOf(saveObj.MasterObj, "MisScanoutmaster");
-                if (saveObj.MasterObj.WriteTime == null) master.AddRange(Rows.Fields("WRITE_TIME", DateTime.Now));
+                if (saveObj.MasterObj.WriteTime == null) master.AddRange(Rows.Fields("WRITE_TIME", stamp));
                 master.RemoveAll(f => f.Key == "SOM_ID");
                 master.AddRange(Rows.Fields("SOM_ID", somId));
                 Rows.Insert("MisScanoutmaster", master);
@@ -88,6 +89,7 @@ namespace Server
                 var fields = Rows.FieldsOf(line, "MisScanoutlist");
                 fields.RemoveAll(f => f.Key == "SOM_ID" || f.Key == "SOL_ID");
                 fields.AddRange(Rows.Fields("SOM_ID", somId));
+                if (line.WriteTime == null) fields.AddRange(Rows.Fields("WRITE_TIME", stamp));
                 // The client sends the waybill's id only: its number is the waybill's.
                 if (!fields.Any(f => f.Key == "WORKCODE"))
                     fields.AddRange(Rows.Fields("WORKCODE", Database.Query("SELECT WORKCODE FROM MisWorkcodeinfo WHERE WORK_ID = @p0", line.WorkId).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault()));
