@@ -37,7 +37,8 @@ namespace Server
         }
 
         /// <summary>
-        /// The parcels of the manifests in ids; with WorkCode, only those waybills.
+        /// The parcels of the manifests in ids; with WorkCode, only those waybills. The client's name, the sender, the
+        /// receiver and the address a parcel lacks are its waybill's.
         /// </summary>
         private static MisScanoutlist_DS Parcels(IEnumerable<object> ids, string workCode)
         {
@@ -53,21 +54,33 @@ namespace Server
                 values.AddRange(codes);
             }
             Rows.Copy(Database.Query(sql + " ORDER BY SOM_ID, SOL_ID", values.ToArray()), ds.MisScanoutlist);
+            foreach (DataRow row in ds.MisScanoutlist.Rows)
+            {
+                DataTable w = Database.Query("SELECT CILIEN_NAME, CLIENT_PERSON, GET_PERSON, GET_ADDRESS FROM MisWorkcodeinfo WHERE WORK_ID = @p0", row["WORK_ID"]);
+                if (w.Rows.Count == 0) continue;
+                foreach (DataColumn c in w.Columns)
+                    if (row[c.ColumnName] == DBNull.Value) row[c.ColumnName] = w.Rows[0][c];
+            }
             return ds;
         }
 
         /// <summary>
-        /// Removes the parcels of the comma-separated SOL_IDs in solId from their manifest; the
-        /// answer lists the WORK_IDs removed, each followed by a comma.
+        /// Removes the parcels of the comma-separated SOL_IDs in solId from their manifest and counts the manifest's
+        /// parcels, pieces, weight (the weighed one where it differs from the declared one by more than 0.05, as the
+        /// send scan adds them) and collection amount again; the answer lists the WORK_IDs removed, each followed by a comma.
         /// </summary>
         public string DelCheckedDate(string delworkid, int tmpSiteId, int tmpEmpId, string solId, int sendUnit)
         {
             string removed = "";
             foreach (string id in (solId ?? "").Split(',').Where(x => x.Trim() != ""))
             {
-                DataTable row = Database.Query("SELECT WORK_ID FROM MisScanoutlist WHERE SOL_ID = @p0", Convert.ToInt64(id.Trim()));
+                DataTable row = Database.Query("SELECT WORK_ID, SOM_ID FROM MisScanoutlist WHERE SOL_ID = @p0", Convert.ToInt64(id.Trim()));
                 if (row.Rows.Count == 0) continue;
                 Database.Execute("DELETE FROM MisScanoutlist WHERE SOL_ID = @p0", Convert.ToInt64(id.Trim()));
+                Database.Execute("UPDATE MisScanoutmaster SET TOTAL_NUM = (SELECT COUNT(*) FROM MisScanoutlist WHERE SOM_ID = @p0),"
+                    + " TOTAL_HAV = (SELECT IFNULL(SUM(GOODS_NUM), 0) FROM MisScanoutlist WHERE SOM_ID = @p0),"
+                    + " TOTAL_WEIGHT = (SELECT IFNULL(SUM(CASE WHEN IFNULL(ACT_WEIGHT, 0) <> 0 AND ABS(ACT_WEIGHT - IFNULL(WEIGHT, 0)) > 0.05 THEN ACT_WEIGHT ELSE IFNULL(WEIGHT, 0) END), 0) FROM MisScanoutlist WHERE SOM_ID = @p0),"
+                    + " TOTAL_REPLCOST = (SELECT IFNULL(SUM(REPL_COST), 0) FROM MisScanoutlist WHERE SOM_ID = @p0) WHERE SOM_ID = @p0", row.Rows[0]["SOM_ID"]);
                 removed += row.Rows[0][0] + ",";
             }
             return removed;
@@ -139,12 +152,12 @@ namespace Server
             // the waybill's and the sign's columns it reads. SignFlag "0" keeps the signed parcels, "1" the others.
             DataTable parcels = new DataTable("MisScanoutlist");
             foreach (DataColumn c in typed.Tables[0].Columns) parcels.Columns.Add(c.ColumnName, c.DataType == typeof(DateTime) ? typeof(DateTime) : typeof(string));
-            foreach (string c in new[] { "SENDCODE", "write_code", "Transporttype", "CARS_ATTRIBUTE", "CARS_NAME", "CARS_CODE", "ExpressUnit", "TARGET_CODE", "GOODS_NAME", "GET_TEL", "CLIENT_ADDRESS", "sign_type", "ReceiveState" })
+            foreach (string c in new[] { "SENDCODE", "write_code", "Transporttype", "CARS_ATTRIBUTE", "CARS_NAME", "CARS_CODE", "ExpressUnit", "TARGET_CODE", "GOODS_NAME", "GET_TEL", "CLIENT_ADDRESS", "HOPEARRIVETIME", "sign_type", "ReceiveState" })
                 parcels.Columns.Add(c);
             foreach (DataRow row in typed.Tables[0].Rows)
             {
                 DataRow m = masters.Rows.Cast<DataRow>().First(r => r["SOM_ID"].ToString() == row["SOM_ID"].ToString());
-                DataTable w = Database.Query("SELECT w.GOODS_NAME, w.GET_TEL, w.CLIENT_ADDRESS, s.TARGET_CODE FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID WHERE w.WORK_ID = @p0", row["WORK_ID"]);
+                DataTable w = Database.Query("SELECT w.GOODS_NAME, w.GET_TEL, w.CLIENT_ADDRESS, w.HOPEARRIVETIME, s.TARGET_CODE FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID WHERE w.WORK_ID = @p0", row["WORK_ID"]);
                 DataTable g = Database.Query("SELECT SIGNTYPE FROM SignScanInfo WHERE WORKCODE = @p0 AND IS_SIGN = '1'", row["WORKCODE"]);
                 if (searchObj.SignFlag == "0" && g.Rows.Count == 0 || searchObj.SignFlag == "1" && g.Rows.Count > 0) continue;
                 DataRow p = parcels.Rows.Add(row.ItemArray);
@@ -159,7 +172,7 @@ namespace Server
                 p["SignFlag"] = g.Rows.Count > 0 ? "已签收" : "未签收";
                 if (g.Rows.Count > 0) p["sign_type"] = g.Rows[0]["SIGNTYPE"];
                 if (w.Rows.Count == 0) continue;
-                foreach (string c in new[] { "GOODS_NAME", "GET_TEL", "CLIENT_ADDRESS", "TARGET_CODE" }) p[c] = w.Rows[0][c];
+                foreach (string c in new[] { "GOODS_NAME", "GET_TEL", "CLIENT_ADDRESS", "HOPEARRIVETIME", "TARGET_CODE" }) p[c] = w.Rows[0][c];
             }
             DataSet ds = new DataSet(typed.DataSetName);
             ds.Tables.Add(parcels);
