@@ -34,8 +34,28 @@ namespace Tests
                 System.Data.DataRow saved = Server.Database.Query("SELECT * FROM MIS_PAYCOST WHERE RECEIVING_UNIT = '北京分公司' AND MONTH_INDEX = '四月份'").Rows[0];
                 Assert.Equal(110m, Convert.ToDecimal(saved["SJ_YF_COST"]));
                 Assert.Equal(110m, Convert.ToDecimal(saved["BALANCE_COST"]));
-                form.Close();
+
+                // The row's dialog registers an application, found today by 付款申请查询 to change and by 付款确认 to confirm, once.
+                Assert.Equal(new[] { "申请成功！" }, Details<frm_PayCostDetails>(form, d => d.txt_ApplyCost.Text = "50"));
+                Assert.Equal(new[] { "修改成功！" }, Details<frm_PayCostSearchDetails>(main.OpenForm(typeof(frm_PayCostSearch)), d => d.txt_ApplyCost.Text = "60"));
+                Assert.Equal(new[] { "确认成功！" }, Details<frm_PayCostSearchDetails>(main.OpenForm(typeof(frm_PayCostConfirm)), d => d.txt_PayCost.Text = "60"));
+                Assert.Equal(new[] { "该申请已经确认，不能重复确认！" }, Details<frm_PayCostSearchDetails>(main.OpenForm(typeof(frm_PayCostConfirm)), d => { }));
+                System.Data.DataRow paid = Server.Database.Query("SELECT d.APPLY_COST, d.PAY_PERSON, m.PAID_COST, m.BALANCE_COST FROM MIS_PAYCOSTDETAILS d JOIN MIS_PAYCOST m ON m.ID = d.PAY_COST_ID WHERE m.ID = @p0", saved["ID"]).Rows[0];
+                Assert.Equal(new object[] { 60m, "管理员", 60m, 50m }, new object[] { Convert.ToDecimal(paid[0]), paid[1], Convert.ToDecimal(paid[2]), Convert.ToDecimal(paid[3]) });
             }
+        }
+
+        /// <summary>
+        /// The messages of the dialog that a double click on the form's first row found opens, saved after the change (the form then closed).
+        /// </summary>
+        private static List<string> Details<T>(Form form, Action<T> change) where T : Form
+        {
+            Assert.Empty(PartForms.Click(form, "button_Search1"));
+            DataGridView grid = PartForms.Find<DataGridView>(form, "xDataGridView1");
+            List<string> shown = PartForms.Messages(() => OrganizationTests.WithDialog<T>(() => CarrierInfoManagementTests.Call(form, "xDataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0)),
+                d => { change(d); PartForms.Find<Button>(d, "btn_Save").PerformClick(); d.Close(); }));
+            form.Close();
+            return shown;
         }
 
         [Fact]

@@ -22,5 +22,11 @@ namespace Common.OperaContract.EXP
 
         [OperationContract]
         List<D_MIS_PayCostSearch> SearchPayCostDetails(D_MIS_PayCostSearch whereModel);
+
+        [OperationContract]
+        int SavePayCostDetails(D_MIS_PayCostDetails model);
+
+        [OperationContract]
+        int ConfirmPayCostDetails(D_MIS_PayCostDetails model);
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the application server: the quick payments of part 003. What is payable to a settlement unit in a
 // month is the sum of the operating costs it receives (table NetOperatecost, RECEIVE_UNIT, by write time); the payment
 // registered for a unit and month (table MIS_PAYCOST: deduction, payable after it, paid, balance) and the applications
-// to pay it (table MIS_PAYCOSTDETAILS, confirmed once PAY_PERSON is set).
+// to pay it (table MIS_PAYCOSTDETAILS, confirmed once PAY_PERSON is set; the amount then paid counts in its payment's paid).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -64,6 +64,7 @@ namespace Server
         /// <summary>
         /// The applications with their payment's unit, month and amounts (its paid as MainPaidCost), of the year, month and
         /// unit name set, applied between ApplyBTime and ApplyEndTime; PayPerson "未确认" keeps the unconfirmed, "已确认" the others.
+        /// An unconfirmed application's PayPerson is "" (付款确认 fills an empty payer with its user, a null one not).
         /// </summary>
         public List<D_MIS_PayCostSearch> SearchPayCostDetails(D_MIS_PayCostSearch whereModel)
         {
@@ -71,8 +72,33 @@ namespace Server
                 .Eq("m.RECEIVING_UNIT", whereModel.ReceivingUnit).Between("d.APPLY_TIME", whereModel.ApplyBTime, whereModel.ApplyEndTime);
             if (whereModel.PayPerson == "未确认") filter.Add("IFNULL(d.PAY_PERSON, '') = ''");
             if (whereModel.PayPerson == "已确认") filter.Add("IFNULL(d.PAY_PERSON, '') <> ''");
-            return Rows.ObjectsByKey<D_MIS_PayCostSearch>(Database.Query("SELECT d.*, m.RECEIVING_UNIT, m.YEAR_INDEX, m.MONTH_INDEX, m.YF_COST, m.CUT_COST, m.SJ_YF_COST, "
+            return Rows.ObjectsByKey<D_MIS_PayCostSearch>(Database.Query("SELECT d.ID, d.PAY_COST_ID, d.PAY_TYPE, d.OIL_CARD, d.APPLY_PERSON, d.APPLY_TIME, d.APPLY_COST, d.PAID_COST, "
+                + "IFNULL(d.PAY_PERSON, '') AS PAY_PERSON, d.PAY_TIME, m.RECEIVING_UNIT, m.YEAR_INDEX, m.MONTH_INDEX, m.YF_COST, m.CUT_COST, m.SJ_YF_COST, "
                 + "m.PAID_COST AS MAIN_PAID_COST, m.BALANCE_COST FROM MIS_PAYCOSTDETAILS d JOIN MIS_PAYCOST m ON m.ID = d.PAY_COST_ID" + filter.Sql + " ORDER BY d.APPLY_TIME, d.ID", filter.Values));
+        }
+
+        /// <summary>
+        /// Registers the application (no ID) or writes its pay type, oil card, amount and applicant while it is unconfirmed:
+        /// 0 done, 1 not (no unconfirmed application of its ID).
+        /// </summary>
+        public int SavePayCostDetails(D_MIS_PayCostDetails model)
+        {
+            if (model.ID == null) return Rows.InsertNext("MIS_PAYCOSTDETAILS", Rows.FieldsOf(model, "MIS_PAYCOSTDETAILS", "ID"), "ID") > 0 ? 0 : 1;
+            return Database.Execute("UPDATE MIS_PAYCOSTDETAILS SET PAY_TYPE = @p0, OIL_CARD = @p1, APPLY_COST = @p2, APPLY_PERSON = @p3 WHERE ID = @p4 AND IFNULL(PAY_PERSON, '') = ''",
+                model.PayType, model.OilCard, model.ApplyCost, model.ApplyPerson, model.ID) == 1 ? 0 : 1;
+        }
+
+        /// <summary>
+        /// Confirms the unconfirmed application of the ID (payer, time, amount paid) and adds the amount to its payment's paid,
+        /// less the balance: 0 done, 1 not (no unconfirmed application of the ID).
+        /// </summary>
+        public int ConfirmPayCostDetails(D_MIS_PayCostDetails model)
+        {
+            if (Database.Execute("UPDATE MIS_PAYCOSTDETAILS SET PAY_PERSON = @p0, PAY_TIME = @p1, PAID_COST = @p2 WHERE ID = @p3 AND IFNULL(PAY_PERSON, '') = ''",
+                model.PayPerson, model.PayTime, model.PaidCost, model.ID) != 1) return 1;
+            Database.Execute("UPDATE MIS_PAYCOST SET PAID_COST = IFNULL(PAID_COST, 0) + @p0, BALANCE_COST = IFNULL(SJ_YF_COST, 0) - IFNULL(PAID_COST, 0) - @p0 "
+                + "WHERE ID = (SELECT PAY_COST_ID FROM MIS_PAYCOSTDETAILS WHERE ID = @p1)", model.PaidCost, model.ID);
+            return 0;
         }
     }
 }

@@ -48,6 +48,13 @@ namespace Client.QP.QuickRecorded
             this.txt_BalanceCost = new System.Windows.Forms.TextBox();
             this.label10 = new System.Windows.Forms.Label();
             this.txt_ApplyPerson = new System.Windows.Forms.TextBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.txt_ApplyCost = new System.Windows.Forms.TextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.txt_PayType = new System.Windows.Forms.TextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.txt_OilCard = new System.Windows.Forms.TextBox();
+            this.btn_Save = new System.Windows.Forms.Button();
             this.btn_Close = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -191,19 +198,66 @@ namespace Client.QP.QuickRecorded
             this.txt_ApplyPerson.ReadOnly = true;
             this.txt_ApplyPerson.Size = new System.Drawing.Size(190, 21);
             // 
+            // label11
+            // 
+            this.label11.AutoSize = true;
+            this.label11.Location = new System.Drawing.Point(12, 169);
+            this.label11.Name = "label11";
+            this.label11.Text = "申请金额：";
+            // 
+            // txt_ApplyCost
+            // 
+            this.txt_ApplyCost.Location = new System.Drawing.Point(92, 165);
+            this.txt_ApplyCost.Name = "txt_ApplyCost";
+            this.txt_ApplyCost.Size = new System.Drawing.Size(190, 21);
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.Location = new System.Drawing.Point(312, 169);
+            this.label12.Name = "label12";
+            this.label12.Text = "付款方式：";
+            // 
+            // txt_PayType
+            // 
+            this.txt_PayType.Location = new System.Drawing.Point(392, 165);
+            this.txt_PayType.Name = "txt_PayType";
+            this.txt_PayType.Size = new System.Drawing.Size(190, 21);
+            // 
+            // label13
+            // 
+            this.label13.AutoSize = true;
+            this.label13.Location = new System.Drawing.Point(12, 199);
+            this.label13.Name = "label13";
+            this.label13.Text = "油卡：";
+            // 
+            // txt_OilCard
+            // 
+            this.txt_OilCard.Location = new System.Drawing.Point(92, 195);
+            this.txt_OilCard.Name = "txt_OilCard";
+            this.txt_OilCard.Size = new System.Drawing.Size(190, 21);
+            // 
+            // btn_Save
+            // 
+            this.btn_Save.Location = new System.Drawing.Point(410, 235);
+            this.btn_Save.Name = "btn_Save";
+            this.btn_Save.Size = new System.Drawing.Size(75, 23);
+            this.btn_Save.Text = "申请";
+            this.btn_Save.Click += new System.EventHandler(this.btn_Save_Click);
+            // 
             // btn_Close
             // 
             this.btn_Close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btn_Close.Location = new System.Drawing.Point(500, 175);
+            this.btn_Close.Location = new System.Drawing.Point(500, 235);
             this.btn_Close.Name = "btn_Close";
             this.btn_Close.Size = new System.Drawing.Size(75, 23);
             this.btn_Close.Text = "关闭";
             // 
             // frm_PayCostDetails
             // 
-            this.AcceptButton = this.btn_Close;
+            this.AcceptButton = this.btn_Save;
             this.CancelButton = this.btn_Close;
-            this.ClientSize = new System.Drawing.Size(600, 210);
+            this.ClientSize = new System.Drawing.Size(600, 270);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.txt_ID);
             this.Controls.Add(this.label2);
@@ -224,6 +278,13 @@ namespace Client.QP.QuickRecorded
             this.Controls.Add(this.txt_BalanceCost);
             this.Controls.Add(this.label10);
             this.Controls.Add(this.txt_ApplyPerson);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.txt_ApplyCost);
+            this.Controls.Add(this.label12);
+            this.Controls.Add(this.txt_PayType);
+            this.Controls.Add(this.label13);
+            this.Controls.Add(this.txt_OilCard);
+            this.Controls.Add(this.btn_Save);
             this.Controls.Add(this.btn_Close);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -258,6 +319,13 @@ namespace Client.QP.QuickRecorded
         public System.Windows.Forms.TextBox txt_BalanceCost;
         public System.Windows.Forms.Label label10;
         public System.Windows.Forms.TextBox txt_ApplyPerson;
+        public System.Windows.Forms.Label label11;
+        public System.Windows.Forms.TextBox txt_ApplyCost;
+        public System.Windows.Forms.Label label12;
+        public System.Windows.Forms.TextBox txt_PayType;
+        public System.Windows.Forms.Label label13;
+        public System.Windows.Forms.TextBox txt_OilCard;
+        private System.Windows.Forms.Button btn_Save;
         private System.Windows.Forms.Button btn_Close;
     }
 }

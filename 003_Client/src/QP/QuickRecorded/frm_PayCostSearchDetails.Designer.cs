@@ -62,6 +62,7 @@ namespace Client.QP.QuickRecorded
             this.txt_PayPerson = new System.Windows.Forms.TextBox();
             this.label17 = new System.Windows.Forms.Label();
             this.txt_PayCost = new System.Windows.Forms.TextBox();
+            this.btn_Save = new System.Windows.Forms.Button();
             this.btn_Close = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -244,7 +245,6 @@ namespace Client.QP.QuickRecorded
             // 
             this.txt_ApplyCost.Location = new System.Drawing.Point(92, 195);
             this.txt_ApplyCost.Name = "txt_ApplyCost";
-            this.txt_ApplyCost.ReadOnly = true;
             this.txt_ApplyCost.Size = new System.Drawing.Size(190, 21);
             // 
             // label14
@@ -258,7 +258,6 @@ namespace Client.QP.QuickRecorded
             // 
             this.txt_PayType.Location = new System.Drawing.Point(392, 195);
             this.txt_PayType.Name = "txt_PayType";
-            this.txt_PayType.ReadOnly = true;
             this.txt_PayType.Size = new System.Drawing.Size(190, 21);
             // 
             // label15
@@ -272,7 +271,6 @@ namespace Client.QP.QuickRecorded
             // 
             this.txt_OilCard.Location = new System.Drawing.Point(92, 225);
             this.txt_OilCard.Name = "txt_OilCard";
-            this.txt_OilCard.ReadOnly = true;
             this.txt_OilCard.Size = new System.Drawing.Size(190, 21);
             // 
             // label16
@@ -303,6 +301,14 @@ namespace Client.QP.QuickRecorded
             this.txt_PayCost.ReadOnly = true;
             this.txt_PayCost.Size = new System.Drawing.Size(190, 21);
             // 
+            // btn_Save
+            // 
+            this.btn_Save.Location = new System.Drawing.Point(410, 295);
+            this.btn_Save.Name = "btn_Save";
+            this.btn_Save.Size = new System.Drawing.Size(75, 23);
+            this.btn_Save.Text = "保存";
+            this.btn_Save.Click += new System.EventHandler(this.btn_Save_Click);
+            // 
             // btn_Close
             // 
             this.btn_Close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -313,7 +319,7 @@ namespace Client.QP.QuickRecorded
             // 
             // frm_PayCostSearchDetails
             // 
-            this.AcceptButton = this.btn_Close;
+            this.AcceptButton = this.btn_Save;
             this.CancelButton = this.btn_Close;
             this.ClientSize = new System.Drawing.Size(600, 330);
             this.Controls.Add(this.label1);
@@ -350,6 +356,7 @@ namespace Client.QP.QuickRecorded
             this.Controls.Add(this.txt_PayPerson);
             this.Controls.Add(this.label17);
             this.Controls.Add(this.txt_PayCost);
+            this.Controls.Add(this.btn_Save);
             this.Controls.Add(this.btn_Close);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -357,6 +364,7 @@ namespace Client.QP.QuickRecorded
             this.Name = "frm_PayCostSearchDetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "付款申请明细";
+            this.Load += new System.EventHandler(this.frm_PayCostSearchDetails_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -398,6 +406,7 @@ namespace Client.QP.QuickRecorded
         public System.Windows.Forms.TextBox txt_PayPerson;
         public System.Windows.Forms.Label label17;
         public System.Windows.Forms.TextBox txt_PayCost;
+        private System.Windows.Forms.Button btn_Save;
         private System.Windows.Forms.Button btn_Close;
     }
 }
