@@ -79,12 +79,24 @@ namespace Tests
                 Assert.Equal("六月充值", saved["REMARK"]);
 
                 System.Data.DataTable listed = null;
-                AbnormalTypeTests.WhenOpen<frm_DeductionDetail>(d => { listed = (System.Data.DataTable)PartForms.Find<DevExpress.XtraGrid.GridControl>(d, "gcInfo").DataSource; dialog = d; d.Close(); });
+                decimal[] shown = null;
+                AbnormalTypeTests.WhenOpen<frm_DeductionDetail>(d =>
+                {
+                    var gc = PartForms.Find<DevExpress.XtraGrid.GridControl>(d, "gcInfo");
+                    listed = (System.Data.DataTable)gc.DataSource;
+                    // 金额 and 账户余额 as the grid shows them
+                    GridView v = (GridView)gc.MainView;
+                    int i = Enumerable.Range(0, v.RowCount).Single(r => Convert.ToDecimal(v.GetRowCellValue(r, "BALANCES")) == 200);
+                    shown = new[] { "colAddFee", "colBalances" }.Select(c => Convert.ToDecimal(v.GetRowCellValue(i, v.Columns[c]))).ToArray();
+                    dialog = d;
+                    d.Close();
+                });
                 typeof(frm_AccountManagement).GetMethod("djMoney_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
                 dialog.Dispose();
                 System.Data.DataRow trace = listed.Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToDecimal(r["BALANCES"]) == 200);
                 Assert.Equal(before, Convert.ToDecimal(trace["BEFORETOTALFEE"]));
                 Assert.Equal(before + 200, Convert.ToDecimal(trace["ADDFEE"]));
+                Assert.Equal(new[] { 200m, before + 200 }, shown);
                 form.Close();
             }
         }

@@ -38,6 +38,12 @@ namespace Tests
                 DataGridView grid = Find<DataGridView>(form, "dgvTra_CarrierInfo");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("顺达物流", grid.Rows[0].Cells["CarriersName"].Value);
+
+                // A double click opens it for editing, with what its entry stored.
+                string[] shown = null;
+                AbnormalTypeTests.WhenOpen<frm_CarriersInPut>(d => { shown = new[] { d.txtCarriersName.Text, d.txtNemonicCode.Text, d.txtAddress.Text }; d.Close(); });
+                Call(form, "dgvTra_CarrierInfo_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal(new[] { "顺达物流", "SDWL", "北京市大兴区物流园8号" }, shown);
                 form.Close();
             }
         }

@@ -28,11 +28,11 @@ namespace Tests
         private const string Codes = "900900000001\n900900000002";
 
         /// <summary>
-        /// A 代收账单 sheet (under these headers, else the template's): the two waybills, 200 and 300 to collect.
+        /// A 代收账单 sheet (under these headers, else the template's): the two waybills, 190 (the waybill's 200) and 300 to collect.
         /// </summary>
         private static string ReplSheet(params string[] headers)
         {
-            return NetWorkCostImportTests.Sheet(new[] { headers.Length > 0 ? headers : ReplHeader }.Concat(new[] { "200", "300" }.Select((cost, i) =>
+            return NetWorkCostImportTests.Sheet(new[] { headers.Length > 0 ? headers : ReplHeader }.Concat(new[] { "190", "300" }.Select((cost, i) =>
                 new[] { "90090000000" + (i + 1), "9009", cost, "0", "2026-09-10", "2026-09-09 10:00:00", "周九", "北京", "周九", "2026-09-11", "", "0" })).ToArray());
         }
 
@@ -116,7 +116,7 @@ namespace Tests
                 PartForms.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 9, 1);
                 PartForms.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 9, 30);
                 Assert.Equal(new[] { "总共查询到 2 条数据" }, Click(form, "btnSearchArray"));
-                Assert.Equal(200m, Shown(form, "gcReplBill", "900900000001", "Repl_Cost"));
+                Assert.Equal(190m, Shown(form, "gcReplBill", "900900000001", "Repl_Cost"));
 
                 // The edited amount is saved as it is typed; the grid is searched again.
                 Assert.Equal(new[] { "总共查询到 2 条数据" }, Edit(form, "gcReplBill", "900900000001", "Repl_Cost", "250"));
@@ -125,6 +125,17 @@ namespace Tests
                 Assert.Equal(250m, Shown(form, "gcReplBill", "900900000001", "Repl_Cost"));
                 Assert.Equal(300m, Shown(form, "gcReplBill", "900900000002", "Repl_Cost"));
                 Assert.Equal(250m, Convert.ToDecimal(Server.Database.Query("SELECT REPL_COST FROM Exp_ReplBill WHERE WORKCODE = '900900000001'").Rows[0][0]));
+
+                // Codes with a leading zero (lines of a client of their own): found, and both lines stamped by the save.
+                foreach (int n in new[] { 1, 2 })
+                    Server.Database.Execute("INSERT INTO Exp_ReplBill (NCB_ID, WORK_ID, WORKCODE, CLIENT_ID, REPL_COST, POSROUTING, BILL_TIME, WRITE_TIME, BILL_TYPE, STATE) VALUES (@p0, @p0, @p1, 9032, 80, '0', '2026-09-10', '2026-09-09 10:00:00', '0', 0)", 903200 + n, "03200000" + n);
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = "032000001";
+                Assert.Empty(Click(form, "btnSearchArray"));
+                Assert.Equal("032000001", PartForms.Rows(form, "gcReplBill").Rows.Cast<DataRow>().Single()["WORKCODE"]);
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = "032000001\n032000002";
+                Assert.Equal(new[] { "总共查询到 2 条数据" }, Click(form, "btnSearchArray"));
+                Assert.Equal(new[] { "是否对2条明细进行保存操作？", "总共查询到 2 条数据" }, Click(form, "btnSave"));
+                Assert.Equal(0L, Server.Database.Query("SELECT COUNT(*) FROM Exp_ReplBill WHERE CLIENT_ID = 9032 AND BILLTIME IS NULL").Rows[0][0]);
                 form.Close();
             }
             File.Delete(file);
@@ -134,7 +145,7 @@ namespace Tests
         public void AFreightBillSheetIsImportedPricedByTheContractEditedAndSaved()
         {
             string file = NetWorkCostImportTests.Sheet(RunHeader,
-                new[] { "900900000001", "9009", "15", "2026-09-10", "2026-09-09 09:00:00", "周九", "北京", "周九", "2026-09-11", "" },
+                new[] { "900900000001", "9009", "16", "2026-09-10", "2026-09-09 09:00:00", "周九", "北京", "周九", "2026-09-11", "" },
                 new[] { "900900000002", "9009", "20", "2026-09-10", "2026-09-09 10:00:00", "吴十", "上海", "吴十", "2026-09-11", "" });
             using (MainForm main = PartForms.Main())
             {
@@ -151,7 +162,8 @@ namespace Tests
                 PartForms.Find<DateTimePicker>(form, "xDateTimePicker1").Value = new DateTime(2026, 9, 1);
                 PartForms.Find<DateTimePicker>(form, "xDateTimePicker2").Value = new DateTime(2026, 9, 30);
                 Assert.Empty(Click(form, "btnSearch"));
-                Assert.Equal(15m, Shown(form, "gcRunBill", "900900000001", "Runcost"));
+                // Each row's typed freight (the waybill's is 15).
+                Assert.Equal(16m, Shown(form, "gcRunBill", "900900000001", "Runcost"));
 
                 Assert.Empty(Edit(form, "gcRunBill", "900900000001", "Runcost", "33"));
                 Assert.Equal(new[] { "是否对2条明细进行保存操作？" }, Click(form, "btnSave"));
@@ -161,6 +173,13 @@ namespace Tests
                 DataRow saved = Server.Database.Query("SELECT RUNCOST, RIMPUTATION FROM Exp_RunBill WHERE WORKCODE = '900900000001'").Rows[0];
                 Assert.Equal(33m, Convert.ToDecimal(saved[0]));
                 Assert.Equal(3L, Convert.ToInt64(saved[1]));
+
+                // A save of an empty grid writes no line.
+                int lines = Server.Database.Query("SELECT * FROM Exp_RunBill").Rows.Count;
+                PartForms.Find<TextBox>(form, "txtRunWorkCode").Text = "900900000009";
+                Assert.Empty(Click(form, "btnSearch"));
+                Assert.Equal(new[] { "是否对0条明细进行保存操作？" }, Click(form, "btnSave"));
+                Assert.Equal(lines, Server.Database.Query("SELECT * FROM Exp_RunBill").Rows.Count);
                 form.Close();
             }
             File.Delete(file);

@@ -29,6 +29,19 @@ namespace Tests
                 DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal("丁贸易公司", row["CLIENT_NAME"]);
                 Assert.Equal("正常", row["DSTATE"]);
+
+                // 查看 opens the customer (it has no operation rule) with its values.
+                string name = null;
+                object templates = null;
+                AbnormalTypeTests.WhenOpen<frm_CrmBasicAddOrUpdate>(d =>
+                {
+                    name = CarrierInfoManagementTests.Find<Control>(d, "txtClientName").Text;
+                    templates = CarrierInfoManagementTests.Find<DevExpress.XtraGrid.GridControl>(d, "gridCrmTemplatemasterInfo").DataSource;
+                    d.Close();
+                });
+                CarrierInfoManagementTests.Call(form, "repositoryItemButtonEdit_Click", null, EventArgs.Empty);
+                Assert.Equal("丁贸易公司", name);
+                Assert.NotNull(templates);
                 form.Close();
             }
         }

@@ -69,6 +69,12 @@ namespace Tests
                 dialog.Dispose();
                 Assert.Equal(new[] { "没有数据可以保存！", "保存成功！" }, shown.Take(2));
                 Assert.Equal("YT777", Server.Database.Query("SELECT TPL_WORKCODE FROM MisTplWorkcode WHERE WORKCODE = '073000001'").Rows[0][0]);
+
+                // A search by the company finds it, with its waybill's details.
+                Find<ComboBox>(form, "cboTplValue").Text = "甲快递";
+                Find<Button>(form, "btnSearch").PerformClick();
+                DataRow found = ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gridTplWorkCode").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "073000001");
+                Assert.Equal(new object[] { "甲公司", "手机", 1L }, new[] { found["CILIEN_NAME"], found["GOODS_NAME"], found["GOODS_NUM"] });
                 form.Close();
             }
         }
@@ -87,8 +93,13 @@ namespace Tests
                 Find<Button>(form, "btnSearch").PerformClick();
                 Assert.Equal(0, scans.RowCount);
 
+                // A first scan refused leaves the next one scanned once.
+                Find<TextBox>(form, "txtWC").Text = "999999999";
+                Answer(DialogResult.OK);
+                Find<Button>(form, "btnSearch").PerformClick();
                 Find<TextBox>(form, "txtWC").Text = "P100001";
                 Find<Button>(form, "btnSearch").PerformClick();
+                Assert.Equal(1, scans.RowCount);
                 Assert.Equal("JD0001", scans.GetRowCellValue(0, "TPL_WORKCODE"));
                 Assert.Equal("星光贸易", scans.GetRowCellValue(0, "CILIEN_NAME"));
                 Answer(DialogResult.OK);

@@ -228,6 +228,7 @@ namespace Clent.Exp.ThirdManage
                      // _scanCount true.
                      List<MisTplWorkcodeObject> selectobjlist = SearchNotScansInfo();//查询待发件数据
 
+                     TurnThirdScanDA.DelTplWorkcodeInfo();//首件被拒时下一件重新加载待发件数据，先清空
                      if (selectobjlist.Count != 0)
                      {
                           foreach (MisTplWorkcodeObject itemobj in selectobjlist)

@@ -93,7 +93,7 @@ namespace Client.Exp.AccountManagement
             // colAddFee
             // 
             this.colAddFee.Caption = "金额";
-            this.colAddFee.FieldName = "ADDFEE";
+            this.colAddFee.FieldName = "BALANCES";
             this.colAddFee.Name = "colAddFee";
             this.colAddFee.Visible = true;
             this.colAddFee.VisibleIndex = 3;
@@ -101,7 +101,7 @@ namespace Client.Exp.AccountManagement
             // colBalances
             // 
             this.colBalances.Caption = "账户余额";
-            this.colBalances.FieldName = "BALANCES";
+            this.colBalances.FieldName = "ADDFEE";
             this.colBalances.Name = "colBalances";
             this.colBalances.Visible = true;
             this.colBalances.VisibleIndex = 4;

@@ -1182,9 +1182,9 @@ namespace Client.Exp.ClientBillImport
                 // and their slots in aa stay 0.
                 for (int i = 0; i < result.Rows.Count; i++)
                 {
-                    // model is one object reused for every row. When AddReplBill runs, it carries
-                    // the last row read. Earlier rows reach the server only through their customer
-                    // numbers in ArrClient_ID.
+                    // model is one object reused for every row: the row read before is sent
+                    // before this one overwrites it, the last one after the loop.
+                    if (i > 0) proxy.AddReplBill(model);
                     model.REPL_ACCOUNT = result.Rows[i]["运单号"].ToString();
                     if (model.REPL_ACCOUNT != "")
                     {
@@ -1299,11 +1299,18 @@ namespace Client.Exp.ClientBillImport
                     DataSet ds = null;
                     Exp_ClientContract yunfei = new Exp_ClientContract();
 
-                    // As on the cash import, model is shared by all rows and ends up holding the
-                    // last row read. A new detail object is made for each row, so
+                    // As on the cash import, model is shared by all rows: the row read before is
+                    // sent (with the rows so far) before this one overwrites it, the last one after
+                    // the loop. A new detail object is made for each row, so
                     // Exp_RunBillDetailListadd holds one WORK_ID per row.
                     for (int i = 0; i < result.Rows.Count; i++)
                     {
+                        if (i > 0)
+                        {
+                            model.ArrClient_ID = aa;
+                            model.RunBillDetailModel = Exp_RunBillDetailListadd;
+                            proxy.AddRunBill(model);
+                        }
                         // Reading stops at the first row with an empty 运单号.
                         model.WORKCODE = result.Rows[i]["运单号"].ToString();
                         if (model.WORKCODE != "")

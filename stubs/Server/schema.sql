@@ -29,7 +29,7 @@ CREATE TABLE SetRoute (SR_ID INTEGER PRIMARY KEY);
 -- parts 001, 005, 117: the export requests the search and statistics forms hand to the server.
 CREATE TABLE IF NOT EXISTS ExportServicercord (Id INTEGER PRIMARY KEY, Dstate TEXT, WriteCode INTEGER, WriteUnit INTEGER, WriteTime DATETIME, IsExp TEXT, UpdateTime DATETIME, Sqlstr TEXT, Filename TEXT);
 -- part 008: carriers and their price segments (the other columns are the data contracts' members).
-CREATE TABLE Set_CarrierInfo (ID INTEGER PRIMARY KEY, CarriersCode TEXT, CarriersName TEXT, Abbreviation TEXT, LinkMan TEXT, Phone TEXT, State INTEGER, OperateTime DATETIME);
+CREATE TABLE Set_CarrierInfo (ID INTEGER PRIMARY KEY, CarriersCode TEXT, CarriersName TEXT, NemonicCode TEXT, Abbreviation TEXT, CarriersEName TEXT, LinkMan TEXT, Address TEXT, ZipCode TEXT, Phone TEXT, Fax TEXT, Email TEXT, URL TEXT, Bank TEXT, BankAccountName TEXT, BankAccount TEXT, Invoice TEXT, RegAddress TEXT, Legal TEXT, BillingType INTEGER, Payment TEXT, FinManageMan TEXT, Affiliation INTEGER, MainBusiness TEXT, Note TEXT, OperateUserID INTEGER, OperateUserName TEXT, OperateCompanyID INTEGER, State INTEGER, StandType INTEGER, OperateTime DATETIME);
 CREATE TABLE Set_CarriersPrice (Id INTEGER PRIMARY KEY, Carrierscode INTEGER, Carriersname TEXT, Stateplace TEXT, Endplace TEXT, Minprice REAL, Substate REAL, Subend REAL, Subprice REAL, Dstate TEXT, Remark TEXT, Pricetype TEXT, Effectivedate REAL, Writetime DATETIME);
 -- part 154: the pay order registered for a waybill.
 CREATE TABLE PayOrder (WayCode TEXT, PayCode TEXT, PayType TEXT, PayName TEXT, PayRemark TEXT, PayPath TEXT, PayFee REAL, PayKHH TEXT, PayTel TEXT, InUserID TEXT, InUserName TEXT, InCompanyName TEXT, InDateTime TEXT);

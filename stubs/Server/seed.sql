@@ -204,7 +204,7 @@ INSERT INTO MIS_DeliveryScan (WORK_ID, WORKCODE, CURRENT_UNIT, SCANTIME, CLIENT_
 INSERT INTO MIS_DeliveryScan (WORK_ID, WORKCODE, CURRENT_UNIT, SCANTIME, CLIENT_NUM, CILIEN_NAME, GOODS_NUM, REPL_COST) VALUES (11702, '117000002', 2, datetime('now', 'localtime'), 11701, '甲公司', '2', '0');
 INSERT INTO MIS_DeliveryScan (WORK_ID, WORKCODE, CURRENT_UNIT, SCANTIME, CLIENT_NUM, CILIEN_NAME, GOODS_NUM, REPL_COST) VALUES (11703, '117000003', 3, datetime('now', 'localtime'), 11702, '乙公司', '1', '30.5');
 -- part 008: a carrier and one price segment of it.
-INSERT INTO Set_CarrierInfo (ID, CarriersCode, CarriersName, Abbreviation, LinkMan, Phone, State, OperateTime) VALUES (1, '801', '顺达物流', 'SD', '赵六', '13800000801', 0, '2026-01-05 10:00:00');
+INSERT INTO Set_CarrierInfo (ID, CarriersCode, CarriersName, NemonicCode, Abbreviation, CarriersEName, LinkMan, Address, ZipCode, Phone, Fax, Email, URL, Bank, BankAccountName, BankAccount, Invoice, RegAddress, Legal, BillingType, Payment, FinManageMan, Affiliation, MainBusiness, Note, OperateUserID, OperateUserName, OperateCompanyID, State, StandType, OperateTime) VALUES (1, '801', '顺达物流', 'SDWL', 'SD', '', '赵六', '北京市大兴区物流园8号', '', '13800000801', '', '', '', '', '', '', '', '', '', 2, '月结', '', 0, '快递', '', 1000, '管理员', 1, 0, 0, '2026-01-05 10:00:00');
 INSERT INTO Set_CarriersPrice (Id, Carrierscode, Carriersname, Stateplace, Endplace, Minprice, Substate, Subend, Subprice, Dstate, Remark, Pricetype, Effectivedate, Writetime) VALUES (1, 801, '顺达物流', '北京', '上海', 50, 0, 100, 1.5, '0', '', '0', 2, '2026-01-05 10:00:00');
 
 -- part 066: two waybills, one cash on delivery, and the operations done on the first.

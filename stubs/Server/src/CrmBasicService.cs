@@ -64,14 +64,14 @@ namespace Server
         }
 
         /// <summary>
-        /// All that is kept for the customer.
+        /// All that is kept for the customer (an empty part where it has none).
         /// </summary>
         public CrmInfosobject SelectCrmInfo(CrmBasicObject clientBase)
         {
             object num = clientBase.ClientNum;
             CrmInfosobject info = new CrmInfosobject();
             info.CrmBasicObject = Rows.ObjectsByKey<CrmBasicObject>(Database.Query("SELECT * FROM CrmBasic WHERE CLIENT_NUM = @p0", num)).FirstOrDefault() ?? new CrmBasicObject();
-            info.CrmOperationruleObject = Rows.ObjectsByKey<CrmOperationruleObject>(Database.Query("SELECT * FROM CrmOperationrule WHERE CLIENT_NUM = @p0 ORDER BY ID DESC", num)).FirstOrDefault();
+            info.CrmOperationruleObject = Rows.ObjectsByKey<CrmOperationruleObject>(Database.Query("SELECT * FROM CrmOperationrule WHERE CLIENT_NUM = @p0 ORDER BY ID DESC", num)).FirstOrDefault() ?? new CrmOperationruleObject();
             info.CrmStorageExamineObjectList = Rows.ObjectsByKey<CrmStorageExamineObject>(Database.Query(
                 "SELECT e.*, s.WAREHOUSE_NAME, s.WAREHOUSE_CODE FROM CrmStorageset s JOIN CrmStorageExamine e ON e.SS_ID = s.SS_ID WHERE s.CLIENT_NUM = @p0 ORDER BY s.SS_ID", num));
             info.CrmPrivilegeDataSetData = new CrmPrivilege_DS();

@@ -36,8 +36,8 @@ namespace Server
             ResultPageMisTplWorkcode result = new ResultPageMisTplWorkcode();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*) FROM MisTplWorkcode" + c.Sql, c.Values).Rows[0][0]);
             result.DataSetData = new MisTplWorkcode_DS();
-            Rows.Copy(Database.Query("SELECT * FROM MisTplWorkcode" + c.Sql + " ORDER BY TPL_ID"
-                + (selectObj.pagecount > 0 ? Rows.Page(selectObj) : selectObj.rowcount > 0 ? " LIMIT " + selectObj.rowcount : ""), c.Values),
+            Rows.Copy(WithWaybill(c, " ORDER BY TPL_ID"
+                + (selectObj.pagecount > 0 ? Rows.Page(selectObj) : selectObj.rowcount > 0 ? " LIMIT " + selectObj.rowcount : "")),
                 result.DataSetData.MisTplWorkcode);
             return result;
         }
@@ -48,16 +48,33 @@ namespace Server
         }
 
         /// <summary>
-        /// The matches of the filter, each with ClientName the client's name as the match stores it (CILIEN_NAME), else
-        /// as its waybill holds it.
+        /// The waybill's details a match answers from its waybill (MisWorkcodeinfo by WORK_ID).
+        /// </summary>
+        private static readonly string[] Details = { "CILIEN_NAME", "GOODS_NAME", "REPL_COST", "GOODS_NUM", "GET_ADDRESS" };
+
+        /// <summary>
+        /// The matches of the filter (then tail), each with the details of its waybill (the match's own where it has no
+        /// waybill) and CLIENT_NAME the client's name as the match stores it (CILIEN_NAME), else as its waybill holds it.
+        /// </summary>
+        private static DataTable WithWaybill(Filter c, string tail)
+        {
+            DataTable rows = Database.Query("SELECT *, COALESCE(CILIEN_NAME, (SELECT w.CILIEN_NAME FROM MisWorkcodeinfo w WHERE w.WORK_ID = t.WORK_ID)) AS OF_CLIENT_NAME"
+                + string.Concat(Details.Select(d => ", COALESCE((SELECT w." + d + " FROM MisWorkcodeinfo w WHERE w.WORK_ID = t.WORK_ID), " + d + ") AS OF_" + d))
+                + " FROM MisTplWorkcode t" + c.Sql + tail, c.Values);
+            foreach (string d in Details.Concat(new[] { "CLIENT_NAME" }))
+            {
+                rows.Columns.Remove(d);
+                rows.Columns["OF_" + d].ColumnName = d;
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// The matches of the filter with their waybills' details (see WithWaybill).
         /// </summary>
         private static List<MisTplWorkcodeObject> Matches(Filter c)
         {
-            DataTable rows = Database.Query("SELECT *, COALESCE(CILIEN_NAME, (SELECT w.CILIEN_NAME FROM MisWorkcodeinfo w WHERE w.WORK_ID = t.WORK_ID)) AS NAME_OF_CLIENT FROM MisTplWorkcode t"
-                + c.Sql + " ORDER BY TPL_ID", c.Values);
-            rows.Columns.Remove("CLIENT_NAME");
-            rows.Columns["NAME_OF_CLIENT"].ColumnName = "CLIENT_NAME";
-            return Rows.ObjectsByKey<MisTplWorkcodeObject>(rows);
+            return Rows.ObjectsByKey<MisTplWorkcodeObject>(WithWaybill(c, " ORDER BY TPL_ID"));
         }
 
         /// <summary>

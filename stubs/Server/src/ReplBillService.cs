@@ -29,26 +29,34 @@ namespace Server
 
         public DataSet GetReplBillInfo(Exp_ReplBillInfo info)
         {
-            return Search(info, new object[0]);
+            return Search(info, new object[0], "WORKCODE");
         }
 
+        /// <summary>
+        /// The form sends the codes parsed to numbers (011000002 as 11000002): they are compared as numbers.
+        /// </summary>
         public DataSet GetReplBillInfo(long[] workCodes, Exp_ReplBillInfo info)
         {
-            return Search(info, (workCodes ?? new long[0]).Where(c => c > 0).Select(c => (object)c.ToString()));
+            return Search(info, (workCodes ?? new long[0]).Where(c => c > 0).Cast<object>(), Number);
         }
 
         public DataSet GetReplBillInfo(string[] workCodes, Exp_ReplBillInfo info)
         {
-            return Search(info, (workCodes ?? new string[0]).Where(c => !string.IsNullOrWhiteSpace(c)).Select(c => (object)c.Trim()));
+            return Search(info, (workCodes ?? new string[0]).Where(c => !string.IsNullOrWhiteSpace(c)).Select(c => (object)c.Trim()), "WORKCODE");
         }
 
         /// <summary>
-        /// The lines of the waybills named (all when none is), of the client, in the time range on the receiving
+        /// The line's waybill code as a number, the way the form parses the codes it sends.
+        /// </summary>
+        private const string Number = "CAST(WORKCODE AS INTEGER)";
+
+        /// <summary>
+        /// The lines of the waybills named (all when none is; compared on column), of the client, in the time range on the receiving
         /// (TimeType 0) or signing (1) time, of the state (-1 all), signed or not, by the text fields given.
         /// </summary>
-        private static DataSet Search(Exp_ReplBillInfo info, IEnumerable<object> workCodes)
+        private static DataSet Search(Exp_ReplBillInfo info, IEnumerable<object> workCodes, string column)
         {
-            Filter filter = new Filter().In("WORKCODE", workCodes).Between(info.TimeType == 1 ? "SIGN_TIME" : "WRITE_TIME", info.StartTime, info.EndTime)
+            Filter filter = new Filter().In(column, workCodes).Between(info.TimeType == 1 ? "SIGN_TIME" : "WRITE_TIME", info.StartTime, info.EndTime)
                 .Like("WRITE_NAME", info.WriteName).Like("CILIEN_NAME", info.ClientPerson).Like("GET_PERSON", info.GetPerson).Like("GET_ADDRESS", info.GetAddress);
             if (info.Client_ID > 0) filter.Eq("CLIENT_ID", info.Client_ID);
             if (info.State >= 0) filter.Eq("STATE", info.State);
@@ -141,7 +149,7 @@ namespace Server
                 "BILLCLASS", model.BILLCLASS, "BILLTIME", model.BILLTime, "UPDATE_PERSON", model.WRITE_NAME, "UPDATE_TIME", model.BILLTime));
             foreach (Exp_ReplBillDetail d in model.ReplBillDetailModel ?? new List<Exp_ReplBillDetail>())
             {
-                written += Database.Execute("UPDATE Exp_ReplBill SET BILLTIME = @p0 WHERE WORK_ID = @p1 OR WORKCODE = @p2", model.BILLTime, d.WORK_ID, d.WORK_ID.ToString());
+                written += Database.Execute("UPDATE Exp_ReplBill SET BILLTIME = @p0 WHERE WORK_ID = @p1 OR " + Number + " = @p1", model.BILLTime, d.WORK_ID);
             }
             return ReturnValue(written);
         }

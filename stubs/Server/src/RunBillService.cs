@@ -59,8 +59,9 @@ namespace Server
 
         /// <summary>
         /// The import: a line for each waybill listed (its code in WORK_ID), of the client at its place in
-        /// ArrClient_ID; the bill's own waybill gets the sheet's values, the others their own client name,
-        /// receiver, freight and receiving time and the bill's other values. Returns the lines of those clients.
+        /// ArrClient_ID; the bill's own waybill gets the sheet's values, the others that have no line yet (the form
+        /// sends every row, each in its turn) their own client name, receiver, freight and receiving time and the
+        /// bill's other values. Returns the lines of those clients.
         /// </summary>
         public DataSet AddRunBill(Exp_RunBill model)
         {
@@ -71,6 +72,7 @@ namespace Server
                 string code = details[i].WORK_ID.ToString();
                 DataRow w = ReplBillService.Waybill(code);
                 bool own = code == model.WORKCODE;
+                if (!own && Database.Query("SELECT 1 FROM Exp_RunBill WHERE WORK_ID = @p0", ReplBillService.Value(w, "WORK_ID") ?? details[i].WORK_ID).Rows.Count > 0) continue;
                 var line = Rows.Fields("WORK_ID", ReplBillService.Value(w, "WORK_ID") ?? details[i].WORK_ID, "WORKCODE", code,
                     "CLIENT_ID", i < clients.Length ? clients[i] : 0, "CILIEN_NAME", ReplBillService.Value(w, "CILIEN_NAME") ?? model.CILIEN_NAME,
                     "RUNCOST", own ? null : ReplBillService.Value(w, "FREIGHT"), "GET_PERSON", own ? null : ReplBillService.Value(w, "GET_PERSON"),
@@ -111,10 +113,11 @@ namespace Server
 
         /// <summary>
         /// The save: writes the bill's values to its line (ID, else the line of its waybill) and the save time to
-        /// the lines of the waybills listed; returnvalue is the lines written.
+        /// the lines of the waybills listed; returnvalue is the lines written. A save of no lines writes nothing.
         /// </summary>
         public DataSet UpdateRunBill(Exp_RunBill model)
         {
+            if (model.ID <= 0 && (model.RunBillDetailModel == null || model.RunBillDetailModel.Count == 0)) return ReplBillService.ReturnValue(0);
             int written = Write(Rows.Fields("WORK_ID", model.WORK_ID), model, model.ID > 0 ? (object)model.ID : null);
             foreach (Exp_RunBillDetail d in model.RunBillDetailModel ?? new List<Exp_RunBillDetail>())
             {
