@@ -93,18 +93,26 @@ namespace Tests
                 Find<Button>(form, "btnSearch").PerformClick();
                 Assert.Equal(0, scans.RowCount);
 
-                // A first scan refused leaves the next one scanned once.
+                // A waybill matched today (pending, the match holding none of its details); after a first scan refused,
+                // it and the next are scanned once each.
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, REPL_COST, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (3201, '032100001', 1, '茶叶', '甲公司', 80, 1, 1000, '0')");
+                Server.Database.Execute("INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, TPL_NAME, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE) VALUES (3201, '032100001', 3201, 'SF3201', 0, '甲快递', 1, '1000', @p0, '0')", System.DateTime.Now);
                 Find<TextBox>(form, "txtWC").Text = "999999999";
                 Answer(DialogResult.OK);
                 Find<Button>(form, "btnSearch").PerformClick();
-                Find<TextBox>(form, "txtWC").Text = "P100001";
-                Find<Button>(form, "btnSearch").PerformClick();
-                Assert.Equal(1, scans.RowCount);
-                Assert.Equal("JD0001", scans.GetRowCellValue(0, "TPL_WORKCODE"));
-                Assert.Equal("星光贸易", scans.GetRowCellValue(0, "CILIEN_NAME"));
+                foreach (string code in new[] { "032100001", "P100001" })
+                {
+                    Find<TextBox>(form, "txtWC").Text = code;
+                    Find<Button>(form, "btnSearch").PerformClick();
+                }
+                Assert.Equal(2, scans.RowCount);
+                int row = Enumerable.Range(0, 2).Single(r => (string)scans.GetRowCellValue(r, "WORKCODE") == "P100001");
+                Assert.Equal("JD0001", scans.GetRowCellValue(row, "TPL_WORKCODE"));
+                Assert.Equal("星光贸易", scans.GetRowCellValue(row, "CILIEN_NAME"));
                 Answer(DialogResult.OK);
                 Find<Button>(form, "btnSave").PerformClick();
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisTplScanoutlist WHERE WORK_ID = 10001").Rows[0][0]);
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisTplScanoutlist WHERE WORK_ID = 3201").Rows[0][0]);
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisTplscanoutmaster WHERE SOM_ID IN (SELECT SOM_ID FROM MisTplScanoutlist WHERE WORK_ID = 10001)").Rows[0][0]);
                 form.Close();
             }
