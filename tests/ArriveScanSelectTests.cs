@@ -28,6 +28,15 @@ namespace Tests
                 Assert.Equal("到件扫描", shanghai.Scan_Type_Name);
                 Assert.Equal("已签收", shanghai.SignFlag);
 
+                // A search by time limited to one scan site.
+                JobForm.Get<DateTimePicker>(form, "dtp_StartTime").Value = new System.DateTime(2025, 6, 18);
+                JobForm.Get<DateTimePicker>(form, "dtp_EndTime").Value = new System.DateTime(2025, 6, 18, 23, 59, 59);
+                JobForm.Get<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "cs_ScanUnit").SetCurCompanyID(3);
+                JobForm.Click(form, "btn_Select");
+                Assert.Equal("1080000003", ((List<MisScanoutlistObject>)JobForm.Get<GridControl>(form, "gc_ArriveScanSelect").DataSource).Single().WorkCode);
+
+                JobForm.Click(form, "btn_SelectByCode");
+                rows = (List<MisScanoutlistObject>)JobForm.Get<GridControl>(form, "gc_ArriveScanSelect").DataSource;
                 rows.Single(r => r.WorkCode == "1080000003").queren = true;
                 AbnormalTypeTests.Answer(DialogResult.Yes);
                 JobForm.Click(form, "btnDel");

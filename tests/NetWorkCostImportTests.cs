@@ -39,6 +39,16 @@ namespace Tests
                 Assert.Empty(PartForms.Click(form, "btn_Import"));
                 Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btn_Save"));
                 Assert.Equal(0L, Server.Database.Query("SELECT COST_TYPE FROM NetOperatecost WHERE REMARK LIKE '手工调账导入%'").Rows[0][0]);
+
+                // 添加: a cost entered by hand, received by a site picked under the head office and paid by the head office.
+                PartForms.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "cbo_ReceieveUnit").SetCurCompanyID(3);
+                PartForms.Find<ComboBox>(form, "cboCostType").Text = "中转费";
+                PartForms.Find<TextBox>(form, "txt_money").Text = "8.5";
+                PartForms.Find<TextBox>(form, "txt_Remark").Text = "手工添加";
+                Assert.Empty(PartForms.Click(form, "btn_Insert"));
+                Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btn_Save"));
+                System.Data.DataRow added = Server.Database.Query("SELECT RECEIVE_UNIT, PAYABLE_UNIT, FEE FROM NetOperatecost WHERE REMARK LIKE '手工添加%'").Rows[0];
+                Assert.Equal("3 1 8.5", string.Join(" ", added.ItemArray));
                 form.Close();
             }
             File.Delete(file);

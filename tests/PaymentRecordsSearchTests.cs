@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.PaymentRecordsSearch;
+using Client.Pub.WinFormsUI.Controls.CompanySelect;
 using Xunit;
 
 namespace Tests
@@ -23,6 +24,12 @@ namespace Tests
                 PartForms.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 6, 1);
                 PartForms.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 6, 30);
                 PartForms.Find<TextBox>(form, "txtRemark").Text = "充值";
+                // The head office limits the search to one site of its tree.
+                CompanySelect site = PartForms.Find<CompanySelect>(form, "comCompany");
+                site.SetCurCompanyID(3);
+                PartForms.Click(form, "btnSearch");
+                Assert.Null(PartForms.Rows(form, "gcInfo"));
+                site.SetCurCompanyID(2);
                 PartForms.Click(form, "btnSearch");
                 DataRow recharge = PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>().Single();
                 Assert.Equal(1501L, Convert.ToInt64(recharge["AST_ID"]));

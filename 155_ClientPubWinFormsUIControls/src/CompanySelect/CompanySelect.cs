@@ -22,6 +22,7 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
         private readonly Form _dropDown;
         private readonly TreeViewCheckBox _tree;
         private int _topCompany;
+        private bool _initialized;
         private int _currentCompany;
         private bool _changeCheckBoxState;
         private bool _checkBoxInitState = true;
@@ -69,12 +70,19 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
         }
 
         /// <summary>
-        /// 树根公司的ID
+        /// 树根公司的ID（未设时为公司树的根）；Init 之后再设时按新的树根重新建树
         /// </summary>
         [Browsable(false)]
         public long SetTopCompany
         {
-            set { _topCompany = (int)value; }
+            set
+            {
+                _topCompany = (int)value;
+                if (_initialized)
+                {
+                    Init();
+                }
+            }
         }
 
         /// <summary>
@@ -178,12 +186,18 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
             _tree.Nodes.Clear();
             _currentCompany = 0;
             _text.Text = string.Empty;
+            _initialized = true;
             Company_DataContract_Object top = companyXml.GetCompanyObjectFromID(_topCompany);
+            if (_topCompany == 0)
+            {
+                // 未设树根：公司树的根（上级公司不在表中的公司）
+                top = Array.Find(companies, c => c.ID.HasValue && (c.FatherID == c.ID || companyXml.GetCompanyObjectFromID(c.FatherID ?? 0) == null));
+            }
             if (top != null)
             {
                 TreeNode topNode = CreateNode(top);
                 _tree.Nodes.Add(topNode);
-                AddChildren(topNode, _topCompany, companies);
+                AddChildren(topNode, top.ID.Value, companies);
                 topNode.Expand();
                 _tree.AllowChange(true);
                 _tree.TreeDownNianDong = false;
@@ -191,7 +205,7 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
                 _tree.TreeDownNianDong = _checkBoxInitState;
                 _tree.AllowChange(_changeCheckBoxState);
                 _tree.SelectedNode = topNode;
-                _currentCompany = _topCompany;
+                _currentCompany = top.ID.Value;
                 _text.Text = topNode.Text;
             }
             _tree.EndUpdate();
