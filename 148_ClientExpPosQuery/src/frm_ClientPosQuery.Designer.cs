@@ -301,6 +301,7 @@ namespace Client.Exp.PosQuery
             // comUnit
             // 
             this.comUnit.ChangeCheckBoxState = false;
+            this.comUnit.CheckBoxInitState = false;
             this.highlighter1.SetHighlightOnFocus(this.comUnit, true);
             this.comUnit.Location = new System.Drawing.Point(72, 58);
             this.comUnit.Name = "comUnit";
