@@ -38,11 +38,20 @@ namespace Tests
                 Assert.Equal(2L, Server.Database.Query("SELECT COUNT(*) FROM NetAccountsitetrace WHERE REMARK = '80001'").Rows[0][0]);
                 Assert.Equal(1L, Server.Database.Query("SELECT IS_LOCK FROM MisWorkcodeinfo WHERE WORK_ID = 80001").Rows[0][0]);
 
-                // 批量归集审核 of a bill whose paying site (北京分公司) has no account is refused as the single bill is.
+                // 批量归集审核 of a bill whose paying site (北京分公司) has no account is refused as the single bill is
+                // (an account another test opened for it is set aside meanwhile).
+                Server.Database.Execute("UPDATE NetAccountsite SET INTER_UNIT = -3 WHERE INTER_UNIT = 3");
                 frm_ClientBillListReview batch = new frm_ClientBillListReview { SbmIds = new long[] { 36001 }, STATUS = "未确认", AUDIT_STATUS = "未审核", ReceivablesUnit = 1,
                     NetSitebillmaster = new[] { new Common.DataContract.EXP.NetSitebillmasterObject { SbmId = 36001, ChargesUnit = 1, PayChargesUnit = 3 } } };
                 batch.Show();
-                Assert.Equal(new[] { "未找到付款站点账户信息，无法审核！请添加站点账户信息后继续" }, PartForms.Click(batch, "btn_Review"));
+                try
+                {
+                    Assert.Equal(new[] { "未找到付款站点账户信息，无法审核！请添加站点账户信息后继续" }, PartForms.Click(batch, "btn_Review"));
+                }
+                finally
+                {
+                    Server.Database.Execute("UPDATE NetAccountsite SET INTER_UNIT = 3 WHERE INTER_UNIT = -3");
+                }
                 batch.Close();
                 form.Close();
             }
