@@ -152,19 +152,6 @@ namespace Client.Exp.WorkCodeImport
                 }
                 if (curColumnProperty.NtType == "NUMBER")
                 {
-                    // The zero check runs before the format checks, so a non-numeric text in a
-                    // required NUMBER column throws FormatException from Convert.ToDecimal instead
-                    // of producing a message. The column named 客户编号 may be zero even when
-                    // required.
-                    if (curColumnProperty.NtIsnull == "1" && Convert.ToDecimal(curValue) == 0)
-                    {
-                        if (curColumnProperty.NtName != "客户编号")
-                        {
-                            msg = curColumnProperty.NtName + "是必输项不能为0！";
-                            return msg;
-                        }
-
-                    }
                     if (curColumnProperty.NtDecimal == "0")
                     {
                         // The pattern allows only digits, so "-5" or "1.0" fail here with the
@@ -197,6 +184,17 @@ namespace Client.Exp.WorkCodeImport
                             msg = curColumnProperty.NtName + "值太大！";
                             return msg;
                         }
+                    }
+                    // The zero check runs after the format checks, which leave only numbers here.
+                    // The column named 客户编号 may be zero even when required.
+                    if (curColumnProperty.NtIsnull == "1" && Convert.ToDecimal(curValue) == 0)
+                    {
+                        if (curColumnProperty.NtName != "客户编号")
+                        {
+                            msg = curColumnProperty.NtName + "是必输项不能为0！";
+                            return msg;
+                        }
+
                     }
                 }
                 if (curColumnProperty.NtType == "DATE")
