@@ -44,7 +44,7 @@ namespace Tests
         [Fact]
         public void ImportedWaybillsAreSavedWithTheProblemChosenForThem()
         {
-            Server.Database.Execute("INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO, ABNORMAL_COMPANY, IS_CREATBYDATE) VALUES (41001, 1, '专线破损', '0', 1, 1, '0'), (41002, 41001, '外箱压坏', '0', 1, 1, '0')");
+            Server.Database.Execute("INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO, ABNORMAL_COMPANY, IS_CREATBYDATE) VALUES (41001, 1, '专线破损', '0', 1, 1, '0'), (41002, 41001, '外箱压坏', '0', 1, 1, '0'), (41003, 1, '专线延误', '0', 2, 1, '0')");
             using (LoginForm login = StartTests.Login("1000", "admin")) { }
             using (MainForm main = new MainForm())
             {
@@ -58,9 +58,20 @@ namespace Tests
                 GridColumn code = view.Columns.Cast<GridColumn>().Single(c => c.Caption == "运单号");
                 int row = Enumerable.Range(0, view.RowCount).Single(r => view.GetRowCellDisplayText(r, code) == "660000000001");
 
-                // The problem chosen from the grid's menu, the carrier and cost typed in: saved.
+                // A problem without sub-items chosen with the mouse on the shown menu (moved onto, pressed, let go).
                 view.SelectRow(row);
                 ContextMenuStrip menu = (ContextMenuStrip)typeof(frm_SpecialLineExceptionManagement).GetField("contextMenuStrip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                menu.Show(form, 0, 0);
+                System.Drawing.Rectangle leaf = menu.Items.OfType<ToolStripItem>().Single(i => i.Text == "专线延误").Bounds;
+                IntPtr at = (IntPtr)((leaf.Y + leaf.Height / 2) << 16 | (leaf.X + leaf.Width / 2));
+                foreach (int message in new[] { 0x200, 0x201, 0x202 })
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { Message.Create(menu.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), at) });
+                var list = (List<MisSpeciallineexceptionObject>)typeof(frm_SpecialLineExceptionManagement).GetField("list", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal("专线延误", list.Single(m => m.Workcode == "660000000001").AbnormaContent);
+
+                // The problem chosen from the grid's menu, the carrier and cost typed in: saved.
+                row = Enumerable.Range(0, view.RowCount).Single(r => view.GetRowCellDisplayText(r, code) == "660000000001");
+                view.SelectRow(row);
                 menu.Items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Name == "41002").PerformClick();
                 row = Enumerable.Range(0, view.RowCount).Single(r => view.GetRowCellDisplayText(r, code) == "660000000001");
                 view.SetRowCellValue(row, "Carriers", "顺路物流");
@@ -73,7 +84,7 @@ namespace Tests
                 Assert.Empty(Server.Database.Query("SELECT * FROM Mis_Speciallineexception WHERE Workcode = '669999999999'").Rows);
                 form.Close();
             }
-            Server.Database.Execute("DELETE FROM SetAbnormal WHERE SA_ID IN (41001, 41002)");
+            Server.Database.Execute("DELETE FROM SetAbnormal WHERE SA_ID IN (41001, 41002, 41003)");
         }
     }
 }

@@ -772,7 +772,6 @@ namespace Client.Exp.SpecialLineExceptionManagement
             // 
             this.contextMenuStrip.Name = "contextMenuStrip1";
             this.contextMenuStrip.Size = new System.Drawing.Size(61, 4);
-            this.contextMenuStrip.Click += new System.EventHandler(this.contextMenuStrip_Click);
             // 
             // xPanel1
             // 
