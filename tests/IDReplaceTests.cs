@@ -42,7 +42,7 @@ namespace Tests
                 main.Show();
                 Form form = main.OpenForm(MainForm.JobForms().Single(t => t.FullName == "Client.Pub.IDReplace.frmMainForm"));
                 DataGridView grid = Search(form, "运单类型", 0);
-                Assert.Equal(new[] { "普通运单", "电子运单", "回单" }.OrderBy(n => n), Items(grid).OrderBy(n => n));
+                Assert.Equal(new[] { "全部", "普通运单", "电子运单", "回单" }.OrderBy(n => n), Items(grid).OrderBy(n => n));
                 ToolStrip bar = Find<ToolStrip>(form, "toolBar");
 
                 // Add: an empty value is refused, a typed one is saved (the dialog stays open), the same again is a duplicate.
@@ -56,7 +56,7 @@ namespace Tests
                 }, "frm_AddModify");
                 bar.Items["Add"].PerformClick();
                 grid = Search(form, "运单类型", 0);
-                Assert.Equal(new[] { "普通运单", "电子运单", "到付运单", "回单" }.OrderBy(n => n), Items(grid).OrderBy(n => n));
+                Assert.Equal(new[] { "全部", "普通运单", "电子运单", "到付运单", "回单" }.OrderBy(n => n), Items(grid).OrderBy(n => n));
                 Assert.Equal(1, Convert.ToInt32(Server.Database.Query("SELECT COUNT(*) FROM PUB_IDREPLACE WHERE ITEMNAME = @p0", "到付运单").Rows[0][0]));
 
                 // Modify the new record by a double click on its row.
@@ -65,15 +65,15 @@ namespace Tests
                     Assert.Equal("到付运单", Find<TextBox>(d, "txtITEMNAME").Text);
                     Answer(d, "到付电子运单", DialogResult.OK);
                 }, "frm_AddModify");
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 2) });
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, Array.IndexOf(Items(grid), "到付运单")) });
                 grid = Search(form, "运单类型", 0);
-                Assert.Equal(new[] { "普通运单", "电子运单", "到付电子运单", "回单" }.OrderBy(n => n), Items(grid).OrderBy(n => n));
+                Assert.Equal(new[] { "全部", "普通运单", "电子运单", "到付电子运单", "回单" }.OrderBy(n => n), Items(grid).OrderBy(n => n));
 
                 // Void it: it leaves the records in force and shows among the voided ones.
-                grid.CurrentCell = grid.Rows[2].Cells["ITEMNAME"];
+                grid.CurrentCell = grid.Rows[Array.IndexOf(Items(grid), "到付电子运单")].Cells["ITEMNAME"];
                 AbnormalTypeTests.Answer(DialogResult.Yes, DialogResult.OK);
                 bar.Items["Delete"].PerformClick();
-                Assert.Equal(new[] { "普通运单", "电子运单", "回单" }.OrderBy(n => n), Items(Search(form, "运单类型", 0)).OrderBy(n => n));
+                Assert.Equal(new[] { "全部", "普通运单", "电子运单", "回单" }.OrderBy(n => n), Items(Search(form, "运单类型", 0)).OrderBy(n => n));
                 Assert.Equal(new[] { "到付电子运单" }, Items(Search(form, "运单类型", 1)));
                 form.Close();
             }

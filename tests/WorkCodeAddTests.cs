@@ -32,17 +32,21 @@ namespace Tests
                 PartForms.Find<TextBox>(form, "txtGoodWeight").Text = "2";
                 PartForms.Find<ComboBox>(form, "cboGetPersonInfo").Text = "钱七";
                 PartForms.Find<TextBox>(form, "txtGetAddress").Text = "北京市朝阳区建国路1号";
-                // Three pieces: the sub-waybill numbers are offered, made from the waybill's number and kept.
+                // Three pieces: the sub-waybill numbers are asked for, scanned and kept.
                 PartForms.Find<TextBox>(form, "txtGoodNum").Text = "3";
-                string[] made = null;
+                string[] made = { "S0240001-1", "S0240001-2", "S0240001-3" };
                 AbnormalTypeTests.WhenOpen<frm_SubCodeAdd>(d =>
                 {
-                    PartForms.Find<Button>(d, "xButton1").PerformClick();
-                    made = PartForms.Rows(d, "gcSubCode").Rows.Cast<DataRow>().Select(r => r["SUB_CODE"].ToString()).ToArray();
+                    DataTable codes = PartForms.Rows(d, "gcSubCode");
+                    foreach (string code in made)
+                    {
+                        DataRow row = codes.NewRow();
+                        row["SUB_CODE"] = code;
+                        codes.Rows.Add(row);
+                    }
                     PartForms.Click(d, "btnSave");
                 });
                 PartForms.Messages(() => Leave(form, "txtGoodNum_Leave"));
-                Assert.Equal(new[] { "0240001-3-1", "0240001-3-2", "0240001-3-3" }, made);
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 DataTable saved = Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = '0240001'");
                 Assert.Equal("钱七", saved.Rows[0]["GET_PERSON"]);

@@ -117,6 +117,12 @@ namespace Tests
                 DataTable refused = Save(form);
                 Forget();
                 Assert.Equal("当前运单在系统中已存在！", refused.Rows[0].RowError);
+
+                // A weight that is no number marks its cell, and the import goes on to fill in the receiver.
+                Import(form, new[] { "运单号", "收件人", "重量" }, new[] { "026100002", "韩梅", "abc" });
+                DataRow marked = JobForm.Rows(form, "gcWorkCodeImport").Rows[0];
+                Assert.Equal("重量必须为两位小数！", marked.GetColumnError("重量"));
+                Assert.Equal(JobForm.Get<ComboBox>(form, "cboGetMember").Text, marked["收货员"]);
                 form.Close();
             }
         }
@@ -146,7 +152,14 @@ namespace Tests
                 WhenOpen<frm_SubCodeAdd>(d =>
                 {
                     listed = JobForm.Rows(d, "gcNotScan");
-                    JobForm.Click(d, "CreatSubCode");
+                    // The waybill's piece and two sub-waybills scanned (the waybill's own number counts as one).
+                    JobForm.Get<TextBox>(d, "txtWorkCode").Text = "026200001";
+                    d.MainCodeDown();
+                    foreach (string sub in new[] { "S026200001-1", "S026200001-2" })
+                    {
+                        JobForm.Get<TextBox>(d, "txtSubCode").Text = sub;
+                        JobForm.Click(d, "btnScan");
+                    }
                     JobForm.Click(d, "btnSave");
                 });
                 PartForms.Click(form, "btnAddSubCode");
@@ -155,8 +168,9 @@ namespace Tests
                 Answer(DialogResult.OK);
                 JobForm.Click(form, "btnSave");
                 DataTable subs = Server.Database.Query("SELECT s.* FROM MisWorkorderSub s JOIN MisWorkcodeinfo w ON w.WORK_ID = s.WORK_ID WHERE w.WORKCODE = '026200001' ORDER BY s.SUB_CODE");
-                Assert.Equal(new[] { "026200001-3-1", "026200001-3-2", "026200001-3-3" }, subs.Rows.Cast<DataRow>().Select(r => r["SUB_CODE"].ToString()));
+                Assert.Equal(new[] { "S026200001-1", "S026200001-2" }, subs.Rows.Cast<DataRow>().Select(r => r["SUB_CODE"].ToString()));
                 Assert.All(subs.Rows.Cast<DataRow>(), r => Assert.Equal("026200001", r["WORK_CODE"]));
+                Assert.Equal("北京", Server.Database.Query("SELECT SORT_AREA_CODE FROM MisWorkcodeinfo WHERE WORKCODE = '026200001'").Rows[0][0]);
                 form.Close();
             }
         }

@@ -1,9 +1,13 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Client.Exp.WorkCodeReview;
 using Common.DataContract.EXP;
 using DevExpress.XtraGrid;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using Xunit;
 using static Tests.AbnormalTypeTests;
 
@@ -31,6 +35,7 @@ namespace Tests
             using (var main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_WorkCodeReview));
+                Assert.Equal("全部", JobForm.Get<ComboBox>(form, "cboWorkcodeType").Text);
                 MisWorkcodeinfoObject waybill = Search(form, "027000001").Single(w => w.Workcode == "027000001");
                 Assert.Equal("未复核", waybill.Reviewstatus);
                 Assert.Equal("赵一", waybill.GetPerson);
@@ -38,6 +43,20 @@ namespace Tests
                 Answer(DialogResult.OK);
                 JobForm.Click(form, "btnSave");
                 Assert.Equal("1", Server.Database.Query("SELECT REVIEWSTATUS FROM MisWorkcodeinfo WHERE WORK_ID = 2701").Rows[0][0]);
+
+                // The shipped template filled in under its header and imported: the sheet's freight, insurance and weight are shown.
+                string file = Path.Combine(Path.GetTempPath(), "review-" + Guid.NewGuid().ToString("N") + ".xls");
+                HSSFWorkbook book;
+                using (FileStream stream = File.OpenRead(Path.Combine(Application.StartupPath, "ImportTemplate", "WorkCodeReview.xls"))) book = new HSSFWorkbook(stream);
+                IRow header = book.GetSheetAt(0).GetRow(0), row = book.GetSheetAt(0).CreateRow(1);
+                var cells = new Dictionary<string, string> { { "运单号", "027000001" }, { "运费", "12" }, { "保险费", "1" }, { "重量", "3" } };
+                for (int c = 0; c < header.LastCellNum; c++) row.CreateCell(c).SetCellValue(cells[header.GetCell(c).StringCellValue]);
+                using (FileStream stream = File.Create(file)) book.Write(stream);
+                WorkCodeImportTests.WhenOpenDialogOpens(file);
+                PartForms.Click(form, "btnImport");
+                File.Delete(file);
+                waybill = ((List<MisWorkcodeinfoObject>)JobForm.Get<GridControl>(form, "gcWorkCodeInfo").DataSource).Single(w => w.Workcode == "027000001");
+                Assert.Equal(new decimal?[] { 12, 1, 3 }, new[] { waybill.Freight, waybill.Insurance, waybill.GoodsWeight });
                 form.Close();
             }
         }

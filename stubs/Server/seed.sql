@@ -25,6 +25,7 @@ INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (4, '运单类型', '普通运单', 0, 0, 0);
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (5, '运单类型', '电子运单', 1, 1, 0);
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (26001, '运单类型', '回单', 5, 5, 0);
+INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (27001, '运单类型', '全部', -1, -1, 0);
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (6, '第三方快递公司', '甲快递', 0, 0, 0);
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (7, '第三方快递公司', '乙快递', 1, 1, 0);
 INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES (8, '作废状态', '正常', 0, 0, 0);
@@ -627,8 +628,8 @@ INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NA
 -- part 044: a waybill whose return slip is to be matched.
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, GET_PERSON, CILIEN_NAME, WRITE_UNIT, WRITE_CODE, WORKCODE_TYPE, DSTATE) VALUES (44001, 'A0440001', 1, '合同', '冯四', '己公司', 1, 1000, '0', '0');
 -- part 024: a route price; the waybill entry's input items in their Enter order, all shown, the waybill number required.
--- A waybill of more pieces than the GoodsNumFlag setting gets sub numbers, made from its own number.
-UPDATE SetSystemlogic SET Subcodeflag = '0', ProduceSubCodeflag = '0' WHERE Id = 1;
+-- A waybill of more pieces than the GoodsNumFlag setting gets the sub numbers scanned for it (none generated, so 026 stores what 子单扫描 took).
+UPDATE SetSystemlogic SET Subcodeflag = '0', ProduceSubCodeflag = '1' WHERE Id = 1;
 INSERT INTO Set_CustomerPrice (ID, CustomerID, CustomerName, Origin, destin, Pricetype, MinPrice, SubStart, SubEnd, SubPrice, Effectivedate, State, Note, OperateTime) VALUES (24, 0, '', '上海', '广州', '0', 10, 10, 100, 1.5, 2, 0, '', '2025-12-24 09:00:00');
 INSERT INTO SetWorkcodeset (LABLENAME, ENTERSORT, ISSHOWHIDE, NEEDSHOW) VALUES ('运单号', 0, '0', '1');
 INSERT INTO SetWorkcodeset (LABLENAME, ENTERSORT, ISSHOWHIDE, NEEDSHOW) VALUES ('件数', 1, '0', '0');
