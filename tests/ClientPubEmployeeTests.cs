@@ -67,6 +67,8 @@ namespace Tests
                 Employee_DataContract_Object added = ((Employee_DataContract_Object[])grid.DataSource).Single();
                 Assert.Equal(2199, added.EMPLOYEECODE);
                 Assert.Equal(1, added.FIRSTCOMPANYID);
+                // No position chosen: the first one a person holds (经理), not the search's 全部.
+                Assert.Equal(1, added.Position);
 
                 // Edit the row by a double click; the change shows after the reload.
                 WhenOperaOpens(o => { o.tb_Name.Text = "赵六六"; o.ck_AllowLogin.Checked = false; });

@@ -128,28 +128,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ANewContractIsSavedUnderTheNumberTheServerGives()
-        {
-            using (MainForm main = PartForms.Main())
-            {
-                Form form = main.OpenForm(typeof(CRM_ContactUpdateInfo));
-                Assert.True(PartForms.Find<TextBoxBase>(form, "txtContactID").ReadOnly);
-                PartForms.Find<Control>(form, "txtHCustomerID").Text = "10001";
-                PartForms.Find<ComboBox>(form, "cbCycle").SelectedIndex = 0;
-                PartForms.Find<DateTimePicker>(form, "dtDateEnd").Value = DateTime.Today.AddYears(1);
-                PartForms.Find<DateTimePicker>(form, "dtPpDate").Value = DateTime.Today.AddYears(1).AddMonths(1);
-                foreach (string[] box in new[] { new[] { "txtHClientNameJ", "丁贸易公司" }, new[] { "txtHCorporationJ", "丁一" }, new[] { "txtHAddressJ", "上海市" },
-                    new[] { "txtHHouseholderJ", "丁贸易公司" }, new[] { "txtHAccountsJ", "6222000010009" }, new[] { "txtHBankJ", "工商银行" }, new[] { "txtHClientNameY", "总部" },
-                    new[] { "txtHCorporationY", "王五" }, new[] { "txtHAddressY", "上海市" }, new[] { "txtHHouseholderY", "总部" }, new[] { "txtHAccountsY", "6222000020009" }, new[] { "txtHBankY", "建设银行" } })
-                    PartForms.Find<Control>(form, box[0]).Text = box[1];
-                PartForms.Find<CheckBox>(form, "IsCOD").Checked = true;
-                Assert.Contains("保存成功！", PartForms.Click(form, "btnOk"));
-                DataRow contract = Server.Database.Query("SELECT ID, ContactID FROM CRM_ContractInfo WHERE ClientId = '10001' ORDER BY ID DESC LIMIT 1").Rows[0];
-                Assert.Equal("HT" + contract["ID"], contract["ContactID"]);
-            }
-        }
-
-        [Fact]
         public void AContractChangedInItsFormIsSavedKeepingTheFirstPartysAccount()
         {
             using (LoginForm login = StartTests.Login("1000", "admin")) { }

@@ -43,11 +43,11 @@ namespace Tests
                 Assert.Contains(typeof(Client.Exp.AccountManagement.frm_AccountManagement), listed);
                 Assert.DoesNotContain(typeof(Client.Exp.AccountManagement.frm_UpdateAccount), listed);
                 Assert.DoesNotContain(typeof(Client.Exp.SendScanSearch.frm_ExprotDelegationBook), listed);
+                Assert.DoesNotContain(typeof(Client.Exp.ClientSearch.CRM_ContactUpdateInfo), listed);
                 // Those that have a new-record mode of their own are listed, though their parents open them to edit.
                 Assert.Contains(typeof(Client.Exe.SignBill.frm_QHSignBillAdd), listed);
                 Assert.Contains(typeof(Client.Exe.SignBill.frm_SHSignBillAdd), listed);
                 Assert.Contains(typeof(Client.Exp.CarrierInfoManagement.frm_CarriersInPut), listed);
-                Assert.Contains(typeof(Client.Exp.ClientSearch.CRM_ContactUpdateInfo), listed);
                 Assert.Contains(typeof(Client.Exp.BillCreate.frm_SetBillCreate), listed);
                 foreach (Type form in listed)
                 {

@@ -72,6 +72,7 @@ namespace Client.Exe.SignBill
                 return;
             }
             DialogResult = DialogResult.OK;
+            Close();
         }
     }
 }

@@ -58,7 +58,7 @@ namespace Client.Pub.Employee
             cb_Company.DataSource = new CompanyXML().GetCompanyBind();
             cb_Position.DisplayMember = "ItemName";
             cb_Position.ValueMember = "Value";
-            cb_Position.DataSource = idrep.GetIdFromName("职位");
+            cb_Position.DataSource = Array.FindAll(idrep.GetCompanyBind("职位"), p => p.Value != 0);
             cb_Sex.DisplayMember = "ItemName";
             cb_Sex.ValueMember = "Value";
             cb_Sex.DataSource = idrep.GetCompanyBind("性别");

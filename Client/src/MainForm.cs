@@ -56,7 +56,7 @@ namespace Client
             "Client.Exp.CarInSearch.frm_CarInList", "Client.Exp.CarLineSetUp.frm_CarLineSetUpAddOrUpdate",
             "Client.Exp.CarOutSearch.frm_CarOutList",
             "Client.Exp.ClientBillReview.frm_ClientBillListReview",
-            "Client.Exp.ClientSearch.frm_CrmBasicAddOrUpdate",
+            "Client.Exp.ClientSearch.CRM_ContactUpdateInfo", "Client.Exp.ClientSearch.frm_CrmBasicAddOrUpdate",
             "Client.Exp.ClientWaybill.frm_AddUpdateClientWaybill", "Client.Exp.DeliveryCostSet.frm_DeliveryCostAddUpdate",
             "Client.Exp.DeliveryRateSearch.frm_DeliveryRateReport", "Client.Exp.DotTransferOperation.frm_DotTransferOperUpload",
             "Client.Exp.EndGoodsState.frm_AddEndGoodsState", "Client.Exp.HeadAccountManagement.frm_AddAccountInfo",
