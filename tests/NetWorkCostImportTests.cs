@@ -47,9 +47,15 @@ namespace Tests
                 PartForms.Find<TextBox>(form, "txt_money").Text = "8.5";
                 PartForms.Find<TextBox>(form, "txt_Remark").Text = "手工添加";
                 Assert.Empty(PartForms.Click(form, "btn_Insert"));
+                // The same cost again is refused; another cost name is a second cost.
+                PartForms.Find<TextBox>(form, "txt_money").Text = "8.5";
+                Assert.Equal(new[] { "表格中已存在相同的费用信息！" }, PartForms.Click(form, "btn_Insert"));
+                PartForms.Find<ComboBox>(form, "cboCostType").Text = "操作费";
+                PartForms.Find<TextBox>(form, "txt_Remark").Text = "手工添加";
+                Assert.Empty(PartForms.Click(form, "btn_Insert"));
                 Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "btn_Save"));
-                System.Data.DataRow added = Server.Database.Query("SELECT RECEIVE_UNIT, PAYABLE_UNIT, FEE FROM NetOperatecost WHERE REMARK LIKE '手工添加%'").Rows[0];
-                Assert.Equal("3 1 8.5", string.Join(" ", added.ItemArray));
+                System.Data.DataTable added = Server.Database.Query("SELECT COST_NAME, RECEIVE_UNIT, PAYABLE_UNIT, FEE FROM NetOperatecost WHERE REMARK LIKE '手工添加%' ORDER BY OC_ID");
+                Assert.Equal(new[] { "中转费 3 1 8.5", "操作费 3 1 8.5" }, added.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray)));
                 form.Close();
             }
             File.Delete(file);

@@ -37,15 +37,19 @@ namespace Tests
                 grid.FocusedColumn = grid.Columns["WORKCODE"];
                 grid.SetRowCellValue(entry, "WORKCODE", "7900002");
                 Assert.Equal("", System.Convert.ToString(grid.GetRowCellValue(entry + 1, "WORKCODE")));
-                grid.FocusedRowHandle = entry + 1;
-                grid.SetRowCellValue(entry + 1, "WORKCODE", "7900002");
-                Assert.Contains("重复", grid.GetDataRow(entry + 1).GetColumnError("WORKCODE"));
-                grid.FocusedRowHandle = entry;
                 grid.FocusedColumn = grid.Columns["GET_ADDRESS"];
                 grid.SetRowCellValue(entry, "GET_ADDRESS", "北京市东城区王府井1号");
                 AbnormalTypeTests.Answer(DialogResult.OK);
                 ((Button)form.Controls.Find("btnSave", true).Single()).PerformClick();
                 Assert.Equal("北京市东城区王府井1号", Server.Database.Query("SELECT GET_ADDRESS FROM MisUpdateaddress WHERE WORKCODE = '7900002'").Rows[0][0]);
+
+                // A listed number typed into the entry row is a marked repeat that refuses the save.
+                entry = grid.RowCount - 1;
+                grid.FocusedRowHandle = entry;
+                grid.FocusedColumn = grid.Columns["WORKCODE"];
+                grid.SetRowCellValue(entry, "WORKCODE", "7900002");
+                Assert.Contains("重复", grid.GetDataRow(entry).GetColumnError("WORKCODE"));
+                Assert.Equal(new[] { "表格中数据有误！" }, PartForms.Click(form, "btnSave"));
                 form.Close();
             }
         }

@@ -184,11 +184,11 @@ namespace Client.Exp.NetWorkCostImport
                 return;
             }
 
-            // A new entry is a duplicate only when waybill, both cost type boxes, both branches
+            // A new entry is a duplicate only when waybill, cost name, both branches
             // and the amount rounded to two decimals all match a row already in the batch.
             foreach (NetOperatecostObject operatecostObject in list)
             {
-                if (txt_WorkCode.Text == operatecostObject.WorkCode && cboCostType.SelectedValue.ToString() == operatecostObject.CostType.ToString() && cbo_CostType.SelectedValue.ToString() == operatecostObject.Cost_Type.ToString()
+                if (txt_WorkCode.Text == operatecostObject.WorkCode && cboCostType.Text == operatecostObject.CostName
                     && cbo_PayableUnit.GetSelectValue == operatecostObject.PayableUnit.ToString() && cbo_ReceieveUnit.GetSelectValue == operatecostObject.ReceiveUnit.ToString()
                     && decimal.Parse(txt_money.Text).ToString("f2") == operatecostObject.Fee.ToString())
                 {

@@ -286,8 +286,9 @@ namespace Client.Exp.UpdateAddress
             if (this.gvUpdateAddressInfo.FocusedColumn.FieldName == "WORKCODE")
             {
                 CheckWorkCodeRepeat(this.gvUpdateAddressInfo, this.gvUpdateAddressInfo.FocusedColumn.ColumnHandle);
-                // The check drops the rows without a number, the empty entry row among them: it is appended again.
-                if (this._drNew.RowState == DataRowState.Detached)
+                // The check drops the rows without a number, the empty entry row among them, and a repeat typed into
+                // the entry row leaves none: it is appended again, so the marked repeat is checked before a save.
+                if (this._drNew.RowState == DataRowState.Detached || this._drNew["WORKCODE"].ToString() != "")
                 {
                     this._drNew = this._resobj.DataSetData.Tables["MisUpdateaddress"].NewRow();
                     this._resobj.DataSetData.Tables["MisUpdateaddress"].Rows.Add(this._drNew);
