@@ -36,8 +36,15 @@ namespace Tests
                         destination.Text = scan[1];
                         Enter(destination);
                     }
+                    // A mouse click on 添加 first takes the focus from the destination box, then clicks.
+                    workCode.Text = "7400104";
+                    Enter(workCode);
+                    destination.Text = "021";
+                    Button add = PartForms.Find<Button>(form, "btnAdd");
+                    add.Focus();
+                    add.PerformClick();
                 }));
-                Assert.Equal(new[] { "7400101 上海", "7400102 北京", "7400103 北京" },
+                Assert.Equal(new[] { "7400101 上海", "7400102 北京", "7400103 北京", "7400104 上海" },
                     PartForms.Rows(form, "gcInfo").Rows.Cast<System.Data.DataRow>().Select(r => r["WorkCode"] + " " + r["SortAreaCode"]).OrderBy(s => s));
                 Assert.Contains("保存成功", PartForms.Click(form, "btnSave"));
                 Assert.Equal("北京", Server.Database.Query("SELECT SORT_AREA_CODE FROM MIS_COLLECTIONSCAN WHERE WORKCODE = '7400102'").Rows[0][0]);

@@ -3,7 +3,7 @@ using System;
 namespace Client.Exp.ShareClass.用户自定义控件
 {
     /// <summary>
-    /// 目的地选择框：同 PDA 地址输入框，选中的地址变了时发出 ScanChanged
+    /// 目的地选择框：同 PDA 地址输入框，回车选中的地址变了时发出 ScanChanged
     /// </summary>
     public class AddressSelectControls : PDAAddressControls
     {

@@ -56,13 +56,14 @@ namespace Client.Exp.ShareClass.用户自定义控件
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
-            Confirm();
+            Confirm(false);
         }
 
         /// <summary>
-        /// 按输入的编码或地址选中一条；找不到时清空。返回是否新选中了一条并已告诉窗体
+        /// 按输入的编码或地址选中一条；找不到时清空。返回是否新选中了一条并已告诉窗体（离开时不告诉：
+        /// 选中的只待窗体读取，如点击的按钮）
         /// </summary>
-        protected virtual bool Confirm()
+        protected virtual bool Confirm(bool tell = true)
         {
             DataRow row = Find(Text.Trim());
             string id = row == null ? string.Empty : row["ID"].ToString();
@@ -72,7 +73,7 @@ namespace Client.Exp.ShareClass.用户自定义控件
             Address = row == null ? string.Empty : row["ADDRESS"].ToString();
             if (row != null)
                 Text = Address;
-            return changed && OnSelectedChanged() && row != null;
+            return changed && tell && OnSelectedChanged() && row != null;
         }
 
         /// <summary>
