@@ -66,10 +66,11 @@ namespace Tests
             using (var main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_ClientPosConfirm));
-                // With the standard template, a file laid out as the template the form offers is taken.
+                // With the standard template, a file laid out as the template the form offers is taken, an amount unlike the trade's marked.
                 string[] header = Client.Exp.ShareClass.ImportFromExcel.Read(System.IO.Path.Combine(Application.StartupPath, "ImportTemplate", "POS.xls")).Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
-                WhenOpenDialogOpens(Workbook(header, header.Select(h => h == "运单号" ? "P120001" : "").ToArray()));
+                WhenOpenDialogOpens(Workbook(header, header.Select(h => h == "运单号" ? "P120001" : h == "实收金额" ? "25" : "").ToArray()));
                 Assert.Empty(PartForms.Messages(() => Find<Button>(form, "btnImport").PerformClick()));
+                Assert.Equal("实收金额与系统中金额不符", ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource).Rows[0].GetColumnError("实收金额"));
                 Find<ComboBox>(form, "cboPosOperators").SelectedIndex = 1;
                 WhenOpenDialogOpens(Workbook(new[] { "订单号", "金额", "终端号" }, new[] { "P120001", "35.5", "T12001" }, new[] { "P120999", "10", "T12001" }));
                 Find<Button>(form, "btnImport").PerformClick();

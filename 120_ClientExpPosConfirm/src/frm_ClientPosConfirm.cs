@@ -399,7 +399,7 @@ namespace Client.Exp.PosConfirm
 
         /// <summary>
         /// Translates a standard field code into the column shown in the grid, going from PT_VALUE
-        /// to PT_NAME and then to the custom template key. Only keys that are present in the
+        /// to PT_NAME and then, for a custom template, to its key. Only keys that are present in the
         /// imported table get the error.
         /// </summary>
         private void SetError(string ptValue, string error, int rowIndex)
@@ -408,6 +408,11 @@ namespace Client.Exp.PosConfirm
             {
                 if (normalRow["PT_VALUE"].ToString() == ptValue)
                 {
+                    // The standard template's grid columns are the PT_NAMEs themselves.
+                    if (this.cboPosOperators.SelectedValue.ToString() == "0" && this.importDt.Columns.Contains(normalRow["PT_NAME"].ToString()))
+                    {
+                        this.gvPosTradeView.GetDataRow(rowIndex).SetColumnError(normalRow["PT_NAME"].ToString(), error);
+                    }
                     foreach (DataRow templateRow in this.zdyTemplate.Rows)
                     {
                         if (templateRow["TEMPLATE_NAME"].ToString() == normalRow["PT_NAME"].ToString())
