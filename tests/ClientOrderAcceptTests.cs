@@ -26,6 +26,7 @@ namespace Tests
                 Assert.Equal("周九", order["GET_PERSON"]);
                 Assert.Equal("总部", order["WRITE_UNITName"]);
                 Assert.Equal("否", order["IS_RECEIVE"]);
+                Assert.Equal("2", JobForm.Rows(form, "gcCollect").Rows[0]["WorkCodeNum"].ToString());
 
                 order["check"] = true;
                 AbnormalTypeTests.Answer(DialogResult.OK);

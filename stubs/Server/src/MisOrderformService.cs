@@ -14,7 +14,7 @@ namespace Server
     {
         /// <summary>
         /// The orders of the order code, client, state and received flag set, written in the time
-        /// range; at most rowcount rows, with their totals.
+        /// range; at most rowcount rows, with their totals (WorkCodeNum: the orders found).
         /// </summary>
         public ResultPageMisOrderform SelectInFoPage(MisOrderformObject searchObj)
         {
@@ -26,7 +26,8 @@ namespace Server
             result.DataSetData = new MisOrderform_DS();
             Rows.Copy(Database.Query("SELECT 0 AS \"check\", * FROM MisOrderform" + s.Sql + " ORDER BY WRITE_TIME, OF_ID" + (searchObj.rowcount > 0 ? " LIMIT " + searchObj.rowcount : ""), s.Values), result.DataSetData.MisOrderform);
             result.DataSetDataTotal = new MisOrderform_DS();
-            Rows.Copy(Database.Query("SELECT COALESCE(SUM(GOODS_NUM), 0) AS GOODS_NUM, COALESCE(SUM(REPL_COST), 0) AS REPL_COST, COALESCE(SUM(GOODS_WEIGHT), 0) AS GOODS_WEIGHT FROM MisOrderform" + s.Sql, s.Values),
+            result.DataSetDataTotal.MisOrderform.Columns.Add("WorkCodeNum", typeof(long));
+            Rows.Copy(Database.Query("SELECT COUNT(*) AS WorkCodeNum, COALESCE(SUM(GOODS_NUM), 0) AS GOODS_NUM, COALESCE(SUM(REPL_COST), 0) AS REPL_COST, COALESCE(SUM(GOODS_WEIGHT), 0) AS GOODS_WEIGHT FROM MisOrderform" + s.Sql, s.Values),
                 result.DataSetDataTotal.MisOrderform);
             return result;
         }
