@@ -34,41 +34,44 @@ namespace Tests
                 AbnormalTypeTests.WhenOpen<frm_SendScanList>(d => { line = d.LineName; d.Close(); });
                 PartForms.Messages(() => typeof(frm_SendScanSearchMaster).GetMethod("GetFocusedRowData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
                 Assert.Equal(found["ABBREVIATION"].ToString(), line);
-                // A manifest of our own, its lines as the send scan stores them: they show their waybills' client, receiver and
-                // address; one deleted, the manifest is counted again.
-                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, GET_PERSON, GET_ADDRESS, DSTATE) VALUES (1801, '180000001', 1, '甲公司', '赵六', '上海市黄浦区一路1号', '0'), (1802, '180000002', 2, '乙公司', '钱七', '上海市黄浦区二路2号', '0')");
-                Server.Database.Execute("INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, TOTAL_HAV, TOTAL_WEIGHT, WRITE_TIME, DSTATE) VALUES (180002, 'FJ180002', 1, 1000, 2, 2, 3, 5, '2024-02-02 06:00:00', '0')");
+                // A manifest of our own on a carrier, its lines as the send scan stores them: they show their waybills' client,
+                // receiver, address, freight and settlement way, the carrier is shown; one deleted, the manifest is counted again.
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, GET_PERSON, GET_ADDRESS, FREIGHT, PAY_TYPE, DSTATE) VALUES (1801, '180000001', 1, '甲公司', '赵六', '上海市黄浦区一路1号', 12, '1', '0'), (1802, '180000002', 2, '乙公司', '钱七', '上海市黄浦区二路2号', 15, '2', '0')");
+                Server.Database.Execute("INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, TOTAL_HAV, TOTAL_WEIGHT, WRITE_TIME, DSTATE, CARRIER_ID) VALUES (180002, 'FJ180002', 1, 1000, 2, 2, 3, 5, '2024-02-02 06:00:00', '0', 1)");
                 Server.Database.Execute("INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, GOODS_NUM, ACT_NUM, WEIGHT, ACT_WEIGHT, REPL_COST, QUEREN, DSTATE, WRITE_TIME) VALUES "
                     + "(1800021, 180002, 1801, '180000001', 1, 1, 2, 0, 0, 0, '0', '2024-02-02 06:00:00'), (1800022, 180002, 1802, '180000002', 2, 2, 3, 0, 0, 0, '0', '2024-02-02 06:00:00')");
                 PartForms.Find<TextBox>(form, "txtPeiZaiCode").Text = "180002";
                 Assert.Empty(PartForms.Click(form, "btnPeiZai"));
                 string[] shown = null;
+                string carrier = null;
                 List<string> deleted = null;
                 AbnormalTypeTests.WhenOpen<frm_SendScanList>(d =>
                 {
                     DataTable lines = PartForms.Rows(d, "gcSomList");
-                    shown = lines.Rows.Cast<DataRow>().Select(r => r["CILIEN_NAME"] + " " + r["GET_PERSON"] + " " + r["GET_ADDRESS"]).ToArray();
+                    shown = lines.Rows.Cast<DataRow>().Select(r => r["CILIEN_NAME"] + " " + r["GET_PERSON"] + " " + r["GET_ADDRESS"] + " " + r["FREIGHT"] + " " + r["SETTLEMENTWAY"]).ToArray();
+                    carrier = PartForms.Find<Control>(d, "txt_Carrier").Text;
                     lines.Rows.Cast<DataRow>().Single(r => r["WORKCODE"].ToString() == "180000001")["QUEREN"] = true;
                     deleted = PartForms.Click(d, "btnDel");
                     d.Close();
                 });
                 PartForms.Messages(() => typeof(frm_SendScanSearchMaster).GetMethod("GetFocusedRowData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
-                Assert.Equal(new[] { "甲公司 赵六 上海市黄浦区一路1号", "乙公司 钱七 上海市黄浦区二路2号" }, shown);
+                Assert.Equal(new[] { "甲公司 赵六 上海市黄浦区一路1号 12 月结", "乙公司 钱七 上海市黄浦区二路2号 15 到付" }, shown);
+                Assert.Equal("顺达物流", carrier);
                 Assert.Empty(deleted);
                 DataRow master = Server.Database.Query("SELECT TOTAL_NUM, TOTAL_HAV, TOTAL_WEIGHT FROM MisScanoutmaster WHERE SOM_ID = 180002").Rows[0];
                 Assert.Equal(new[] { 1m, 2m, 3m }, new[] { "TOTAL_NUM", "TOTAL_HAV", "TOTAL_WEIGHT" }.Select(c => Convert.ToDecimal(master[c])));
                 PartForms.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Assert.Empty(PartForms.Click(form, "btnSearch"));
                 DataRow parcel = JobForm.Rows(form, "gcSomList").Rows.Cast<DataRow>().Single(r => r["WORKCODE"].ToString() == "880000000001");
-                Assert.Equal("FJ180001", parcel["SENDCODE"]);
-                // The delegation letter of the seeded manifest's parcels opens filled in from its template.
-                PartForms.Find<TextBox>(form, "txtPeiZaiCode").Text = "180001";
+                Assert.Equal("FJ180001 甲客户", parcel["SENDCODE"] + " " + parcel["CILIEN_NAME"]);
+                // The delegation letter of our manifest's parcel opens filled in from its template, with the receiving site.
+                PartForms.Find<TextBox>(form, "txtPeiZaiCode").Text = "180002";
                 Assert.Empty(PartForms.Click(form, "btnPeiZai"));
                 Assert.Empty(PartForms.Click(form, "btneprotbook"));
                 frm_ExprotDelegationBook letter = Application.OpenForms.OfType<frm_ExprotDelegationBook>().Single();
                 FlexCell.Grid grid = (FlexCell.Grid)typeof(frm_ExprotDelegationBook).GetField("grid1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(letter);
-                Assert.Equal(new[] { "880000000001", "880000000002" }, new[] { 5, 6 }.Select(r => grid.Cell(r, 8).Text));
-                Assert.Contains("货票号：FJ180001，合计2件", grid.Cell(3, 5).Text);
+                Assert.Equal("180000002 上海分公司", grid.Cell(5, 8).Text + " " + grid.Cell(5, 28).Text);
+                Assert.Contains("货票号：FJ180002，合计2件", grid.Cell(3, 5).Text);
                 letter.Close();
                 form.Close();
             }

@@ -38,7 +38,8 @@ namespace Server
 
         /// <summary>
         /// The parcels of the manifests in ids; with WorkCode, only those waybills. The client's name, the sender, the
-        /// receiver and the address a parcel lacks are its waybill's.
+        /// receiver, the address, the freight and the settlement way a parcel lacks are its waybill's; its sending and
+        /// receiving sites, its manifest's.
         /// </summary>
         private static MisScanoutlist_DS Parcels(IEnumerable<object> ids, string workCode)
         {
@@ -56,7 +57,9 @@ namespace Server
             Rows.Copy(Database.Query(sql + " ORDER BY SOM_ID, SOL_ID", values.ToArray()), ds.MisScanoutlist);
             foreach (DataRow row in ds.MisScanoutlist.Rows)
             {
-                DataTable w = Database.Query("SELECT CILIEN_NAME, CLIENT_PERSON, GET_PERSON, GET_ADDRESS FROM MisWorkcodeinfo WHERE WORK_ID = @p0", row["WORK_ID"]);
+                foreach (DataRow m in Database.Query("SELECT WRITE_UNIT, RECEIVE_UNIT FROM MisScanoutmaster WHERE SOM_ID = @p0", row["SOM_ID"]).Rows)
+                    foreach (string c in new[] { "WRITE_UNIT", "RECEIVE_UNIT" }) row[c] = m[c];
+                DataTable w = Database.Query("SELECT CILIEN_NAME, CLIENT_PERSON, GET_PERSON, GET_ADDRESS, FREIGHT, PAY_TYPE AS SETTLEMENTWAY FROM MisWorkcodeinfo WHERE WORK_ID = @p0", row["WORK_ID"]);
                 if (w.Rows.Count == 0) continue;
                 foreach (DataColumn c in w.Columns)
                     if (row[c.ColumnName] == DBNull.Value) row[c.ColumnName] = w.Rows[0][c];
@@ -106,7 +109,7 @@ namespace Server
             foreach (DataColumn c in found.Columns) masters.Columns.Add(c.ColumnName, c.DataType == typeof(DateTime) ? typeof(DateTime) : typeof(string));
             foreach (DataRow r in found.Rows) masters.Rows.Add(r.ItemArray);
             // The client adds the sender's name itself; it reads the receiver's name, the courier,
-            // the out type, the parcels signed and the line's name.
+            // the out type, the parcels signed, the line's name and the carrier of CARRIER_ID.
             masters.Columns.Remove("WRITE_UNIT_NAME");
             masters.Columns.Add("RECEIVE_UNIT_NAME");
             masters.Columns.Add("ExpressUnit");
@@ -114,6 +117,7 @@ namespace Server
             masters.Columns.Add("SignNum");
             masters.Columns.Add("CARS_NAME");
             masters.Columns.Add("ABBREVIATION");
+            foreach (string c in new[] { "CARRIERSCODE", "CARRIERSNAME", "LINKMAN", "PHONE" }) masters.Columns.Add(c);
             foreach (DataRow row in masters.Rows)
             {
                 // The line's name: the short name of its route (LINE_CODE), else the name the list carries.
@@ -122,6 +126,8 @@ namespace Server
                 row["OUTTYPE"] = row["OUT_TYPE"];
                 // The car the manifest left on (its plate), empty before the car is sent off.
                 row["CARS_NAME"] = Database.Query("SELECT o.DRIVER FROM MisCarscanlist l JOIN MisCarscanout o ON o.CSO_ID = l.CSO_ID WHERE l.SOM_ID = @p0", row["SOM_ID"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault() ?? "";
+                DataTable carrier = Database.Query("SELECT CarriersCode AS CARRIERSCODE, CarriersName AS CARRIERSNAME, LinkMan AS LINKMAN, Phone AS PHONE FROM Set_CarrierInfo WHERE ID = @p0", row["CARRIER_ID"]);
+                foreach (DataRow r in carrier.Rows) foreach (DataColumn c in carrier.Columns) row[c.ColumnName] = r[c];
                 row["SignNum"] = Database.Query("SELECT COUNT(*) FROM MisScanoutlist l JOIN SignScanInfo g ON g.WORKCODE = l.WORKCODE AND g.IS_SIGN = '1' WHERE l.SOM_ID = @p0", row["SOM_ID"]).Rows[0][0];
             }
             DataSet ds = new DataSet("MisScanoutmaster_DS");
