@@ -22,7 +22,7 @@ namespace Tests
             {
                 PartForms.Find<CompanySelect>(d, "comSiteUnit").SetCurCompanyID(1);
                 PartForms.Find<Control>(d, "txtAreaCode").Text = areaCode;
-                PartForms.Find<Control>(d, "cboProvince").Text = "上海";
+                PartForms.Find<Control>(d, "cboProvince").Text = "上海市";
                 PartForms.Find<Control>(d, "cboCity").Text = "上海市";
                 PartForms.Find<Control>(d, "txtPath").Text = path;
                 PartForms.Find<Button>(d, "btnSave").PerformClick();

@@ -57,6 +57,11 @@ namespace Tests
                 form.Controls.Find("ucClientName", true).Single().Text = "";
                 PartForms.Messages(() => ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick());
                 Assert.Equal(1, grid.RowCount);
+                // Each waybill of the day counts at the site that took it in.
+                ((XDateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 1, 5);
+                ((XDateTimePicker)form.Controls.Find("dtpEndTime", true).Single()).Value = new DateTime(2026, 1, 5, 23, 59, 59);
+                PartForms.Messages(() => ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick());
+                Assert.Equal(new object[] { "总部", "上海分公司" }, Enumerable.Range(0, grid.RowCount).Select(i => grid.GetRowCellValue(i, "Unit")));
                 form.Close();
             }
         }

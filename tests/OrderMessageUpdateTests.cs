@@ -32,16 +32,16 @@ namespace Tests
                 // The cleared form keeps no pay type for the next waybill.
                 Assert.Null(JobForm.Get<ComboBox>(form, "cboPayType").SelectedValue);
 
-                // Another waybill, only its amount changed: it keeps its type (the one saved before goes to no other waybill).
-                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "129000002";
+                // Another waybill, seeded with no types named, only its amount changed: it keeps its types (the one saved before goes to no other waybill).
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "027000001";
                 form.GetType().GetMethod("TxtWorkCodeKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
                 JobForm.Get<TextBox>(form, "txtNewReplCost").Text = "90";
                 Answer(DialogResult.OK);
                 JobForm.Click(form, "btnSave");
-                var saved = Server.Database.Query("SELECT REPL_COST, WORKCODE_TYPE FROM MisWorkcodeinfo WHERE WORK_ID = 12902").Rows[0];
-                Assert.Equal(90m, System.Convert.ToDecimal(saved["REPL_COST"]));
-                Assert.Equal("0", saved["WORKCODE_TYPE"]);
-                Server.Database.Execute("UPDATE MisWorkcodeinfo SET REPL_COST = NULL WHERE WORK_ID = 12902");
+                var saved = Server.Database.Query("SELECT REPL_COST, WORKCODE_TYPE, PAY_TYPE FROM MisWorkcodeinfo WHERE WORK_ID = 2701").Rows[0];
+                Assert.Equal(new object[] { 90m, "0", "0" }, new[] { System.Convert.ToDecimal(saved["REPL_COST"]), saved["WORKCODE_TYPE"], saved["PAY_TYPE"] });
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisUpdateTraces WHERE WORK_ID = 2701").Rows[0][0]);
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET REPL_COST = 0 WHERE WORK_ID = 2701");
                 form.Close();
             }
         }

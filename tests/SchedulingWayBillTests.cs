@@ -50,10 +50,10 @@ namespace Tests
         public void AnAddressIsSortedToTheSiteOfItsStreetNumber()
         {
             Form form = PartForms.Main().OpenForm(typeof(frm_SchedulingTest));
-            PartForms.Find<TextBox>(form, "txtAddress").Text = "浙江省杭州市西湖区文三路100号\r\n上海市徐汇区漕溪北路8号\r\n火星";
+            PartForms.Find<TextBox>(form, "txtAddress").Text = "浙江省杭州市西湖区文三路100号\r\n上海市徐汇区漕溪北路8号\r\n上海市浦东新区世纪大道100号\r\n火星";
             PartForms.Click(form, "btnSchedulingTest");
             var found = (List<AddressObject>)PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gcSchedulingTest").DataSource;
-            Assert.Equal(new[] { "上海分公司", "上海分公司", "未匹配到站点" }, found.Select(a => a.DeliveryUnitStr));
+            Assert.Equal(new[] { "上海分公司", "上海分公司", "总部", "未匹配到站点" }, found.Select(a => a.DeliveryUnitStr));
             form.MdiParent.Dispose();
         }
     }

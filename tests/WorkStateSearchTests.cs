@@ -33,6 +33,15 @@ namespace Tests
                 Assert.Equal("2", signed["WRITE_UNIT"].ToString());
                 Assert.DoesNotContain(rows, r => (string)r["WORKCODE"] == "134000000002");
 
+                // A waybill signed for (seeded) is not among those not signed for.
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 12, 1);
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 12, 1, 23, 59, 59);
+                CarrierInfoManagementTests.Find<ComboBox>(form, "cboSignType").SelectedIndex = 2;
+                CarrierInfoManagementTests.Call(form, "BtnSearchClick", null, EventArgs.Empty);
+                rows = PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>().ToArray();
+                Assert.Contains(rows, r => (string)r["WORKCODE"] == "027000001");
+                Assert.DoesNotContain(rows, r => (string)r["WORKCODE"] == "047000003");
+
                 // By number: only the waybills named, one of them entered with no operator.
                 CarrierInfoManagementTests.Find<TextBox>(form, "txtWorkCode").Text = "134000000001\r\n134000000003";
                 CarrierInfoManagementTests.Call(form, "btnSearchByCode_Click", null, EventArgs.Empty);

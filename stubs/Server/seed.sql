@@ -304,21 +304,21 @@ INSERT INTO SetClientAbnormal (CA_ID, CLIENT_NUM, SA_ID, ABNORMAL_ITEM, DSTATE, 
 INSERT INTO AppJurisdiction (ID, USERID, JURISDICTION, WRITE_CODE, WRITE_UNIT, DSTATE) VALUES (1, 2101, '1111100000', '1000', '1', '0');
 -- part 005
 -- The city areas the head office serves.
-INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, POST_CODE, SITE_UNIT, IS_OPERATE_COD, IS_OPERATE, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (1, 1001, '上海', '上海市', '浦东新区', '世纪大道', '100号', '200120', 1, '1', '1', '0', '2026-01-05 09:00:00', '1000', 1);
-INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, POST_CODE, SITE_UNIT, IS_OPERATE_COD, IS_OPERATE, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (2, 1002, '上海', '上海市', '徐汇区', '漕溪北路', '8号', '200030', 1, '0', '1', '0', '2026-01-05 09:00:00', '1000', 1);
+INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, POST_CODE, SITE_UNIT, IS_OPERATE_COD, IS_OPERATE, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (1, 1001, '上海市', '上海市', '浦东新区', '世纪大道', '100号', '200120', 1, '1', '1', '0', '2026-01-05 09:00:00', '1000', 1);
+INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, POST_CODE, SITE_UNIT, IS_OPERATE_COD, IS_OPERATE, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (2, 1002, '上海市', '上海市', '徐汇区', '漕溪北路', '8号', '200030', 1, '0', '1', '0', '2026-01-05 09:00:00', '1000', 1);
 -- The province, city and district lists.
-INSERT INTO Province (Province) VALUES ('上海');
+INSERT INTO Province (Province) VALUES ('上海市');
 INSERT INTO Province (Province) VALUES ('北京');
-INSERT INTO City (Province, City) VALUES ('上海', '上海市');
+INSERT INTO City (Province, City) VALUES ('上海市', '上海市');
 INSERT INTO City (Province, City) VALUES ('北京', '北京市');
-INSERT INTO District (Province, City, District) VALUES ('上海', '上海市', '浦东新区');
-INSERT INTO District (Province, City, District) VALUES ('上海', '上海市', '徐汇区');
+INSERT INTO District (Province, City, District) VALUES ('上海市', '上海市', '浦东新区');
+INSERT INTO District (Province, City, District) VALUES ('上海市', '上海市', '徐汇区');
 INSERT INTO District (Province, City, District) VALUES ('北京', '北京市', '朝阳区');
 -- A signing address not yet matched to a city area.
 INSERT INTO SetAddress (ID, WORK_ID, ADDRESS, SIGN_UNIT) VALUES (1, 1, '上海上海市浦东新区世纪大道200号', 1);
 -- part 094
 -- A courier's delivery address of the head office.
-INSERT INTO SetSitecityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, MANSION, POSTCODE, DELIVERY_UNIT, DELIVERY_CODE, DELIVERY_NAME, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (1, 5001, '上海', '上海市', '浦东新区', '世纪大道', '100号', '金茂大厦', '200120', 1, '1000', '管理员', '0', '2026-01-05 09:00:00', '1000', 1);
+INSERT INTO SetSitecityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, MANSION, POSTCODE, DELIVERY_UNIT, DELIVERY_CODE, DELIVERY_NAME, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (1, 5001, '上海市', '上海市', '浦东新区', '世纪大道', '100号', '金茂大厦', '200120', 1, '1000', '管理员', '0', '2026-01-05 09:00:00', '1000', 1);
 -- part 137
 -- Two cash-on-delivery waybills opened by the head office; neither is registered nor delivered.
 INSERT INTO CODRegister (ID, WAY_CODE, OPEN_TIME, OPEN_COMPANY, SEND_PERSON, GET_PERSON, COD_FEE, S_FEE, OTHER_FEE, COURIER_NAME, DELIVERY_STATE, SIGN_COMPANY) VALUES (1, 'C0001', '2026-01-05 10:00:00', 1, '王先生', '李女士', 120, 120, 2.5, '管理员', '0', 0);
@@ -354,7 +354,7 @@ INSERT INTO CollectionRiskMonitorDetails (WORK_ID, WORKCODE, CILIEN_NAME, WRITE_
 
 -- part 091
 -- A client's waybill received with freight and cash on delivery, no extra costs written yet.
-INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CILIEN_NAME, GET_PERSON, GET_ADDRESS, GOODS_NUM, GOODS_WEIGHT, GOODS_NAME, FREIGHT, REPL_COST, RECEIVE_TIME) VALUES (911, 'E0911', '甲公司', '李女士', '上海市徐汇区漕溪北路8号', 1, 2.5, '文件', 12, 100, '2026-01-05 10:00:00');
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CILIEN_NAME, GET_PERSON, GET_ADDRESS, GOODS_NUM, GOODS_WEIGHT, GOODS_NAME, FREIGHT, REPL_COST, RECEIVE_TIME, WRITE_UNIT) VALUES (911, 'E0911', '甲公司', '李女士', '上海市徐汇区漕溪北路8号', 1, 2.5, '文件', 12, 100, '2026-01-05 10:00:00', 1);
 
 -- part 101
 -- A problem shipment scanned at the Shanghai branch and not yet handled.
@@ -604,7 +604,7 @@ INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NAME, GOODS_NUM, GOODS_VAL
 INSERT INTO MisOperationstatus (OS_ID, WORK_ID, workcode, OPERATION_CODE, OPERATION_UNIT, OPERATION_TIME, OPERATION_TYPE, DSTATE) VALUES (12801, 12801, '128000000001', 1000, 1, '2026-01-08 09:00:00', 0, '0');
 INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, SITE_UNIT, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (12801, 12801, '浙江省', '杭州市', '西湖区', '文三路', '1-199', 2, '0', '2026-01-08 09:00:00', '1000', 1);
 -- A Shanghai area as the sorting reads a municipality: its city is the province.
-INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, SITE_UNIT, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (12802, 12802, '上海', '上海', '徐汇区', '漕溪北路', '1-99', 2, '0', '2026-01-08 09:00:00', '1000', 1);
+INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, MARK, SITE_UNIT, DSTATE, WRITE_TIME, WRITE_CODE, WRITE_UNIT) VALUES (12802, 12802, '上海市', '上海市', '徐汇区', '漕溪北路', '1-99', 2, '0', '2026-01-08 09:00:00', '1000', 1);
 
 -- part 129: two waybills received at the head office and registered as returned there, the first signed for.
 INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, GET_PERSON, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE, WORKCODE_TYPE, PAY_TYPE) VALUES (12901, '129000001', 1, '文件', '甲公司', '郑一', 1, 1000, '2026-12-05 09:00:00', '0', '0', '0');
@@ -803,3 +803,7 @@ INSERT INTO Exp_ClientContract (ID, CLIENTIDSTART, ImputationPrice, LargessRule,
 
 -- part 027: every seeded waybill has a settlement way, as one entered through part 024 does (its pay type where set, else 现金).
 UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = IFNULL(PAY_TYPE, '0') WHERE SETTLEMENTWAY IS NULL OR SETTLEMENTWAY = '';
+-- part 135: every seeded waybill has a waybill type and a pay type, where none is given the system setting's (普通运单, 现金).
+UPDATE MisWorkcodeinfo SET WORKCODE_TYPE = IFNULL(WORKCODE_TYPE, '0'), PAY_TYPE = IFNULL(PAY_TYPE, '0');
+-- part 134: every seeded sign has its waybill's state 5 (signed), as the sign scan writes it.
+INSERT INTO MisWorkState (WORKID, CURRENT_FLAG, CURRENT_CODE, CURRENT_UNIT, CURRENT_TIME, WORKCODE) SELECT g.WORK_ID, 5, g.WRITE_CODE, g.WRITE_UNIT, g.WRITE_TIME, i.WORKCODE FROM MisSignlist g JOIN SignScanInfo i ON i.SL_ID = g.SL_ID WHERE NOT EXISTS (SELECT 1 FROM MisWorkState s WHERE s.WORKID = g.WORK_ID);
