@@ -14,8 +14,11 @@ namespace Server
 
         public static void Start(string url)
         {
-            // Each host's listener holds a pool thread: the pool starts with room for all of them and the calls.
+            // Each host's listener holds a pool thread: the pool has room for all of them and the calls, whatever
+            // the processor count sets as its ceiling (Mono: 100 a processor; fewer than the hosts stops every call).
             ThreadPool.GetMinThreads(out int workers, out int ports);
+            ThreadPool.GetMaxThreads(out int most, out int mostPorts);
+            ThreadPool.SetMaxThreads(Math.Max(most, workers + 300), mostPorts);
             ThreadPool.SetMinThreads(workers + 300, ports);
             foreach (Type service in typeof(ServerHost).Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract))
             {
