@@ -19,7 +19,7 @@ namespace Server
         /// </summary>
         private const string Waybills = "SELECT w.WORK_ID, w.WORKCODE, w.WORKCODE AS MAINCODE, w.CLIENT_NUM, w.CLIENT_NUM AS cilien_num, w.CILIEN_NAME,"
             + " w.GOODS_NUM, w.GOODS_WEIGHT, w.RECEIVE_TIME AS CURRENT_TIME, w.WORKCODE_TYPE, s.TARGET_CODE, e.EMPLOYEENAME, w.REPL_COST,"
-            + " COALESCE(w.SETTLEMENTWAY, w.PAY_TYPE) AS SETTLEMENTWAY, w.FREIGHT, w.GET_PERSON, w.GET_PHONE, w.GET_ADDRESS, s.CURRENT_UNIT,"
+            + " w.SETTLEMENTWAY, w.FREIGHT, w.GET_PERSON, w.GET_PHONE, w.GET_ADDRESS, s.CURRENT_UNIT,"
             + " CASE WHEN EXISTS (SELECT 1 FROM SignScanInfo g WHERE g.WORKCODE = w.WORKCODE AND g.IS_SIGN = '1') THEN '1' ELSE '0' END AS ENDFLAG,"
             + " (SELECT COUNT(*) FROM MIS_DeliveryScan d WHERE d.WORK_ID = w.WORK_ID) AS DELIVERTIMES, 0 AS ACT_NUM"
             + " FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID LEFT JOIN PUB_EMPLOYEE e ON e.EMPLOYEECODE = w.WRITE_CODE";
@@ -138,16 +138,16 @@ namespace Server
                 Func<string, object> of = c => r == null || r[c] == DBNull.Value ? null : r[c];
                 Rows.InsertNext("Mis_Scandeliverlist", Rows.Fields("SDM_ID", sdmId, "WORKID", line.Workid, "GOODS_NUM", line.GoodsNum, "ACT_NUM", line.ActNum,
                     "WEIGHT", line.Weight, "DSTATE", line.Dstate ?? "0", "SCAN_TIME", line.ScanTime ?? DateTime.Now, "SUBCODE", line.SubCode, "CLIENT_NAME", line.ClientName,
-                    "SETTLEMENTWAY", of("PAY_TYPE"), "FREIGHT", of("FREIGHT"), "cilien_name", of("CILIEN_NAME"), "repl_cost", of("REPL_COST"), "get_person", of("GET_PERSON"),
+                    "SETTLEMENTWAY", of("SETTLEMENTWAY"), "FREIGHT", of("FREIGHT"), "cilien_name", of("CILIEN_NAME"), "repl_cost", of("REPL_COST"), "get_person", of("GET_PERSON"),
                     "get_address", of("GET_ADDRESS"), "goods_weight", of("GOODS_WEIGHT"), "get_phone", of("GET_PHONE")), "SDL_ID");
                 Rows.Insert("MIS_DeliveryScan", Rows.Fields("WORK_ID", line.Workid, "WORKCODE", of("WORKCODE"), "MAINCODE", of("WORKCODE"), "SUB_CODE", line.SubCode,
                     "CURRENT_UNIT", misScandelivermasterObject.WriteUnit, "SCANTIME", line.ScanTime ?? DateTime.Now,
                     "CILIEN_NAME", of("CILIEN_NAME"), "CLIENT_NUM", of("CLIENT_NUM"), "GOODS_NUM", line.GoodsNum, "GOODS_WEIGHT", line.Weight, "ACT_NUM", line.ActNum,
-                    "REPL_COST", of("REPL_COST"), "FREIGHT", of("FREIGHT"), "SETTLEMENTWAY", of("PAY_TYPE"), "GET_PERSON", of("GET_PERSON"), "GET_PHONE", of("GET_PHONE"),
+                    "REPL_COST", of("REPL_COST"), "FREIGHT", of("FREIGHT"), "SETTLEMENTWAY", of("SETTLEMENTWAY"), "GET_PERSON", of("GET_PERSON"), "GET_PHONE", of("GET_PHONE"),
                     "GET_ADDRESS", of("GET_ADDRESS"), "ENDFLAG", "0"));
                 // The parcel now waits for its sign at the site (SignScanInfo, not signed; a parcel out again keeps its row).
                 var waiting = Rows.Fields("WORKID", line.Workid, "WORKCODE", of("WORKCODE"), "CLIENT_NAME", of("CILIEN_NAME"), "GET_PERSON", of("GET_PERSON"),
-                    "REPL_COST", of("REPL_COST"), "FREIGHT", of("FREIGHT"), "SETTLEMENTWAY", of("SETTLEMENTWAY") ?? of("PAY_TYPE"), "PAY_TYPE", of("PAY_TYPE"),
+                    "REPL_COST", of("REPL_COST"), "FREIGHT", of("FREIGHT"), "SETTLEMENTWAY", of("SETTLEMENTWAY"), "PAY_TYPE", of("PAY_TYPE"),
                     "DELIVER_UNIT", misScandelivermasterObject.WriteUnit, "DELIVER_CODE", misScandelivermasterObject.DeliverCode,
                     "DELIVER_NAME", Database.Query("SELECT EMPLOYEENAME FROM PUB_EMPLOYEE WHERE EMPLOYEECODE = @p0", misScandelivermasterObject.DeliverCode).Rows.Cast<DataRow>().Select(e => e[0]).FirstOrDefault(),
                     "SDM_ID", sdmId, "SCAN_TIME", line.ScanTime ?? DateTime.Now, "IS_SIGN", "0", "DSTATE", "0");

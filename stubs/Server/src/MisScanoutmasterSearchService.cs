@@ -59,7 +59,7 @@ namespace Server
             {
                 foreach (DataRow m in Database.Query("SELECT WRITE_UNIT, RECEIVE_UNIT FROM MisScanoutmaster WHERE SOM_ID = @p0", row["SOM_ID"]).Rows)
                     foreach (string c in new[] { "WRITE_UNIT", "RECEIVE_UNIT" }) row[c] = m[c];
-                DataTable w = Database.Query("SELECT CILIEN_NAME, CLIENT_PERSON, GET_PERSON, GET_ADDRESS, FREIGHT, PAY_TYPE AS SETTLEMENTWAY FROM MisWorkcodeinfo WHERE WORK_ID = @p0", row["WORK_ID"]);
+                DataTable w = Database.Query("SELECT CILIEN_NAME, CLIENT_PERSON, GET_PERSON, GET_ADDRESS, FREIGHT, SETTLEMENTWAY FROM MisWorkcodeinfo WHERE WORK_ID = @p0", row["WORK_ID"]);
                 if (w.Rows.Count == 0) continue;
                 foreach (DataColumn c in w.Columns)
                     if (row[c.ColumnName] == DBNull.Value) row[c.ColumnName] = w.Rows[0][c];

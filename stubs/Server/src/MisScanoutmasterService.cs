@@ -26,7 +26,6 @@ namespace Server
             for (int i = 0; i < rows.Rows.Count; i++)
             {
                 DataRow r = rows.Rows[i];
-                infos[i].Settlementway = infos[i].Settlementway ?? (r["PAY_TYPE"] as string);
                 MisWorkcodeOutObject o = new MisWorkcodeOutObject { WorkCode = codes[i], WorkCodeInfo = infos[i] };
                 o.NextCompany = r["TARGET_CODE"] == DBNull.Value ? (long?)null : Convert.ToInt64(r["TARGET_CODE"]);
                 o.WriteUnit = infos[i].WriteUnit;
@@ -75,8 +74,8 @@ namespace Server
             {
                 string code = c.WorkCode.Workcode;
                 if (Database.Query("SELECT 1 FROM MisWorkcodeinfo WHERE WORKCODE = @p0", code).Rows.Count > 0) continue;
-                var fields = Rows.FieldsOf(c.WorkInfo ?? new MisWorkcodeinfoObject(), "MisWorkcodeinfo", "WorkId", "Workcode", "Settlementway");
-                fields.AddRange(Rows.Fields("WORKCODE", code, "PAY_TYPE", c.WorkInfo == null ? null : c.WorkInfo.Settlementway));
+                var fields = Rows.FieldsOf(c.WorkInfo ?? new MisWorkcodeinfoObject(), "MisWorkcodeinfo", "WorkId", "Workcode");
+                fields.AddRange(Rows.Fields("WORKCODE", code));
                 if (c.WorkInfo == null || c.WorkInfo.ReceiveTime == null) fields.AddRange(Rows.Fields("RECEIVE_TIME", DateTime.Now));
                 if (c.WorkInfo == null || c.WorkInfo.Dstate == null) fields.AddRange(Rows.Fields("DSTATE", c.WorkCode.Dstate ?? "0"));
                 long workId = Rows.InsertNext("MisWorkcodeinfo", fields, "WORK_ID");
@@ -150,7 +149,7 @@ namespace Server
             Filter f = new Filter().In("w.WORKCODE", workCodes);
             if (f.Values.Length == 0) return new List<CollectorObject>();
             DataTable rows = Database.Query("SELECT w.WORK_ID, w.WORKCODE AS WORK_CODE, w.GOODS_NUM, w.GOODS_WEIGHT, w.REPL_COST, w.GET_PERSON, w.GET_ADDRESS,"
-                + " w.CILIEN_NAME, COALESCE(w.PAY_TYPE, '0') AS SETTLEMENTWAY, w.FREIGHT, w.CLIENT_PHONE AS CLIENT_PERSON, COALESCE(w.WORKCODE_TYPE, '0') AS WORKCODE_TYPE,"
+                + " w.CILIEN_NAME, COALESCE(w.SETTLEMENTWAY, '0') AS SETTLEMENTWAY, w.FREIGHT, w.CLIENT_PHONE AS CLIENT_PERSON, COALESCE(w.WORKCODE_TYPE, '0') AS WORKCODE_TYPE,"
                 + " s.TARGET_CODE AS ARRIVE_UNIT FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID" + f.Sql + " ORDER BY w.WORK_ID", f.Values);
             return Rows.ObjectsByKey<CollectorObject>(rows);
         }
