@@ -30,7 +30,7 @@ namespace Tests
                 Find<TextBox>(form, "txtKeyword").Text = "月结";
                 Find<Button>(form, "btnCheck").PerformClick();
                 DataTable found = (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcKeyword").DataSource;
-                Assert.Equal(new[] { "结算方式" }, found.Rows.Cast<DataRow>().Select(r => r["TYPENAME"].ToString()));
+                Assert.Equal(new[] { "结算方式", "结算类型" }, found.Rows.Cast<DataRow>().Select(r => r["TYPENAME"].ToString()));
 
                 // A keyword its type already holds is refused; a new one is saved with the type's next value.
                 WhenOpen<frm_AddUpdateKeyWord>(d =>

@@ -31,6 +31,14 @@ namespace Tests
                 Assert.Equal("129000001", signed.Workcode);
                 Assert.Equal("已签收", signed.SignFlagStr);
                 Assert.Equal(new DateTime(2026, 12, 5, 9, 0, 0), signed.WriteTime);
+
+                // A waybill shows its settlement way (现金), not its pay type (转账).
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET PAY_TYPE = '1' WHERE WORK_ID = 2701");
+                JobForm.Get<TextBox>(form, "txtWorkCodes").Text = "027000001";
+                JobForm.Click(form, "btnOneSearch");
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET PAY_TYPE = '0' WHERE WORK_ID = 2701");
+                found = (List<MisWorkcodeinfoObject>)JobForm.Get<DevExpress.XtraGrid.GridControl>(form, "gcWorkCodeInfo").DataSource;
+                Assert.Equal("现金", found.Single().Settlementway);
                 form.Close();
             }
         }

@@ -20,9 +20,13 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_ReturnGoods));
                 PartForms.Find<Control>(form, "txtWorkCode").Text = "142000002";
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET PAY_TYPE = '1' WHERE WORK_ID = 14202");
                 Assert.Empty(PartForms.Click(form, "btn_add"));
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET PAY_TYPE = '0' WHERE WORK_ID = 14202");
                 GridView view = (GridView)PartForms.Find<GridControl>(form, "gcInfo").MainView;
                 Assert.Equal("142000002", view.GetRowCellDisplayText(0, "Workcode"));
+                // Its settlement way (现金), not its pay type (转账).
+                Assert.Equal("现金", view.GetRowCellDisplayText(0, "Settlementway"));
                 Assert.Equal(new[] { "保存成功！" }, PartForms.Click(form, "xbtn_reserve"));
                 form.Close();
             }

@@ -22,7 +22,7 @@ namespace Server
             {
                 DataRow row = rows.Rows[i];
                 list[i].Workcode = row["WORKCODE"].ToString();
-                list[i].Settlementway = row["PAY_TYPE"] == DBNull.Value ? "0" : row["PAY_TYPE"].ToString();
+                list[i].Settlementway = row["SETTLEMENTWAY"] == DBNull.Value ? "0" : row["SETTLEMENTWAY"].ToString();
                 list[i].WriteUnits = row["WRITE_UNIT"].ToString();
             }
             return list;

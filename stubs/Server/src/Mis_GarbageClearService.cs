@@ -34,7 +34,7 @@ namespace Server
                 GoodsNum = row["GOODS_NUM"] == DBNull.Value ? (long?)null : Convert.ToInt64(row["GOODS_NUM"]),
                 GoodsWeight = row["GOODS_WEIGHT"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(row["GOODS_WEIGHT"]),
                 ReplCost = row["REPL_COST"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(row["REPL_COST"]),
-                Settlementway = row["PAY_TYPE"] as string,
+                Settlementway = row["SETTLEMENTWAY"] as string,
                 CilienName = row["CILIEN_NAME"] as string,
                 ClientAddress = row["CLIENT_ADDRESS"] as string,
                 GetPerson = row["GET_PERSON"] as string,
