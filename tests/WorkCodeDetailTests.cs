@@ -29,12 +29,19 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(Client.Exp.WorkCodeFlow.frm_WorkCodeFlow));
-                CarrierInfoManagementTests.Find<Control>(form, "txtWorkCodes").Text = "660000000002\r\n660000000001";
+                CarrierInfoManagementTests.Find<Control>(form, "txtWorkCodes").Text = "660000000002\r\n660000000001\r\n134000000001";
                 CarrierInfoManagementTests.Call(form, "BtnOneSearchClick", null, EventArgs.Empty);
                 GridView grid = (GridView)Field(form, "gvWorkCodeInfo");
-                Assert.Equal(2, grid.RowCount);
-                Assert.Equal("660000000001", grid.GetRowCellValue(0, "WORKCODE"));
-                Assert.Equal("普通运单", grid.GetRowCellValue(0, "WORKCODE_TYPE"));
+                Assert.Equal(3, grid.RowCount);
+                Assert.Equal("660000000001", grid.GetRowCellValue(1, "WORKCODE"));
+                Assert.Equal("普通运单", grid.GetRowCellValue(1, "WORKCODE_TYPE"));
+                Assert.Equal("未签收", grid.GetRowCellValue(1, "SignFlag"));
+
+                // The signed waybills show their site, state and state description (of their state and sign) and their sign state.
+                foreach (int i in new[] { 0, 2 })
+                    Assert.Equal(new object[] { "签收", "签收", "正常签收" }, new[] { "CURRENT_FLAG", "CURRENT_WORKSTATE", "SignFlag" }.Select(c => grid.GetRowCellValue(i, c)));
+                Assert.Equal("上海分公司", grid.GetRowCellValue(0, "CURRENT_UNIT"));
+                Assert.Equal("总部", grid.GetRowCellValue(2, "CURRENT_UNIT"));
 
                 // By conditions: the waybills accepted in the time range only, with their acceptance time.
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpWriteTimeStart").Value = new DateTime(2026, 1, 6, 9, 30, 0);

@@ -1,5 +1,5 @@
-// Stand-in for the application server: waybill details and their operation trail (tables
-// MisWorkcodeinfo and MisOperationstatus) and the pay orders of waybills (table PayOrder).
+// Stand-in for the application server: waybill details with their states and signs and their operation trail
+// (tables MisWorkcodeinfo, MisWorkState, MisSignlist and MisOperationstatus) and the pay orders of waybills (table PayOrder).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -49,14 +49,21 @@ namespace Server
         }
 
         /// <summary>
-        /// The waybills of the filter, their acceptance time as WRITE_TIME (受理时间).
+        /// The waybills of the filter, their acceptance time as WRITE_TIME (受理时间), their unit and state of MisWorkState
+        /// (CURRENT_UNIT, CURRENT_FLAG) and, by their last sign, the state description (CURRENT_WORKSTATE 5 signed,
+        /// 10 signed on return; the stored one when not signed) and the sign state (SignFlag).
         /// </summary>
         public WorkCodeDetailResult SearchWorkCodeInfo(MisWorkcodeinfoObject searchObject)
         {
             Filter filter = WaybillFilter(searchObject);
             WorkCodeDetailResult result = new WorkCodeDetailResult();
             result.DataSetData = new WorkCodeDetail_DS();
-            DataTable rows = Database.Query("SELECT *, RECEIVE_TIME AS WRITE_TIME FROM MisWorkcodeinfo" + filter.Sql + " ORDER BY WORKCODE", filter.Values);
+            DataTable rows = Database.Query("SELECT w.*, s.CURRENT_FLAG, s.CURRENT_UNIT,"
+                + " CASE WHEN g.SL_ID IS NULL THEN s.CURRENT_WORKSTATE WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN 10 ELSE 5 END AS CURRENT_WORKSTATE,"
+                + " CASE WHEN g.SL_ID IS NULL THEN '未签收' WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN '返货签收' ELSE '正常签收' END AS SignFlag"
+                + " FROM (SELECT *, RECEIVE_TIME AS WRITE_TIME FROM MisWorkcodeinfo" + filter.Sql + ") w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID"
+                + " LEFT JOIN MisSignlist g ON g.SL_ID = (SELECT MAX(SL_ID) FROM MisSignlist x WHERE x.WORK_ID = w.WORK_ID AND IFNULL(x.DSTATE, '0') = '0')"
+                + " ORDER BY w.WORKCODE", filter.Values);
             Rows.Copy(rows, result.DataSetData.Tables["WorkCodeDetaildt"]);
             result.RowCount = rows.Rows.Count;
             return result;
