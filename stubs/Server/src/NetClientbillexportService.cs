@@ -13,7 +13,7 @@ namespace Server
     public class NetClientbillexportService : INetClientbillexport
     {
         private static readonly string[] NotColumns = { "WORK_CODE", "WORK_CODES", "CLIENT_NAME", "CLIENT_NUM", "CHECK", "WORKCODE", "ORDER_CODE", "GOODS_NUM",
-            "GOODS_WEIGHT", "GOODS_NAME", "CILIEN_NAME", "GET_PERSON", "GET_ADDRESS", "FREIGHT", "REPL_COST", "SUMCOST" };
+            "GOODS_WEIGHT", "GOODS_NAME", "CILIEN_NAME", "GET_PERSON", "GET_ADDRESS", "FREIGHT", "REPL_COST", "SUMCOST", "SETTLEMENTWAY", "WRITE_TIME", "SIGN_PERSON", "SIGN_TIME" };
 
         /// <summary>
         /// Writes the costs of the waybills: a new row (no Id) or the row Id; 0 when all are saved.
@@ -38,17 +38,19 @@ namespace Server
 
         /// <summary>
         /// The waybills received in the time range, of the client, of the waybill or the quoted list, with their costs
-        /// (0 where none was written yet), at most rowcount of them.
+        /// (0 where none was written yet), settlement way, receive time and last valid sign, at most rowcount of them.
         /// </summary>
         public ResultPageNetClientbillexport SelectInFoPage(NetClientbillexportObject clientInfo)
         {
             Filter filter = new Filter().Between("w.RECEIVE_TIME", clientInfo.Time1, clientInfo.Time2).Eq("w.WORKCODE", clientInfo.WorkCode)
                 .In("w.WORKCODE", clientInfo.WorkCodes).Eq("w.CILIEN_NAME", clientInfo.ClientName);
             string select = "SELECT w.WORK_ID, w.WORKCODE, w.ORDER_CODE, w.GOODS_NUM, w.GOODS_WEIGHT, w.GOODS_NAME, w.CILIEN_NAME, w.GET_PERSON, w.GET_ADDRESS, "
+                + "w.SETTLEMENTWAY, w.RECEIVE_TIME AS WRITE_TIME, g.SIGN_PERSON, g.WRITE_TIME AS SIGN_TIME, "
                 + "IFNULL(w.FREIGHT, 0) AS FREIGHT, IFNULL(w.REPL_COST, 0) AS REPL_COST, IFNULL(e.ID, 0) AS ID, IFNULL(e.YJCOST, 0) AS YJCOST, IFNULL(e.THCOST, 0) AS THCOST, "
                 + "IFNULL(e.TCCOST, 0) AS TCCOST, IFNULL(e.XCCOST, 0) AS XCCOST, IFNULL(e.CALCULATIONCOST, 0) AS CALCULATIONCOST, "
                 + "IFNULL(e.CALCULATIONSERVICECOST, 0) AS CALCULATIONSERVICECOST, IFNULL(e.REMARK, '') AS REMARK, IFNULL(e.RETURNCOSTSTATE, '0') AS RETURNCOSTSTATE "
-                + "FROM MisWorkcodeinfo w LEFT JOIN NetClientbillexport e ON e.WORK_ID = w.WORK_ID";
+                + "FROM MisWorkcodeinfo w LEFT JOIN NetClientbillexport e ON e.WORK_ID = w.WORK_ID "
+                + "LEFT JOIN MisSignlist g ON g.SL_ID = (SELECT MAX(SL_ID) FROM MisSignlist x WHERE x.WORK_ID = w.WORK_ID AND IFNULL(x.DSTATE, '0') = '0')";
             ResultPageNetClientbillexport result = new ResultPageNetClientbillexport();
             result.DataSetData = new NetClientbillexport_DS();
             Rows.Copy(Database.Query(select + filter.Sql + " ORDER BY w.WORKCODE" + Rows.Page(new D_ObjectBase { page = clientInfo.page, pagecount = clientInfo.pagecount > 0 ? clientInfo.pagecount : clientInfo.rowcount }), filter.Values), result.DataSetData.NetClientbillexport);
