@@ -39,13 +39,19 @@ namespace Tests
                 GridView signing = (GridView)typeof(frm_SignScan).GetField("gvSignScanInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.Equal("200000001", signing.GetRowCellValue(0, "WORKCODE"));
                 Assert.Equal(20m, System.Convert.ToDecimal(signing.GetRowCellValue(0, "REPL_COST")));
-                // Saved with its signer, it is signed for the other jobs too: its sign and its state (5).
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = "880000000001";
+                Assert.Empty(PartForms.Click(form, "btnAdd"));
+                // Saved with their signers, they are signed for the other jobs too: their signs and states (5), under their waybills' ids.
                 signing.SetRowCellValue(0, "SIGNPERSON", "孙三");
+                signing.SetRowCellValue(1, "SIGNPERSON", "赵六");
                 System.Collections.Generic.List<string> saved = null;
                 OrganizationTests.WithDialog<frm_DeliveryStatistics>(() => saved = PartForms.Click(form, "btnSave"), statistics => statistics.Close());
                 Assert.Contains("保存成功！", saved);
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisSignlist WHERE WORK_ID = 2001 AND DSTATE = '0'").Rows[0][0]);
                 Assert.Equal("5", Server.Database.Query("SELECT CURRENT_FLAG FROM MisWorkState WHERE WORKID = 2001").Rows[0][0].ToString());
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisWorkState s JOIN MisSignlist g ON g.WORK_ID = s.WORKID WHERE s.WORKID = 6501 AND s.CURRENT_FLAG = 5").Rows[0][0]);
+                // The seeded parcel waits for its sign again, as the other jobs count it.
+                Server.Database.Execute("UPDATE SignScanInfo SET IS_SIGN = '0' WHERE SL_ID = 1; DELETE FROM MisSignlist WHERE WORK_ID = 6501; DELETE FROM MisWorkState WHERE WORKID = 6501");
                 form.Close();
             }
         }

@@ -29,6 +29,12 @@ namespace Tests
                 Assert.Equal("2", site["TotalNum"]);
                 Assert.Equal("1", site["signcount"]);
                 Assert.Equal("50.00%", site["signrate"]);
+                // Part 020's two parcels went there on 6 January, the one signed for counted as delivered.
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpTimeStart").Value = new DateTime(2026, 1, 6);
+                CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpTimeEnd").Value = new DateTime(2026, 1, 6, 23, 59, 59);
+                CarrierInfoManagementTests.Call(form, "xButton1_Click", null, EventArgs.Empty);
+                site = PartForms.Rows(form, "gcSiteAssess").Rows.Cast<DataRow>().Single(r => (string)r["RECEIVE_UNIT"] == "上海分公司");
+                Assert.Equal(new object[] { "2", "1", "50.00%" }, new[] { site["TotalNum"], site["signcount"], site["signrate"] });
 
                 // The detail list: each waybill of the send list, the signed one counted.
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpListTimeStart").Value = new DateTime(2026, 2, 4);
