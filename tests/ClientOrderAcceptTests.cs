@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.ClientOrderAccept;
+using Client.Exp.ShareClass;
 using Xunit;
 
 namespace Tests
@@ -19,6 +20,15 @@ namespace Tests
                 Form form = main.OpenForm(typeof(frm_ClientOrderSearch));
                 JobForm.Get<DateTimePicker>(form, "dtpWriteTimeStart").Value = new System.DateTime(2025, 6, 18);
                 JobForm.Get<DateTimePicker>(form, "dtpWriteTimeEnd").Value = new System.DateTime(2025, 6, 18, 23, 59, 59);
+                // By client: the picked client's order; a name typed over it that is no client's finds none.
+                ClientControl1 client = JobForm.Get<ClientControl1>(form, "txtClientName");
+                client.SelectedIndex = client.FindStringExact("丙客户");
+                JobForm.Click(form, "btnSearch");
+                Assert.Equal("1120000001", JobForm.Rows(form, "gcClientOrder").Rows.Cast<DataRow>().Single()["ORDER_CODE"]);
+                client.Text = "甲客户";
+                JobForm.Click(form, "btnSearch");
+                Assert.Null(JobForm.Rows(form, "gcClientOrder"));
+                client.Text = "";
                 JobForm.Click(form, "btnSearch");
                 DataRow[] orders = JobForm.Rows(form, "gcClientOrder").Rows.Cast<DataRow>().ToArray();
                 Assert.Equal(new[] { "1120000001", "1120000002" }, orders.Select(r => r["ORDER_CODE"].ToString()));

@@ -134,12 +134,14 @@ namespace Client.Exp.ShareClass
             if (_binding)
                 return;
             base.OnTextChanged(e);
-            // A cleared box selects no client.
+            // A cleared box selects no client; a typed name other than the chosen client's leaves no client number.
             if (Text == string.Empty)
             {
                 ClientNum = null;
                 ClientName = ShortName = Mobile = Address = string.Empty;
             }
+            else if (ClientName != string.Empty && Text != ClientName)
+                ClientNum = null;
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
