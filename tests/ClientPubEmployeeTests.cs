@@ -32,6 +32,12 @@ namespace Tests
             timer.Start();
         }
 
+        private static void DoubleClick(DataGridView grid, int row)
+        {
+            grid.GetType().GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, row) });
+        }
+
         [Fact]
         public void SearchFindsByNameAndAnAddedThenEditedEmployeeShowsAfterTheReload()
         {
@@ -48,6 +54,15 @@ namespace Tests
                 Assert.Equal(new[] { "李四" }, ((Employee_DataContract_Object[])grid.DataSource).Select(x => x.EMPLOYEENAME));
                 // The list columns show the names of the stored codes.
                 Assert.Equal(new object[] { "业务员", "上海分公司", "女" }, new[] { "Position", "FIRSTCOMPANYIDColumn", "SEXColumn" }.Select(c => grid[c, 0].FormattedValue));
+
+                // 张三 has no position or sex: the edit dialog shows none, and a save of his mobile keeps them empty.
+                Find<Control>(form, "tb_EmployeeName").Text = "张三";
+                Find<Button>(form, "button_Search1").PerformClick();
+                int[] shown = null;
+                WhenOperaOpens(o => { shown = new[] { o.cb_Position.SelectedIndex, o.cb_Sex.SelectedIndex }; o.tb_Mobile.Text = "13900000003"; });
+                DoubleClick(grid, 0);
+                Assert.Equal(new[] { -1, -1 }, shown);
+                Assert.Equal(new object[] { "13900000003", DBNull.Value, DBNull.Value }, Server.Database.Query("SELECT MOBILE, POSITION, SEX FROM PUB_EMPLOYEE WHERE EMPLOYEECODE = 2101").Rows[0].ItemArray);
 
                 // Add from the form's toolbar, a name left empty first: the dialog stays open.
                 Find<Control>(form, "tb_EmployeeName").Text = "赵六";
@@ -72,11 +87,11 @@ namespace Tests
 
                 // Edit the row by a double click; the change shows after the reload.
                 WhenOperaOpens(o => { o.tb_Name.Text = "赵六六"; o.ck_AllowLogin.Checked = false; });
-                grid.GetType().GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 0) });
+                DoubleClick(grid, 0);
                 Employee_DataContract_Object edited = ((Employee_DataContract_Object[])grid.DataSource).Single();
                 Assert.Equal("赵六六", edited.EMPLOYEENAME);
                 Assert.Equal(0, edited.ALLOWLOGIN);
+                Assert.Equal(1, edited.Position);
                 form.Close();
             }
         }

@@ -79,8 +79,8 @@ namespace Client.Pub.Employee
             tb_Mobile.Text = emp.MOBILE;
             tb_Email.Text = emp.EMAIL;
             if (emp.FIRSTCOMPANYID != null) cb_Company.SelectedValue = emp.FIRSTCOMPANYID;
-            if (emp.Position != null) cb_Position.SelectedValue = emp.Position;
-            if (emp.SEX != null) cb_Sex.SelectedValue = emp.SEX;
+            if (emp.Position != null) cb_Position.SelectedValue = emp.Position; else cb_Position.SelectedIndex = -1;
+            if (emp.SEX != null) cb_Sex.SelectedValue = emp.SEX; else cb_Sex.SelectedIndex = -1;
             ck_AllowLogin.Checked = emp.ALLOWLOGIN != 0;
         }
 
