@@ -10,6 +10,11 @@ namespace Server
     public class MisWorkStateService : IMisWorkState
     {
         /// <summary>
+        /// Joins the waybill w to its last valid sign g.
+        /// </summary>
+        public const string LastSign = " LEFT JOIN MisSignlist g ON g.SL_ID = (SELECT MAX(SL_ID) FROM MisSignlist x WHERE x.WORK_ID = w.WORK_ID AND IFNULL(x.DSTATE, '0') = '0')";
+
+        /// <summary>
         /// The waybills of the numbers WorkCode, received between Time1 and Time2 by the units of WriteUnitStr, of the client
         /// CilienName, signed for (SignType 1: CURRENT_FLAG 5) or not (2), each set; newest first, at
         /// most rowcount when set; WRITE_UNIT is the unit of the sign (none when not signed).
@@ -25,7 +30,7 @@ namespace Server
                 + " g.WRITE_TIME AS SIGN_TIME, g.SIGN_PERSON, a.ABNOR_CONTENT AS ABNORITEM, a.WRITE_TIME AS ABNORMAL_TIME,"
                 + " (SELECT c.ABNORMAL_ITEM FROM SetClientAbnormal c WHERE c.SA_ID = a.ABNORSETID AND c.CLIENT_NUM = w.CLIENT_NUM AND IFNULL(c.DSTATE, '0') = '0' LIMIT 1) AS ABNORMAL_ITEM"
                 + " FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID"
-                + " LEFT JOIN MisSignlist g ON g.SL_ID = (SELECT MAX(SL_ID) FROM MisSignlist x WHERE x.WORK_ID = w.WORK_ID AND IFNULL(x.DSTATE, '0') = '0')"
+                + LastSign
                 + " LEFT JOIN MisAbnormal a ON a.AB_ID = (SELECT MAX(AB_ID) FROM MisAbnormal y WHERE y.WORK_ID = w.WORK_ID AND IFNULL(y.DSTATE, '0') = '0')"
                 + filter.Sql + " ORDER BY w.WORK_ID DESC" + (misWorkState.rowcount > 0 ? " LIMIT " + misWorkState.rowcount : "");
             ResultPageMisWorkState result = new ResultPageMisWorkState { DataSetData = new MisWorkState_DS() };

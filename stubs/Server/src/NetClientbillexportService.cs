@@ -49,8 +49,7 @@ namespace Server
                 + "IFNULL(w.FREIGHT, 0) AS FREIGHT, IFNULL(w.REPL_COST, 0) AS REPL_COST, IFNULL(e.ID, 0) AS ID, IFNULL(e.YJCOST, 0) AS YJCOST, IFNULL(e.THCOST, 0) AS THCOST, "
                 + "IFNULL(e.TCCOST, 0) AS TCCOST, IFNULL(e.XCCOST, 0) AS XCCOST, IFNULL(e.CALCULATIONCOST, 0) AS CALCULATIONCOST, "
                 + "IFNULL(e.CALCULATIONSERVICECOST, 0) AS CALCULATIONSERVICECOST, IFNULL(e.REMARK, '') AS REMARK, IFNULL(e.RETURNCOSTSTATE, '0') AS RETURNCOSTSTATE "
-                + "FROM MisWorkcodeinfo w LEFT JOIN NetClientbillexport e ON e.WORK_ID = w.WORK_ID "
-                + "LEFT JOIN MisSignlist g ON g.SL_ID = (SELECT MAX(SL_ID) FROM MisSignlist x WHERE x.WORK_ID = w.WORK_ID AND IFNULL(x.DSTATE, '0') = '0')";
+                + "FROM MisWorkcodeinfo w LEFT JOIN NetClientbillexport e ON e.WORK_ID = w.WORK_ID" + MisWorkStateService.LastSign;
             ResultPageNetClientbillexport result = new ResultPageNetClientbillexport();
             result.DataSetData = new NetClientbillexport_DS();
             Rows.Copy(Database.Query(select + filter.Sql + " ORDER BY w.WORKCODE" + Rows.Page(new D_ObjectBase { page = clientInfo.page, pagecount = clientInfo.pagecount > 0 ? clientInfo.pagecount : clientInfo.rowcount }), filter.Values), result.DataSetData.NetClientbillexport);

@@ -62,7 +62,7 @@ namespace Server
                 + " CASE WHEN g.SL_ID IS NULL THEN s.CURRENT_WORKSTATE WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN 10 ELSE 5 END AS CURRENT_WORKSTATE,"
                 + " CASE WHEN g.SL_ID IS NULL THEN '未签收' WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN '返货签收' ELSE '正常签收' END AS SignFlag"
                 + " FROM (SELECT *, RECEIVE_TIME AS WRITE_TIME FROM MisWorkcodeinfo" + filter.Sql + ") w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID"
-                + " LEFT JOIN MisSignlist g ON g.SL_ID = (SELECT MAX(SL_ID) FROM MisSignlist x WHERE x.WORK_ID = w.WORK_ID AND IFNULL(x.DSTATE, '0') = '0')"
+                + MisWorkStateService.LastSign
                 + " ORDER BY w.WORKCODE", filter.Values);
             Rows.Copy(rows, result.DataSetData.Tables["WorkCodeDetaildt"]);
             result.RowCount = rows.Rows.Count;
