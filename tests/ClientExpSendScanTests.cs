@@ -25,14 +25,17 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_SendScan));
                 PartForms.Find<LineControl>(form, "lineControl1").SelectData("总部京支线");
-                // A waybill with no site to go to is set aside; the line chosen stays.
-                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, WRITE_UNIT, DSTATE) VALUES (1709, '170000009', 1, '乙公司', 1, '0')");
+                // Waybills entered with a sort area only go to its site: 上海's is set aside, the line chosen stays.
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, WRITE_UNIT, SORT_AREA_CODE, WORKCODE_TYPE, SETTLEMENTWAY, DSTATE) VALUES (1709, '170000009', 1, '乙公司', 1, '上海', '0', '2', '0'), (1708, '170000008', 1, '乙公司', 1, '北京', '0', '2', '0')");
                 PartForms.Find<Control>(form, "txtWorkCode").Text = "170000009";
                 Assert.Empty(PartForms.Click(form, "btnAdd"));
-                Assert.Equal("当前运单没有配送站点", ((GridView)JobForm.Get<GridControl>(form, "gcAbnormal").MainView).GetRowCellValue(0, "异常信息"));
+                Assert.Equal("不存在到上海分公司的线路", ((GridView)JobForm.Get<GridControl>(form, "gcAbnormal").MainView).GetRowCellValue(0, "异常信息"));
                 Assert.Equal("总部京支线", PartForms.Find<LineControl>(form, "lineControl1").Text);
-                PartForms.Find<Control>(form, "txtWorkCode").Text = "170000001";
-                Assert.Empty(PartForms.Click(form, "btnAdd"));
+                foreach (string code in new[] { "170000008", "170000001" })
+                {
+                    PartForms.Find<Control>(form, "txtWorkCode").Text = code;
+                    Assert.Empty(PartForms.Click(form, "btnAdd"));
+                }
                 // Closed unsaved, the scan is there again when the form opens again.
                 form.Close();
                 form = main.OpenForm(typeof(frm_SendScan));
@@ -41,7 +44,9 @@ namespace Tests
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 form.Close();
             }
-            DataRow sent = Server.Database.Query("SELECT m.RECEIVE_UNIT, m.LINE_CODE, l.WRITE_TIME FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID WHERE l.WORK_ID = 1701").Rows[0];
+            DataTable lines = Server.Database.Query("SELECT m.RECEIVE_UNIT, m.LINE_CODE, l.WRITE_TIME FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID WHERE l.WORK_ID IN (1701, 1708)");
+            Assert.Equal(2, lines.Rows.Count);
+            DataRow sent = lines.Rows[0];
             Assert.Equal("3", sent["RECEIVE_UNIT"].ToString());
             Assert.Equal("2101", sent["LINE_CODE"].ToString());
             Assert.NotEqual(DBNull.Value, sent["WRITE_TIME"]);

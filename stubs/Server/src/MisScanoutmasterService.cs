@@ -13,10 +13,12 @@ namespace Server
 {
     public class MisScanoutmasterService : IMisScanoutmaster
     {
-        private const string Waybills = "SELECT w.*, s.TARGET_CODE, s.CURRENT_UNIT, s.CURRENT_TIME FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID";
+        private const string Waybills = "SELECT w.*, COALESCE(s.TARGET_CODE, (SELECT c.ID FROM NetPdaaddress p JOIN Company c ON c.Code = p.CODING WHERE p.ADDRESS = w.SORT_AREA_CODE)) AS TARGET_CODE,"
+            + " s.CURRENT_UNIT, s.CURRENT_TIME FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID";
 
         /// <summary>
-        /// The waybills of the query as waybills to send: each with its next site (the target of its state).
+        /// The waybills of the query as waybills to send: each with its next site (the target of its state, else the
+        /// site whose code the PDA address of its sort area bears).
         /// </summary>
         private static List<MisWorkcodeOutObject> Outs(DataTable rows)
         {
