@@ -25,6 +25,13 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_SendScan));
                 PartForms.Find<LineControl>(form, "lineControl1").SelectData("总部京支线");
+                // A number handed out to the site that no waybill has yet is made a waybill (创建运单) and scanned.
+                Server.Database.Execute("INSERT INTO MisWaybillcode (WB_ID, WORKCODE, ALLOCATIONUNIT, TO_TYPE, DSTATE) VALUES (1702, '170000010', 1, '0', '0')");
+                PartForms.Find<Control>(form, "txtWorkCode").Text = "170000010";
+                Assert.Empty(PartForms.Click(form, "btnAdd"));
+                PartForms.Find<TabControl>(form, "tabControl1").SelectedIndex = 2;
+                Assert.Equal(new[] { "处理成功！" }, PartForms.Click(form, "btnProcess"));
+                PartForms.Find<TabControl>(form, "tabControl1").SelectedIndex = 0;
                 // A waybill with no site to go to is set aside; the line chosen stays.
                 Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, WRITE_UNIT, DSTATE) VALUES (1709, '170000009', 1, '乙公司', 1, '0')");
                 PartForms.Find<Control>(form, "txtWorkCode").Text = "170000009";
@@ -45,6 +52,7 @@ namespace Tests
             Assert.Equal("3", sent["RECEIVE_UNIT"].ToString());
             Assert.Equal("2101", sent["LINE_CODE"].ToString());
             Assert.NotEqual(DBNull.Value, sent["WRITE_TIME"]);
+            Assert.Equal("0", Server.Database.Query("SELECT w.SETTLEMENTWAY FROM MisScanoutlist l JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID WHERE w.WORKCODE = '170000010'").Rows[0][0]);
         }
     }
 }

@@ -441,7 +441,7 @@ INSERT INTO MisSignlist (SL_ID, WORK_ID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DST
 INSERT INTO MisAbnormal (AB_ID, WORK_ID, WORKCODE, ABNOR_CONTENT, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (15302, 15302, '153000002', '外包装破损', 3, datetime('now', 'localtime'), '0');
 
 -- part 023: the system settings and a pair of linked signing units.
-INSERT INTO SetSystemlogic (Id, Isenableworkcodeset, Receiver, Nowendworkcode, Isreplcost, WorkCodeHead, Chargingmode, Arrivedefaultloaddays, Senttransportmodeflag, Refundssenttransportmodeflag, GoodsType, PayType, WorkcodeType, Settlementway, ReplCostSettlementway, Insurancerate, Mininsurance, CilienName, Deliverydeadline, Correctdistributedeadline) VALUES (1, '0', '0', '-', '0', 'E', '0', 3, '0', '0', '0', '0', '0', '0', '0', 0.01, 1, '丙客户', '18:00', '20:00');
+INSERT INTO SetSystemlogic (Id, Isenableworkcodeset, Receiver, Nowendworkcode, Isreplcost, WorkCodeHead, Chargingmode, Arrivedefaultloaddays, Senttransportmodeflag, Refundssenttransportmodeflag, GoodsType, PayType, WorkcodeType, Settlementway, ReplCostSettlementway, Insurancerate, Mininsurance, CilienName, Deliverydeadline, Correctdistributedeadline, Noworkcodenotsent) VALUES (1, '0', '0', '-', '0', 'E', '0', 3, '0', '0', '0', '0', '0', '0', '0', 0.01, 1, '丙客户', '18:00', '20:00', '0');
 INSERT INTO ClientInfo (ID, CLIENT_NUM, CLIENT_NAME, SHORT_NAME, BELONG_UNIT) VALUES (2301, '2301', '丙客户', '丙', 1);
 INSERT INTO SetSignunit (ID, UNITA, UNITB, DSTATE) VALUES (2301, 2, 3, '0');
 INSERT INTO PUB_IDREPLACE (TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES ('物品类型', '文件', 0, 0, 0);

@@ -40,7 +40,8 @@ namespace Server
 
         /// <summary>
         /// The waybill of the number scanned (a waybill or one of its sub numbers) with its sub numbers; AbnorMsg tells
-        /// when there is no such waybill or when it has been sent and not scanned in since.
+        /// when there is no such waybill (WriteUnit: the site the number was handed out to) or when it has been sent and
+        /// not scanned in since.
         /// </summary>
         public MisWorkCodeScanInfo SearchWorkCodeInfo(MisWorkCode misWorkCode, int companyType)
         {
@@ -52,8 +53,8 @@ namespace Server
             if (waybill.Rows.Count == 0)
             {
                 result.WorkCode = new MisWorkcodeObject { Workcode = code };
-                result.WorkCodeInfo = new MisWorkcodeinfoObject();
-                result.AbnorMsg = "运单号不存在";
+                result.WorkCodeInfo = new MisWorkcodeinfoObject { WriteUnit = Database.Query("SELECT COALESCE(ALLOCATIONUNIT, UNIT) FROM MisWaybillcode WHERE WORKCODE = @p0 AND COALESCE(DSTATE, '0') = '0' ORDER BY WB_ID", code).Rows.Cast<DataRow>().Select(r => r[0] as long?).FirstOrDefault() };
+                result.AbnorMsg = "没有查询到运单信息";
                 return result;
             }
             result.WorkCode = Rows.ObjectsByKey<MisWorkcodeObject>(waybill)[0];
