@@ -44,7 +44,7 @@ namespace Tests
         [Fact]
         public void AWaybillScannedInAndNotSentShowsWhereItArrivedAndIsReportedThere()
         {
-            // Written at Shanghai (月结, freight 12.5), scanned in at Beijing with no send list.
+            // Written at Shanghai (paid 转账, no settlement way: 现金; freight 12.5), scanned in at Beijing with no send list.
             Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, WRITE_UNIT, PAY_TYPE, FREIGHT, CILIEN_NAME, DSTATE) VALUES (14601, '146000000001', 2, '1', 12.5, '丙客户', '0')");
             Server.Database.Execute("INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (14601, 14601, '146000000001', 3, '2026-01-07 09:00:00', '0')");
             using (MainForm main = PartForms.Main())
@@ -57,7 +57,7 @@ namespace Tests
                 var grid = (DevExpress.XtraGrid.GridControl)form.GetType().GetField("gcInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "146000000001");
                 Assert.Equal(3, Convert.ToInt32(row["WRITE_UNIT"]));
-                Assert.Equal("1", row["SETTLEMENTWAY"]);
+                Assert.Equal("0", row["SETTLEMENTWAY"]);
                 Assert.Equal(12.5m, Convert.ToDecimal(row["FREIGHT"]));
 
                 row["REMARK"] = "未发件";

@@ -18,8 +18,8 @@ namespace Tests
         [Fact]
         public void TheSitesAccountShowsAndItsFeesListWhatItOwesAndIsOwed()
         {
-            // A waybill the arrival scan at Shanghai made of a number it had no record of: no settlement way.
-            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, WRITE_UNIT, DSTATE) VALUES (13901, '139000000001', 1, 2, '0')");
+            // A waybill without a settlement way, paid 转账, scanned in at Shanghai.
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, PAY_TYPE, WRITE_UNIT, DSTATE) VALUES (13901, '139000000001', 1, '1', 2, '0')");
             Server.Database.Execute("INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (13901, 13901, '139000000001', 2, '2026-02-06 09:00:00', '0')");
             using (MainForm main = JobForm.Main())
             {

@@ -37,7 +37,7 @@ namespace Server
                 .Between("i.WRITE_TIME", misDifferenceSearch.Time1, misDifferenceSearch.Time2)
                 .In("i.WRITE_UNIT", misDifferenceSearch.ReceiveUnitStr);
             return Result("SELECT i.WORK_ID, w.WORKCODE, w.CILIEN_NAME, w.CLIENT_NUM AS CILIEN_NUMS, w.GOODS_NAME, w.REPL_COST, i.WRITE_UNIT, i.WRITE_UNIT AS RECEIVE_UNIT, i.WRITE_TIME,"
-                + " IFNULL(w.SETTLEMENTWAY, IFNULL(w.PAY_TYPE, '0')) AS SETTLEMENTWAY, w.FREIGHT"
+                + " IFNULL(w.SETTLEMENTWAY, '0') AS SETTLEMENTWAY, w.FREIGHT"
                 + " FROM MisScaninlist i JOIN MisWorkcodeinfo w ON w.WORK_ID = i.WORK_ID" + filter.Sql + (filter.Sql == "" ? " WHERE " : " AND ")
                 + "NOT EXISTS (SELECT 1 FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID WHERE l.WORK_ID = i.WORK_ID AND m.RECEIVE_UNIT = i.WRITE_UNIT)"
                 + " ORDER BY i.WRITE_TIME, w.WORKCODE", filter.Values);

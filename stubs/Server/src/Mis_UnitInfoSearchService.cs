@@ -50,14 +50,14 @@ namespace Server
 
         /// <summary>
         /// The waybills that arrived at the site (scanned in there) and have no sign yet; a waybill
-        /// without a settlement way answers its pay type (现金 where it has neither).
+        /// without a settlement way answers 现金.
         /// </summary>
         public List<MisWorkcodeinfoObject> UnitNotSignList(long unitId)
         {
             Filter s = new Filter().Add("WORK_ID IN (SELECT WORK_ID FROM MisScaninlist WHERE WRITE_UNIT = {0} AND COALESCE(DSTATE, '0') = '0')", unitId)
                 .Add("WORK_ID NOT IN (SELECT WORK_ID FROM MisSignlist WHERE WORK_ID IS NOT NULL AND COALESCE(DSTATE, '0') <> {0})", "1");
             List<MisWorkcodeinfoObject> waybills = Rows.Objects<MisWorkcodeinfoObject>(Database.Query("SELECT * FROM MisWorkcodeinfo" + s.Sql + " ORDER BY WORKCODE", s.Values));
-            foreach (MisWorkcodeinfoObject w in waybills) w.Settlementway = w.Settlementway ?? w.PayType ?? "0";
+            foreach (MisWorkcodeinfoObject w in waybills) w.Settlementway = w.Settlementway ?? "0";
             return waybills;
         }
     }

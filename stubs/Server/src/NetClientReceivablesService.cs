@@ -9,7 +9,7 @@ namespace Server
 {
     public class NetClientReceivablesService : INetClientReceivables
     {
-        private const string Settlement = "IFNULL(w.SETTLEMENTWAY, IFNULL(w.PAY_TYPE, '0'))";
+        private const string Settlement = "IFNULL(w.SETTLEMENTWAY, '0')";
 
         private const string From = " FROM MisWorkcodeinfo w LEFT JOIN MisSignlist s ON s.WORK_ID = w.WORK_ID AND IFNULL(s.DSTATE, '0') = '0'"
             + " LEFT JOIN NetChargecollection c ON c.WORK_ID = w.WORK_ID AND c.COSTTYPE = '0' AND IFNULL(c.DSTATE, '0') = '0'"

@@ -9,7 +9,7 @@ namespace Server
 {
     public class NetCollectionRiskMonitorService : INetCollectionRiskMonitor
     {
-        private const string Settlement = "IFNULL(w.SETTLEMENTWAY, IFNULL(w.PAY_TYPE, '0'))";
+        private const string Settlement = "IFNULL(w.SETTLEMENTWAY, '0')";
 
         private const string Select = "SELECT w.WORK_ID, w.WORKCODE, w.WRITE_UNIT, w.RECEIVE_TIME AS WRITE_TIME, w.CLIENT_PERSON, w.CILIEN_NAME, w.CLIENT_NUM,"
             + " w.GET_PERSON, w.GET_CITY, w.GET_ADDRESS, w.SORT_AREA_CODE, w.DELIVERY_REUIRE, " + Settlement + " AS SETTLEMENTWAY,"
