@@ -42,6 +42,7 @@ namespace Tests
                     Assert.Equal(new object[] { "签收", "签收", "正常签收" }, new[] { "CURRENT_FLAG", "CURRENT_WORKSTATE", "SignFlag" }.Select(c => grid.GetRowCellValue(i, c)));
                 Assert.Equal("上海分公司", grid.GetRowCellValue(0, "CURRENT_UNIT"));
                 Assert.Equal("总部", grid.GetRowCellValue(2, "CURRENT_UNIT"));
+                Assert.Equal(new object[] { "无异常", "发货", "现金" }, new[] { "AbnormalFlag", "ReturnFlag", "paytype" }.Select(c => grid.GetRowCellValue(1, c)));
 
                 // By conditions: the waybills accepted in the time range only, with their acceptance time.
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpWriteTimeStart").Value = new DateTime(2026, 1, 6, 9, 30, 0);
@@ -50,6 +51,11 @@ namespace Tests
                 Assert.Equal(1, grid.RowCount);
                 Assert.Equal("660000000002", grid.GetRowCellValue(0, "WORKCODE"));
                 Assert.Equal(new DateTime(2026, 1, 6, 10, 0, 0), Convert.ToDateTime(grid.GetRowCellValue(0, "WRITE_TIME")));
+
+                // A waybill with a problem record shows it.
+                CarrierInfoManagementTests.Find<Control>(form, "txtWorkCodes").Text = "083000000001";
+                CarrierInfoManagementTests.Call(form, "BtnOneSearchClick", null, EventArgs.Empty);
+                Assert.Equal("异常", grid.GetRowCellValue(0, "AbnormalFlag"));
                 form.Close();
             }
         }

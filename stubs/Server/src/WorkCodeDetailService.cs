@@ -51,7 +51,8 @@ namespace Server
         /// <summary>
         /// The waybills of the filter, their acceptance time as WRITE_TIME (受理时间), their unit and state of MisWorkState
         /// (CURRENT_UNIT, CURRENT_FLAG) and, by their last sign, the state description (CURRENT_WORKSTATE 5 signed,
-        /// 10 signed on return; the stored one when not signed) and the sign state (SignFlag).
+        /// 10 signed on return; the stored one when not signed) and the sign state (SignFlag), whether it has a problem record
+        /// (AbnormalFlag 异常/无异常) or was sent back (ReturnFlag 返货/发货), and the name of its pay type (paytype).
         /// </summary>
         public WorkCodeDetailResult SearchWorkCodeInfo(MisWorkcodeinfoObject searchObject)
         {
@@ -60,7 +61,10 @@ namespace Server
             result.DataSetData = new WorkCodeDetail_DS();
             DataTable rows = Database.Query("SELECT w.*, s.CURRENT_FLAG, s.CURRENT_UNIT,"
                 + " CASE WHEN g.SL_ID IS NULL THEN s.CURRENT_WORKSTATE WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN 10 ELSE 5 END AS CURRENT_WORKSTATE,"
-                + " CASE WHEN g.SL_ID IS NULL THEN '未签收' WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN '返货签收' ELSE '正常签收' END AS SignFlag"
+                + " CASE WHEN g.SL_ID IS NULL THEN '未签收' WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN '返货签收' ELSE '正常签收' END AS SignFlag,"
+                + " CASE WHEN w.WORK_ID IN (SELECT WORK_ID FROM MisAbnormal) THEN '异常' ELSE '无异常' END AS AbnormalFlag,"
+                + " CASE WHEN w.WORK_ID IN (SELECT WORK_ID FROM MisReturnSendScan) THEN '返货' ELSE '发货' END AS ReturnFlag,"
+                + " (SELECT i.ITEMNAME FROM PUB_IDREPLACE i WHERE i.TYPENAME = '支付方式' AND i.VALUE = w.PAY_TYPE) AS paytype"
                 + " FROM (SELECT *, RECEIVE_TIME AS WRITE_TIME FROM MisWorkcodeinfo" + filter.Sql + ") w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID"
                 + MisWorkStateService.LastSign
                 + " ORDER BY w.WORKCODE", filter.Values);
