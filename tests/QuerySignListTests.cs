@@ -23,23 +23,25 @@ namespace Tests
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_QuerySignList));
                 ((Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect)form.Controls.Find("comUnit", true).Single()).SetCurCompanyID(1);
-                form.Controls.Find("textWorkCode", true).Single().Text = "5800001\r\n5809999";
+                form.Controls.Find("textWorkCode", true).Single().Text = "660000000002\r\n5809999";
                 ((Button)form.Controls.Find("BtnQueryByCode", true).Single()).PerformClick();
                 GridView grid = (GridView)((GridControl)form.Controls.Find("gridSignListInfo", true).Single()).MainView;
                 Assert.Equal(1, grid.RowCount);
-                Assert.Equal("周九", grid.GetRowCellValue(0, "SIGN_PERSON"));
-                Assert.Equal("北京分公司", grid.GetRowCellValue(0, "WRITE_UNIT"));
+                Assert.Equal("孙八", grid.GetRowCellValue(0, "SIGN_PERSON"));
+                Assert.Equal("总部", grid.GetRowCellValue(0, "WRITE_UNIT"));
+                Assert.Equal("现金", grid.GetRowCellValue(0, "SETTLEMENTWAY"));
 
-                // By its day: the search leaves out a voided record unless the voided ones are asked for.
-                Server.Database.Execute("INSERT INTO MIS_QUerySignInfo (SL_ID, WORK_ID, workcode, WRITE_UNIT, WRITE_TIME, DSTATE, IS_DSTATE) VALUES (58002, 58002, '5800002', 3, '2026-01-09 17:00:00', '1', '1')");
-                ((DateTimePicker)form.Controls.Find("SignTimeStart", true).Single()).Value = new System.DateTime(2026, 1, 9);
-                ((DateTimePicker)form.Controls.Find("SignTimeEnd", true).Single()).Value = new System.DateTime(2026, 1, 9, 23, 59, 59);
+                // By its day: the search leaves out a voided sign unless the voided ones are asked for.
+                Server.Database.Execute("INSERT INTO MisSignlist (SL_ID, WORK_ID, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (58002, 66002, 3, '2026-01-07 17:00:00', '1')");
+                ((DateTimePicker)form.Controls.Find("SignTimeStart", true).Single()).Value = new System.DateTime(2026, 1, 7);
+                ((DateTimePicker)form.Controls.Find("SignTimeEnd", true).Single()).Value = new System.DateTime(2026, 1, 7, 23, 59, 59);
                 Button byTerms = (Button)form.Controls.Find("BtnQueryByTerms", true).Single();
                 byTerms.PerformClick();
                 Assert.Equal(1, grid.RowCount);
-                Assert.Equal("5800001", grid.GetRowCellValue(0, "workcode"));
+                Assert.Equal("660000000002", grid.GetRowCellValue(0, "workcode"));
                 ((CheckBox)form.Controls.Find("ckDstate", true).Single()).Checked = true;
                 byTerms.PerformClick();
+                Server.Database.Execute("DELETE FROM MisSignlist WHERE SL_ID = 58002");
                 Assert.Equal(2, grid.RowCount);
                 form.Close();
             }

@@ -1,6 +1,6 @@
-// Stand-in for the application server: the signatures for delivered waybills, with the waybill's
-// goods (table MIS_QUerySignInfo).
-using System.Collections.Generic;
+// Stand-in for the application server: the signatures for delivered waybills (table MisSignlist), with the
+// waybill's goods (table MisWorkcodeinfo).
+using System;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
 using Common.OperaContract.EXP;
@@ -9,8 +9,6 @@ namespace Server
 {
     public class MisQuerySignlistService : IMisQuerySignlist
     {
-        private const string Table = "MIS_QUerySignInfo";
-
         /// <summary>
         /// The signatures of the fields set, signed in WriteTimeStart..WriteTimeEnd, at the sites chosen
         /// (WriteUnitName), or of the waybills listed (WorkCode: 'A1','B2'); IsDstate "1": the ones not voided
@@ -18,17 +16,17 @@ namespace Server
         /// </summary>
         public ResultPageQueryMisSignlist SelectInFoPage(MIS_QUERYSIGNLISTObject misQuerysignlistObject)
         {
-            List<object> values = new List<object>();
-            List<string> terms = TableRows.Filter(misQuerysignlistObject, Table, values, "WRITE_UNIT_NAME", "workcode", "WRITE_TIME_START", "WRITE_TIME_END", "IS_DSTATE");
-            if (misQuerysignlistObject.IsDstate == "1") terms.Add("IFNULL(DSTATE, '0') = '0'");
-            TableRows.In(terms, values, "WRITE_UNIT", misQuerysignlistObject.WriteUnitName);
-            TableRows.InQuoted(terms, values, "workcode", misQuerysignlistObject.WorkCode);
-            TableRows.Between(terms, values, "WRITE_TIME", new Common.DataType.Base.D_ObjectBase { Time1 = misQuerysignlistObject.WriteTimeStart, Time2 = misQuerysignlistObject.WriteTimeEnd });
-            string where = TableRows.Where(terms);
+            MIS_QUERYSIGNLISTObject o = misQuerysignlistObject;
+            Filter filter = new Filter().Eq("g.SIGN_TYPE", o.SignType).Eq("g.SIGN_HAND", o.SignHand).Eq("w.CLIENT_NUM", o.ClientNum)
+                .In("g.WRITE_UNIT", o.WriteUnitName).In("w.WORKCODE", o.WorkCode).Between("g.WRITE_TIME", o.WriteTimeStart, o.WriteTimeEnd);
+            if (o.IsDstate == "1") filter.Add("IFNULL(g.DSTATE, '0') = '0'");
+            string from = " FROM MisSignlist g JOIN MisWorkcodeinfo w ON w.WORK_ID = g.WORK_ID" + filter.Sql;
             ResultPageQueryMisSignlist result = new ResultPageQueryMisSignlist();
-            result.RowCount = TableRows.Count(Table, where, values);
+            result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*)" + from, filter.Values).Rows[0][0]);
             result.DataSetData = new MIS_QuerySignList_DS();
-            TableRows.Copy(TableRows.Select(Table, where, values, "WRITE_TIME", misQuerysignlistObject), result.DataSetData.MIS_QUerySignInfo);
+            Rows.Copy(Database.Query("SELECT g.*, g.SIGN_REMARK AS SignRemark, w.WORKCODE, w.CILIEN_NAME, w.CLIENT_NUM, w.GOODS_NUM, w.GOODS_WEIGHT, w.GOODS_NAME, w.FREIGHT,"
+                + " w.REPL_COST, w.GET_PERSON, w.GET_ADDRESS, w.SETTLEMENTWAY, w.WRITE_UNIT AS WriteUnit" + from + " ORDER BY g.WRITE_TIME"
+                + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), filter.Values), result.DataSetData.MIS_QUerySignInfo);
             return result;
         }
     }
