@@ -147,6 +147,7 @@ ALTER TABLE MisWorkcodeinfo ADD COLUMN FINANCIALFLOWS TEXT;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN SIGN_UNIT TEXT;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN CUSTOMER_REMARK TEXT;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN CUSTOMER_UPDATE_CODE TEXT;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN ISMYSELF TEXT;
 -- part 037: the log of the waybills cleared away (the other columns are the data contract's members).
 CREATE TABLE MisUpdatelog (Id INTEGER PRIMARY KEY);
 -- part 019: the costs shared over the waybills of a send code, and the send code and carrier given to the

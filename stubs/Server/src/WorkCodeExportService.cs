@@ -1,5 +1,5 @@
 // Stand-in for the application server: the waybill search the waybill export shows (the waybills'
-// table MisWorkcodeinfo, signs from SignScanInfo), part 025.
+// table MisWorkcodeinfo, signs from SignScanInfo, the last valid sign of MisSignlist), part 025.
 using System;
 using System.Text.RegularExpressions;
 using Common.DataContract.EXP;
@@ -12,24 +12,35 @@ namespace Server
     {
         /// <summary>
         /// The waybills: by number, or by accept time (TimeType 0) or sign time (1) with the other
-        /// conditions set; ReplCostStr is a comparison such as "&gt;=100".
+        /// conditions set (SignState 1 not signed, 2 signed, 3 signed on return; DeliverUnit the units of the delivery scan);
+        /// ReplCostStr and FreightStr are comparisons such as "&gt;=100".
         /// </summary>
         public ResultPageWorkCodeExport SelectInFoPage(WorkCodeExportObject workCodeExport)
         {
             WorkCodeExportObject o = workCodeExport;
             Filter f = new Filter().In("w.WORKCODE", o.Workcodes).Eq("w.CILIEN_NAME", o.CilienName).In("w.WRITE_UNIT", o.WriteUnitStr)
                 .Eq("w.WORKCODE_TYPE", o.WorkcodeType).Eq("w.DSTATE", o.Dstate).In("w.CLIENT_NUM", o.ClientNumStr)
-                .Eq("w.GET_PERSON", o.GetPerson).Like("w.GET_ADDRESS", o.GetAddress).Eq("w.SORT_AREA_CODE", o.SortAreaCode);
+                .Eq("w.GET_PERSON", o.GetPerson).Like("w.GET_ADDRESS", o.GetAddress).Eq("w.SORT_AREA_CODE", o.SortAreaCode)
+                .Eq("w.CHARGINGMODE", o.Chargingmode).Eq("w.SETTLEMENTWAY", o.Settlementway).Eq("IFNULL(w.ISMYSELF, '1')", o.Ismyself)
+                .Eq("w.RECEIVER", o.Receiver).Eq("w.CLIENT_PERSON", o.ClientPerson).Eq("IFNULL(w.REVIEWSTATUS, '0')", o.Reviewstatus)
+                .Eq("CASE WHEN g.SL_ID IS NULL THEN '1' WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN '3' ELSE '2' END", o.SignState);
+            if (o.IsSelectByDeliverUnit == 1)
+                f.In("s.DELIVER_UNIT", o.DeliverUnit);
             if (o.TimeType == 1)
                 f.Between("s.WRITE_TIME", o.Time1, o.Time2);
             else
                 f.Between("w.RECEIVE_TIME", o.Time1, o.Time2);
             if (!string.IsNullOrEmpty(o.WriteName))
                 f.Add("w.WRITE_CODE IN (SELECT EMPLOYEECODE FROM PUB_EMPLOYEE WHERE EMPLOYEENAME = {0})", o.WriteName);
-            Match cost = Regex.Match(o.ReplCostStr ?? "", @"^\s*(>=|<=|<>|=|>|<)\s*(-?[0-9.]+)\s*$");
-            if (cost.Success)
-                f.Add("CAST(IFNULL(w.REPL_COST, 0) AS REAL) " + cost.Groups[1].Value + " {0}", Convert.ToDouble(cost.Groups[2].Value));
-            string from = " FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID" + f.Sql;
+            if (!string.IsNullOrEmpty(o.ReplacementCodeName))
+                f.Add("w.REPLACEMENT_CODE IN (SELECT EMPLOYEECODE FROM PUB_EMPLOYEE WHERE EMPLOYEENAME = {0})", o.ReplacementCodeName);
+            foreach (string[] c in new[] { new[] { "REPL_COST", o.ReplCostStr }, new[] { "FREIGHT", o.FreightStr } })
+            {
+                Match cost = Regex.Match(c[1] ?? "", @"^\s*(>=|<=|<>|=|>|<)\s*(-?[0-9.]+)\s*$");
+                if (cost.Success)
+                    f.Add("CAST(IFNULL(w." + c[0] + ", 0) AS REAL) " + cost.Groups[1].Value + " {0}", Convert.ToDouble(cost.Groups[2].Value));
+            }
+            string from = " FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID" + MisWorkStateService.LastSign + f.Sql;
             ResultPageWorkCodeExport result = new ResultPageWorkCodeExport();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*)" + from, f.Values).Rows[0][0]);
             result.DataSetData = new WorkCodeExport_DS();
