@@ -53,6 +53,11 @@ namespace Tests
                     Assert.Equal(new[] { "现金", new DateTime(2026, 1, 6, 10, 0, 0).ToString(), "孙八", new DateTime(2026, 1, 7, 15, 0, 0).ToString() },
                         new[] { "结算方式", "受理时间", "签收人", "签收时间" }.Select(cell));
                 }
+                // The waybill's own details: its sender.
+                PartForms.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 2, 3, 23, 59, 59);
+                PartForms.Find<Control>(form, "txtWorkCode").Text = "011000001";
+                PartForms.Click(form, "btnSearch");
+                Assert.Equal("周九", PartForms.Rows(form, "gcInfo").Rows[0]["CLIENT_PERSON"]);
                 form.Close();
             }
         }

@@ -24,21 +24,20 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_DeliveryRateSearch));
-                ((XDateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 1, 6);
-                ((XDateTimePicker)form.Controls.Find("dtpEndTime", true).Single()).Value = new DateTime(2026, 1, 6, 23, 59, 59);
-                ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick();
                 GridView grid = (GridView)typeof(frm_DeliveryRateSearch).GetField("gridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                Assert.Equal(1, grid.RowCount);
-                Assert.Equal("上海分公司", grid.GetRowCellValue(0, "Unit"));
-                Assert.Equal(2m, grid.GetRowCellValue(0, "WorkNum"));
-                Assert.Equal(1m, grid.GetRowCellValue(0, "NoFeedBackNum"));
-                Assert.Equal("50.00%", grid.GetRowCellValue(0, "TwentyFourRate"));
+                // Each send list counts at its receiving site at its time: workload, without feedback, 24-hour rate.
+                Func<DateTime, object[]> rows = day =>
+                {
+                    ((XDateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = day;
+                    ((XDateTimePicker)form.Controls.Find("dtpEndTime", true).Single()).Value = day.AddDays(1).AddSeconds(-1);
+                    ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick();
+                    return Enumerable.Range(0, grid.RowCount).SelectMany(i => new[] { "Unit", "WorkNum", "NoFeedBackNum", "TwentyFourRate" }.Select(c => grid.GetRowCellValue(i, c))).ToArray();
+                };
+                Assert.Equal(new object[] { "总部", 2m, 1m, "0.00%", "上海分公司", 2m, 1m, "50.00%" }, rows(new DateTime(2026, 1, 6)));
+                Assert.Equal(new object[] { "上海分公司", 2m, 1m, "50.00%" }, rows(new DateTime(2026, 2, 4)));
 
                 // The load list sent to the Shanghai branch counts there.
-                ((XDateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 3, 2);
-                ((XDateTimePicker)form.Controls.Find("dtpEndTime", true).Single()).Value = new DateTime(2026, 3, 2, 23, 59, 59);
-                ((Button)form.Controls.Find("btnSearchArray", true).Single()).PerformClick();
-                Assert.Equal(new object[] { "上海分公司", 2m }, new[] { grid.GetRowCellValue(0, "Unit"), grid.GetRowCellValue(0, "WorkNum") });
+                Assert.Equal(new object[] { "上海分公司", 2m }, rows(new DateTime(2026, 3, 2)).Take(2));
 
                 // By the client's send time: the head office's two waybills of the day, one signed within the day; none of another client.
                 ((ComboBox)form.Controls.Find("cboTimeType", true).Single()).Text = "依据商家发货时间";

@@ -52,9 +52,14 @@ namespace Server
                 .Select(r => new PubCompanyObject { Area = (string)r[0] }).ToList();
         }
 
-        public List<DeliveryRateSearchObject> SelectDeliveryRateByMisScanoutList(DeliveryRateSearchObject o) { return Count("MisScanoutlist", "RECEIVE_UNIT", "WORKCODE", "WRITE_TIME", o, null); }
-        public List<DeliveryRateSearchObject> SelectFeedBackNumByMisScanoutList(DeliveryRateSearchObject o) { return Count("MisScanoutlist", "RECEIVE_UNIT", "WORKCODE", "WRITE_TIME", o, ""); }
-        public List<DeliveryRateSearchObject> SelectSuccessNumByScanoutList(DeliveryRateSearchObject o) { return Count("MisScanoutlist", "RECEIVE_UNIT", "WORKCODE", "WRITE_TIME", o, InADay); }
+        /// <summary>
+        /// The waybills of the valid send lists with the list's receiving site and time.
+        /// </summary>
+        private const string SendLines = "(SELECT l.WORKCODE, m.RECEIVE_UNIT, m.WRITE_TIME FROM MisScanoutmaster m JOIN MisScanoutlist l ON l.SOM_ID = m.SOM_ID WHERE IFNULL(m.DSTATE, '0') = '0')";
+
+        public List<DeliveryRateSearchObject> SelectDeliveryRateByMisScanoutList(DeliveryRateSearchObject o) { return Count(SendLines, "RECEIVE_UNIT", "WORKCODE", "WRITE_TIME", o, null); }
+        public List<DeliveryRateSearchObject> SelectFeedBackNumByMisScanoutList(DeliveryRateSearchObject o) { return Count(SendLines, "RECEIVE_UNIT", "WORKCODE", "WRITE_TIME", o, ""); }
+        public List<DeliveryRateSearchObject> SelectSuccessNumByScanoutList(DeliveryRateSearchObject o) { return Count(SendLines, "RECEIVE_UNIT", "WORKCODE", "WRITE_TIME", o, InADay); }
 
         public List<DeliveryRateSearchObject> SelectDeliveryRateByMisScaninList(DeliveryRateSearchObject o) { return Count("MisScaninlist", "WRITE_UNIT", "WORK_CODE", "WRITE_TIME", o, null); }
         public List<DeliveryRateSearchObject> SelectFeedBackNumByMisScaninList(DeliveryRateSearchObject o) { return Count("MisScaninlist", "WRITE_UNIT", "WORK_CODE", "WRITE_TIME", o, ""); }
