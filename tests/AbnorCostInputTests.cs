@@ -20,14 +20,17 @@ namespace Tests
         }
 
         [Fact]
-        public void ACostIsSavedAndOneWithoutWaybillRefused()
+        public void ACostIsSavedAndOneWithoutWaybillOrClientRefused()
         {
             using (LoginForm login = StartTests.Login("1000", "admin")) { }
             using (MainForm main = new MainForm())
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_AbnorCostInput));
-                Find<ClientControl1>(form, "clientControl11").ClientName = "星光贸易";
+                // 星光贸易 picked, then a name of no client typed over it.
+                ClientControl1 client = Find<ClientControl1>(form, "clientControl11");
+                client.SelectedIndex = client.FindStringExact("星光贸易");
+                client.Text = "甲客户";
                 Find<TextBox>(form, "txt_GoodNum").Text = "2";
                 Find<TextBox>(form, "txt_Cost").Text = "15.5";
                 Find<TextBox>(form, "txt_CostNote").Text = "二次派送";
@@ -39,6 +42,11 @@ namespace Tests
                 Assert.Equal(0L, Server.Database.Query("SELECT COUNT(*) FROM Set_AbnorCost").Rows[0][0]);
 
                 Find<TextBox>(form, "txt_WorkCode").Text = "P300001";
+                Answer(DialogResult.OK);
+                Find<Button>(form, "btn_Save").PerformClick();
+                Assert.Equal(0L, Server.Database.Query("SELECT COUNT(*) FROM Set_AbnorCost").Rows[0][0]);
+
+                Assert.True(client.IsExistClient("星光贸易"));
                 Answer(DialogResult.OK);
                 Find<Button>(form, "btn_Save").PerformClick();
                 var saved = Server.Database.Query("SELECT CUSTOMER_NAME, GOOD_NUM, COST, STATE FROM Set_AbnorCost WHERE WORK_CODE = 'P300001'").Rows[0];

@@ -55,14 +55,14 @@ namespace Tests
                 // The list columns show the names of the stored codes.
                 Assert.Equal(new object[] { "业务员", "上海分公司", "女" }, new[] { "Position", "FIRSTCOMPANYIDColumn", "SEXColumn" }.Select(c => grid[c, 0].FormattedValue));
 
-                // 管理员 has no position or sex: the edit dialog shows none, and a save of his mobile keeps them empty.
-                Find<Control>(form, "tb_EmployeeName").Text = "管理员";
+                // 张三 has no position or sex: the edit dialog shows none, and a save of his mobile keeps them empty and him at 上海分公司.
+                Find<Control>(form, "tb_EmployeeName").Text = "张三";
                 Find<Button>(form, "button_Search1").PerformClick();
                 int[] shown = null;
                 WhenOperaOpens(o => { shown = new[] { o.cb_Position.SelectedIndex, o.cb_Sex.SelectedIndex }; o.tb_Mobile.Text = "13900000003"; });
                 DoubleClick(grid, 0);
                 Assert.Equal(new[] { -1, -1 }, shown);
-                Assert.Equal(new object[] { "13900000003", DBNull.Value, DBNull.Value }, Server.Database.Query("SELECT MOBILE, POSITION, SEX FROM PUB_EMPLOYEE WHERE EMPLOYEECODE = 1000").Rows[0].ItemArray);
+                Assert.Equal(new object[] { "13900000003", DBNull.Value, DBNull.Value, 2L }, Server.Database.Query("SELECT MOBILE, POSITION, SEX, COMPANYID FROM PUB_EMPLOYEE WHERE EMPLOYEECODE = 2101").Rows[0].ItemArray);
 
                 // Add from the form's toolbar, a name left empty first: the dialog stays open.
                 Find<Control>(form, "tb_EmployeeName").Text = "赵六";

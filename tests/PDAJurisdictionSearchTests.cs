@@ -43,6 +43,8 @@ namespace Tests
         public void RightsGivenToAnEmployeeAreSavedAndShown()
         {
             Form form = Open();
+            // 张三 works at the Shanghai branch.
+            form.Controls.Find("comUnit", true).OfType<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>().Single().SetCurCompanyID(2);
             Assert.Equal("未分配", Search(form, "2101").Single()["type"]);
             form.Controls.Find("cbxOrder1", true).OfType<CheckBox>().Single().Checked = true;
             AbnormalTypeTests.Answer(DialogResult.OK);

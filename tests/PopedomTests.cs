@@ -115,7 +115,7 @@ namespace Tests
                 ClosingMessageBoxes(() => Find<Button>(form, "button_Search1").PerformClick());
                 Employee_DataContract_Object[] found = (Employee_DataContract_Object[])Find<DataGridView>(form, "xDataGridView1").DataSource;
                 Assert.Equal("张三", found.Single().EMPLOYEENAME);
-                Assert.Equal("总部", Find<DataGridView>(form, "xDataGridView1")["FirstCompanyIDColumn", 0].FormattedValue);
+                Assert.Equal("上海分公司", Find<DataGridView>(form, "xDataGridView1")["FirstCompanyIDColumn", 0].FormattedValue);
                 form.Close();
             }
         }

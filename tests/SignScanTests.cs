@@ -41,6 +41,7 @@ namespace Tests
                 Assert.Equal(20m, System.Convert.ToDecimal(signing.GetRowCellValue(0, "REPL_COST")));
                 PartForms.Find<TextBox>(form, "txtWorkCode").Text = "880000000001";
                 Assert.Empty(PartForms.Click(form, "btnAdd"));
+                Assert.Equal(new object[] { "0", 10m }, new[] { signing.GetRowCellValue(0, "SETTLEMENTWAY"), System.Convert.ToDecimal(signing.GetRowCellValue(0, "FREIGHT")) });
                 // Saved with their signers, they are signed for the other jobs too: their signs and states (5), under their waybills' ids.
                 signing.SetRowCellValue(0, "SIGNPERSON", "孙三");
                 signing.SetRowCellValue(1, "SIGNPERSON", "赵六");

@@ -31,6 +31,8 @@ namespace Client.Exp.ShareClass
         private DataTable _clients = new DataTable();
         private bool _multiSelect;
         private bool _binding;
+        private bool _touched;
+        private long? _freshNum;
 
         public ClientControl1()
         {
@@ -133,15 +135,28 @@ namespace Client.Exp.ShareClass
             // Filling the list is not the user's typing: no TextChanged then.
             if (_binding)
                 return;
-            base.OnTextChanged(e);
-            // A cleared box selects no client; a typed name other than the chosen client's leaves no client number.
+            KeepFreshNum();
+            // A cleared box selects no client; a typed name other than the chosen client's leaves the box as a fresh one with that name.
             if (Text == string.Empty)
             {
                 ClientNum = null;
                 ClientName = ShortName = Mobile = Address = string.Empty;
             }
             else if (ClientName != string.Empty && Text != ClientName)
-                ClientNum = null;
+            {
+                ClientNum = _freshNum;
+                ClientName = ShortName = Mobile = Address = string.Empty;
+                string text = Text;
+                int caret = SelectionStart;
+                _binding = true;
+                // A bound list answers the first -1 with its first row.
+                SelectedIndex = -1;
+                SelectedIndex = -1;
+                Text = text;
+                _binding = false;
+                SelectionStart = caret;
+            }
+            base.OnTextChanged(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -154,12 +169,23 @@ namespace Client.Exp.ShareClass
 
         private void SetClient(DataRow row)
         {
+            KeepFreshNum();
             ClientNum = Convert.ToInt64(row["CLIENT_NUM"]);
             ClientName = row["CLIENT_NAME"].ToString();
             ShortName = Value(row, "SHORT_NAME");
             Mobile = Value(row, "MOBILE");
             Address = Value(row, "ADDRESS");
             Text = ClientName;
+        }
+
+        /// <summary>
+        /// 记下首次输入或选择前（窗体设计时）的客户编号
+        /// </summary>
+        private void KeepFreshNum()
+        {
+            if (!_touched)
+                _freshNum = ClientNum;
+            _touched = true;
         }
 
         private static string Value(DataRow row, string column)
