@@ -42,6 +42,9 @@ namespace Tests
                 AbnormalTypeTests.Answer(DialogResult.OK);
                 JobForm.Click(form, "btnConfirm");
                 Assert.Equal("朝阳区", Server.Database.Query("SELECT GET_ADDRESS FROM MisWorkcodeinfo WHERE WORKCODE = '1120000001'").Rows[0][0]);
+                // The waybill keeps the order's writer unit and code, and the state the form sends (what 006 reads).
+                Assert.Equal("1|1000|0", Server.Database.Query("SELECT w.WRITE_UNIT || '|' || w.WRITE_CODE || '|' || s.CURRENT_FLAG FROM MisWorkcodeinfo w"
+                    + " JOIN MisWorkState s ON s.WORKID = w.WORK_ID WHERE w.WORKCODE = '1120000001'").Rows[0][0]);
                 Assert.Equal("1", Server.Database.Query("SELECT IS_RECEIVE FROM MisOrderform WHERE OF_ID = 1120001").Rows[0][0]);
                 Assert.Equal("0", Server.Database.Query("SELECT IS_RECEIVE FROM MisOrderform WHERE OF_ID = 1120002").Rows[0][0]);
                 form.Close();

@@ -1,5 +1,5 @@
 // Stand-in for the application server: the clients' orders (part 112), table MisOrderform; an
-// order accepted becomes a waybill (MisWorkcodeinfo) and is marked received.
+// order accepted becomes a waybill (MisWorkcodeinfo) with its state (MisWorkState) and is marked received.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -52,6 +52,10 @@ namespace Server
                 long id = Convert.ToInt64(Database.Query("SELECT COALESCE(MAX(WORK_ID), 0) + 1 FROM MisWorkcodeinfo").Rows[0][0]);
                 Rows.Insert("MisWorkcodeinfo", Rows.FieldsOf(o.WorkCodeInfo, "MisWorkcodeinfo").Where(f => f.Key != "WORK_ID" && f.Key != "WORKCODE" && f.Key != "DSTATE")
                     .Concat(Rows.Fields("WORK_ID", id, "WORKCODE", code, "DSTATE", o.WorkCode.Dstate ?? "0")).ToList());
+                // The form sends the writer unit and code only when the order has none: else they are the order's.
+                Database.Execute("UPDATE MisWorkcodeinfo SET WRITE_UNIT = COALESCE(WRITE_UNIT, (SELECT WRITE_UNIT FROM MisOrderform WHERE OF_ID = @p1)),"
+                    + " WRITE_CODE = COALESCE(WRITE_CODE, (SELECT WRITE_CODE FROM MisOrderform WHERE OF_ID = @p1)) WHERE WORK_ID = @p0", id, o.WorkCodeInfo.OfId);
+                MisWorkcodeimportService.Track(new MisWorkCode { WorkCodeCurState = o.WorkCodeCurState }, id);
                 foreach (MisOrderformObject order in o.OrderObj)
                 {
                     Database.Execute("UPDATE MisOrderform SET IS_RECEIVE = @p0, WORK_ID = @p1, WORKCODE = @p2 WHERE OF_ID = @p3", order.IsReceive ?? "1", id, code, order.OfId);

@@ -114,7 +114,7 @@ namespace Server
         /// Writes the waybill's current state, its operation and its payments (a payment of Dstate "1" cancels
         /// those of its kind).
         /// </summary>
-        private static void Track(MisWorkCode o, long id)
+        internal static void Track(MisWorkCode o, long id)
         {
             string code = Waybill("WORK_ID", id)["WORKCODE"] as string;
             if (o.WorkCodeCurState != null && o.WorkCodeCurState.CurrentFlag != null)
