@@ -45,25 +45,28 @@ namespace Tests
                 Assert.Equal("已签收", row["SIGN_TYPE"]);
                 Assert.Equal("现金", row["SETTLEMENTWAY"]);
 
-                Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 1);
-                Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 31);
+                // The waybill's own settlement way is shown and counted.
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '2' WHERE WORK_ID = 9002");
+                Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 5, 10, 30, 0);
+                Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 5, 11, 30, 0);
                 Find<ComboBox>(form, "cboSignState").Text = "未签收";
                 Find<Button>(form, "btnSearch").PerformClick();
                 row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal("P900002", row["WORKCODE"]);
+                Assert.Equal("到付", row["SETTLEMENTWAY"]);
+                Assert.Equal("1", Find<TextBox>(form, "txtdfCount").Text);
                 MenuItem(form, "MenuItemconfirm").PerformClick();
                 MenuItem(form, "MenuItemReverse").PerformClick();
                 Assert.Equal("True", row["check"]);
 
                 // The center confirms a waybill its site has confirmed.
-                Server.Database.Execute("UPDATE SendPanymentDetails SET COLORCONFIRM = '1' WHERE WORKCODE = 'P900002'");
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET COLORCONFIRM = '1' WHERE WORK_ID = 9002");
                 Find<TextBox>(form, "txtWorkCodes").Text = "P900002";
                 Find<Button>(form, "btnSearchByWorkcode").PerformClick();
                 MenuItem(form, "MenuItemReverse").PerformClick();
                 Assert.Contains("核销成功！", PartForms.Messages(() => MenuItem(form, "MenuItemconfirm").PerformClick()));
                 Assert.Equal("2", Server.Database.Query("SELECT COLORCONFIRM FROM MisWorkcodeinfo WHERE WORK_ID = 9002").Rows[0][0]);
-                Server.Database.Execute("UPDATE SendPanymentDetails SET COLORCONFIRM = '0' WHERE WORKCODE = 'P900002'");
-                Server.Database.Execute("UPDATE MisWorkcodeinfo SET COLORCONFIRM = '0', COLORCONFIRM_UNIT = NULL, COLORCONFIRM_TIME = NULL WHERE WORK_ID = 9002");
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '0', COLORCONFIRM = '0', COLORCONFIRM_UNIT = NULL, COLORCONFIRM_TIME = NULL WHERE WORK_ID = 9002");
                 form.Close();
             }
         }

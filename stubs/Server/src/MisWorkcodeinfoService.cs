@@ -1,5 +1,5 @@
 // Stand-in for the application server: the waybills searched and changed member by member (table
-// MisWorkcodeinfo; its confirmations also in SendPanymentDetails), the changes' traces (MisUpdateTraces),
+// MisWorkcodeinfo), the changes' traces (MisUpdateTraces),
 // the returns registered (ReturnGoods) and the log of the waybills cleared away (MisUpdatelog).
 using System;
 using System.Collections.Generic;
@@ -56,8 +56,7 @@ namespace Server
         }
 
         /// <summary>
-        /// Writes each waybill's set members to the waybill of its WorkId (a confirmation also to its row of
-        /// SendPanymentDetails); 0 when every one was written, else 1.
+        /// Writes each waybill's set members to the waybill of its WorkId; 0 when every one was written, else 1.
         /// </summary>
         public int UpdateMisWorkcodeinfoList(List<MisWorkcodeinfoObject> workInfoList)
         {
@@ -67,10 +66,7 @@ namespace Server
                 if (w.WorkId == null || Rows.Update("MisWorkcodeinfo", "WORK_ID", w.WorkId, MisWorkcodeimportService.Fields(w, "MisWorkcodeinfo", "WORK_ID")) == 0)
                 {
                     failed++;
-                    continue;
                 }
-                if (w.Colorconfirm != null)
-                    Database.Execute("UPDATE SendPanymentDetails SET COLORCONFIRM = @p1 WHERE WORK_ID = @p0", w.WorkId, w.Colorconfirm);
             }
             return failed == 0 ? 0 : 1;
         }
