@@ -21,6 +21,8 @@ namespace Tests
             using (MainForm main = new MainForm())
             {
                 main.Show();
+                // A send list made in the program puts no freight or settlement way on its line: its waybill's show.
+                Server.Database.Execute("UPDATE MisScanoutlist SET FREIGHT = NULL, SETTLEMENTWAY = NULL WHERE SOL_ID = 430001");
                 Form form = main.OpenForm(typeof(Client.Exp.ShippedAndNotArrive.frm_ShippedAndNotArrive));
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 6);
                 CarrierInfoManagementTests.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 6, 23, 59, 0);
@@ -28,7 +30,9 @@ namespace Tests
                 CarrierInfoManagementTests.Call(form, "BtnSearchClick", null, EventArgs.Empty);
                 var grid = (DevExpress.XtraGrid.GridControl)form.GetType().GetField("gcInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "660000000002");
+                Server.Database.Execute("UPDATE MisScanoutlist SET FREIGHT = 15, SETTLEMENTWAY = '0' WHERE SOL_ID = 430001");
                 Assert.Equal(430001L, row["SOM_ID"]);
+                Assert.Equal(new[] { "15", "现金" }, new[] { row["FREIGHT"].ToString(), row["SETTLEMENTWAY"].ToString() });
 
                 row["REMARK"] = "未到件";
                 AbnormalTypeTests.Answer(DialogResult.OK);

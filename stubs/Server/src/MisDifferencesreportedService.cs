@@ -11,7 +11,7 @@ namespace Server
 {
     public class MisDifferencesreportedService : IMisDifferencesreported
     {
-        private const string Columns = "l.WORK_ID, w.WORKCODE, w.CILIEN_NAME, w.CLIENT_NUM AS CILIEN_NUMS, w.GOODS_NAME, w.REPL_COST, m.WRITE_UNIT, m.RECEIVE_UNIT, m.WRITE_TIME, m.SOM_ID, l.SETTLEMENTWAY, l.FREIGHT";
+        private const string Columns = "l.WORK_ID, w.WORKCODE, w.CILIEN_NAME, w.CLIENT_NUM AS CILIEN_NUMS, w.GOODS_NAME, w.REPL_COST, m.WRITE_UNIT, m.RECEIVE_UNIT, m.WRITE_TIME, m.SOM_ID, COALESCE(l.SETTLEMENTWAY, w.SETTLEMENTWAY, '0') AS SETTLEMENTWAY, COALESCE(l.FREIGHT, w.FREIGHT) AS FREIGHT";
 
         /// <summary>
         /// Waybills on send lists of the time range (from and to the companies when set) that the
