@@ -27,6 +27,7 @@ namespace Tests
                 PartForms.Find<ComboBox>(form, "cboCollectionPerson").Text = "赵师傅";
                 Control workCode = PartForms.Find<TextBox>(form, "txtWorkCode");
                 Control destination = PartForms.Find<TextBox>(form, "addressSelectControls1");
+                PartForms.Find<TextBox>(form, "txtFreight").Text = "12";
                 Assert.Empty(PartForms.Messages(() =>
                 {
                     foreach (var scan in new[] { new[] { "7400101", "021" }, new[] { "7400102", "010" }, new[] { "7400103", "北京" } })
@@ -48,6 +49,7 @@ namespace Tests
                     PartForms.Rows(form, "gcInfo").Rows.Cast<System.Data.DataRow>().Select(r => r["WorkCode"] + " " + r["SortAreaCode"]).OrderBy(s => s));
                 Assert.Contains("保存成功", PartForms.Click(form, "btnSave"));
                 Assert.Equal("北京", Server.Database.Query("SELECT SORT_AREA_CODE FROM MIS_COLLECTIONSCAN WHERE WORKCODE = '7400102'").Rows[0][0]);
+                Assert.Equal("12 北京", Server.Database.Query("SELECT printf('%g %s', FREIGHT, SORT_AREA_CODE) FROM MisWorkcodeinfo WHERE WORKCODE = '7400102'").Rows[0][0]);
                 form.Close();
             }
         }

@@ -36,8 +36,8 @@ namespace Server
                 Database.Execute("INSERT INTO MIS_COLLECTIONSCAN (WORKCODE, GOODS_WEIGHT, FREIGHT, SORT_AREA_CODE, RECEIVER, RECEIVERER, SCAN_TIME, SCAN_UNIT, SCAN_UNIT_NAME, SCAN_PERSON, SCAN_PERSON_NAME) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10)",
                     o.WorkCode, o.GoodsWeight, o.Freight, o.SortAreaCode, o.Receiver, o.Receiverer, o.ScanTime, Convert.ToInt64(o.ScanUnit), o.ScanUnitName, o.ScanPerson, o.ScanPersonName);
                 long id = Convert.ToInt64(Database.Query("SELECT COALESCE(MAX(WORK_ID), 0) + 1 FROM MisWorkcodeinfo").Rows[0][0]);
-                Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_WEIGHT, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, '0')",
-                    id, o.WorkCode, o.GoodsWeight, Convert.ToInt64(o.ScanUnit), Convert.ToInt64(o.ScanPerson), o.ScanTime);
+                Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_WEIGHT, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE, WORKCODE_TYPE, SETTLEMENTWAY, GOODS_NUM, FREIGHT, SORT_AREA_CODE) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, '0', '0', '0', 1, @p6, @p7)",
+                    id, o.WorkCode, o.GoodsWeight, Convert.ToInt64(o.ScanUnit), Convert.ToInt64(o.ScanPerson), o.ScanTime, o.Freight, o.SortAreaCode);
                 saved++;
             }
             List<string> result = new List<string> { saved > 0 ? "0" : "2" };
