@@ -28,10 +28,14 @@ namespace Tests
                 client.Text = "甲客户";
                 JobForm.Click(form, "btnSearch");
                 Assert.Null(JobForm.Rows(form, "gcClientOrder"));
+                // The state box opens on 全部: a voided order is listed beside the others.
+                Server.Database.Execute("UPDATE MisOrderform SET DSTATE = '1' WHERE OF_ID = 1120002");
                 client.Text = "";
                 JobForm.Click(form, "btnSearch");
+                Server.Database.Execute("UPDATE MisOrderform SET DSTATE = '0' WHERE OF_ID = 1120002");
                 DataRow[] orders = JobForm.Rows(form, "gcClientOrder").Rows.Cast<DataRow>().ToArray();
                 Assert.Equal(new[] { "1120000001", "1120000002" }, orders.Select(r => r["ORDER_CODE"].ToString()));
+                Assert.Equal("作废", orders[1]["DSTATE"]);
                 DataRow order = orders[0];
                 Assert.Equal("周九", order["GET_PERSON"]);
                 Assert.Equal("总部", order["WRITE_UNITName"]);

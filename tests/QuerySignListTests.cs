@@ -43,6 +43,14 @@ namespace Tests
                 byTerms.PerformClick();
                 Server.Database.Execute("DELETE FROM MisSignlist WHERE SL_ID = 58002");
                 Assert.Equal(2, grid.RowCount);
+
+                // 正常签收 lists the seeded signs of type 0, as the program signs them.
+                ((ComboBox)form.Controls.Find("combSignType", true).Single()).SelectedItem = "正常签收";
+                ((Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect)form.Controls.Find("comUnit", true).Single()).SetCurCompanyID(2);
+                ((DateTimePicker)form.Controls.Find("SignTimeStart", true).Single()).Value = new System.DateTime(2026, 2, 5);
+                ((DateTimePicker)form.Controls.Find("SignTimeEnd", true).Single()).Value = new System.DateTime(2026, 2, 5, 23, 59, 59);
+                byTerms.PerformClick();
+                Assert.Equal("134000000001", grid.GetRowCellValue(0, "workcode"));
                 form.Close();
             }
         }
