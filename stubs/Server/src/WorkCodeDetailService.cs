@@ -18,7 +18,7 @@ namespace Server
         /// waybills of the terms set: accepted (RECEIVE_TIME) in WriteTimeStart..WriteTimeEnd, at the units
         /// chosen (accepting, current or delivering), of the state, type, settlement way, client, people,
         /// address and fee (ReplCost/Freight compared by Operator; both set: either of them), signed
-        /// (SignFlag 0 normally, 1 on return, 2 not yet), with a problem record, returned or not, entered by WriteName.
+        /// (SignFlag 0 normally, 1 on return, 2 not yet), with a problem record, entered by WriteName.
         /// </summary>
         private static Filter WaybillFilter(MisWorkcodeinfoObject searchObject)
         {
@@ -43,7 +43,6 @@ namespace Server
             if (searchObject.SignFlag == 2) filter.Add("NOT " + signed + ")");
             else if (searchObject.SignFlag != null) filter.Add(signed + " AND IFNULL(s.SIGN_TYPE, '0') = {0})", searchObject.SignFlag.ToString());
             if (searchObject.AbnormalFlag == true) filter.Add("WORK_ID IN (SELECT WORK_ID FROM MisAbnormal)");
-            if (searchObject.ReturnFlag != null) filter.Add("WORK_ID " + (searchObject.ReturnFlag == true ? "" : "NOT ") + "IN (SELECT WORK_ID FROM MisReturnSendScan WHERE WORK_ID IS NOT NULL)");
             if (!string.IsNullOrEmpty(searchObject.WriteName)) filter.Add("WRITE_CODE IN (SELECT EMPLOYEECODE FROM PUB_EMPLOYEE WHERE EMPLOYEENAME = {0})", searchObject.WriteName);
             return filter;
         }
@@ -52,21 +51,24 @@ namespace Server
         /// The waybills of the filter, their acceptance time as WRITE_TIME (受理时间), their unit and state of MisWorkState
         /// (CURRENT_UNIT, CURRENT_FLAG) and, by their last sign, the state description (CURRENT_WORKSTATE 5 signed,
         /// 10 signed on return; the stored one when not signed) and the sign state (SignFlag), whether it has a problem record
-        /// (AbnormalFlag 异常/无异常) or was sent back (ReturnFlag 返货/发货), and the name of its pay type (paytype).
+        /// (AbnormalFlag 异常/无异常), whether it goes or went back (ReturnFlag 返货 in state 9 or 10, else 发货; ReturnFlag set:
+        /// those only, or the others) and the name of its pay type (paytype).
         /// </summary>
         public WorkCodeDetailResult SearchWorkCodeInfo(MisWorkcodeinfoObject searchObject)
         {
             Filter filter = WaybillFilter(searchObject);
             WorkCodeDetailResult result = new WorkCodeDetailResult();
             result.DataSetData = new WorkCodeDetail_DS();
+            const string state = "CASE WHEN g.SL_ID IS NULL THEN s.CURRENT_WORKSTATE WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN 10 ELSE 5 END";
             DataTable rows = Database.Query("SELECT w.*, s.CURRENT_FLAG, s.CURRENT_UNIT,"
-                + " CASE WHEN g.SL_ID IS NULL THEN s.CURRENT_WORKSTATE WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN 10 ELSE 5 END AS CURRENT_WORKSTATE,"
+                + " " + state + " AS CURRENT_WORKSTATE,"
                 + " CASE WHEN g.SL_ID IS NULL THEN '未签收' WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN '返货签收' ELSE '正常签收' END AS SignFlag,"
                 + " CASE WHEN w.WORK_ID IN (SELECT WORK_ID FROM MisAbnormal) THEN '异常' ELSE '无异常' END AS AbnormalFlag,"
-                + " CASE WHEN w.WORK_ID IN (SELECT WORK_ID FROM MisReturnSendScan) THEN '返货' ELSE '发货' END AS ReturnFlag,"
+                + " CASE WHEN " + state + " IN (9, 10) THEN '返货' ELSE '发货' END AS ReturnFlag,"
                 + " (SELECT i.ITEMNAME FROM PUB_IDREPLACE i WHERE i.TYPENAME = '支付方式' AND i.VALUE = w.PAY_TYPE) AS paytype"
                 + " FROM (SELECT *, RECEIVE_TIME AS WRITE_TIME FROM MisWorkcodeinfo" + filter.Sql + ") w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID"
                 + MisWorkStateService.LastSign
+                + (searchObject.ReturnFlag == null ? "" : " WHERE " + state + (searchObject.ReturnFlag == true ? "" : " NOT") + " IN (9, 10)")
                 + " ORDER BY w.WORKCODE", filter.Values);
             Rows.Copy(rows, result.DataSetData.Tables["WorkCodeDetaildt"]);
             result.RowCount = rows.Rows.Count;
