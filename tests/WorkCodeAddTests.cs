@@ -32,6 +32,7 @@ namespace Tests
                 PartForms.Find<TextBox>(form, "txtGoodWeight").Text = "2";
                 PartForms.Find<ComboBox>(form, "cboGetPersonInfo").Text = "钱七";
                 PartForms.Find<TextBox>(form, "txtGetAddress").Text = "北京市朝阳区建国路1号";
+                PartForms.Find<TextBox>(form, "clientControl12").Text = "收件甲公司";
                 // Three pieces: the sub-waybill numbers are asked for, scanned and kept.
                 PartForms.Find<TextBox>(form, "txtGoodNum").Text = "3";
                 string[] made = null;
@@ -51,6 +52,10 @@ namespace Tests
                 DataTable subs = Server.Database.Query("SELECT * FROM MisWorkorderSub WHERE WORK_CODE = '0240001'");
                 Assert.Equal(made, subs.Rows.Cast<DataRow>().Where(r => r["WORK_ID"].ToString() == saved.Rows[0]["WORK_ID"].ToString()).Select(r => r["SUB_CODE"].ToString()).OrderBy(c => c));
                 Assert.Equal("", PartForms.Find<TextBox>(form, "txtWorkCode").Text);
+                // Opened again, it shows its receiving client.
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = "0240001";
+                Leave(form, "txtWorkCode_Leave");
+                Assert.Equal("收件甲公司", PartForms.Find<TextBox>(form, "clientControl12").Text);
                 form.Close();
             }
         }

@@ -176,6 +176,10 @@ CREATE TABLE CRM_ContractPartyInfo (ID INTEGER PRIMARY KEY, ContactID INTEGER, D
 CREATE TABLE MisApprovalinformation (AI_ID INTEGER PRIMARY KEY, DR_ID INTEGER, DISPOSE_CODE INTEGER);
 -- part 080: a waybill is locked (IS_LOCK 1) once the bill between sites that holds it is reviewed.
 ALTER TABLE MisWorkcodeinfo ADD COLUMN IS_LOCK INTEGER;
+-- part 024: the receiving client (收件单位) of a waybill, its number and name, and whether it goes direct (直达, ISDIRECT 1).
+ALTER TABLE MisWorkcodeinfo ADD COLUMN GETCLIENT_NUM INTEGER;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN GETCLIENT_NAME TEXT;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN ISDIRECT TEXT;
 
 -- part 015: the online payment configurations (none ships: no payment service is reached)
 CREATE TABLE PayConfiguration (ID INTEGER PRIMARY KEY, Type INTEGER, AccountId TEXT, Mac_id TEXT, notify_url TEXT, seller_email TEXT, service TEXT, input_charset TEXT, sign_type TEXT, trade_type TEXT, publickey TEXT);
