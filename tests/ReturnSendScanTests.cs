@@ -26,6 +26,14 @@ namespace Tests
                 GridView waiting = (GridView)((GridControl)form.Controls.Find("gcWaitOut", true).Single()).MainView;
                 int row = Enumerable.Range(0, waiting.RowCount).Single(i => waiting.GetDataRow(i) != null && waiting.GetDataRow(i).Table.Columns.Cast<DataColumn>().Any(c => waiting.GetDataRow(i)[c].ToString() == "8500001"));
                 Assert.Equal("甲贸易公司", waiting.GetRowCellValue(row, "客户名称"));
+
+                // Sent back (customer, waybill, courier, save): the waybill keeps one state row, now 9 (on its way back).
+                JobForm.Get<Client.Exp.ShareClass.ClientControl1>(form, "clientControl11").Text = "甲贸易公司";
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "8500001";
+                JobForm.Click(form, "btnAdd");
+                JobForm.Get<ComboBox>(form, "cboDriver").Text = "赵师傅";
+                Assert.Contains(PartForms.Messages(() => JobForm.Click(form, "btnSave")), m => m.StartsWith("保存成功！"));
+                Assert.Equal(new object[] { 9L }, Server.Database.Query("SELECT CURRENT_WORKSTATE FROM MisWorkState WHERE WORKID = 8501").Rows.Cast<DataRow>().Select(r => r[0]));
                 form.Close();
             }
         }

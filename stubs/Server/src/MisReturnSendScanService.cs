@@ -44,8 +44,8 @@ namespace Server
         }
 
         /// <summary>
-        /// Saves the send-out list with its waybills, their operations and states, and marks the
-        /// waybills sent; returns the list's number.
+        /// Saves the send-out list with its waybills, their operations and states (a waybill's state row
+        /// updated, made when it has none), and marks the waybills sent; returns the list's number.
         /// </summary>
         public int InsertUpdateSendScan(MisScanoutmasterObject scanMasterInfo, List<MisScanoutlistObject> scanListInfo, List<MisOperationstatusObject> operaInfo, List<MisWorkStateObject> wokeState)
         {
@@ -60,7 +60,11 @@ namespace Server
                 Database.Execute("UPDATE MisReturnSendScan SET IS_SCAN = '1' WHERE WORK_ID = @p0 OR WorkCode = @p1", item.WorkId, item.WorkCode);
             }
             foreach (MisOperationstatusObject item in operaInfo) Add("MisOperationstatus", item);
-            foreach (MisWorkStateObject item in wokeState) Add("MisWorkState", item);
+            foreach (MisWorkStateObject item in wokeState)
+            {
+                var fields = Rows.FieldsOf(item, "MisWorkState");
+                if (Rows.Update("MisWorkState", "WORKID", item.Workid, fields) == 0) Rows.Insert("MisWorkState", fields);
+            }
             return (int)somId;
         }
 
