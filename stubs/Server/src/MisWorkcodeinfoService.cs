@@ -64,9 +64,7 @@ namespace Server
             foreach (MisWorkcodeinfoObject w in workInfoList)
             {
                 if (w.WorkId == null || Rows.Update("MisWorkcodeinfo", "WORK_ID", w.WorkId, MisWorkcodeimportService.Fields(w, "MisWorkcodeinfo", "WORK_ID")) == 0)
-                {
                     failed++;
-                }
             }
             return failed == 0 ? 0 : 1;
         }
