@@ -146,6 +146,8 @@ ALTER TABLE MisWorkcodeinfo ADD COLUMN SIGN_UNIT TEXT;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN CUSTOMER_REMARK TEXT;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN CUSTOMER_UPDATE_CODE TEXT;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN ISMYSELF TEXT;
+-- part 104: where the waybill's signed receipt is (unset: not back).
+ALTER TABLE MisWorkcodeinfo ADD COLUMN SIGNRETURNSTATUS TEXT;
 -- part 037: the log of the waybills cleared away (the other columns are the data contract's members).
 CREATE TABLE MisUpdatelog (Id INTEGER PRIMARY KEY);
 -- part 019: the costs shared over the waybills of a send code, and the send code and carrier given to the

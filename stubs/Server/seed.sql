@@ -350,7 +350,8 @@ INSERT INTO PUB_IDREPLACE (ID, TYPENAME, ITEMNAME, VALUE, ORDERID, STATE) VALUES
 
 -- part 104
 -- A signed waybill of the head office whose signed receipt has not come back.
-INSERT INTO CollectionRiskMonitorDetails (WORK_ID, WORKCODE, CILIEN_NAME, WRITE_UNIT, SIGN_UNIT, receive_unit, WRITE_TIME, SIGN_TIME, SIGN_TYPE, SIGN_PERSON, SETTLEMENTWAY, SIGNRETURNSTATUS, REPL_COST, FREIGHT) VALUES ('1041', 'R1041', '甲公司', '1', '1', '1', '2026-01-05 09:00:00', '2026-01-05 15:00:00', '1', '李女士', '0', '0', 0, 12);
+INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, CILIEN_NAME, WRITE_UNIT, RECEIVE_TIME, SETTLEMENTWAY, REPL_COST, FREIGHT, DSTATE) VALUES (1041, 'R1041', '甲公司', 1, '2026-01-05 09:00:00', '0', 0, 12, '0');
+INSERT INTO MisSignlist (SL_ID, WORK_ID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, SIGN_TYPE, SIGN_PERSON) VALUES (1041, 1041, 1, 1000, '2026-01-05 15:00:00', '0', '1', '李女士');
 
 -- part 091
 -- A client's waybill received with freight and cash on delivery, no extra costs written yet.
