@@ -17,6 +17,7 @@ namespace Tests
         {
             using (MainForm main = JobForm.Main())
             {
+                Server.Database.Execute("UPDATE MisOrderform SET IS_SORT = '0' WHERE OF_ID = 1120001");
                 Form form = main.OpenForm(typeof(frm_ClientOrderSearch));
                 JobForm.Get<DateTimePicker>(form, "dtpWriteTimeStart").Value = new System.DateTime(2025, 6, 18);
                 JobForm.Get<DateTimePicker>(form, "dtpWriteTimeEnd").Value = new System.DateTime(2025, 6, 18, 23, 59, 59);
@@ -49,6 +50,8 @@ namespace Tests
                 // The waybill keeps the order's writer unit and code, and the state the form sends (what 006 reads).
                 Assert.Equal("1|1000|0", Server.Database.Query("SELECT w.WRITE_UNIT || '|' || w.WRITE_CODE || '|' || s.CURRENT_FLAG FROM MisWorkcodeinfo w"
                     + " JOIN MisWorkState s ON s.WORKID = w.WORK_ID WHERE w.WORKCODE = '1120000001'").Rows[0][0]);
+                // Its entry operation as the form sends it (what 066 and 128 read): IS_SORT '0' (否) gives IsState 1.
+                Assert.Equal("0|1|1000", Server.Database.Query("SELECT OPERATION_TYPE || '|' || IS_STATE || '|' || OPERATION_CODE FROM MisOperationstatus WHERE WORKCODE = '1120000001'").Rows[0][0]);
                 Assert.Equal("1", Server.Database.Query("SELECT IS_RECEIVE FROM MisOrderform WHERE OF_ID = 1120001").Rows[0][0]);
                 Assert.Equal("0", Server.Database.Query("SELECT IS_RECEIVE FROM MisOrderform WHERE OF_ID = 1120002").Rows[0][0]);
                 form.Close();

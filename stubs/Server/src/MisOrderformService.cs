@@ -1,5 +1,6 @@
 // Stand-in for the application server: the clients' orders (part 112), table MisOrderform; an
-// order accepted becomes a waybill (MisWorkcodeinfo) with its state (MisWorkState) and is marked received.
+// order accepted becomes a waybill (MisWorkcodeinfo) with its state (MisWorkState) and entry operation
+// (MisOperationstatus) and is marked received.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -55,7 +56,7 @@ namespace Server
                 // The form sends the writer unit and code only when the order has none: else they are the order's.
                 Database.Execute("UPDATE MisWorkcodeinfo SET WRITE_UNIT = COALESCE(WRITE_UNIT, (SELECT WRITE_UNIT FROM MisOrderform WHERE OF_ID = @p1)),"
                     + " WRITE_CODE = COALESCE(WRITE_CODE, (SELECT WRITE_CODE FROM MisOrderform WHERE OF_ID = @p1)) WHERE WORK_ID = @p0", id, o.WorkCodeInfo.OfId);
-                MisWorkcodeimportService.Track(new MisWorkCode { WorkCodeCurState = o.WorkCodeCurState }, id);
+                MisWorkcodeimportService.Track(new MisWorkCode { WorkCodeCurState = o.WorkCodeCurState, operateObj = o.operateObj }, id);
                 foreach (MisOrderformObject order in o.OrderObj)
                 {
                     Database.Execute("UPDATE MisOrderform SET IS_RECEIVE = @p0, WORK_ID = @p1, WORKCODE = @p2 WHERE OF_ID = @p3", order.IsReceive ?? "1", id, code, order.OfId);
