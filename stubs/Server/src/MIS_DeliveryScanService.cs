@@ -155,6 +155,7 @@ namespace Server
             }
             foreach (MisOperationstatusObject o in misOperationstatusObjects ?? new List<MisOperationstatusObject>())
             {
+                o.WorkCode = o.WorkCode ?? Database.Query("SELECT WORKCODE FROM MisWorkcodeinfo WHERE WORK_ID = @p0", o.WorkId).Rows.Cast<DataRow>().Select(r => r[0] as string).FirstOrDefault();
                 var fields = Rows.FieldsOf(o, "MisOperationstatus", "OsId");
                 Rows.InsertNext("MisOperationstatus", fields, "OS_ID");
             }
