@@ -57,19 +57,21 @@ namespace Tests
                 CarrierInfoManagementTests.Call(form, "BtnOneSearchClick", null, EventArgs.Empty);
                 Assert.Equal("异常", grid.GetRowCellValue(0, "AbnormalFlag"));
 
-                // A waybill on its way back (state 9, as 085's return send stores) shows 返货: the 返货 tick finds it, 发货 does not.
+                // A waybill on its way back (state 9, as 085's return send stores) shows 返货: the 返货 tick finds it, 发货 does not;
+                // one without a state row (as 074's collection leaves it) the other way round.
                 Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, WRITE_UNIT, RECEIVE_TIME, DSTATE) VALUES (66009, '660000000009', 1, '2026-01-06 10:10:00', '0')");
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, WRITE_UNIT, RECEIVE_TIME, DSTATE) VALUES (66008, '660000000008', 1, '2026-01-06 10:20:00', '0')");
                 Server.Database.Execute("INSERT INTO MisWorkState (WORKID, WORKCODE, CURRENT_WORKSTATE) VALUES (66009, '660000000009', 9)");
                 CarrierInfoManagementTests.Find<CheckBox>(form, "cboxReturn").Checked = true;
                 foreach (string state in new[] { "返货", "发货" })
                 {
                     CarrierInfoManagementTests.Find<Control>(form, "cboReturnState").Text = state;
                     CarrierInfoManagementTests.Call(form, "BtnSearchClick", null, EventArgs.Empty);
-                    Assert.Equal(1, grid.RowCount);
-                    Assert.Equal(new object[] { state == "返货" ? "660000000009" : "660000000002", state }, new[] { "WORKCODE", "ReturnFlag" }.Select(c => grid.GetRowCellValue(0, c)));
+                    Assert.Equal(state == "返货" ? new[] { "660000000009 返货" } : new[] { "660000000002 发货", "660000000008 发货" },
+                        Enumerable.Range(0, grid.RowCount).Select(i => grid.GetRowCellValue(i, "WORKCODE") + " " + grid.GetRowCellValue(i, "ReturnFlag")));
                 }
                 Server.Database.Execute("DELETE FROM MisWorkState WHERE WORKID = 66009");
-                Server.Database.Execute("DELETE FROM MisWorkcodeinfo WHERE WORK_ID = 66009");
+                Server.Database.Execute("DELETE FROM MisWorkcodeinfo WHERE WORK_ID IN (66008, 66009)");
                 form.Close();
             }
         }

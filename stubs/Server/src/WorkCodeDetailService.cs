@@ -68,7 +68,7 @@ namespace Server
                 + " (SELECT i.ITEMNAME FROM PUB_IDREPLACE i WHERE i.TYPENAME = '支付方式' AND i.VALUE = w.PAY_TYPE) AS paytype"
                 + " FROM (SELECT *, RECEIVE_TIME AS WRITE_TIME FROM MisWorkcodeinfo" + filter.Sql + ") w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID"
                 + MisWorkStateService.LastSign
-                + (searchObject.ReturnFlag == null ? "" : " WHERE " + state + (searchObject.ReturnFlag == true ? "" : " NOT") + " IN (9, 10)")
+                + (searchObject.ReturnFlag == null ? "" : " WHERE IFNULL(" + state + ", 0)" + (searchObject.ReturnFlag == true ? "" : " NOT") + " IN (9, 10)")
                 + " ORDER BY w.WORKCODE", filter.Values);
             Rows.Copy(rows, result.DataSetData.Tables["WorkCodeDetaildt"]);
             result.RowCount = rows.Rows.Count;
