@@ -35,6 +35,13 @@ namespace Tests
                     r.Close();
                 });
                 JobForm.Click(form, "btnReport");
+
+                // 北京分公司 delivered 153000001 (signed) and 117000003 (not); its signs of waybills it did not deliver don't count.
+                JobForm.Get<DateTimePicker>(form, "dtp_StartDate").Value = new DateTime(2026, 1, 1);
+                JobForm.Get<DateTimePicker>(form, "dtp_EndDate").Value = DateTime.Today.AddDays(1).AddSeconds(-1);
+                JobForm.Click(form, "btnSearch");
+                site = JobForm.Rows(form, "gcSignStatistics").Rows.Cast<DataRow>().Single(r => (string)r["SendUnit"] == "北京分公司");
+                Assert.Equal(new object[] { 2, 1, "50.00%" }, new[] { site["SendSum"], site["SignSum"], site["SignRate"] });
                 form.Close();
             }
         }

@@ -1,5 +1,5 @@
 // Stand-in for the application server: the sign rate by site (part 147): the waybills a site
-// scanned out for delivery (MIS_DeliveryScan) against those signed for there (MisSignlist).
+// scanned out for delivery (MIS_DeliveryScan) against those of them signed for (MisSignlist).
 using System;
 using System.Data;
 using System.Linq;
@@ -21,7 +21,8 @@ namespace Server
             object[] values = s.Values.Concat(new object[] { send.Time1 ?? DateTime.MinValue, send.Time2 ?? DateTime.MaxValue }).ToArray();
             string sql = "SELECT * FROM (SELECT c.ID AS SendUnit,"
                 + " (SELECT COUNT(*) FROM MIS_DeliveryScan d WHERE d.CURRENT_UNIT = c.ID AND d.SCANTIME >= @p" + t1 + " AND d.SCANTIME <= @p" + (t1 + 1) + ") AS SendSum,"
-                + " (SELECT COUNT(*) FROM MisSignlist g WHERE g.WRITE_UNIT = c.ID AND COALESCE(g.DSTATE, '0') = '0' AND g.WRITE_TIME >= @p" + t1 + " AND g.WRITE_TIME <= @p" + (t1 + 1) + ") AS SignSum"
+                + " (SELECT COUNT(*) FROM MIS_DeliveryScan d WHERE d.CURRENT_UNIT = c.ID AND d.SCANTIME >= @p" + t1 + " AND d.SCANTIME <= @p" + (t1 + 1)
+                + " AND EXISTS (SELECT 1 FROM MisSignlist g WHERE g.WORK_ID = d.WORK_ID AND COALESCE(g.DSTATE, '0') = '0')) AS SignSum"
                 + " FROM Company c" + s.Sql + ") WHERE SendSum > 0 ORDER BY SendUnit";
             ResultPageSignStatistics result = new ResultPageSignStatistics();
             result.DataSetData = new SignStatistics_DS();
