@@ -56,8 +56,30 @@ namespace Tests
                 PartForms.Find<TextBox>(form, "txtWorkCode").Text = "0240001";
                 Leave(form, "txtWorkCode_Leave");
                 Assert.Equal("收件甲公司", PartForms.Find<TextBox>(form, "clientControl12").Text);
+                // Cleared and saved, it stays cleared, the rest kept.
+                PartForms.Find<TextBox>(form, "clientControl12").Text = "";
+                Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
+                form.Close();
+                form = Open(main, "0240001");
+                Assert.Equal("", PartForms.Find<TextBox>(form, "clientControl12").Text);
+                Assert.Equal("钱七", PartForms.Find<ComboBox>(form, "cboGetPersonInfo").Text);
+                form.Close();
+                // A seeded waybill (no direct flag, receiver or costs) opens too, and is saved changed.
+                form = Open(main, "129000002");
+                Assert.Equal("郑二", PartForms.Find<ComboBox>(form, "cboGetPersonInfo").Text);
+                PartForms.Find<TextBox>(form, "txtGoodWeight").Text = "1.5";
+                Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
+                Assert.Equal(1.5m, Convert.ToDecimal(Server.Database.Query("SELECT GOODS_WEIGHT FROM MisWorkcodeinfo WHERE WORKCODE = '129000002'").Rows[0][0]));
                 form.Close();
             }
+        }
+
+        private static Form Open(MainForm main, string code)
+        {
+            Form form = main.OpenForm(typeof(frm_WorkCodeAdd));
+            PartForms.Find<TextBox>(form, "txtWorkCode").Text = code;
+            Leave(form, "txtWorkCode_Leave");
+            return form;
         }
 
         [Fact]

@@ -122,7 +122,7 @@ ALTER TABLE MisWorkcodeinfo ADD COLUMN CLIENT_PERSON TEXT;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN SEND_AREA_CODE TEXT;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN HOPEARRIVETIME DATETIME;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN REPLACEMENT_CODE INTEGER;
-ALTER TABLE MisWorkcodeinfo ADD COLUMN RECEIVER TEXT;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN RECEIVER TEXT DEFAULT '';
 ALTER TABLE MisWorkcodeinfo ADD COLUMN BUILD_ACTION TEXT;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN CANCLE_PERSON INTEGER;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN CANCLE_UNIT INTEGER;
@@ -179,7 +179,7 @@ ALTER TABLE MisWorkcodeinfo ADD COLUMN IS_LOCK INTEGER;
 -- part 024: the receiving client (收件单位) of a waybill, its number and name, and whether it goes direct (直达, ISDIRECT 1).
 ALTER TABLE MisWorkcodeinfo ADD COLUMN GETCLIENT_NUM INTEGER;
 ALTER TABLE MisWorkcodeinfo ADD COLUMN GETCLIENT_NAME TEXT;
-ALTER TABLE MisWorkcodeinfo ADD COLUMN ISDIRECT TEXT;
+ALTER TABLE MisWorkcodeinfo ADD COLUMN ISDIRECT TEXT DEFAULT '0';
 
 -- part 015: the online payment configurations (none ships: no payment service is reached)
 CREATE TABLE PayConfiguration (ID INTEGER PRIMARY KEY, Type INTEGER, AccountId TEXT, Mac_id TEXT, notify_url TEXT, seller_email TEXT, service TEXT, input_charset TEXT, sign_type TEXT, trade_type TEXT, publickey TEXT);

@@ -89,6 +89,10 @@ namespace Server
             fields.AddRange(Rows.Fields("WORKCODE", head.Workcode ?? info.Workcode ?? info.WorkCode, "RECEIVER", head.Receiver ?? info.Receiver,
                 "DSTATE", head.Dstate ?? info.Dstate ?? (workId == null ? "0" : null),
                 "RECEIVE_TIME", info.ReceiveTime ?? head.WriteTime ?? (workId == null ? (DateTime?)DateTime.Now : null)));
+            // An update stores too the texts the user cleared, sent as "" (Fields leaves them out).
+            if (workId != null)
+                fields.AddRange(Rows.FieldsOf(info, "MisWorkcodeinfo", "Workcode", "WorkCode", "Dstate", "Receiver").Where(f => "".Equals(f.Value)
+                    && Database.Query("SELECT 1 FROM pragma_table_info('MisWorkcodeinfo') WHERE name = @p0 AND type = 'TEXT'", f.Key).Rows.Count > 0));
             long id;
             if (workId == null)
             {
@@ -198,6 +202,9 @@ namespace Server
             MisWorkCode result = new MisWorkCode();
             if (rows.Rows.Count == 0) return result;
             result.WorkCodeInfo = Waybills(rows)[0];
+            // 024 compares its costs with these on saving: unset reads 0.
+            result.WorkCodeInfo.ReplCost = result.WorkCodeInfo.ReplCost ?? 0;
+            result.WorkCodeInfo.Freight = result.WorkCodeInfo.Freight ?? 0;
             result.WorkCode = Rows.ObjectsByKey<MisWorkcodeObject>(rows)[0];
             result.WorkCode.WriteTime = result.WorkCodeInfo.ReceiveTime;
             result.WorkCode.Dstate = result.WorkCodeInfo.Dstate;
