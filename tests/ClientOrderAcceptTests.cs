@@ -47,8 +47,8 @@ namespace Tests
                 AbnormalTypeTests.Answer(DialogResult.OK);
                 JobForm.Click(form, "btnConfirm");
                 Assert.Equal("朝阳区", Server.Database.Query("SELECT GET_ADDRESS FROM MisWorkcodeinfo WHERE WORKCODE = '1120000001'").Rows[0][0]);
-                // The waybill keeps the order's writer unit and code, and the state the form sends (what 006 reads).
-                Assert.Equal("1|1000|0", Server.Database.Query("SELECT w.WRITE_UNIT || '|' || w.WRITE_CODE || '|' || s.CURRENT_FLAG FROM MisWorkcodeinfo w"
+                // The waybill keeps the order's writer unit and code, and the 收货员 and state the form sends (what 025 and 006 read).
+                Assert.Equal("1|1000|1000|0", Server.Database.Query("SELECT w.WRITE_UNIT || '|' || w.WRITE_CODE || '|' || w.RECEIVER || '|' || s.CURRENT_FLAG FROM MisWorkcodeinfo w"
                     + " JOIN MisWorkState s ON s.WORKID = w.WORK_ID WHERE w.WORKCODE = '1120000001'").Rows[0][0]);
                 // Its entry operation as the form sends it (what 066 and 128 read): IS_SORT '0' (否) gives IsState 1.
                 Assert.Equal("0|1|1000", Server.Database.Query("SELECT OPERATION_TYPE || '|' || IS_STATE || '|' || OPERATION_CODE FROM MisOperationstatus WHERE WORKCODE = '1120000001'").Rows[0][0]);

@@ -51,8 +51,8 @@ namespace Server
                     continue;
                 }
                 long id = Convert.ToInt64(Database.Query("SELECT COALESCE(MAX(WORK_ID), 0) + 1 FROM MisWorkcodeinfo").Rows[0][0]);
-                Rows.Insert("MisWorkcodeinfo", Rows.FieldsOf(o.WorkCodeInfo, "MisWorkcodeinfo").Where(f => f.Key != "WORK_ID" && f.Key != "WORKCODE" && f.Key != "DSTATE")
-                    .Concat(Rows.Fields("WORK_ID", id, "WORKCODE", code, "DSTATE", o.WorkCode.Dstate ?? "0")).ToList());
+                Rows.Insert("MisWorkcodeinfo", Rows.FieldsOf(o.WorkCodeInfo, "MisWorkcodeinfo").Where(f => f.Key != "WORK_ID" && f.Key != "WORKCODE" && f.Key != "DSTATE" && f.Key != "RECEIVER")
+                    .Concat(Rows.Fields("WORK_ID", id, "WORKCODE", code, "DSTATE", o.WorkCode.Dstate ?? "0", "RECEIVER", o.WorkCode.Receiver ?? o.WorkCodeInfo.Receiver)).ToList());
                 // The form sends the writer unit and code only when the order has none: else they are the order's.
                 Database.Execute("UPDATE MisWorkcodeinfo SET WRITE_UNIT = COALESCE(WRITE_UNIT, (SELECT WRITE_UNIT FROM MisOrderform WHERE OF_ID = @p1)),"
                     + " WRITE_CODE = COALESCE(WRITE_CODE, (SELECT WRITE_CODE FROM MisOrderform WHERE OF_ID = @p1)) WHERE WORK_ID = @p0", id, o.WorkCodeInfo.OfId);
