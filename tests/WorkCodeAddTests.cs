@@ -33,6 +33,7 @@ namespace Tests
                 PartForms.Find<ComboBox>(form, "cboGetPersonInfo").Text = "钱七";
                 PartForms.Find<TextBox>(form, "txtGetAddress").Text = "北京市朝阳区建国路1号";
                 PartForms.Find<TextBox>(form, "clientControl12").Text = "收件甲公司";
+                PartForms.Find<ComboBox>(form, "cboGetMember").Text = "赵师傅";
                 // Three pieces: the sub-waybill numbers are asked for, scanned and kept.
                 PartForms.Find<TextBox>(form, "txtGoodNum").Text = "3";
                 string[] made = null;
@@ -49,13 +50,15 @@ namespace Tests
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 DataTable saved = Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = '0240001'");
                 Assert.Equal("钱七", saved.Rows[0]["GET_PERSON"]);
+                Assert.Equal("1301", saved.Rows[0]["RECEIVER"]);
                 DataTable subs = Server.Database.Query("SELECT * FROM MisWorkorderSub WHERE WORK_CODE = '0240001'");
                 Assert.Equal(made, subs.Rows.Cast<DataRow>().Where(r => r["WORK_ID"].ToString() == saved.Rows[0]["WORK_ID"].ToString()).Select(r => r["SUB_CODE"].ToString()).OrderBy(c => c));
                 Assert.Equal("", PartForms.Find<TextBox>(form, "txtWorkCode").Text);
-                // Opened again, it shows its receiving client.
+                // Opened again, it shows its receiving client and its 收货员.
                 PartForms.Find<TextBox>(form, "txtWorkCode").Text = "0240001";
                 Leave(form, "txtWorkCode_Leave");
                 Assert.Equal("收件甲公司", PartForms.Find<TextBox>(form, "clientControl12").Text);
+                Assert.Equal("赵师傅", PartForms.Find<ComboBox>(form, "cboGetMember").Text);
                 // Cleared and saved, it stays cleared, the rest kept.
                 PartForms.Find<TextBox>(form, "clientControl12").Text = "";
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));

@@ -98,6 +98,8 @@ namespace Client.Exp.ShareClass.CacheTable
         private DataTable ToTable(DataRow[] rows)
         {
             DataTable dt = _employee.Clone();
+            // The server's table holds the 工号 as a number; the forms select an employee by its text, as the data contracts give it.
+            if (dt.Columns.Contains("EmployeeCode")) dt.Columns["EmployeeCode"].DataType = typeof(string);
             // Callers add rows of their own (a blank or "全部" choice): the copy keeps the columns, not the keys.
             dt.PrimaryKey = null;
             dt.Constraints.Clear();
