@@ -42,12 +42,12 @@ namespace Tests
                 Assert.Contains(rows, r => (string)r["WORKCODE"] == "027000001");
                 Assert.DoesNotContain(rows, r => (string)r["WORKCODE"] == "047000003");
 
-                // By number: only the waybills named, one of them entered with no operator, P900001 signed (state 5).
-                CarrierInfoManagementTests.Find<TextBox>(form, "txtWorkCode").Text = "134000000001\r\n134000000003\r\nP900001";
+                // By number: only the waybills named, one of them entered with no operator, P900001 and R1041 signed (state 5).
+                CarrierInfoManagementTests.Find<TextBox>(form, "txtWorkCode").Text = "134000000001\r\n134000000003\r\nP900001\r\nR1041";
                 CarrierInfoManagementTests.Call(form, "btnSearchByCode_Click", null, EventArgs.Empty);
                 rows = PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>().ToArray();
-                Assert.Equal(new[] { "134000000003", "134000000001", "P900001" }, rows.Select(r => (string)r["WORKCODE"]));
-                Assert.Equal("5", rows[2]["CURRENT_FLAG"].ToString());
+                Assert.Equal(new[] { "134000000003", "134000000001", "P900001", "R1041" }, rows.Select(r => (string)r["WORKCODE"]));
+                Assert.Equal(new[] { "5", "5" }, rows.Skip(2).Select(r => r["CURRENT_FLAG"].ToString()));
                 Assert.Equal("", rows[0]["WRITE_CODE"].ToString());
                 Assert.Equal("", rows[0]["WRITE_UNIT"].ToString());
                 form.Close();
