@@ -48,16 +48,22 @@ namespace Server
                 where += " AND s.WORK_CODE IN (" + string.Join(",", codes.Select((c, i) => "@p" + (values.Count + i))) + ")";
                 values.AddRange(codes);
             }
-            string sql = "SELECT s.*, CASE WHEN " + Signed + " THEN '已签收' ELSE '未签收' END AS SIGN_FLAG FROM MisScaninlist s" + where + " ORDER BY s.WRITE_TIME DESC";
+            string sql = "SELECT s.*, CASE WHEN " + Signed + " THEN '已签收' ELSE '未签收' END AS SIGN_FLAG, w.CILIEN_NAME, w.SETTLEMENTWAY, w.FREIGHT, w.REPL_COST, w.GET_PERSON,"
+                + " w.GET_ADDRESS, w.GET_PHONE, w.SORT_AREA_CODE, w.WRITE_UNIT AS ACCEPTED_UNIT, w.RECEIVE_TIME AS ACCEPTED_TIME"
+                + " FROM MisScaninlist s LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = s.WORK_ID" + where + " ORDER BY s.WRITE_TIME DESC";
             if (rowcount > 0) sql += " LIMIT " + rowcount;
             DataTable rows = Database.Query(sql, values.ToArray());
             Func<DataRow, string, long?> l = (r, c) => r[c] == DBNull.Value ? (long?)null : Convert.ToInt64(r[c]);
+            Func<DataRow, string, decimal?> d = (r, c) => r[c] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(r[c]);
+            Func<DataRow, string, DateTime?> t = (r, c) => r[c] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(r[c]);
             return rows.Rows.Cast<DataRow>().Select(r => new MisScanoutlistObject
             {
                 SilId = l(r, "SIL_ID"), WorkId = l(r, "WORK_ID"), WorkCode = r["WORK_CODE"] as string, GoodsNum = l(r, "GOODS_NUM"), ActNum = l(r, "ACT_NUM"),
                 WriteUnit = l(r, "WRITE_UNIT") ?? 0, WriteUnitCode_Name = Convert.ToString(r["WRITE_UNIT"]), WriteCode_Name = Convert.ToString(r["WRITE_CODE"]),
-                WriteTime = r["WRITE_TIME"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(r["WRITE_TIME"]),
-                Scan_Type_Name = r["SCAN_TYPE"] as string, Dstate = r["DSTATE"] as string, SignFlag = (string)r["SIGN_FLAG"]
+                WriteTime = t(r, "WRITE_TIME"), Scan_Type_Name = r["SCAN_TYPE"] as string, Dstate = r["DSTATE"] as string, SignFlag = (string)r["SIGN_FLAG"],
+                ClientName = r["CILIEN_NAME"] as string, Settlementway = r["SETTLEMENTWAY"] as string, Freight = d(r, "FREIGHT"), ReplCost = d(r, "REPL_COST") ?? 0,
+                GET_PERSON = r["GET_PERSON"] as string, GET_ADDRESS = r["GET_ADDRESS"] as string, GET_PHONE = r["GET_PHONE"] as string, SORT_AREA_CODE = r["SORT_AREA_CODE"] as string,
+                AcceptedUnitId = l(r, "ACCEPTED_UNIT"), AcceptedTime = t(r, "ACCEPTED_TIME"), InType = r["IN_TYPE"] as string, SubCodes = r["SUB_CODES"] as string
             }).ToList();
         }
 

@@ -167,7 +167,7 @@ namespace Server
                 if (o.IsSuccess == 0)
                 {
                     o.SilId = ScanIn(o.WorkId.Value, o.Workcode, o.GoodsNum, o.ActNum, o.GoodsWeight, o.ActWeight, o.ActTime, o.OperationUnit, o.OperationCode,
-                        o.OperationName, o.OperationUnitname, o.ScanType ?? "0", "到件");
+                        o.OperationName, o.OperationUnitname, o.ScanType ?? "0", "到件", o.InType, o.SubCode);
                 }
             }
             return alreadyWarehousingInfo;
@@ -187,14 +187,15 @@ namespace Server
         }
 
         /// <summary>
-        /// Writes the scan-in with the waybill's operation and state (flag 3: arrived); returns the scan's key.
+        /// Writes the scan-in (with its in type and sub-waybill numbers, when sent) with the waybill's operation and state (flag 3: arrived); returns the scan's key.
         /// </summary>
         internal static long ScanIn(long workId, string code, long? goodsNum, long? actNum, decimal? weight, decimal? actWeight, DateTime? time,
-            long? unit, long? employee, string employeeName, string unitName, string scanType, string operation)
+            long? unit, long? employee, string employeeName, string unitName, string scanType, string operation, string inType = null, string subCodes = null)
         {
             DateTime at = time ?? DateTime.Now;
             long silId = Rows.InsertNext("MisScaninlist", Rows.Fields("WORK_ID", workId, "WORK_CODE", code, "GOODS_NUM", goodsNum, "ACT_NUM", actNum,
-                "WEIGHT", weight, "ACT_WEIGHT", actWeight, "WRITE_UNIT", unit, "WRITE_CODE", employee, "WRITE_TIME", at, "DSTATE", "0", "SCAN_TYPE", scanType), "SIL_ID");
+                "WEIGHT", weight, "ACT_WEIGHT", actWeight, "WRITE_UNIT", unit, "WRITE_CODE", employee, "WRITE_TIME", at, "DSTATE", "0", "SCAN_TYPE", scanType,
+                "IN_TYPE", inType, "SUB_CODES", subCodes), "SIL_ID");
             Rows.InsertNext("MisOperationstatus", Rows.Fields("WORK_ID", workId, "workcode", code, "OPERATION_CODE", employee, "OPERATION_NAME", employeeName ?? operation,
                 "OPERATION_UNIT", unit, "OPERATION_UNITNAME", unitName, "OPERATION_TIME", at, "OPERATION_TYPE", 3, "REMARK", operation, "DSTATE", "0"), "OS_ID");
             var state = Rows.Fields("CURRENT_FLAG", 3, "CURRENT_CODE", employee, "CURRENT_UNIT", unit, "CURRENT_TIME", at, "WORKCODE", code);
