@@ -18,10 +18,13 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_WorkCodeRecordExport));
                 Assert.Equal(new[] { "请输入运单号！" }, PartForms.Click(form, "btnSearchByWorkCode"));
-                PartForms.Find<Control>(form, "txtWorkCode").Text = "W0001\r\nW0009";
+                PartForms.Find<Control>(form, "txtWorkCode").Text = "W0001\r\nW0009\r\n660000000001";
                 PartForms.Click(form, "btnSearchByWorkCode");
                 Assert.Equal(2, PartForms.Rows(form, "gcFlowInfo").Select("workcode = 'W0001'").Length);
-                Assert.Equal("管理员", PartForms.Rows(form, "gcFlowInfo").Rows[0]["OPERATION_NAME"]);
+                Assert.Equal("管理员", PartForms.Rows(form, "gcFlowInfo").Select("workcode = 'W0001'")[0]["OPERATION_NAME"]);
+                // A waybill's records show its client and order number.
+                foreach (System.Data.DataRow row in PartForms.Rows(form, "gcFlowInfo").Select("workcode = '660000000001'"))
+                    Assert.Equal("丙客户 DD66001", row["CLIENT_NAME"] + " " + row["order_code"]);
                 form.Close();
             }
         }

@@ -27,13 +27,21 @@ namespace Tests
                 Assert.Empty(PartForms.Click(delivery, "xBtnAdd"));
                 Assert.Contains("保存成功!", PartForms.Click(delivery, "xBtnSave"));
                 delivery.Close();
-                // ... and waits to be signed for, beside the seeded one, and is taken up for signing.
+                // It was arrived at the station and has a problem registered (101), the last of two.
+                Server.Database.Execute("INSERT INTO MisScaninlist (SIL_ID, WORK_ID, WORK_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (20011, 2001, '200000001', 2, '2026-01-07 08:00:00', '0')");
+                Server.Database.Execute("INSERT INTO MisAbnormal (AB_ID, WORK_ID, WORKCODE, ABNOR_CONTENT, WRITE_TIME, DSTATE) VALUES (20011, 2001, '200000001', '地址不详', '2026-01-07 09:00:00', '0'),"
+                    + " (20012, 2001, '200000001', '电话无人接听', '2026-01-07 10:00:00', '0')");
                 Form form = main.OpenForm(typeof(frm_SignScan));
                 GridView pending = (GridView)typeof(frm_SignScan).GetField("gvNotSignScanInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 string[] waiting = Enumerable.Range(0, pending.RowCount).Select(i => pending.GetRowCellValue(i, "WORKCODE").ToString()).ToArray();
                 Assert.Contains("880000000001", waiting);
                 Assert.Contains("200000001", waiting);
                 Assert.DoesNotContain("880000000002", waiting);
+                // It shows its 入库时间 and its last problem with its time.
+                int at = System.Array.IndexOf(waiting, "200000001");
+                Assert.Equal(new[] { new System.DateTime(2026, 1, 7, 8, 0, 0), new System.DateTime(2026, 1, 7, 10, 0, 0) },
+                    new[] { "OPERATION_TIME", "WRITE_TIME" }.Select(c => System.Convert.ToDateTime(pending.GetRowCellValue(at, c))));
+                Assert.Equal("电话无人接听", pending.GetRowCellValue(at, "REMARK"));
                 PartForms.Find<TextBox>(form, "txtWorkCode").Text = "200000001";
                 Assert.Empty(PartForms.Click(form, "btnAdd"));
                 GridView signing = (GridView)typeof(frm_SignScan).GetField("gvSignScanInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
@@ -53,6 +61,7 @@ namespace Tests
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisWorkState s JOIN MisSignlist g ON g.WORK_ID = s.WORKID WHERE s.WORKID = 6501 AND s.CURRENT_FLAG = 5").Rows[0][0]);
                 // The seeded parcel waits for its sign again, as the other jobs count it.
                 Server.Database.Execute("UPDATE SignScanInfo SET IS_SIGN = '0' WHERE SL_ID = 1; DELETE FROM MisSignlist WHERE WORK_ID = 6501; DELETE FROM MisWorkState WHERE WORKID = 6501");
+                Server.Database.Execute("DELETE FROM MisScaninlist WHERE SIL_ID = 20011; DELETE FROM MisAbnormal WHERE AB_ID IN (20011, 20012)");
                 form.Close();
             }
         }

@@ -59,9 +59,11 @@ namespace Tests
 
                 // A waybill on its way back (state 9, as 085's return send stores) shows 返货: the 返货 tick finds it, 发货 does not;
                 // one without a state row (as 074's collection leaves it) the other way round.
-                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, WRITE_UNIT, RECEIVE_TIME, DSTATE) VALUES (66009, '660000000009', 1, '2026-01-06 10:10:00', '0')");
-                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, WRITE_UNIT, RECEIVE_TIME, DSTATE) VALUES (66008, '660000000008', 1, '2026-01-06 10:20:00', '0')");
-                Server.Database.Execute("INSERT INTO MisWorkState (WORKID, WORKCODE, CURRENT_WORKSTATE) VALUES (66009, '660000000009', 9)");
+                // Both went under one send code (货票号) with a carrier (as 019's 货票关联 stores them); the one on its way back was entered by 1000
+                // and sorted to 上海分公司: it shows them, the pieces under its send code, its 分单站点 and 录单人.
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, WRITE_UNIT, WRITE_CODE, GOODS_NUM, SENDCODE, CARRIER_NAME, RECEIVE_TIME, DSTATE) VALUES (66009, '660000000009', 1, 1000, 2, 'HP6601', '顺达物流', '2026-01-06 10:10:00', '0')");
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, WRITE_UNIT, GOODS_NUM, SENDCODE, RECEIVE_TIME, DSTATE) VALUES (66008, '660000000008', 1, 3, 'HP6601', '2026-01-06 10:20:00', '0')");
+                Server.Database.Execute("INSERT INTO MisWorkState (WORKID, WORKCODE, CURRENT_WORKSTATE, DELIVERY_UNIT) VALUES (66009, '660000000009', 9, 2)");
                 CarrierInfoManagementTests.Find<CheckBox>(form, "cboxReturn").Checked = true;
                 foreach (string state in new[] { "返货", "发货" })
                 {
@@ -69,6 +71,9 @@ namespace Tests
                     CarrierInfoManagementTests.Call(form, "BtnSearchClick", null, EventArgs.Empty);
                     Assert.Equal(state == "返货" ? new[] { "660000000009 返货" } : new[] { "660000000002 发货", "660000000008 发货" },
                         Enumerable.Range(0, grid.RowCount).Select(i => grid.GetRowCellValue(i, "WORKCODE") + " " + grid.GetRowCellValue(i, "ReturnFlag")));
+                    if (state == "返货")
+                        Assert.Equal(new[] { "上海分公司", "管理员", "顺达物流", "5" },
+                            new[] { "DeliveryUnit", "EMPLOYEENAME", "CARRIER", "GOODS_NUM1" }.Select(c => grid.GetRowCellValue(0, c).ToString()));
                 }
                 Server.Database.Execute("DELETE FROM MisWorkState WHERE WORKID = 66009");
                 Server.Database.Execute("DELETE FROM MisWorkcodeinfo WHERE WORK_ID IN (66008, 66009)");

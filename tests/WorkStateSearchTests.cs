@@ -48,6 +48,8 @@ namespace Tests
                 rows = PartForms.Rows(form, "gcInfo").Rows.Cast<DataRow>().ToArray();
                 Assert.Equal(new[] { "134000000003", "134000000001", "P900001", "R1041" }, rows.Select(r => (string)r["WORKCODE"]));
                 Assert.Equal(new[] { "5", "5" }, rows.Skip(2).Select(r => r["CURRENT_FLAG"].ToString()));
+                // The signed ones' state description (状态说明) is 签收 by their last sign, whatever state the sign left stored.
+                Assert.Equal(new[] { "5", "5", "5" }, rows.Skip(1).Select(r => r["CURRENT_WORKSTATE"].ToString()));
                 Assert.Equal("", rows[0]["WRITE_CODE"].ToString());
                 Assert.Equal("", rows[0]["WRITE_UNIT"].ToString());
                 form.Close();

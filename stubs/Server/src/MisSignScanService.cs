@@ -17,11 +17,16 @@ namespace Server
             int count;
             DataTable rows = Rows.Select("SignScanInfo", filter, "SCAN_TIME, SL_ID", o, out count);
             // The columns the sign scan reads besides the row's own: the waybill's id as WORK_ID, its client and amount
-            // to collect (the waybill's where the row has none) and the sign state (5 signed, else 0).
+            // to collect (the waybill's where the row has none), the sign state (5 signed, else 0) and, where the row has none,
+            // the time of its last arrival (OPERATION_TIME, 入库时间) and its last problem's time and content (WRITE_TIME, REMARK).
             foreach (DataRow row in rows.Rows)
             {
-                DataTable w = Database.Query("SELECT CILIEN_NAME, REPL_COST FROM MisWorkcodeinfo WHERE WORK_ID = @p0", row["WORKID"]);
+                DataTable w = Database.Query("SELECT w.CILIEN_NAME, w.REPL_COST, i.WRITE_TIME AS OPERATION_TIME, a.WRITE_TIME, a.ABNOR_CONTENT AS REMARK FROM MisWorkcodeinfo w"
+                    + " LEFT JOIN MisScaninlist i ON i.SIL_ID = (SELECT MAX(SIL_ID) FROM MisScaninlist z WHERE z.WORK_ID = w.WORK_ID AND IFNULL(z.DSTATE, '0') = '0')"
+                    + MisWorkStateService.LastAbnormal + " WHERE w.WORK_ID = @p0", row["WORKID"]);
                 row["WORK_ID"] = row["WORKID"];
+                foreach (string column in new[] { "OPERATION_TIME", "WRITE_TIME", "REMARK" })
+                    if (row[column] == DBNull.Value && w.Rows.Count > 0) row[column] = w.Rows[0][column];
                 if (row["CILIEN_NAME"] == DBNull.Value) row["CILIEN_NAME"] = row["CLIENT_NAME"] != DBNull.Value || w.Rows.Count == 0 ? row["CLIENT_NAME"] : w.Rows[0]["CILIEN_NAME"];
                 if (row["REPL_COST"] == DBNull.Value) row["REPL_COST"] = w.Rows.Count == 0 || w.Rows[0]["REPL_COST"] == DBNull.Value ? (object)0 : w.Rows[0]["REPL_COST"];
                 if (row["SIGNSTATE"] == DBNull.Value) row["SIGNSTATE"] = Convert.ToString(row["IS_SIGN"]) == "1" ? 5 : 0;

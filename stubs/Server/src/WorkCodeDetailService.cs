@@ -49,8 +49,10 @@ namespace Server
 
         /// <summary>
         /// The waybills of the filter, their acceptance time as WRITE_TIME (受理时间), their unit and state of MisWorkState
-        /// (CURRENT_UNIT, CURRENT_FLAG) and, by their last sign, the state description (CURRENT_WORKSTATE 5 signed,
-        /// 10 signed on return; the stored one when not signed) and the sign state (SignFlag), whether it has a problem record
+        /// (CURRENT_UNIT, CURRENT_FLAG, DELIVERY_UNIT as DeliveryUnit), the name of who entered it (EMPLOYEENAME), the carrier
+        /// (CARRIER_NAME as CARRIER), the pieces of the waybills of its send code (GOODS_NUM1) and, by their last sign, the
+        /// state description (CURRENT_WORKSTATE 5 signed, 10 signed on return; the stored one when not signed) and the sign
+        /// state (SignFlag), whether it has a problem record
         /// (AbnormalFlag 异常/无异常), whether it goes or went back (ReturnFlag 返货 in state 9 or 10, else 发货; ReturnFlag set:
         /// those only, or the others) and the name of its pay type (paytype).
         /// </summary>
@@ -59,8 +61,10 @@ namespace Server
             Filter filter = WaybillFilter(searchObject);
             WorkCodeDetailResult result = new WorkCodeDetailResult();
             result.DataSetData = new WorkCodeDetail_DS();
-            const string state = "CASE WHEN g.SL_ID IS NULL THEN s.CURRENT_WORKSTATE WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN 10 ELSE 5 END";
-            DataTable rows = Database.Query("SELECT w.*, s.CURRENT_FLAG, s.CURRENT_UNIT,"
+            const string state = MisWorkStateService.SignedState;
+            DataTable rows = Database.Query("SELECT w.*, s.CURRENT_FLAG, s.CURRENT_UNIT, s.DELIVERY_UNIT AS DeliveryUnit, w.CARRIER_NAME AS CARRIER,"
+                + " (SELECT e.EMPLOYEENAME FROM PUB_EMPLOYEE e WHERE e.EMPLOYEECODE = w.WRITE_CODE) AS EMPLOYEENAME,"
+                + " (SELECT SUM(x.GOODS_NUM) FROM MisWorkcodeinfo x WHERE x.SENDCODE = w.SENDCODE) AS GOODS_NUM1,"
                 + " " + state + " AS CURRENT_WORKSTATE,"
                 + " CASE WHEN g.SL_ID IS NULL THEN '未签收' WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN '返货签收' ELSE '正常签收' END AS SignFlag,"
                 + " CASE WHEN w.WORK_ID IN (SELECT WORK_ID FROM MisAbnormal) THEN '异常' ELSE '无异常' END AS AbnormalFlag,"
@@ -76,14 +80,16 @@ namespace Server
         }
 
         /// <summary>
-        /// The operations of the waybills (WorkCode), of the operating units (WriteUnits) in the time range; the first waybill's record.
+        /// The operations of the waybills (WorkCode), of the operating units (WriteUnits) in the time range, with the waybill's client and order number; the first waybill's record.
         /// </summary>
         public WorkCodeDetailInfoObject SearchWorkCodeFlowInfo(MisWorkcodeinfoObject searchObj)
         {
             WorkCodeDetailInfoObject result = new WorkCodeDetailInfoObject();
             Filter filter = new Filter().In("workcode", searchObj.WorkCode).In("OPERATION_UNIT", searchObj.WriteUnits)
                 .Between("OPERATION_TIME", searchObj.WriteTimeStart, searchObj.WriteTimeEnd);
-            Rows.Copy(Database.Query("SELECT * FROM MisOperationstatus" + filter.Sql + " ORDER BY workcode, OPERATION_TIME", filter.Values), result.OperateInfo.MisOperationstatus);
+            // The client and order number of the waybill where the record has none (named first, so the record's own come as CLIENT_NAME1, order_code1).
+            Rows.Copy(Database.Query("SELECT IFNULL(o.CLIENT_NAME, w.CILIEN_NAME) AS CLIENT_NAME, IFNULL(o.order_code, w.ORDER_CODE) AS order_code, o.*"
+                + " FROM (SELECT * FROM MisOperationstatus" + filter.Sql + ") o LEFT JOIN MisWorkcodeinfo w ON w.WORKCODE = o.workcode ORDER BY o.workcode, o.OPERATION_TIME", filter.Values), result.OperateInfo.MisOperationstatus);
             Filter codes = new Filter().In("WORKCODE", searchObj.WorkCode);
             result.WorkCodeInfo = Rows.ObjectsByKey<MisWorkcodeinfoObject>(Database.Query("SELECT * FROM MisWorkcodeinfo" + codes.Sql + " ORDER BY WORK_ID LIMIT 1", codes.Values)).FirstOrDefault() ?? result.WorkCodeInfo;
             return result;
