@@ -28,11 +28,17 @@ namespace Tests
         [Fact]
         public void TheWaybillsSentHereWaitToBeScannedIn()
         {
+            // A waybill of two pieces with its sub-waybill numbers on the list sent here: its waiting row shows them.
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, WRITE_UNIT, DSTATE) VALUES (60004, 'A0060004', 2, 3, '0')");
+            Server.Database.Execute("INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, GOODS_NUM, DSTATE) VALUES (60004, 60001, 60004, 'A0060004', 2, '0')");
+            Server.Database.Execute("INSERT INTO MisWorkorderSub (WS_ID, WORK_ID, SUB_CODE, WORK_CODE, DSTATE) VALUES (60004, 60004, 'A0060004-1', 'A0060004', '0'), (60005, 60004, 'A0060004-2', 'A0060004', '0')");
             using (MainForm main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_ArriveScan));
                 Assert.True(Shows(form, "gridWaitWarehousingInfo", "A0060001"));
                 Assert.False(Shows(form, "gridWaitWarehousingInfo", "660000000001"));
+                GridView waiting = (GridView)JobForm.Get<GridControl>(form, "gridWaitWarehousingInfo").MainView;
+                Assert.Equal("A0060004-1,A0060004-2", Enumerable.Range(0, waiting.RowCount).Select(waiting.GetDataRow).Single(r => r != null && r["WORKCODE"].ToString() == "A0060004")["SUB_CODE"]);
 
                 // A waybill 到付 that no list sent here, scanned: its own settlement way; a seeded waybill of 总部 too; then both taken off the scans.
                 Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, SETTLEMENTWAY, WRITE_UNIT, DSTATE) VALUES (60003, 'A0060003', 1, '2', 2, '0')");
@@ -46,7 +52,9 @@ namespace Tests
                 Assert.True(Shows(form, "gridScanInfo", "B0901"));
                 scans.SelectAll();
                 ((ToolStripItem)typeof(frm_ArriveScan).GetField("deleteScanInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
-                Server.Database.Execute("DELETE FROM MisWorkcodeinfo WHERE WORK_ID = 60003");
+                Server.Database.Execute("DELETE FROM MisWorkcodeinfo WHERE WORK_ID IN (60003, 60004)");
+                Server.Database.Execute("DELETE FROM MisScanoutlist WHERE SOL_ID = 60004");
+                Server.Database.Execute("DELETE FROM MisWorkorderSub WHERE WORK_ID = 60004");
                 form.Close();
             }
         }

@@ -26,11 +26,16 @@ namespace Tests
                 GridView waiting = (GridView)((GridControl)form.Controls.Find("gcWaitOut", true).Single()).MainView;
                 int row = Enumerable.Range(0, waiting.RowCount).Single(i => waiting.GetDataRow(i) != null && waiting.GetDataRow(i).Table.Columns.Cast<DataColumn>().Any(c => waiting.GetDataRow(i)[c].ToString() == "8500001"));
                 Assert.Equal("甲贸易公司", waiting.GetRowCellValue(row, "客户名称"));
+                Assert.Equal("普通运单", waiting.GetRowCellValue(row, "运单类型"));
+                int two = Enumerable.Range(0, waiting.RowCount).Single(i => "8500002".Equals(waiting.GetRowCellValue(i, "运单号")));
+                Assert.Equal(new object[] { "电子运单", "8500002-1,8500002-2" }, new[] { waiting.GetRowCellValue(two, "运单类型"), waiting.GetRowCellValue(two, "子单号") });
 
                 // Sent back (customer, waybill, courier, save): the waybill keeps one state row, now 9 (on its way back).
                 JobForm.Get<Client.Exp.ShareClass.ClientControl1>(form, "clientControl11").Text = "甲贸易公司";
                 JobForm.Get<TextBox>(form, "txtWorkCode").Text = "8500001";
                 JobForm.Click(form, "btnAdd");
+                GridView scanned = (GridView)JobForm.Get<GridControl>(form, "gcAlreaScan").MainView;
+                Assert.Equal("普通运单", scanned.GetRowCellValue(Enumerable.Range(0, scanned.RowCount).Single(i => "8500001".Equals(scanned.GetRowCellValue(i, "运单号"))), "运单类型"));
                 JobForm.Get<ComboBox>(form, "cboDriver").Text = "赵师傅";
                 Assert.Contains(PartForms.Messages(() => JobForm.Click(form, "btnSave")), m => m.StartsWith("保存成功！"));
                 Assert.Equal(new object[] { 9L }, Server.Database.Query("SELECT CURRENT_WORKSTATE FROM MisWorkState WHERE WORKID = 8501").Rows.Cast<DataRow>().Select(r => r[0]));

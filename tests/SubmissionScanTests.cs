@@ -29,9 +29,12 @@ namespace Tests
             using (MainForm main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_SubmissionScan));
-                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "A0220002";
+                // Scanned by a sub-waybill number the form has not loaded: the server finds its waybill.
+                Server.Database.Execute("INSERT INTO MisWorkorderSub (WS_ID, WORK_ID, SUB_CODE, WORK_CODE, DSTATE) VALUES (22002, 22002, 'A0220002-1', 'A0220002', '0')");
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "A0220002-1";
                 JobForm.Click(form, "btnAdd");
                 Assert.True(ArriveScanTests.Shows(form, "gridScanInfo", "A0220002"));
+                Server.Database.Execute("DELETE FROM MisWorkorderSub WHERE WS_ID = 22002");
                 JobForm.Click(form, "btnSave");
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisScaninlist WHERE WORK_ID = 22002 AND WRITE_UNIT = 1 AND SCAN_TYPE = '4'").Rows[0][0]);
                 form.Close();

@@ -15,16 +15,23 @@ namespace Server
     public class MIS_ArriveScanInfoService : IMIS_ArriveScanInfo
     {
         /// <summary>
-        /// The columns the scan forms read of a waybill waiting to come in (l: its send list row, m: the list, w: the waybill, s: its state).
+        /// The columns the scan forms read of a waybill waiting to come in (l: its send list row, m: the list, w: the waybill, s: its state,
+        /// b: its own row (CODE_TYPE 0) or one of its sub-waybill numbers (CODE_TYPE 1, WORKCODE the sub number, MAIN_CODE the waybill)).
         /// </summary>
-        private const string Columns = "SELECT COALESCE(w.WORK_ID, l.WORK_ID) AS WORK_ID, l.SOM_ID, COALESCE(w.WORKCODE, l.WORKCODE) AS WORKCODE,"
-            + " COALESCE(w.WORKCODE, l.WORKCODE) AS MAIN_CODE, 0 AS CODE_TYPE, w.GOODS_NAME, w.GET_PERSON, COALESCE(w.CILIEN_NAME, l.CILIEN_NAME) AS CILIEN_NAME,"
+        private const string Columns = "SELECT COALESCE(w.WORK_ID, l.WORK_ID) AS WORK_ID, l.SOM_ID, COALESCE(b.SUB_CODE, w.WORKCODE, l.WORKCODE) AS WORKCODE,"
+            + " COALESCE(w.WORKCODE, l.WORKCODE) AS MAIN_CODE, CASE WHEN b.SUB_CODE IS NULL THEN 0 ELSE 1 END AS CODE_TYPE, w.GOODS_NAME, w.GET_PERSON, COALESCE(w.CILIEN_NAME, l.CILIEN_NAME) AS CILIEN_NAME,"
             + " COALESCE(m.RECEIVE_UNIT, {0}) AS DELIVERY_UNIT, COALESCE(m.WRITE_UNIT, w.WRITE_UNIT) AS WRITE_UNIT, COALESCE(s.TARGET_CODE, m.RECEIVE_UNIT, {0}) AS TARGET_CODE, w.WORKCODE_TYPE,"
             + " COALESCE(l.GOODS_NUM, w.GOODS_NUM, 1) AS GOODS_NUM, COALESCE(w.REPL_COST, l.REPL_COST, 0) AS REPL_COST, COALESCE(w.FREIGHT, l.FREIGHT, 0) AS FREIGHT,"
             + " COALESCE(l.SETTLEMENTWAY, w.SETTLEMENTWAY, '0') AS SETTLEMENTWAY, COALESCE(w.GET_ADDRESS, l.GET_ADDRESS) AS GET_ADDRESS, COALESCE(w.GOODS_WEIGHT, l.WEIGHT, 0) AS GOODS_WEIGHT,"
             + " '' AS DELIVERY_NAME, s.CURRENT_FLAG AS current_flag, s.CURRENT_UNIT AS current_unit,"
             + " COALESCE(s.CURRENT_TIME, m.WRITE_TIME, w.RECEIVE_TIME, datetime('now', 'localtime')) AS current_time,"
             + " COALESCE(m.WRITE_TIME, w.RECEIVE_TIME, datetime('now', 'localtime')) AS write_time";
+
+        /// <summary>
+        /// The waybill's own row and a row for each of its sub-waybill numbers in force (MisWorkorderSub).
+        /// </summary>
+        private const string Subs = " JOIN (SELECT NULL AS SUB_CODE, NULL AS WORK_CODE UNION ALL SELECT SUB_CODE, WORK_CODE FROM MisWorkorderSub WHERE IFNULL(DSTATE, '0') = '0') b"
+            + " ON b.SUB_CODE IS NULL OR b.WORK_CODE = COALESCE(w.WORKCODE, l.WORKCODE)";
 
         /// <summary>
         /// Puts the rows in the typed table, adding the columns it lacks (as text).
@@ -64,7 +71,7 @@ namespace Server
             object[] codes = new Filter().In("x", workcodeStr).Values;
             if (codes.Length > 0) f.Add("COALESCE(w.WORKCODE, l.WORKCODE) NOT IN (" + string.Join(", ", codes.Select((c, i) => "{" + i + "}")) + ")", codes);
             string sql = string.Format(Columns, "m.RECEIVE_UNIT") + " FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID"
-                + " LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID LEFT JOIN MisWorkState s ON s.WORKID = l.WORK_ID" + f.Sql + " ORDER BY m.WRITE_TIME, l.SOL_ID";
+                + " LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID LEFT JOIN MisWorkState s ON s.WORKID = l.WORK_ID" + Subs + f.Sql + " ORDER BY m.WRITE_TIME, l.SOL_ID, b.SUB_CODE";
             return Database.Query(sql, f.Values);
         }
 
@@ -103,7 +110,7 @@ namespace Server
         }
 
         /// <summary>
-        /// The waybills of the number or client batch, each with the last send list (of returns or of the others) to
+        /// The waybills of the number (also a sub-waybill number of one) or client batch, each with the last send list (of returns or of the others) to
         /// the unit (any unit when unset) within the days given, and why it can't come in (AbnorMsg: ended or signed for).
         /// </summary>
         internal static DataTable Waybills(string code, long? unit, int? days, bool returns)
@@ -112,8 +119,9 @@ namespace Server
                 + " FROM MisWorkcodeinfo w LEFT JOIN MisScanoutlist l ON l.SOL_ID = (SELECT l2.SOL_ID FROM MisScanoutlist l2 JOIN MisScanoutmaster m2 ON m2.SOM_ID = l2.SOM_ID"
                 + " WHERE l2.WORK_ID = w.WORK_ID AND (@p1 IS NULL OR m2.RECEIVE_UNIT = @p1) AND IFNULL(m2.DSTATE, '0') = '0' AND IFNULL(l2.DSTATE, '0') = '0'"
                 + (days > 0 ? " AND m2.WRITE_TIME >= @p2" : "") + " AND " + ReturnsOrNot(returns, "m2") + " ORDER BY m2.WRITE_TIME DESC LIMIT 1)"
-                + " LEFT JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID"
-                + " WHERE (w.WORKCODE = @p0 OR w.CLIENT_BATCH = @p0) AND IFNULL(w.DSTATE, '0') = '0' ORDER BY w.WORK_ID";
+                + " LEFT JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID" + Subs
+                + " WHERE (w.WORKCODE = @p0 OR w.CLIENT_BATCH = @p0 OR w.WORKCODE IN (SELECT WORK_CODE FROM MisWorkorderSub WHERE SUB_CODE = @p0 AND IFNULL(DSTATE, '0') = '0'))"
+                + " AND IFNULL(w.DSTATE, '0') = '0' ORDER BY w.WORK_ID, b.SUB_CODE";
             return Database.Query(sql, code, (object)unit ?? DBNull.Value, DateTime.Now.Date.AddDays(-(days ?? 0)));
         }
 

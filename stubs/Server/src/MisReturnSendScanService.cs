@@ -29,9 +29,14 @@ namespace Server
             if (more != null) terms.Add(more);
             ResultPageMisReturnSendScanObject result = new ResultPageMisReturnSendScanObject();
             result.DataSetData = new MisReturnSendScan_DS();
-            TableRows.Copy(TableRows.Select(Table, TableRows.Where(terms), values, "WORK_ID", null), result.DataSetData.MisReturnSendScan);
-            // The form reads the client's name as CILIEN_NAME; the table keeps it as CILIENT_NAME.
-            foreach (MisReturnSendScan_DS.MisReturnSendScanRow row in result.DataSetData.MisReturnSendScan.Rows) row["CILIEN_NAME"] = row["CILIENT_NAME"];
+            // The stored rows with their waybill's type, one row for each sub-waybill number in force (the form joins them by WORK_ID);
+            // the form reads the client's name as CILIEN_NAME; the table keeps it as CILIENT_NAME.
+            TableRows.Copy(Database.Query("SELECT r.WORK_ID, r.WorkCode, r.CLIENT_NUM, r.CILIENT_NAME, r.CILIENT_NAME AS CILIEN_NAME, r.GOODS_NUM, r.REPL_COST, r.GET_ADDRESS,"
+                + " COALESCE(w.WORKCODE_TYPE, r.WORKCODE_TYPE) AS WORKCODE_TYPE, r.GOODS_WEIGHT, r.IS_SCAN, r.SubCode, r.CLIENT_ADDRESS, r.CLIENT_PERSON,"
+                + " COALESCE(b.SUB_CODE, r.SUB_CODE) AS SUB_CODE, r.SCAN_NUM, r.SCAN_TIME"
+                + " FROM (SELECT * FROM \"" + Table + "\"" + TableRows.Where(terms) + ") r LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = r.WORK_ID"
+                + " LEFT JOIN MisWorkorderSub b ON b.WORK_CODE = r.WorkCode AND IFNULL(b.DSTATE, '0') = '0' ORDER BY r.WORK_ID, b.SUB_CODE", values.ToArray()),
+                result.DataSetData.MisReturnSendScan);
             result.RowCount = result.DataSetData.MisReturnSendScan.Rows.Count;
             return result;
         }
