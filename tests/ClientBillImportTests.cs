@@ -126,6 +126,25 @@ namespace Tests
                 Assert.Equal(300m, Shown(form, "gcReplBill", "900900000002", "Repl_Cost"));
                 Assert.Equal(250m, Convert.ToDecimal(Server.Database.Query("SELECT REPL_COST FROM Exp_ReplBill WHERE WORKCODE = '900900000001'").Rows[0][0]));
 
+                // The waybills' last sign (900900000001) and last problem (900900000002), shown and searched by 签收时间 and 未签收.
+                Server.Database.Execute("INSERT INTO MisSignlist (SL_ID, WORK_ID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, SIGN_TYPE, SIGN_PERSON) VALUES (90091, 90091, 1, 1000, '2026-09-11 10:00:00', '0', '0', '周九')");
+                Server.Database.Execute("INSERT INTO MisAbnormal (AB_ID, WORK_ID, WORKCODE, ABNOR_CONTENT, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (90092, 90092, '900900000002', '外包装破损', 1, '2026-09-10 10:00:00', '0')");
+                Assert.Equal(new[] { "总共查询到 2 条数据" }, Click(form, "btnSearchArray"));
+                DataRow signed = PartForms.Rows(form, "gcReplBill").Select("WORKCODE = '900900000001'").Single();
+                Assert.Equal("周九", signed["SIGN_PERSON"]);
+                Assert.Equal(new DateTime(2026, 9, 11, 10, 0, 0), Convert.ToDateTime(signed["SIGN_TIME"]));
+                Assert.Equal("外包装破损", PartForms.Rows(form, "gcReplBill").Select("WORKCODE = '900900000002'").Single()["ABNORMALCONTENT"]);
+                PartForms.Find<ComboBox>(form, "cboTimeType").SelectedIndex = 1;
+                Assert.Equal(new[] { "总共查询到 1 条数据" }, Click(form, "btnSearchArray"));
+                Assert.Equal("900900000001", PartForms.Rows(form, "gcReplBill").Rows.Cast<DataRow>().Single()["WORKCODE"]);
+                PartForms.Find<ComboBox>(form, "cboTimeType").SelectedIndex = 0;
+                PartForms.Find<ComboBox>(form, "cboSignType").SelectedIndex = 1;
+                Assert.Equal(new[] { "总共查询到 1 条数据" }, Click(form, "btnSearchArray"));
+                Assert.Equal("900900000002", PartForms.Rows(form, "gcReplBill").Rows.Cast<DataRow>().Single()["WORKCODE"]);
+                PartForms.Find<ComboBox>(form, "cboSignType").SelectedIndex = 0;
+                Server.Database.Execute("DELETE FROM MisSignlist WHERE SL_ID = 90091");
+                Server.Database.Execute("DELETE FROM MisAbnormal WHERE AB_ID = 90092");
+
                 // Codes with a leading zero (lines of a client of their own): found, and both lines stamped by the save.
                 foreach (int n in new[] { 1, 2 })
                     Server.Database.Execute("INSERT INTO Exp_ReplBill (NCB_ID, WORK_ID, WORKCODE, CLIENT_ID, REPL_COST, POSROUTING, BILL_TIME, WRITE_TIME, BILL_TYPE, STATE) VALUES (@p0, @p0, @p1, 9032, 80, '0', '2026-09-10', '2026-09-09 10:00:00', '0', 0)", 903200 + n, "03200000" + n);

@@ -31,12 +31,26 @@ namespace Tests
                 PartForms.Click(form, "btnCheckWorkCode");
                 Assert.Equal("甲公司", PartForms.Rows(form, "gcClientBill").Rows.Cast<System.Data.DataRow>().Single()["CUSTOMER_NAME"]);
 
-                frm_ClientBillListSearchAudit audit = new frm_ClientBillListSearchAudit("1", "0", "", "0") { MdiParent = main };
-                audit.Show();
-                Assert.Equal("B0901", PartForms.Rows(audit, "gcReplBill").Rows[0]["workcode"]);
-                Assert.Equal("B11401", PartForms.Rows(audit, "gcRunBill").Rows[0]["workcode"]);
-                Assert.Equal(12m, Convert.ToDecimal(PartForms.Rows(audit, "gcCollect").Rows[1]["Runcost"]));
-                audit.Close();
+                // A returns line of the seed's signed waybill 011000001: its receiving time and last sign.
+                Server.Database.Execute("INSERT INTO NetClientbilllist (NCB_ID, CBM_ID, WORK_ID, DSTATE, BILL_TYPE, RUN_COST, REPLACE_COST, BACK_COST, ROUTING) VALUES (11409, 1, 9011001, '0', '2', 0, 0, 200, '0')");
+                try
+                {
+                    frm_ClientBillListSearchAudit audit = new frm_ClientBillListSearchAudit("1", "0", "", "0") { MdiParent = main };
+                    audit.Show();
+                    Assert.Equal("B0901", PartForms.Rows(audit, "gcReplBill").Rows[0]["workcode"]);
+                    Assert.Equal("B11401", PartForms.Rows(audit, "gcRunBill").Rows[0]["workcode"]);
+                    Assert.Equal(12m, Convert.ToDecimal(PartForms.Rows(audit, "gcCollect").Rows[1]["Runcost"]));
+                    System.Data.DataRow back = PartForms.Rows(audit, "gcBackBill").Rows.Cast<System.Data.DataRow>().Single();
+                    Assert.Equal(new DateTime(2026, 2, 3, 9, 0, 0), DateTime.Parse((string)back["WRITE_TIME"]));
+                    Assert.Equal(new DateTime(2026, 2, 3, 9, 0, 0), DateTime.Parse((string)back["WRTIE_TIME"]));
+                    Assert.Equal("吴十", back["SIGN_PERSON"]);
+                    Assert.Equal(new DateTime(2026, 2, 4, 10, 0, 0), DateTime.Parse((string)back["SIGN_TIME"]));
+                    audit.Close();
+                }
+                finally
+                {
+                    Server.Database.Execute("DELETE FROM NetClientbilllist WHERE NCB_ID = 11409");
+                }
                 form.Close();
             }
         }

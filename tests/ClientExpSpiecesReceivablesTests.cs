@@ -21,11 +21,15 @@ namespace Tests
             using (MainForm main = PartForms.Main())
             {
                 Form form = main.OpenForm(typeof(frm_StaffPayment));
+                // The waybill's last live problem (101) is its 最后一次异常内容.
+                Server.Database.Execute("INSERT INTO MisAbnormal (AB_ID, WORK_ID, WORKCODE, ABNOR_CONTENT, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (7790, 7611, '076100001', '客户拒收', 1, datetime('now', 'localtime'), '0')");
                 Assert.Empty(PartForms.Click(form, "btnSearch"));
+                Server.Database.Execute("DELETE FROM MisAbnormal WHERE AB_ID = 7790");
                 var rows = (IEnumerable<NetVerificationsheetObject>)JobForm.Get<GridControl>(form, "gcSPiecesReceiv").DataSource;
                 NetVerificationsheetObject owed = rows.Single(r => r.Workcode == "076100001");
                 Assert.Equal(2500m, owed.GetMoney);
                 Assert.Equal("未签收", owed.SignStatus);
+                Assert.Equal("客户拒收", owed.AbnormalContent);
                 foreach (NetVerificationsheetObject r in rows) r.queren = r == owed;
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("未签收的运单不允许核销"));
                 Assert.Equal("0", Server.Database.Query("SELECT CONFIRMSTATUS FROM NetVerificationsheet WHERE VS_ID = 7701").Rows[0][0]);

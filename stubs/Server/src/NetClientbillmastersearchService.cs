@@ -65,15 +65,16 @@ namespace Server
         }
 
         /// <summary>
-        /// The lines of the bill CbmId with their waybills.
+        /// The lines of the bill CbmId with their waybills (receiving time, under the names the grids bind) and the waybills' last sign.
         /// </summary>
         public ResultPageNetClientbillmastersearch SelectInFoPageByCbmid(NetClient netclient)
         {
             ResultPageNetClientbillmastersearch result = new ResultPageNetClientbillmastersearch();
             result.DataSetData = new NetClientbillmastesearch_DS();
             DataTable lines = Database.Query("SELECT l.NCB_ID, l.WORK_ID AS Work_ID, l.BILL_TYPE AS Bill_Type, l.ROUTING AS routing, l.REPLACE_COST AS replace_cost, l.RUN_COST AS run_cost, "
-                + "l.BACK_COST AS back_cost, l.BILL_TIME AS bill_time, w.WORKCODE AS workcode, w.CILIEN_NAME, w.GET_PERSON, w.GET_ADDRESS "
-                + "FROM NetClientbilllist l LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID WHERE l.CBM_ID = @p0 ORDER BY l.NCB_ID", netclient.NetClientBill.CbmId);
+                + "l.BACK_COST AS back_cost, l.BILL_TIME AS bill_time, w.WORKCODE AS workcode, w.CILIEN_NAME, w.GET_PERSON, w.GET_ADDRESS, "
+                + "w.RECEIVE_TIME AS WRITE_TIME, w.RECEIVE_TIME AS WRTIE_TIME, g.SIGN_PERSON, g.WRITE_TIME AS SIGN_TIME "
+                + "FROM NetClientbilllist l LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID" + MisWorkStateService.LastSign + " WHERE l.CBM_ID = @p0 ORDER BY l.NCB_ID", netclient.NetClientBill.CbmId);
             Rows.Copy(lines, result.DataSetData.NetClientBillListAudit);
             result.RowCount = lines.Rows.Count;
             return result;

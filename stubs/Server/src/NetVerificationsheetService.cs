@@ -1,6 +1,6 @@
 // Stand-in for the application server: the money couriers owe their site for the waybills they deliver and hand in
 // (table NetVerificationsheet, CONFIRMSTATUS "1" once the site got it, DSTATE "1" deleted), with the waybills' sign
-// state (SignScanInfo), parts 013 and 077.
+// state (SignScanInfo) and last problem (MisAbnormal), parts 013 and 077.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -49,7 +49,7 @@ namespace Server
         }
 
         /// <summary>
-        /// The entries as objects with the sign state of their waybill (SignStatus 已签收 or 未签收), kept by SignStatus asked ("1" signed,
+        /// The entries as objects with the sign state of their waybill (SignStatus 已签收 or 未签收) and its last live problem, kept by SignStatus asked ("1" signed,
         /// "2" not), SignHand and SignType.
         /// </summary>
         private static List<NetVerificationsheetObject> Entries(NetVerificationsheetObject o)
@@ -62,6 +62,8 @@ namespace Server
                 e.SignStatus = sign.Rows.Count > 0 ? "已签收" : "未签收";
                 e.SignHand = sign.Rows.Count > 0 ? sign.Rows[0]["SIGN_HAND"] as string : null;
                 e.SignType = sign.Rows.Count > 0 && sign.Rows[0]["SIGNTYPE"] != DBNull.Value ? sign.Rows[0]["SIGNTYPE"].ToString() : null;
+                e.AbnormalContent = Database.Query("SELECT a.ABNOR_CONTENT FROM MisWorkcodeinfo w" + ReplBillService.LastProblem + " WHERE w.WORK_ID = @p0", e.WorkId).Rows.Cast<DataRow>()
+                    .Select(r => r[0] as string).FirstOrDefault();
             }
             return list.Where(e => (string.IsNullOrEmpty(o.SignStatus) || o.SignStatus == "0" || e.SignStatus == (o.SignStatus == "1" ? "已签收" : "未签收"))
                 && (o.SignHand == null || e.SignHand == o.SignHand) && (o.SignType == null || e.SignType == o.SignType)).ToList();

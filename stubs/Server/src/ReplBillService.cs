@@ -18,12 +18,23 @@ namespace Server
             Refund = "IFNULL((SELECT w.REFUNDABLE_AMOUNT FROM MisWorkcodeinfo w WHERE w.WORK_ID = Exp_ReplBill.WORK_ID), 0)";
 
         /// <summary>
+        /// Joins the waybill w to its last live problem a.
+        /// </summary>
+        internal const string LastProblem = " LEFT JOIN MisAbnormal a ON a.AB_ID = (SELECT MAX(AB_ID) FROM MisAbnormal y WHERE y.WORK_ID = w.WORK_ID AND IFNULL(y.DSTATE, '0') = '0')";
+
+        /// <summary>
+        /// The signer and sign time of the line's waybill's last sign, and the content of its last problem.
+        /// </summary>
+        private const string OfWaybill = " FROM MisWorkcodeinfo w" + MisWorkStateService.LastSign + LastProblem + " WHERE w.WORK_ID = Exp_ReplBill.WORK_ID)",
+            SignPerson = "(SELECT g.SIGN_PERSON" + OfWaybill, SignTime = "(SELECT g.WRITE_TIME" + OfWaybill, Problem = "(SELECT a.ABNOR_CONTENT" + OfWaybill;
+
+        /// <summary>
         /// The lines under the names the form reads: the grid's fields, the names of its edit handler, the
         /// import template's headers its save reads and the amounts its totals read (the grid's REPL_COST is Repl_Cost: a row's column is found whatever its case).
         /// </summary>
         private const string Select = "SELECT NCB_ID, WORK_ID, WORK_ID AS workid, WORKCODE, CLIENT_ID AS Client_ID, CILIEN_NAME, REPL_COST AS Repl_Cost, "
             + "REPL_COST AS Repl_CostOld, POSROUTING, BILL_TIME, BILL_TIME AS BillDate, WRITE_TIME, WRITE_TIME AS gridColumn1, GET_PERSON, GET_ADDRESS, "
-            + "SIGN_PERSON, SIGN_TIME, ABNORMALCONTENT, BILL_TYPE, UPDATE_PERSON AS UpdatePerson, UPDATE_TIME AS UpdateTime, " + Refund + " AS Back_Cost, " + Freight + " AS Runcost, "
+            + SignPerson + " AS SIGN_PERSON, " + SignTime + " AS SIGN_TIME, " + Problem + " AS ABNORMALCONTENT, BILL_TYPE, UPDATE_PERSON AS UpdatePerson, UPDATE_TIME AS UpdateTime, " + Refund + " AS Back_Cost, " + Freight + " AS Runcost, "
             + "WORKCODE AS \"运单号\", CLIENT_ID AS \"客户名称\", REPL_COST AS \"代收金额\", POSROUTING AS \"POS分账\", BILL_TIME AS \"账单日期\", "
             + "WRITE_TIME AS \"受理时间\", BILL_TYPE AS \"账单类型\", " + Refund + " AS \"应退金额\", " + Freight + " AS \"运费\" FROM Exp_ReplBill";
 
@@ -56,21 +67,21 @@ namespace Server
         /// </summary>
         private static DataSet Search(Exp_ReplBillInfo info, IEnumerable<object> workCodes, string column)
         {
-            Filter filter = new Filter().In(column, workCodes).Between(info.TimeType == 1 ? "SIGN_TIME" : "WRITE_TIME", info.StartTime, info.EndTime)
+            Filter filter = new Filter().In(column, workCodes).Between(info.TimeType == 1 ? SignTime : "WRITE_TIME", info.StartTime, info.EndTime)
                 .Like("WRITE_NAME", info.WriteName).Like("CILIEN_NAME", info.ClientPerson).Like("GET_PERSON", info.GetPerson).Like("GET_ADDRESS", info.GetAddress);
             if (info.Client_ID > 0) filter.Eq("CLIENT_ID", info.Client_ID);
             if (info.State >= 0) filter.Eq("STATE", info.State);
-            Signed(filter, info.IsSign);
+            Signed(filter, info.IsSign, SignTime);
             return Lines(filter);
         }
 
         /// <summary>
-        /// 否: not signed for; 是 and 回单: signed for; 全部 or none: either.
+        /// 否: not signed for; 是 and 回单: signed for; 全部 or none: either (by the sign time signTime).
         /// </summary>
-        internal static void Signed(Filter filter, string isSign)
+        internal static void Signed(Filter filter, string isSign, string signTime = "SIGN_TIME")
         {
-            if (isSign == "否") filter.Add("SIGN_TIME IS NULL");
-            else if (isSign == "是" || isSign == "回单") filter.Add("SIGN_TIME IS NOT NULL");
+            if (isSign == "否") filter.Add(signTime + " IS NULL");
+            else if (isSign == "是" || isSign == "回单") filter.Add(signTime + " IS NOT NULL");
         }
 
         private static DataSet Lines(Filter filter)
