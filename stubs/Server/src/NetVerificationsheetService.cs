@@ -62,7 +62,7 @@ namespace Server
                 e.SignStatus = sign.Rows.Count > 0 ? "已签收" : "未签收";
                 e.SignHand = sign.Rows.Count > 0 ? sign.Rows[0]["SIGN_HAND"] as string : null;
                 e.SignType = sign.Rows.Count > 0 && sign.Rows[0]["SIGNTYPE"] != DBNull.Value ? sign.Rows[0]["SIGNTYPE"].ToString() : null;
-                e.AbnormalContent = Database.Query("SELECT a.ABNOR_CONTENT FROM MisWorkcodeinfo w" + ReplBillService.LastProblem + " WHERE w.WORK_ID = @p0", e.WorkId).Rows.Cast<DataRow>()
+                e.AbnormalContent = Database.Query("SELECT a.ABNOR_CONTENT FROM MisWorkcodeinfo w" + MisWorkStateService.LastAbnormal + " WHERE w.WORK_ID = @p0", e.WorkId).Rows.Cast<DataRow>()
                     .Select(r => r[0] as string).FirstOrDefault();
             }
             return list.Where(e => (string.IsNullOrEmpty(o.SignStatus) || o.SignStatus == "0" || e.SignStatus == (o.SignStatus == "1" ? "已签收" : "未签收"))

@@ -18,14 +18,9 @@ namespace Server
             Refund = "IFNULL((SELECT w.REFUNDABLE_AMOUNT FROM MisWorkcodeinfo w WHERE w.WORK_ID = Exp_ReplBill.WORK_ID), 0)";
 
         /// <summary>
-        /// Joins the waybill w to its last live problem a.
-        /// </summary>
-        internal const string LastProblem = " LEFT JOIN MisAbnormal a ON a.AB_ID = (SELECT MAX(AB_ID) FROM MisAbnormal y WHERE y.WORK_ID = w.WORK_ID AND IFNULL(y.DSTATE, '0') = '0')";
-
-        /// <summary>
         /// The signer and sign time of the line's waybill's last sign, and the content of its last problem.
         /// </summary>
-        private const string OfWaybill = " FROM MisWorkcodeinfo w" + MisWorkStateService.LastSign + LastProblem + " WHERE w.WORK_ID = Exp_ReplBill.WORK_ID)",
+        private const string OfWaybill = " FROM MisWorkcodeinfo w" + MisWorkStateService.LastSign + MisWorkStateService.LastAbnormal + " WHERE w.WORK_ID = Exp_ReplBill.WORK_ID)",
             SignPerson = "(SELECT g.SIGN_PERSON" + OfWaybill, SignTime = "(SELECT g.WRITE_TIME" + OfWaybill, Problem = "(SELECT a.ABNOR_CONTENT" + OfWaybill;
 
         /// <summary>
