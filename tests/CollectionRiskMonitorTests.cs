@@ -64,6 +64,31 @@ namespace Tests
                 Assert.Equal("已签收", signed["SIGN_TYPE"]);
                 Assert.Equal("北京分公司", signed["SIGN_UNIT"]);
                 Assert.DoesNotContain(rows, r => (string)r["WORKCODE"] == "011000002");
+
+                // Verified by the head office, the waybill is found by the time of its verification.
+                GridView view = (GridView)Find<GridControl>(form, "gcInfo").MainView;
+                view.SetRowCellValue(Array.IndexOf(rows, signed), "check", true);
+                Answer(DialogResult.OK);
+                Find<Button>(form, "btnConfirm").PerformClick();
+                try
+                {
+                    Find<ComboBox>(form, "cboTimeType").SelectedItem = "核销时间";
+                    Find<DateTimePicker>(form, "dtpStartTime").Value = DateTime.Today;
+                    Find<DateTimePicker>(form, "dtpEndTime").Value = DateTime.Today.AddDays(1).AddSeconds(-1);
+                    Find<Button>(form, "btnSearch").PerformClick();
+                    DataRow verified = ((DataTable)Find<GridControl>(form, "gcInfo").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "011000001");
+                    Assert.Equal("中心已核销", verified["COLORCONFIRM"]);
+                    Assert.Equal(DateTime.Today, Convert.ToDateTime(verified["COLORCONFIRM_TIME"]).Date);
+                }
+                finally
+                {
+                    Server.Database.Execute("UPDATE MisWorkcodeinfo SET COLORCONFIRM = NULL, COLORCONFIRM_TIME = NULL, COLORCONFIRM_UNIT = NULL, COLORCONFIRM_CODE = NULL, COLORCONFIRM_REMARK = NULL, COLORCONFIRM_FEE = NULL, SIGN_UNIT = NULL WHERE WORK_ID = 9011001");
+                }
+
+                // Sent on by the head office (a centre) to the Shanghai branch.
+                Find<TextBox>(form, "txtWorkCodes").Text = "134000000002";
+                Find<Button>(form, "btnSearchByWorkcode").PerformClick();
+                Assert.Equal("上海分公司", ((DataTable)Find<GridControl>(form, "gcInfo").DataSource).Rows.Cast<DataRow>().Single()["receive_unit"]);
                 form.Close();
             }
         }

@@ -22,10 +22,14 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_CustomerReview));
+                // The sender's bank account, kept by 093 under the sender's phone.
+                Server.Database.Execute("INSERT OR REPLACE INTO NetClientaccoutmanange (ID, ACCOUT_NAME, ACCOUT_BANK, ACCOUT_NUMBER, CLIENT_PHONE) VALUES (7611, '丁六', '建设银行', '6217000000007611', '13900007611')");
                 EndGoodsStateTests.Find<TextBox>(form, "txtWorkCode").Text = "076100001";
                 EndGoodsStateTests.Find<Button>(form, "btnAdd").PerformClick();
                 DataRow scanned = ((DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewScan").DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal("2497", scanned["ActualAmount"].ToString());
+                Assert.Equal(new object[] { "13900007611", "丁六", "建设银行", "6217000000007611", "13900007611" },
+                    new[] { "Clientphone", "AccoutName", "AccoutBank", "AccoutNumber", "ClientPhone" }.Select(c => scanned[c]));
                 AbnormalTypeTests.Answer(DialogResult.OK);
                 EndGoodsStateTests.Find<Button>(form, "btnSave").PerformClick();
                 Assert.Equal(2497L, Server.Database.Query("SELECT ACCOUNT FROM MisCustomerreview WHERE WORKCODE = '076100001'").Rows[0][0]);
@@ -39,6 +43,17 @@ namespace Tests
                 DataRow found = ((DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewInfo").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "076100001");
                 Assert.Equal("已核销", found["ReviewState"]);
                 Assert.Equal("总部", found["reviewUnit"]);
+                Assert.Equal(new object[] { "丁六", "13900007611", "丁六", "建设银行", "6217000000007611", "13900007611" },
+                    new[] { "CLIENT_PERSON", "CLIENT_PHONE", "ACCOUT_NAME", "ACCOUT_BANK", "ACCOUT_NUMBER", "CLIENTPHONE" }.Select(c => found[c]));
+
+                // A remark changed and saved names its writer as the last to change it.
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewInfo").MainView;
+                view.SetRowCellValue(found.Table.Rows.IndexOf(found), "REMERK", "已电话确认");
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                EndGoodsStateTests.Find<Button>(form, "btnSaveRemark").PerformClick();
+                found = ((DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewInfo").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "076100001");
+                Assert.Equal("已电话确认", found["REMERK"]);
+                Assert.Equal("管理员", found["CUSTOMER_UPDATECODE"]);
 
                 EndGoodsStateTests.Find<TextBox>(form, "txtWorkCodes").Text = "076100001";
                 EndGoodsStateTests.Find<Button>(form, "btnSearchByWorkCode").PerformClick();

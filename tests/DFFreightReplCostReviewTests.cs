@@ -24,12 +24,17 @@ namespace Tests
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_DFFreightReplCostReview));
                 CarrierInfoManagementTests.Find<Control>(form, "txtWorkCode").Text = "660000000002\r\n660000000001";
-                CarrierInfoManagementTests.Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                // Paid on delivery (the value of 到付 in the settlement list), its freight is paid on with the collected money.
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = (SELECT VALUE FROM PUB_IDREPLACE WHERE TYPENAME = '结算方式' AND ITEMNAME = '到付') WHERE WORKCODE = '660000000002'");
+                try { CarrierInfoManagementTests.Call(form, "btnAdd_Click", null, EventArgs.Empty); }
+                finally { Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = NULL WHERE WORKCODE = '660000000002'"); }
                 var grid = (DevExpress.XtraGrid.GridControl)typeof(frm_DFFreightReplCostReview).GetField("gcPayMoneyInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal("660000000002", row["WORKCODE"]);
                 Assert.Equal("已签收", row["SIGN_TYPE"]);
                 Assert.Equal("总部", row["SIGNUNIT"]);
+                Assert.Equal(15m, Convert.ToDecimal(row["DFFREIGHT"]));
+                Assert.Equal(165m, Convert.ToDecimal(CarrierInfoManagementTests.Find<Control>(form, "txtFKMoney").Text));
 
                 // Paid to the unit the picker starts on, the payment is listed by name on the three tabs of saved payments.
                 PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "btnConfirmPayMoney_Click", null, EventArgs.Empty));

@@ -1,5 +1,6 @@
 // Stand-in for the application server: the write-off of the goods payments collected for customers
-// (table MisCustomerreview) over the waybills (MisWorkcodeinfo) and their signs (SignScanInfo), part 076.
+// (table MisCustomerreview) over the waybills (MisWorkcodeinfo), their signs (SignScanInfo) and the senders' bank
+// accounts kept under their phones (NetClientaccoutmanange), part 076.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,7 +14,7 @@ namespace Server
     public class MisCustomerreviewService : IMisCustomerreview
     {
         private const string From = " FROM MisWorkcodeinfo w LEFT JOIN MisCustomerreview c ON c.WORK_ID = w.WORK_ID AND IFNULL(c.DSTATE, '0') = '0'"
-            + " LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID";
+            + " LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID LEFT JOIN NetClientaccoutmanange a ON a.CLIENT_PHONE = w.CLIENT_PHONE";
 
         /// <summary>
         /// The waybills with goods payment: by the time (0 write-off, 1 accept, 2 sign) and the site
@@ -33,9 +34,10 @@ namespace Server
             ResultPageMisCustomerreview result = new ResultPageMisCustomerreview();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*)" + From + f.Sql, f.Values).Rows[0][0]);
             result.DataSetData = new MisCustomerreview_DS();
-            Rows.Copy(Database.Query("SELECT w.WORK_ID, w.WORKCODE, w.REPL_COST, w.GET_PERSON, w.GET_ADDRESS, w.CILIEN_NAME, w.CLIENT_PHONE, w.GOODS_NUM, "
+            Rows.Copy(Database.Query("SELECT w.WORK_ID, w.WORKCODE, w.REPL_COST, w.GET_PERSON, w.GET_ADDRESS, w.CILIEN_NAME, w.CLIENT_PERSON, w.CLIENT_PHONE, w.GOODS_NUM, "
                 + "w.GOODS_WEIGHT, w.WRITE_UNIT, w.RECEIVE_TIME AS WRITE_TIME, w.CUSTOMER_REMARK AS REMERK, IFNULL(c.CV_ID, 0) AS CV_ID, c.WRITE_UNIT AS reviewUnit, c.WRITE_TIME AS reviewTime, "
-                + "c.WRITE_CODE, c.ACCOUNT, c.REMARK, c.colorconfirm, IFNULL(c.CONFIRMSTATE, '2') AS CONFIRMSTATE, c.CUSTOMER_UPDATECODE, "
+                + "c.WRITE_CODE, c.ACCOUNT, c.REMARK, c.colorconfirm, IFNULL(c.CONFIRMSTATE, '2') AS CONFIRMSTATE, w.CUSTOMER_UPDATE_CODE AS CUSTOMER_UPDATECODE, "
+                + "a.ACCOUT_NAME, a.ACCOUT_BANK, a.ACCOUT_NUMBER, a.CLIENT_PHONE AS CLIENTPHONE, "
                 + "s.WRITE_UNIT AS SIGNUNIT, s.WRITE_TIME AS SIGNTIME, s.SIGNPERSON AS sign_person" + From + f.Sql + " ORDER BY w.WORK_ID"
                 + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), f.Values), result.DataSetData.MisCustomerreview);
             return result;
@@ -51,7 +53,7 @@ namespace Server
             foreach (string code in (searchObject.Workcodes ?? "").Split(',').Select(c => c.Trim()).Where(c => c != "").Distinct())
             {
                 MisCustomerreviewObject one = new MisCustomerreviewObject { Workcode = code };
-                DataTable t = Database.Query("SELECT w.*, c.CV_ID, c.REMARK AS REVIEW_REMARK" + From + " WHERE w.WORKCODE = @p0", code);
+                DataTable t = Database.Query("SELECT w.*, c.CV_ID, c.REMARK AS REVIEW_REMARK, a.ACCOUT_NAME, a.ACCOUT_BANK, a.ACCOUT_NUMBER, a.CLIENT_PHONE AS ACCOUT_PHONE" + From + " WHERE w.WORKCODE = @p0", code);
                 if (t.Rows.Count > 0)
                 {
                     DataRow r = t.Rows[0];
@@ -61,7 +63,11 @@ namespace Server
                     one.GetPerson = r["GET_PERSON"] as string;
                     one.GetAddress = r["GET_ADDRESS"] as string;
                     one.ClientPerson = r["CILIEN_NAME"] as string;
-                    one.ClientPhone = r["CLIENT_PHONE"] as string;
+                    one.Clientphone = r["CLIENT_PHONE"] as string;
+                    one.AccoutName = r["ACCOUT_NAME"] as string;
+                    one.AccoutBank = r["ACCOUT_BANK"] as string;
+                    one.AccoutNumber = r["ACCOUT_NUMBER"] as string;
+                    one.ClientPhone = r["ACCOUT_PHONE"] as string;
                     one.CONFIRMSTATE = "2";
                     one.Remark = r["REVIEW_REMARK"] as string;
                     one.CvId = r["CV_ID"] == DBNull.Value ? null : (long?)Convert.ToInt64(r["CV_ID"]);

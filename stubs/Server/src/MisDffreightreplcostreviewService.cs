@@ -1,5 +1,5 @@
-// Stand-in for the application server: the collected money (REPL_COST) of signed-for waybills
-// that one company pays to another and the receiver confirms (table MisDffreightreplcostreview,
+// Stand-in for the application server: the collected money (REPL_COST, and the freight of a 到付 waybill) of
+// signed-for waybills that one company pays to another and the receiver confirms (table MisDffreightreplcostreview,
 // waybills from MisWorkcodeinfo, signatures from MisSignlist).
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,8 @@ namespace Server
     public class MisDffreightreplcostreviewService : IMisDffreightreplcostreview
     {
         private const string Waybill = "w.WORKCODE, w.REPL_COST, w.GOODS_NUM, w.GOODS_WEIGHT, w.CILIEN_NAME, w.GET_PERSON, w.GET_ADDRESS, w.WRITE_UNIT,"
-            + " s.WRITE_UNIT AS SIGNUNIT, s.SIGN_TYPE, s.WRITE_TIME AS SIGNTIME";
+            + " s.WRITE_UNIT AS SIGNUNIT, s.SIGN_TYPE, s.WRITE_TIME AS SIGNTIME,"
+            + " CASE WHEN w.SETTLEMENTWAY = (SELECT CAST(VALUE AS TEXT) FROM PUB_IDREPLACE WHERE TYPENAME = '结算方式' AND ITEMNAME = '到付') THEN IFNULL(w.FREIGHT, 0) ELSE 0 END AS DFFREIGHT";
 
         private static ResultPageMisDffreightreplcostreview Result(string sql, object[] values)
         {

@@ -56,13 +56,15 @@ namespace Server
         }
 
         /// <summary>
-        /// Writes each waybill's set members to the waybill of its WorkId; 0 when every one was written, else 1.
+        /// Writes each waybill's set members to the waybill of its WorkId (a verification that comes without its time
+        /// is stamped now); 0 when every one was written, else 1.
         /// </summary>
         public int UpdateMisWorkcodeinfoList(List<MisWorkcodeinfoObject> workInfoList)
         {
             int failed = 0;
             foreach (MisWorkcodeinfoObject w in workInfoList)
             {
+                if (w.Colorconfirm != null && w.ColorconfirmTime == null) w.ColorconfirmTime = DateTime.Now;
                 if (w.WorkId == null || Rows.Update("MisWorkcodeinfo", "WORK_ID", w.WorkId, MisWorkcodeimportService.Fields(w, "MisWorkcodeinfo", "WORK_ID")) == 0)
                     failed++;
             }
