@@ -1,6 +1,6 @@
 // Stand-in for the application server: the cash-on-delivery and freight-collect waybills with their signs and
 // verification (tables MisWorkcodeinfo, MisSignlist; the review of a transfer in MIS_DotTransferOperation; the unit
-// a centre's send list took the waybill to, MisScanoutmaster), part 011.
+// a centre's send list took the waybill to, MisScanoutmaster; a centre is a unit of type 687 or 689 as 145 reads it), part 011.
 using System.Data;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
@@ -23,7 +23,7 @@ namespace Server
             + " IFNULL((SELECT t.CONFIRMSTATE FROM MIS_DotTransferOperation t WHERE t.WORKCODE = w.WORKCODE AND IFNULL(t.DSTATE, '0') = '0' ORDER BY t.ID DESC LIMIT 1), '2') AS CONFIRMSTATE,"
             + " (SELECT m.RECEIVE_UNIT FROM MisScanoutlist l JOIN MisScanoutmaster m ON m.SOM_ID = l.SOM_ID JOIN Company c ON c.ID = m.WRITE_UNIT"
             + " WHERE l.WORK_ID = w.WORK_ID AND IFNULL(l.DSTATE, '0') = '0' AND IFNULL(m.DSTATE, '0') = '0'"
-            + " AND c.Type IN (SELECT VALUE FROM PUB_IDREPLACE WHERE TYPENAME = '单位级别' AND ITEMNAME LIKE '%中心') ORDER BY m.WRITE_TIME DESC LIMIT 1) AS receive_unit"
+            + " AND c.Type IN (687, 689) ORDER BY m.WRITE_TIME DESC LIMIT 1) AS receive_unit"
             + " FROM MisWorkcodeinfo w LEFT JOIN MisSignlist s ON s.WORK_ID = w.WORK_ID AND IFNULL(s.DSTATE, '0') = '0'";
 
         /// <summary>
