@@ -35,11 +35,16 @@ namespace Tests
                 PartForms.Messages(() => typeof(frm_SendScanSearchMaster).GetMethod("GetFocusedRowData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
                 Assert.Equal(found["ABBREVIATION"].ToString(), line);
                 // A manifest of our own on a carrier, its lines as the send scan stores them: they show their waybills' client,
-                // receiver, address, freight and settlement way (not their pay type), the carrier is shown; one deleted, the manifest is counted again.
-                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, GET_PERSON, GET_ADDRESS, FREIGHT, SETTLEMENTWAY, PAY_TYPE, DSTATE) VALUES (1801, '180000001', 1, '甲公司', '赵六', '上海市黄浦区一路1号', 12, '1', '0', '0'), (1802, '180000002', 2, '乙公司', '钱七', '上海市黄浦区二路2号', 15, '2', '1', '0')");
+                // receiver, address, freight and settlement way (not their pay type), receiving area, size, delivery demand, sign state, sub numbers
+                // and the ones scanned; the carrier is shown; one deleted, the manifest is counted again.
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, GET_PERSON, GET_ADDRESS, FREIGHT, SETTLEMENTWAY, PAY_TYPE, DSTATE, SORT_AREA_CODE, GOODS_SIZE, DELIVERY_REUIRE, ORDER_CODE, REMARK1) VALUES "
+                    + "(1801, '180000001', 1, '甲公司', '赵六', '上海市黄浦区一路1号', 12, '1', '0', '0', NULL, NULL, NULL, NULL, NULL), (1802, '180000002', 2, '乙公司', '钱七', '上海市黄浦区二路2号', 15, '2', '1', '0', '沪东', 0.5, '送货上门', 'DD180002', '轻放')");
+                Server.Database.Execute("INSERT INTO MisWorkorderSub (WS_ID, WORK_ID, WORK_CODE, SUB_CODE, DSTATE) VALUES (18021, 1802, '180000002', '180000002-1', '0'), (18022, 1802, '180000002', '180000002-2', '0')");
+                Server.Database.Execute("INSERT INTO SignScanInfo (SL_ID, WORKID, WORKCODE, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, IS_SIGN, SIGN_HAND, SIGNTYPE) VALUES (18022, 1802, '180000002', 2, 2101, '2024-02-03 10:00:00', '0', '1', '0', 0)");
                 Server.Database.Execute("INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, TOTAL_HAV, TOTAL_WEIGHT, WRITE_TIME, DSTATE, CARRIER_ID) VALUES (180002, 'FJ180002', 1, 1000, 2, 2, 3, 5, '2024-02-02 06:00:00', '0', 1)");
                 Server.Database.Execute("INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, GOODS_NUM, ACT_NUM, WEIGHT, ACT_WEIGHT, REPL_COST, QUEREN, DSTATE, WRITE_TIME) VALUES "
                     + "(1800021, 180002, 1801, '180000001', 1, 1, 2, 0, 0, 0, '0', '2024-02-02 06:00:00'), (1800022, 180002, 1802, '180000002', 2, 2, 3, 0, 0, 0, '0', '2024-02-02 06:00:00')");
+                Server.Database.Execute("UPDATE MisScanoutlist SET SUB_CODES = '180000002-1' WHERE SOL_ID = 1800022");
                 PartForms.Find<TextBox>(form, "txtPeiZaiCode").Text = "180002";
                 Assert.Empty(PartForms.Click(form, "btnPeiZai"));
                 string[] shown = null;
@@ -48,14 +53,15 @@ namespace Tests
                 AbnormalTypeTests.WhenOpen<frm_SendScanList>(d =>
                 {
                     DataTable lines = PartForms.Rows(d, "gcSomList");
-                    shown = lines.Rows.Cast<DataRow>().Select(r => r["CILIEN_NAME"] + " " + r["GET_PERSON"] + " " + r["GET_ADDRESS"] + " " + r["FREIGHT"] + " " + r["SETTLEMENTWAY"]).ToArray();
+                    shown = lines.Rows.Cast<DataRow>().Select(r => r["CILIEN_NAME"] + " " + r["GET_PERSON"] + " " + r["GET_ADDRESS"] + " " + r["FREIGHT"] + " " + r["SETTLEMENTWAY"] + " " + r["SORT_AREA_CODE"]
+                        + " " + r["GOODS_SIZE"] + " " + r["DELIVERY_REUIRE"] + " " + r["SignFlag"] + " " + r["SubWorkcodes"] + " " + r["ScanSubWorkcodes"]).ToArray();
                     carrier = PartForms.Find<Control>(d, "txt_Carrier").Text;
                     lines.Rows.Cast<DataRow>().Single(r => r["WORKCODE"].ToString() == "180000001")["QUEREN"] = true;
                     deleted = PartForms.Click(d, "btnDel");
                     d.Close();
                 });
                 PartForms.Messages(() => typeof(frm_SendScanSearchMaster).GetMethod("GetFocusedRowData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
-                Assert.Equal(new[] { "甲公司 赵六 上海市黄浦区一路1号 12 月结", "乙公司 钱七 上海市黄浦区二路2号 15 到付" }, shown);
+                Assert.Equal(new[] { "甲公司 赵六 上海市黄浦区一路1号 12 月结    未签收  ", "乙公司 钱七 上海市黄浦区二路2号 15 到付 沪东 0.5 送货上门 已签收 180000002-1,180000002-2 180000002-1" }, shown);
                 Assert.Equal("顺达物流", carrier);
                 Assert.Empty(deleted);
                 DataRow master = Server.Database.Query("SELECT TOTAL_NUM, TOTAL_HAV, TOTAL_WEIGHT FROM MisScanoutmaster WHERE SOM_ID = 180002").Rows[0];
@@ -67,12 +73,22 @@ namespace Tests
                 // The delegation letter of our manifest's parcel opens filled in from its template, with the receiving site.
                 PartForms.Find<TextBox>(form, "txtPeiZaiCode").Text = "180002";
                 Assert.Empty(PartForms.Click(form, "btnPeiZai"));
+                DataRow detail = JobForm.Rows(form, "gcSomList").Rows.Cast<DataRow>().Single(r => r["WORKCODE"].ToString() == "180000002");
+                Assert.Equal("DD180002 沪东 0.5 送货上门 轻放", string.Join(" ", new[] { "ORDER_CODE", "SORT_AREA_CODE", "GOODS_SIZE", "DELIVERY_REUIRE", "REMARK1" }.Select(c => detail[c])));
                 Assert.Empty(PartForms.Click(form, "btneprotbook"));
                 frm_ExprotDelegationBook letter = Application.OpenForms.OfType<frm_ExprotDelegationBook>().Single();
                 FlexCell.Grid grid = (FlexCell.Grid)typeof(frm_ExprotDelegationBook).GetField("grid1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(letter);
                 Assert.Equal("180000002 上海分公司", grid.Cell(5, 8).Text + " " + grid.Cell(5, 28).Text);
                 Assert.Contains("货票号：FJ180002，合计2件", grid.Cell(3, 5).Text);
                 letter.Close();
+                // By client (the client chosen): a list 085 sent back to a client, whose number it keeps as the line, shows the client.
+                Server.Database.Execute("INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, LINE_CODE, SCAN_TYPE, TOTAL_NUM, TOTAL_HAV, TOTAL_WEIGHT, WRITE_TIME, DSTATE) VALUES (180003, 'FJ180003', 1, 1000, 8001, '4', 0, 0, 0, '2024-02-03 06:00:00', '0')");
+                PartForms.Find<TabControl>(form, "tabControl1").SelectedIndex = 0;
+                PartForms.Find<RadioButton>(form, "rdoClient").Checked = true;
+                Assert.True(PartForms.Find<Client.Exp.ShareClass.ClientControl1>(form, "ucClient").IsExistClient("甲贸易公司"));
+                PartForms.Find<DateTimePicker>(form, "dtpSendTimeStart").Value = new DateTime(2024, 2, 3);
+                Assert.Empty(PartForms.Click(form, "btnSearch"));
+                Assert.Equal("甲贸易公司", JobForm.Rows(form, "gcSendScanMaster").Rows.Cast<DataRow>().Single(r => r["SENDCODE"].ToString() == "FJ180003")["Client_Name"]);
                 form.Close();
             }
         }

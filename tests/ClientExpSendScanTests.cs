@@ -48,6 +48,8 @@ namespace Tests
                 form = main.OpenForm(typeof(frm_SendScan));
                 GridView scans = (GridView)JobForm.Get<GridControl>(form, "gcScan").MainView;
                 Assert.Equal("170000001", scans.GetRowCellValue(0, "运单号"));
+                // The scan grid shows the send scan's own columns, from the waybill number on.
+                Assert.Equal(new[] { "运单号", "客户名称", "到达站" }, scans.VisibleColumns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Take(3).Select(c => c.FieldName).ToArray());
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 form.Close();
             }

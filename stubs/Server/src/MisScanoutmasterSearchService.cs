@@ -13,15 +13,16 @@ namespace Server
     public class MisScanoutmasterSearchService : IMisScanoutmasterSearch
     {
         // Remark is no term: the search by load number (SomId) sends the same number as Remark too.
-        private static readonly string[] MasterSkip = { "SomIds", "WorkCode", "SearchFlag", "StrWriteUnit", "StrReceiveUnit", "WriteTimeStart", "WriteTimeEnd", "SignFlag", "WorkId", "WriteUnitName", "WriteCodeName", "LineName", "Remark" };
+        private static readonly string[] MasterSkip = { "SomIds", "WorkCode", "SearchFlag", "StrWriteUnit", "StrReceiveUnit", "WriteTimeStart", "WriteTimeEnd", "SignFlag", "WorkId", "WriteUnitName", "WriteCodeName", "LineName", "Remark", "ClientNum" };
 
         /// <summary>
         /// The manifests' conditions besides their members set: the sending and receiving units
-        /// of StrWriteUnit/StrReceiveUnit, and WorkCode (a list of quoted waybill codes, 'a','b') on board.
+        /// of StrWriteUnit/StrReceiveUnit, the client of ClientNum (a list back to a client keeps its number as LINE_CODE),
+        /// and WorkCode (a list of quoted waybill codes, 'a','b') on board.
         /// </summary>
         private static Filter Conditions(MisScanoutmasterObject o)
         {
-            Filter filter = Rows.Match(o, "MisScanoutmaster", MasterSkip).In("WRITE_UNIT", o.StrWriteUnit).In("RECEIVE_UNIT", o.StrReceiveUnit);
+            Filter filter = Rows.Match(o, "MisScanoutmaster", MasterSkip).In("WRITE_UNIT", o.StrWriteUnit).In("RECEIVE_UNIT", o.StrReceiveUnit).Eq("LINE_CODE", o.ClientNum);
             if (!string.IsNullOrEmpty(o.WorkCode))
             {
                 object[] codes = o.WorkCode.Split(',').Select(c => (object)c.Trim().Trim('\'').Replace("''", "'")).ToArray();
@@ -38,8 +39,8 @@ namespace Server
 
         /// <summary>
         /// The parcels of the manifests in ids; with WorkCode, only those waybills. The client's name, the sender, the
-        /// receiver, the address, the freight and the settlement way a parcel lacks are its waybill's; its sending and
-        /// receiving sites, its manifest's.
+        /// receiver, the address, the freight, the settlement way, the receiving area, the size and the delivery demand a
+        /// parcel lacks are its waybill's; its sending and receiving sites, its manifest's; SignFlag its sign state.
         /// </summary>
         private static MisScanoutlist_DS Parcels(IEnumerable<object> ids, string workCode)
         {
@@ -59,7 +60,8 @@ namespace Server
             {
                 foreach (DataRow m in Database.Query("SELECT WRITE_UNIT, RECEIVE_UNIT FROM MisScanoutmaster WHERE SOM_ID = @p0", row["SOM_ID"]).Rows)
                     foreach (string c in new[] { "WRITE_UNIT", "RECEIVE_UNIT" }) row[c] = m[c];
-                DataTable w = Database.Query("SELECT CILIEN_NAME, CLIENT_PERSON, GET_PERSON, GET_ADDRESS, FREIGHT, SETTLEMENTWAY FROM MisWorkcodeinfo WHERE WORK_ID = @p0", row["WORK_ID"]);
+                row["SignFlag"] = Database.Query("SELECT 1 FROM SignScanInfo WHERE WORKCODE = @p0 AND IS_SIGN = '1'", row["WORKCODE"]).Rows.Count > 0 ? "已签收" : "未签收";
+                DataTable w = Database.Query("SELECT CILIEN_NAME, CLIENT_PERSON, GET_PERSON, GET_ADDRESS, FREIGHT, SETTLEMENTWAY, SORT_AREA_CODE, GOODS_SIZE, DELIVERY_REUIRE FROM MisWorkcodeinfo WHERE WORK_ID = @p0", row["WORK_ID"]);
                 if (w.Rows.Count == 0) continue;
                 foreach (DataColumn c in w.Columns)
                     if (row[c.ColumnName] == DBNull.Value) row[c.ColumnName] = w.Rows[0][c];
@@ -109,7 +111,7 @@ namespace Server
             foreach (DataColumn c in found.Columns) masters.Columns.Add(c.ColumnName, c.DataType == typeof(DateTime) ? typeof(DateTime) : typeof(string));
             foreach (DataRow r in found.Rows) masters.Rows.Add(r.ItemArray);
             // The client adds the sender's name itself; it reads the receiver's name, the courier,
-            // the out type, the parcels signed, the line's name and the carrier of CARRIER_ID.
+            // the out type, the parcels signed, the line's name, the client and the carrier of CARRIER_ID.
             masters.Columns.Remove("WRITE_UNIT_NAME");
             masters.Columns.Add("RECEIVE_UNIT_NAME");
             masters.Columns.Add("ExpressUnit");
@@ -117,12 +119,16 @@ namespace Server
             masters.Columns.Add("SignNum");
             masters.Columns.Add("CARS_NAME");
             masters.Columns.Add("ABBREVIATION");
+            masters.Columns.Add("Client_Name");
             foreach (string c in new[] { "CARRIERSCODE", "CARRIERSNAME", "LINKMAN", "PHONE" }) masters.Columns.Add(c);
             foreach (DataRow row in masters.Rows)
             {
                 // The line's name: the short name of its route (LINE_CODE), else the name the list carries.
                 row["ABBREVIATION"] = Database.Query("SELECT ABBREVIATION FROM SetRoute WHERE SR_ID = @p0", row["LINE_CODE"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault() ?? row["LINE_NAME"];
                 row["ExpressUnit"] = row["CARRIER_NAME"];
+                // A list back to a client (SCAN_TYPE 4, 085) holds the client's number in LINE_CODE.
+                if (row["SCAN_TYPE"].ToString() == "4")
+                    row["Client_Name"] = Database.Query("SELECT CLIENT_NAME FROM ClientInfo WHERE CLIENT_NUM = @p0", row["LINE_CODE"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault() ?? DBNull.Value;
                 row["OUTTYPE"] = row["OUT_TYPE"];
                 // The car the manifest left on (its plate), empty before the car is sent off.
                 row["CARS_NAME"] = Database.Query("SELECT o.DRIVER FROM MisCarscanlist l JOIN MisCarscanout o ON o.CSO_ID = l.CSO_ID WHERE l.SOM_ID = @p0", row["SOM_ID"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault() ?? "";
@@ -136,7 +142,8 @@ namespace Server
         }
 
         /// <summary>
-        /// The parcels of the manifest SomId, or of the comma-separated manifests of SomIdStr.
+        /// The parcels of the manifest SomId, or of the comma-separated manifests of SomIdStr, with their waybill's
+        /// sub numbers (SubWorkcodes) and the ones scanned (SUB_CODES) as ScanSubWorkcodes, the names the grid reads.
         /// </summary>
         public ResultPageMisScanoutlist SearchSomListData(MisScanoutlistObject mso, int isTplflag)
         {
@@ -144,6 +151,13 @@ namespace Server
                 ? new object[] { mso.SomId ?? 0 }
                 : mso.SomIdStr.Split(',').Where(x => x.Trim() != "").Select(x => (object)Convert.ToInt64(x.Trim()));
             MisScanoutlist_DS ds = Parcels(ids, null);
+            ds.MisScanoutlist.Columns.Add("SubWorkcodes");
+            ds.MisScanoutlist.Columns.Add("ScanSubWorkcodes");
+            foreach (DataRow row in ds.MisScanoutlist.Rows)
+            {
+                row["SubWorkcodes"] = string.Join(",", Database.Query("SELECT SUB_CODE FROM MisWorkorderSub WHERE WORK_CODE = @p0 AND COALESCE(DSTATE, '0') = '0' ORDER BY WS_ID", row["WORKCODE"]).Rows.Cast<DataRow>().Select(r => r[0]));
+                row["ScanSubWorkcodes"] = row["SUB_CODES"];
+            }
             return new ResultPageMisScanoutlist { RowCount = ds.MisScanoutlist.Rows.Count, DataSetData = ds };
         }
 
@@ -158,12 +172,12 @@ namespace Server
             // the waybill's and the sign's columns it reads. SignFlag "0" keeps the signed parcels, "1" the others.
             DataTable parcels = new DataTable("MisScanoutlist");
             foreach (DataColumn c in typed.Tables[0].Columns) parcels.Columns.Add(c.ColumnName, c.DataType == typeof(DateTime) ? typeof(DateTime) : typeof(string));
-            foreach (string c in new[] { "SENDCODE", "write_code", "Transporttype", "CARS_ATTRIBUTE", "CARS_NAME", "CARS_CODE", "ExpressUnit", "TARGET_CODE", "GOODS_NAME", "GET_TEL", "CLIENT_ADDRESS", "HOPEARRIVETIME", "sign_type", "ReceiveState" })
+            foreach (string c in new[] { "SENDCODE", "write_code", "Transporttype", "CARS_ATTRIBUTE", "CARS_NAME", "CARS_CODE", "ExpressUnit", "TARGET_CODE", "GOODS_NAME", "GET_TEL", "CLIENT_ADDRESS", "HOPEARRIVETIME", "sign_type", "ReceiveState", "ORDER_CODE", "REMARK1" })
                 parcels.Columns.Add(c);
             foreach (DataRow row in typed.Tables[0].Rows)
             {
                 DataRow m = masters.Rows.Cast<DataRow>().First(r => r["SOM_ID"].ToString() == row["SOM_ID"].ToString());
-                DataTable w = Database.Query("SELECT w.GOODS_NAME, w.GET_TEL, w.CLIENT_ADDRESS, w.HOPEARRIVETIME, s.TARGET_CODE FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID WHERE w.WORK_ID = @p0", row["WORK_ID"]);
+                DataTable w = Database.Query("SELECT w.GOODS_NAME, w.GET_TEL, w.CLIENT_ADDRESS, w.HOPEARRIVETIME, w.ORDER_CODE, w.REMARK1, s.TARGET_CODE FROM MisWorkcodeinfo w LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID WHERE w.WORK_ID = @p0", row["WORK_ID"]);
                 DataTable g = Database.Query("SELECT SIGNTYPE FROM SignScanInfo WHERE WORKCODE = @p0 AND IS_SIGN = '1'", row["WORKCODE"]);
                 if (searchObj.SignFlag == "0" && g.Rows.Count == 0 || searchObj.SignFlag == "1" && g.Rows.Count > 0) continue;
                 DataRow p = parcels.Rows.Add(row.ItemArray);
@@ -175,10 +189,9 @@ namespace Server
                 p["CARS_CODE"] = m["CAR_CODE"];
                 p["ExpressUnit"] = m["CARRIER_NAME"];
                 p["ReceiveState"] = row["ACCEPTED_TIME"] == DBNull.Value ? "0" : "1";
-                p["SignFlag"] = g.Rows.Count > 0 ? "已签收" : "未签收";
                 if (g.Rows.Count > 0) p["sign_type"] = g.Rows[0]["SIGNTYPE"];
                 if (w.Rows.Count == 0) continue;
-                foreach (string c in new[] { "GOODS_NAME", "GET_TEL", "CLIENT_ADDRESS", "HOPEARRIVETIME", "TARGET_CODE" }) p[c] = w.Rows[0][c];
+                foreach (string c in new[] { "GOODS_NAME", "GET_TEL", "CLIENT_ADDRESS", "HOPEARRIVETIME", "ORDER_CODE", "REMARK1", "TARGET_CODE" }) p[c] = w.Rows[0][c];
             }
             DataSet ds = new DataSet(typed.DataSetName);
             ds.Tables.Add(parcels);
