@@ -30,11 +30,13 @@ namespace Tests
                 Assert.Equal("66002", found.WorkId);
                 Assert.Equal("正常", found.Dstate);
                 Assert.Equal("现金", found.Settlementway);
-                // A waybill settled monthly (1) is named so, whatever its pay type.
-                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '1' WHERE WORK_ID = 66002");
+                Assert.Equal(15m, found.Freight);
+                // A waybill settled monthly (1) is named so, whatever its pay type; its sender as the waybill holds it.
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '1', CLIENT_PERSON = '周九' WHERE WORK_ID = 66002");
                 CarrierInfoManagementTests.Call(form, "btnSearch_Click", null, EventArgs.Empty);
-                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '0' WHERE WORK_ID = 66002");
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '0', CLIENT_PERSON = NULL WHERE WORK_ID = 66002");
                 Assert.Equal("月结", Assert.Single((List<MisGarbageClearObject>)grid.DataSource).Settlementway);
+                Assert.Equal("周九", Assert.Single((List<MisGarbageClearObject>)grid.DataSource).ClientPerson);
 
                 CarrierInfoManagementTests.Find<Control>(form, "txtWorkCodeLength").Text = "12";
                 CarrierInfoManagementTests.Find<ComboBox>(form, "cboSymbol").SelectedIndex = 0;

@@ -54,9 +54,12 @@ namespace Tests
             using (MainForm main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_PackOperating));
+                // Settled as the waybill holds it where no send list names a settlement.
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '0' WHERE WORK_ID = 39003");
                 Find<TextBox>(form, "txtWorkCode").Text = "P390003";
                 Find<Button>(form, "btnAdd").PerformClick();
-                Assert.Contains(((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcScanInfo").DataSource).Rows.Cast<DataRow>(), r => r["运单号"].ToString() == "P390003" && r["件数"].ToString() == "2");
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = NULL WHERE WORK_ID = 39003");
+                Assert.Contains(((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcScanInfo").DataSource).Rows.Cast<DataRow>(), r => r["运单号"].ToString() == "P390003" && r["件数"].ToString() == "2" && r["结算方式"].ToString() == "现金");
                 Find<TextBox>(form, "txtWorkCode").Text = "P390001";
                 Find<Button>(form, "btnAdd").PerformClick();
                 Assert.Contains(((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcAbnormalInfo").DataSource).Rows.Cast<DataRow>(), r => r["运单号"].ToString() == "P390001" && r["异常信息"].ToString().Contains("HB00000001"));

@@ -14,7 +14,7 @@ namespace Server
         /// A pack's line with its waybill's details (d: the line, w: the waybill); a waybill of one number is scanned once per piece (IS_HAVE_SUB "0").
         /// </summary>
         private const string Details = "SELECT d.ID, d.PACKID, d.PACK_CODE, d.WORK_ID, COALESCE(d.WORKCODE, w.WORKCODE) AS WORKCODE, d.ACTNUMBER, d.ACT_NUM, d.RECEIVE_UNIT,"
-            + " d.WRITECODE, d.WRITEUNIT, d.WRITETIME, d.DSTATE, d.UPDATECODE, d.UPDATEUNIT, d.UPDATETIME, COALESCE(d.SETTLEMENTWAY, l.SETTLEMENTWAY) AS SETTLEMENTWAY,"
+            + " d.WRITECODE, d.WRITEUNIT, d.WRITETIME, d.DSTATE, d.UPDATECODE, d.UPDATEUNIT, d.UPDATETIME, COALESCE(d.SETTLEMENTWAY, l.SETTLEMENTWAY, w.SETTLEMENTWAY) AS SETTLEMENTWAY,"
             + " COALESCE(d.FREIGHT, w.FREIGHT) AS FREIGHT, COALESCE(d.GOODS_NAME, w.GOODS_NAME) AS GOODS_NAME, COALESCE(d.GOODS_WEIGHT, w.GOODS_WEIGHT) AS GOODS_WEIGHT,"
             + " COALESCE(d.GOODS_NUM, w.GOODS_NUM) AS GOODS_NUM, COALESCE(d.REPL_COST, w.REPL_COST) AS REPL_COST, COALESCE(d.CILIEN_NAME, w.CILIEN_NAME) AS CILIEN_NAME,"
             + " COALESCE(d.IS_HAVE_SUB, '0') AS IS_HAVE_SUB FROM MisPackdetails d LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = d.WORK_ID"
@@ -37,7 +37,7 @@ namespace Server
         public MisPackdetailsObject SelectMisPackdetailsInfo(string workcode, int companyID, int value)
         {
             MisPackdetailsObject o = new MisPackdetailsObject { Workcode = workcode };
-            DataTable w = Database.Query("SELECT w.WORK_ID, w.WORKCODE, w.GOODS_NUM, w.CILIEN_NAME, w.GOODS_WEIGHT, w.GOODS_NAME, w.REPL_COST, w.FREIGHT, l.SETTLEMENTWAY,"
+            DataTable w = Database.Query("SELECT w.WORK_ID, w.WORKCODE, w.GOODS_NUM, w.CILIEN_NAME, w.GOODS_WEIGHT, w.GOODS_NAME, w.REPL_COST, w.FREIGHT, COALESCE(l.SETTLEMENTWAY, w.SETTLEMENTWAY) AS SETTLEMENTWAY,"
                 + " '0' AS IS_HAVE_SUB FROM MisWorkcodeinfo w LEFT JOIN MisScanoutlist l ON l.SOL_ID = (SELECT MAX(SOL_ID) FROM MisScanoutlist WHERE WORK_ID = w.WORK_ID)"
                 + " WHERE w.WORKCODE = @p0 AND IFNULL(w.DSTATE, '0') = '0'", workcode);
             if (w.Rows.Count == 0)

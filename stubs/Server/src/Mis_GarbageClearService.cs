@@ -35,6 +35,8 @@ namespace Server
                 GoodsWeight = row["GOODS_WEIGHT"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(row["GOODS_WEIGHT"]),
                 ReplCost = row["REPL_COST"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(row["REPL_COST"]),
                 Settlementway = row["SETTLEMENTWAY"] as string,
+                Freight = row["FREIGHT"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(row["FREIGHT"]),
+                ClientPerson = row["CLIENT_PERSON"] as string,
                 CilienName = row["CILIEN_NAME"] as string,
                 ClientAddress = row["CLIENT_ADDRESS"] as string,
                 GetPerson = row["GET_PERSON"] as string,

@@ -52,9 +52,29 @@ namespace Server
             string where = Where(netOperatecost, values);
             int count = TableRows.Count(Table, where, values);
             List<NetOperatecostObject> list = TableRows.ToList<NetOperatecostObject>(TableRows.Select(Table, where, values, "WRITE_TIME", netOperatecost));
-            foreach (NetOperatecostObject o in list) o.rowcount = count;
+            foreach (NetOperatecostObject o in list)
+            {
+                o.rowcount = count;
+                DataTable waybill = Database.Query(Waybill, o.WorkId);
+                if (waybill.Rows.Count == 0) continue;
+                NetOperatecostObject w = TableRows.ToObject<NetOperatecostObject>(waybill.Rows[0]);
+                o.SlTime = w.SlTime;
+                o.GoodsWeight = w.GoodsWeight;
+                o.ThirdParty = w.ThirdParty;
+                o.TPWorkcode = w.TPWorkcode;
+                o.CURRENT_FLAG = w.CURRENT_FLAG;
+            }
             return Named(list);
         }
+
+        /// <summary>
+        /// What a cost shows of its waybill (WORK_ID @p0): accepted (SlTime) and weighed, the third party and its number of
+        /// its last live MisTplWorkcode, and its sign state (CURRENT_FLAG: signed when it has a live MisSignlist row).
+        /// </summary>
+        private const string Waybill = "SELECT w.RECEIVE_TIME AS SL_TIME, w.GOODS_WEIGHT, t.TPL_NAME AS THIRD_PARTY, t.TPL_WORKCODE AS TP_WORKCODE,"
+            + " CASE WHEN EXISTS (SELECT 1 FROM MisSignlist g WHERE g.WORK_ID = w.WORK_ID AND COALESCE(g.DSTATE, '0') = '0') THEN '已签收' ELSE '未签收' END AS CURRENT_FLAG"
+            + " FROM MisWorkcodeinfo w LEFT JOIN MisTplWorkcode t ON t.TPL_ID = (SELECT MAX(TPL_ID) FROM MisTplWorkcode WHERE WORK_ID = w.WORK_ID AND COALESCE(DSTATE, '0') = '0')"
+            + " WHERE w.WORK_ID = @p0";
 
         /// <summary>
         /// Each cost's category by name (费用所属类别 of COST_TYPE) and its cost type (the SET_COSTSETTING of that
