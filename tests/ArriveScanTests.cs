@@ -35,12 +35,12 @@ namespace Tests
                 Assert.False(Shows(form, "gridWaitWarehousingInfo", "660000000001"));
 
                 // A waybill 到付 that no list sent here, scanned: its own settlement way; a seeded waybill of 总部 too; then both taken off the scans.
-                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, SETTLEMENTWAY, WRITE_UNIT, DSTATE) VALUES (60003, 'A0060003', 1, '2', 2, '0')");
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, SETTLEMENTWAY, WRITE_UNIT, DSTATE) VALUES (60003, 'A0060003', 1, '3', 2, '0')");
                 JobForm.Get<TextBox>(form, "txtWorkCode").Text = "A0060003";
                 JobForm.Click(form, "btnAdd");
                 GridView scans = (GridView)JobForm.Get<GridControl>(form, "gridScanInfo").MainView;
                 int row = Enumerable.Range(0, scans.RowCount).Single(i => scans.GetDataRow(i)["WORKCODE"].ToString() == "A0060003");
-                Assert.Equal("2", scans.GetDataRow(row)["SETTLEMENTWAY"].ToString());
+                Assert.Equal("3", scans.GetDataRow(row)["SETTLEMENTWAY"].ToString());
                 JobForm.Get<TextBox>(form, "txtWorkCode").Text = "B0901";
                 JobForm.Click(form, "btnAdd");
                 Assert.True(Shows(form, "gridScanInfo", "B0901"));

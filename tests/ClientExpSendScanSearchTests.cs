@@ -36,7 +36,7 @@ namespace Tests
                 Assert.Equal(found["ABBREVIATION"].ToString(), line);
                 // A manifest of our own on a carrier, its lines as the send scan stores them: they show their waybills' client,
                 // receiver, address, freight and settlement way (not their pay type), the carrier is shown; one deleted, the manifest is counted again.
-                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, GET_PERSON, GET_ADDRESS, FREIGHT, SETTLEMENTWAY, PAY_TYPE, DSTATE) VALUES (1801, '180000001', 1, '甲公司', '赵六', '上海市黄浦区一路1号', 12, '1', '0', '0'), (1802, '180000002', 2, '乙公司', '钱七', '上海市黄浦区二路2号', 15, '2', '1', '0')");
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, GET_PERSON, GET_ADDRESS, FREIGHT, SETTLEMENTWAY, PAY_TYPE, DSTATE) VALUES (1801, '180000001', 1, '甲公司', '赵六', '上海市黄浦区一路1号', 12, '1', '0', '0'), (1802, '180000002', 2, '乙公司', '钱七', '上海市黄浦区二路2号', 15, '3', '1', '0')");
                 Server.Database.Execute("INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, TOTAL_HAV, TOTAL_WEIGHT, WRITE_TIME, DSTATE, CARRIER_ID) VALUES (180002, 'FJ180002', 1, 1000, 2, 2, 3, 5, '2024-02-02 06:00:00', '0', 1)");
                 Server.Database.Execute("INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, GOODS_NUM, ACT_NUM, WEIGHT, ACT_WEIGHT, REPL_COST, QUEREN, DSTATE, WRITE_TIME) VALUES "
                     + "(1800021, 180002, 1801, '180000001', 1, 1, 2, 0, 0, 0, '0', '2024-02-02 06:00:00'), (1800022, 180002, 1802, '180000002', 2, 2, 3, 0, 0, 0, '0', '2024-02-02 06:00:00')");

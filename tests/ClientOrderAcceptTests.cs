@@ -41,7 +41,8 @@ namespace Tests
                 Assert.Equal("周九", order["GET_PERSON"]);
                 Assert.Equal("总部", order["WRITE_UNITName"]);
                 Assert.Equal("否", order["IS_RECEIVE"]);
-                Assert.Equal("2", JobForm.Rows(form, "gcCollect").Rows[0]["WorkCodeNum"].ToString());
+                // The summary: one row per client.
+                Assert.Equal(new[] { "丙客户 1", "丁贸易公司 1" }.OrderBy(r => r), JobForm.Rows(form, "gcCollect").Rows.Cast<DataRow>().Select(r => r["CILIEN_NAME"] + " " + r["WorkCodeNum"]).OrderBy(r => r));
 
                 order["check"] = true;
                 AbnormalTypeTests.Answer(DialogResult.OK);

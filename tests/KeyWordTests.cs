@@ -46,7 +46,7 @@ namespace Tests
                 });
                 Find<Button>(form, "btnAdd").PerformClick();
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM PUB_IDREPLACE WHERE TYPENAME = '结算方式' AND ITEMNAME = '现金'").Rows[0][0]);
-                Assert.Equal(3L, Server.Database.Query("SELECT VALUE FROM PUB_IDREPLACE WHERE ITEMNAME = '周结'").Rows[0][0]);
+                Assert.Equal(4L, Server.Database.Query("SELECT VALUE FROM PUB_IDREPLACE WHERE ITEMNAME = '周结'").Rows[0][0]);
                 Find<TextBox>(form, "txtKeyword").Text = "周结";
                 Find<Button>(form, "btnCheck").PerformClick();
                 found = (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcKeyword").DataSource;

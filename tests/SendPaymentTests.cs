@@ -46,7 +46,7 @@ namespace Tests
                 Assert.Equal("现金", row["SETTLEMENTWAY"]);
 
                 // The waybill's own settlement way is shown and counted.
-                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '2' WHERE WORK_ID = 9002");
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '3' WHERE WORK_ID = 9002");
                 Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 5, 10, 30, 0);
                 Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 5, 11, 30, 0);
                 Find<ComboBox>(form, "cboSignState").Text = "未签收";

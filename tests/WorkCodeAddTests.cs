@@ -34,6 +34,9 @@ namespace Tests
                 PartForms.Find<TextBox>(form, "txtGetAddress").Text = "北京市朝阳区建国路1号";
                 PartForms.Find<TextBox>(form, "clientControl12").Text = "收件甲公司";
                 PartForms.Find<ComboBox>(form, "cboGetMember").Text = "赵师傅";
+                // 到付 with its freight: stored as the value the jobs read as 到付 ("3").
+                PartForms.Find<ComboBox>(form, "cboSETTLEMENTWAY").Text = "到付";
+                PartForms.Find<TextBox>(form, "txtFreight").Text = "10";
                 // Three pieces: the sub-waybill numbers are asked for, scanned and kept.
                 PartForms.Find<TextBox>(form, "txtGoodNum").Text = "3";
                 string[] made = null;
@@ -51,6 +54,7 @@ namespace Tests
                 DataTable saved = Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = '0240001'");
                 Assert.Equal("钱七", saved.Rows[0]["GET_PERSON"]);
                 Assert.Equal("1301", saved.Rows[0]["RECEIVER"]);
+                Assert.Equal("3", saved.Rows[0]["SETTLEMENTWAY"]);
                 DataTable subs = Server.Database.Query("SELECT * FROM MisWorkorderSub WHERE WORK_CODE = '0240001'");
                 Assert.Equal(made, subs.Rows.Cast<DataRow>().Where(r => r["WORK_ID"].ToString() == saved.Rows[0]["WORK_ID"].ToString()).Select(r => r["SUB_CODE"].ToString()).OrderBy(c => c));
                 Assert.Equal("", PartForms.Find<TextBox>(form, "txtWorkCode").Text);

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -26,6 +27,15 @@ namespace Tests
                 EndGoodsStateTests.Find<TextBox>(form, "txtWorkCode").Text = "025000001\r\n025000002";
                 EndGoodsStateTests.Find<Button>(form, "btnSearch").PerformClick();
                 Assert.Equal(new[] { "025000001", "025000002" }, ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => (string)r["WORKCODE"]));
+                Assert.NotEqual(DBNull.Value, ((DataTable)grid.DataSource).Rows[0]["WRITE_TIME"]);
+
+                // A signed waybill: the sign's freight, unit and kind, its state, the writer's name; another one's last problem.
+                EndGoodsStateTests.Find<TextBox>(form, "txtWorkCode").Text = "153000001\r\n153000002";
+                EndGoodsStateTests.Find<Button>(form, "btnSearch").PerformClick();
+                DataRow[] found = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().OrderBy(r => r["WORKCODE"]).ToArray();
+                Assert.Equal("12 北京分公司 正常签收 签收 签收 北京分公司 张三", string.Join(" ", new[] { "FREIGHT", "SIGN_UNITStr", "SIGN_TYPEStr", "CURRENT_FLAGStr",
+                    "CURRENT_WORKSTATEStr", "CURRENT_UNITStr", "EMPLOYEENAME" }.Select(c => found[0][c])));
+                Assert.Equal("外包装破损", found[1]["ABNORITEM"]);
 
                 EndGoodsStateTests.Find<TextBox>(form, "txtGetPerson").Text = "赵六";
                 EndGoodsStateTests.Find<Button>(form, "btnSearchArray").PerformClick();

@@ -15,7 +15,8 @@ namespace Server
     {
         /// <summary>
         /// The orders of the order code, client, state and received flag set, written in the time
-        /// range; at most rowcount rows, with their totals (WorkCodeNum: the orders found).
+        /// range; at most rowcount rows, with their totals per client, storage and partner
+        /// (WorkCodeNum: the orders found).
         /// </summary>
         public ResultPageMisOrderform SelectInFoPage(MisOrderformObject searchObj)
         {
@@ -28,7 +29,8 @@ namespace Server
             Rows.Copy(Database.Query("SELECT 0 AS \"check\", * FROM MisOrderform" + s.Sql + " ORDER BY WRITE_TIME, OF_ID" + (searchObj.rowcount > 0 ? " LIMIT " + searchObj.rowcount : ""), s.Values), result.DataSetData.MisOrderform);
             result.DataSetDataTotal = new MisOrderform_DS();
             result.DataSetDataTotal.MisOrderform.Columns.Add("WorkCodeNum", typeof(long));
-            Rows.Copy(Database.Query("SELECT COUNT(*) AS WorkCodeNum, COALESCE(SUM(GOODS_NUM), 0) AS GOODS_NUM, COALESCE(SUM(REPL_COST), 0) AS REPL_COST, COALESCE(SUM(GOODS_WEIGHT), 0) AS GOODS_WEIGHT FROM MisOrderform" + s.Sql, s.Values),
+            Rows.Copy(Database.Query("SELECT CILIEN_NAME, CILIEN_STORAGE, PARTNERID, COUNT(*) AS WorkCodeNum, COALESCE(SUM(GOODS_NUM), 0) AS GOODS_NUM, COALESCE(SUM(REPL_COST), 0) AS REPL_COST, COALESCE(SUM(GOODS_WEIGHT), 0) AS GOODS_WEIGHT FROM MisOrderform"
+                + s.Sql + " GROUP BY CILIEN_NAME, CILIEN_STORAGE, PARTNERID", s.Values),
                 result.DataSetDataTotal.MisOrderform);
             return result;
         }

@@ -1,5 +1,6 @@
 // Stand-in for the application server: the waybill search the waybill export shows (the waybills'
-// table MisWorkcodeinfo, signs from SignScanInfo, the last valid sign of MisSignlist), part 025.
+// table MisWorkcodeinfo, signs from SignScanInfo, the last valid sign of MisSignlist, the state of
+// MisWorkState, the last problem of MisAbnormal), part 025.
 using System;
 using System.Text.RegularExpressions;
 using Common.DataContract.EXP;
@@ -40,11 +41,18 @@ namespace Server
                 if (cost.Success)
                     f.Add("CAST(IFNULL(w." + c[0] + ", 0) AS REAL) " + cost.Groups[1].Value + " {0}", Convert.ToDouble(cost.Groups[2].Value));
             }
-            string from = " FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID" + MisWorkStateService.LastSign + f.Sql;
+            string from = " FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID" + MisWorkStateService.LastSign
+                + " LEFT JOIN MisWorkState t ON t.WORKID = w.WORK_ID"
+                + " LEFT JOIN MisAbnormal a ON a.AB_ID = (SELECT MAX(AB_ID) FROM MisAbnormal y WHERE y.WORK_ID = w.WORK_ID AND IFNULL(y.DSTATE, '0') = '0')" + f.Sql;
             ResultPageWorkCodeExport result = new ResultPageWorkCodeExport();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*)" + from, f.Values).Rows[0][0]);
             result.DataSetData = new WorkCodeExport_DS();
-            Rows.Copy(Database.Query("SELECT w.*, s.SETTLEMENTWAY, s.FREIGHT, s.SIGNPERSON AS SIGN_PERSON, s.WRITE_TIME AS SIGN_TIME, s.WRITE_UNIT AS SIGN_UNIT"
+            // The sign's settlement way, freight and unit come before w.*: of two columns of one name the first is kept.
+            Rows.Copy(Database.Query("SELECT IFNULL(s.SETTLEMENTWAY, w.SETTLEMENTWAY) AS SETTLEMENTWAY, IFNULL(s.FREIGHT, w.FREIGHT) AS FREIGHT, g.WRITE_UNIT AS SIGN_UNIT, w.*,"
+                + " w.RECEIVE_TIME AS WRITE_TIME, s.SIGNPERSON AS SIGN_PERSON, s.WRITE_TIME AS SIGN_TIME, t.CURRENT_FLAG, t.CURRENT_UNIT,"
+                + " CASE WHEN g.SL_ID IS NULL THEN t.CURRENT_WORKSTATE WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN 10 ELSE 5 END AS CURRENT_WORKSTATE,"
+                + " g.SIGN_HAND, g.SIGN_TYPE, g.SIGN_REMARK AS SIGNREMARK, g.CHANGE_PAYTYPE, g.PAY_REMARK, g.DELIVERY_CODE,"
+                + " a.ABNOR_CONTENT AS ABNORITEM, a.WRITE_TIME AS ABNORMAL_TIME, (SELECT e.EMPLOYEENAME FROM PUB_EMPLOYEE e WHERE e.EMPLOYEECODE = w.WRITE_CODE) AS EMPLOYEENAME"
                 + from + " ORDER BY w.RECEIVE_TIME, w.WORK_ID" + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), f.Values), result.DataSetData.WorkCodeExport);
             return result;
         }
