@@ -33,7 +33,7 @@ namespace Tests
                 Assert.Equal(new[] { "处理成功！" }, PartForms.Click(form, "btnProcess"));
                 PartForms.Find<TabControl>(form, "tabControl1").SelectedIndex = 0;
                 // Waybills entered with a sort area only go to its site: 上海's is set aside, the line chosen stays.
-                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, WRITE_UNIT, SORT_AREA_CODE, WORKCODE_TYPE, SETTLEMENTWAY, DSTATE) VALUES (1709, '170000009', 1, '乙公司', 1, '上海', '0', '2', '0'), (1708, '170000008', 1, '乙公司', 1, '北京', '0', '2', '0')");
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, WRITE_UNIT, SORT_AREA_CODE, WORKCODE_TYPE, SETTLEMENTWAY, DSTATE) VALUES (1709, '170000009', 1, '乙公司', 1, '上海', '0', '3', '0'), (1708, '170000008', 1, '乙公司', 1, '北京', '0', '3', '0')");
                 PartForms.Find<Control>(form, "txtWorkCode").Text = "170000009";
                 Assert.Empty(PartForms.Click(form, "btnAdd"));
                 Assert.Equal("不存在到上海分公司的线路", ((GridView)JobForm.Get<GridControl>(form, "gcAbnormal").MainView).GetRowCellValue(0, "异常信息"));
