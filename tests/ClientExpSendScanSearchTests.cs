@@ -38,7 +38,7 @@ namespace Tests
                 // receiver, address, freight and settlement way (not their pay type), receiving area, size, delivery demand, sign state, sub numbers
                 // and the ones scanned; the carrier is shown; one deleted, the manifest is counted again.
                 Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, GET_PERSON, GET_ADDRESS, FREIGHT, SETTLEMENTWAY, PAY_TYPE, DSTATE, SORT_AREA_CODE, GOODS_SIZE, DELIVERY_REUIRE, ORDER_CODE, REMARK1) VALUES "
-                    + "(1801, '180000001', 1, '甲公司', '赵六', '上海市黄浦区一路1号', 12, '1', '0', '0', NULL, NULL, NULL, NULL, NULL), (1802, '180000002', 2, '乙公司', '钱七', '上海市黄浦区二路2号', 15, '2', '1', '0', '沪东', 0.5, '送货上门', 'DD180002', '轻放')");
+                    + "(1801, '180000001', 1, '甲公司', '赵六', '上海市黄浦区一路1号', 12, '1', '0', '0', NULL, NULL, NULL, NULL, NULL), (1802, '180000002', 2, '乙公司', '钱七', '上海市黄浦区二路2号', 15, '3', '1', '0', '沪东', 0.5, '送货上门', 'DD180002', '轻放')");
                 Server.Database.Execute("INSERT INTO MisWorkorderSub (WS_ID, WORK_ID, WORK_CODE, SUB_CODE, DSTATE) VALUES (18021, 1802, '180000002', '180000002-1', '0'), (18022, 1802, '180000002', '180000002-2', '0')");
                 Server.Database.Execute("INSERT INTO SignScanInfo (SL_ID, WORKID, WORKCODE, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, IS_SIGN, SIGN_HAND, SIGNTYPE) VALUES (18022, 1802, '180000002', 2, 2101, '2024-02-03 10:00:00', '0', '1', '0', 0)");
                 Server.Database.Execute("INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, TOTAL_HAV, TOTAL_WEIGHT, WRITE_TIME, DSTATE, CARRIER_ID) VALUES (180002, 'FJ180002', 1, 1000, 2, 2, 3, 5, '2024-02-02 06:00:00', '0', 1)");
