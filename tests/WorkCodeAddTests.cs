@@ -65,6 +65,8 @@ namespace Tests
                 Assert.Equal("赵师傅", PartForms.Find<ComboBox>(form, "cboGetMember").Text);
                 // Cleared and saved, it stays cleared, the rest kept.
                 PartForms.Find<TextBox>(form, "clientControl12").Text = "";
+                // Its 到付 freight changed: charged to the unit it stands at.
+                PartForms.Find<TextBox>(form, "txtFreight").Text = "12";
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 form.Close();
                 form = Open(main, "0240001");

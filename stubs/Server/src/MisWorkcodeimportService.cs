@@ -198,7 +198,9 @@ namespace Server
         /// </summary>
         public MisWorkCode SearchWorkCode(MisWorkCode obj)
         {
-            DataTable rows = Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = @p0", obj.WorkCode.Workcode);
+            // With its state's flag and unit, and the courier of its last sign (SignPerson: 024 charges a 到付 freight to them).
+            DataTable rows = Database.Query("SELECT w.*, s.CURRENT_FLAG, s.CURRENT_UNIT, g.DELIVERY_CODE AS SIGN_PERSON FROM MisWorkcodeinfo w"
+                + " LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID" + MisWorkStateService.LastSign + " WHERE w.WORKCODE = @p0", obj.WorkCode.Workcode);
             MisWorkCode result = new MisWorkCode();
             if (rows.Rows.Count == 0) return result;
             result.WorkCodeInfo = Waybills(rows)[0];

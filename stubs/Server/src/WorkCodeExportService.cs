@@ -26,9 +26,9 @@ namespace Server
                 .Eq("w.RECEIVER", o.Receiver).Eq("w.CLIENT_PERSON", o.ClientPerson).Eq("IFNULL(w.REVIEWSTATUS, '0')", o.Reviewstatus)
                 .Eq("CASE WHEN g.SL_ID IS NULL THEN '1' WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN '3' ELSE '2' END", o.SignState);
             if (o.IsSelectByDeliverUnit == 1)
-                f.In("s.DELIVER_UNIT", o.DeliverUnit);
+                f.In("i.DELIVER_UNIT", o.DeliverUnit);
             if (o.TimeType == 1)
-                f.Between("s.WRITE_TIME", o.Time1, o.Time2);
+                f.Between("i.WRITE_TIME", o.Time1, o.Time2);
             else
                 f.Between("w.RECEIVE_TIME", o.Time1, o.Time2);
             if (!string.IsNullOrEmpty(o.WriteName))
@@ -41,16 +41,15 @@ namespace Server
                 if (cost.Success)
                     f.Add("CAST(IFNULL(w." + c[0] + ", 0) AS REAL) " + cost.Groups[1].Value + " {0}", Convert.ToDouble(cost.Groups[2].Value));
             }
-            string from = " FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo s ON s.WORKID = w.WORK_ID" + MisWorkStateService.LastSign
-                + " LEFT JOIN MisWorkState t ON t.WORKID = w.WORK_ID"
-                + " LEFT JOIN MisAbnormal a ON a.AB_ID = (SELECT MAX(AB_ID) FROM MisAbnormal y WHERE y.WORK_ID = w.WORK_ID AND IFNULL(y.DSTATE, '0') = '0')" + f.Sql;
+            string from = " FROM MisWorkcodeinfo w LEFT JOIN SignScanInfo i ON i.WORKID = w.WORK_ID" + MisWorkStateService.LastSign
+                + " LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID" + MisWorkStateService.LastAbnormal + f.Sql;
             ResultPageWorkCodeExport result = new ResultPageWorkCodeExport();
             result.RowCount = Convert.ToInt32(Database.Query("SELECT COUNT(*)" + from, f.Values).Rows[0][0]);
             result.DataSetData = new WorkCodeExport_DS();
             // The sign's settlement way, freight and unit come before w.*: of two columns of one name the first is kept.
-            Rows.Copy(Database.Query("SELECT IFNULL(s.SETTLEMENTWAY, w.SETTLEMENTWAY) AS SETTLEMENTWAY, IFNULL(s.FREIGHT, w.FREIGHT) AS FREIGHT, g.WRITE_UNIT AS SIGN_UNIT, w.*,"
-                + " w.RECEIVE_TIME AS WRITE_TIME, s.SIGNPERSON AS SIGN_PERSON, s.WRITE_TIME AS SIGN_TIME, t.CURRENT_FLAG, t.CURRENT_UNIT,"
-                + " CASE WHEN g.SL_ID IS NULL THEN t.CURRENT_WORKSTATE WHEN IFNULL(g.SIGN_TYPE, '0') = '1' THEN 10 ELSE 5 END AS CURRENT_WORKSTATE,"
+            Rows.Copy(Database.Query("SELECT IFNULL(i.SETTLEMENTWAY, w.SETTLEMENTWAY) AS SETTLEMENTWAY, IFNULL(i.FREIGHT, w.FREIGHT) AS FREIGHT, g.WRITE_UNIT AS SIGN_UNIT, w.*,"
+                + " w.RECEIVE_TIME AS WRITE_TIME, i.SIGNPERSON AS SIGN_PERSON, i.WRITE_TIME AS SIGN_TIME, s.CURRENT_FLAG, s.CURRENT_UNIT,"
+                + " " + MisWorkStateService.SignedState + " AS CURRENT_WORKSTATE,"
                 + " g.SIGN_HAND, g.SIGN_TYPE, g.SIGN_REMARK AS SIGNREMARK, g.CHANGE_PAYTYPE, g.PAY_REMARK, g.DELIVERY_CODE,"
                 + " a.ABNOR_CONTENT AS ABNORITEM, a.WRITE_TIME AS ABNORMAL_TIME, (SELECT e.EMPLOYEENAME FROM PUB_EMPLOYEE e WHERE e.EMPLOYEECODE = w.WRITE_CODE) AS EMPLOYEENAME"
                 + from + " ORDER BY w.RECEIVE_TIME, w.WORK_ID" + (o.rowcount > 0 ? " LIMIT " + o.rowcount : ""), f.Values), result.DataSetData.WorkCodeExport);
