@@ -25,9 +25,10 @@ namespace Tests
                 Form form = main.OpenForm(typeof(frm_DFFreightReplCostReview));
                 CarrierInfoManagementTests.Find<Control>(form, "txtWorkCode").Text = "660000000002\r\n660000000001";
                 // Paid on delivery (the value of 到付 in the settlement list), its freight is paid on with the collected money.
+                object way = Server.Database.Query("SELECT SETTLEMENTWAY FROM MisWorkcodeinfo WHERE WORKCODE = '660000000002'").Rows[0][0];
                 Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = (SELECT VALUE FROM PUB_IDREPLACE WHERE TYPENAME = '结算方式' AND ITEMNAME = '到付') WHERE WORKCODE = '660000000002'");
                 try { CarrierInfoManagementTests.Call(form, "btnAdd_Click", null, EventArgs.Empty); }
-                finally { Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = NULL WHERE WORKCODE = '660000000002'"); }
+                finally { Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = @p0 WHERE WORKCODE = '660000000002'", way); }
                 var grid = (DevExpress.XtraGrid.GridControl)typeof(frm_DFFreightReplCostReview).GetField("gcPayMoneyInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 DataRow row = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal("660000000002", row["WORKCODE"]);

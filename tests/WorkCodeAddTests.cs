@@ -73,10 +73,12 @@ namespace Tests
                 Assert.Equal("", PartForms.Find<TextBox>(form, "clientControl12").Text);
                 Assert.Equal("钱七", PartForms.Find<ComboBox>(form, "cboGetPersonInfo").Text);
                 form.Close();
-                // A seeded waybill (no direct flag, receiver or costs) opens too, and is saved changed.
+                // A seeded waybill (no direct flag, receiver, costs or state) opens too, and is saved changed, to 到付 too.
                 form = Open(main, "129000002");
                 Assert.Equal("郑二", PartForms.Find<ComboBox>(form, "cboGetPersonInfo").Text);
                 PartForms.Find<TextBox>(form, "txtGoodWeight").Text = "1.5";
+                PartForms.Find<ComboBox>(form, "cboSETTLEMENTWAY").Text = "到付";
+                PartForms.Find<TextBox>(form, "txtFreight").Text = "12";
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 Assert.Equal(1.5m, Convert.ToDecimal(Server.Database.Query("SELECT GOODS_WEIGHT FROM MisWorkcodeinfo WHERE WORKCODE = '129000002'").Rows[0][0]));
                 form.Close();

@@ -198,8 +198,9 @@ namespace Server
         /// </summary>
         public MisWorkCode SearchWorkCode(MisWorkCode obj)
         {
-            // With its state's flag and unit, and the courier of its last sign (SignPerson: 024 charges a 到付 freight to them).
-            DataTable rows = Database.Query("SELECT w.*, s.CURRENT_FLAG, s.CURRENT_UNIT, g.DELIVERY_CODE AS SIGN_PERSON FROM MisWorkcodeinfo w"
+            // With its state's flag and unit (without a state, the unit that wrote it), and the courier of its last sign
+            // (SignPerson): 024 charges a changed 到付 freight to them.
+            DataTable rows = Database.Query("SELECT w.*, s.CURRENT_FLAG, IFNULL(s.CURRENT_UNIT, w.WRITE_UNIT) AS CURRENT_UNIT, g.DELIVERY_CODE AS SIGN_PERSON FROM MisWorkcodeinfo w"
                 + " LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID" + MisWorkStateService.LastSign + " WHERE w.WORKCODE = @p0", obj.WorkCode.Workcode);
             MisWorkCode result = new MisWorkCode();
             if (rows.Rows.Count == 0) return result;
