@@ -35,6 +35,7 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Server.Database.Query("SELECT COUNT(*) FROM MisScandelivermaster m JOIN Mis_Scandeliverlist l ON l.SDM_ID = m.SDM_ID WHERE l.WORKID = 1301 AND m.DELIVER_CODE = 1301").Rows[0][0]));
             Assert.Equal(80m, Convert.ToDecimal(Server.Database.Query("SELECT GET_MONEY FROM NetVerificationsheet WHERE WORK_ID = 1301 AND COST_TYPE = '代收款' AND HAND_CODE = 1301").Rows[0][0]));
             Assert.Equal(1, Convert.ToInt32(Server.Database.Query("SELECT COUNT(*) FROM MisOperationstatus WHERE WORK_ID = 1301 AND workcode = '130000001'").Rows[0][0]));
+            Assert.Equal("4 3", Server.Database.Query("SELECT CURRENT_FLAG || ' ' || CURRENT_WORKSTATE FROM MisWorkState WHERE WORKID = 1301").Rows[0][0]);
         }
     }
 }

@@ -118,7 +118,7 @@ namespace Server
         }
 
         /// <summary>
-        /// Saves a delivery list: its master and waybills, each waybill handed out, the waybills' states and operations,
+        /// Saves a delivery list: its master and waybills, each waybill handed out, the waybills' states (flag 4, state 3: 派件) and operations,
         /// the money the courier owes and the delivery order; returns the list's number (1 is kept for a failure).
         /// </summary>
         public long UpdateMisDeliveryScanArray(List<MisWorkStateObject> misWorkStateObjects, MisScandelivermasterObject misScandelivermasterObject, List<MisScandeliverlistObject> misScandeliverlistObjects, List<MisOperationstatusObject> misOperationstatusObjects, List<NetVerificationsheetObject> netVerObjects, MisBillofladingmanageObject misBillofladingmanageObj)
@@ -161,6 +161,7 @@ namespace Server
             }
             foreach (MisWorkStateObject o in misWorkStateObjects ?? new List<MisWorkStateObject>())
             {
+                o.CurrentFlag = 4; o.CurrentWorkstate = 3;
                 var fields = Rows.FieldsOf(o, "MisWorkState");
                 if (Rows.Update("MisWorkState", "WORKID", o.Workid, fields) == 0) Rows.Insert("MisWorkState", fields);
             }
