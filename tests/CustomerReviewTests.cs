@@ -28,8 +28,8 @@ namespace Tests
                 EndGoodsStateTests.Find<Button>(form, "btnAdd").PerformClick();
                 DataRow scanned = ((DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewScan").DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal("2497", scanned["ActualAmount"].ToString());
-                Assert.Equal(new object[] { "13900007611", "丁六", "建设银行", "6217000000007611", "13900007611" },
-                    new[] { "Clientphone", "AccoutName", "AccoutBank", "AccoutNumber", "ClientPhone" }.Select(c => scanned[c]));
+                Assert.Equal(new object[] { "丁六", "13900007611", "丁六", "建设银行", "6217000000007611", "13900007611" },
+                    new[] { "ClientPerson", "Clientphone", "AccoutName", "AccoutBank", "AccoutNumber", "ClientPhone" }.Select(c => scanned[c]));
                 AbnormalTypeTests.Answer(DialogResult.OK);
                 EndGoodsStateTests.Find<Button>(form, "btnSave").PerformClick();
                 Assert.Equal(2497L, Server.Database.Query("SELECT ACCOUNT FROM MisCustomerreview WHERE WORKCODE = '076100001'").Rows[0][0]);
@@ -39,6 +39,11 @@ namespace Tests
                 Control page = search;
                 while (!(page is TabPage)) page = page.Parent;
                 ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                // The 寄件人 box finds the sender, not the sender's company.
+                EndGoodsStateTests.Find<TextBox>(form, "txtClientPerson").Text = "丁公司";
+                search.PerformClick();
+                Assert.Null(EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewInfo").DataSource);
+                EndGoodsStateTests.Find<TextBox>(form, "txtClientPerson").Text = "丁六";
                 search.PerformClick();
                 DataRow found = ((DataTable)EndGoodsStateTests.Find<GridControl>(form, "gcCustomerReviewInfo").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "076100001");
                 Assert.Equal("已核销", found["ReviewState"]);

@@ -26,7 +26,7 @@ namespace Server
             string time = o.TimeType == "1" ? "w.RECEIVE_TIME" : o.TimeType == "2" ? "s.WRITE_TIME" : "c.WRITE_TIME";
             string unit = o.UnitType == "1" ? "w.WRITE_UNIT" : o.UnitType == "2" ? "s.WRITE_UNIT" : "c.WRITE_UNIT";
             Filter f = new Filter().Add("CAST(IFNULL(w.REPL_COST, 0) AS REAL) > {0}", 0).Between(time, o.Time1, o.Time2).In(unit, o.CompanyIDStr)
-                .Eq("c.colorconfirm", o.ColorConfirm).Like("w.GET_ADDRESS", o.GetAddress).Eq("w.GET_PERSON", o.GetPerson).Like("w.CILIEN_NAME", o.ClientPerson).In("w.WORKCODE", o.Workcodes);
+                .Eq("c.colorconfirm", o.ColorConfirm).Like("w.GET_ADDRESS", o.GetAddress).Eq("w.GET_PERSON", o.GetPerson).Like("w.CLIENT_PERSON", o.ClientPerson).In("w.WORKCODE", o.Workcodes);
             if (o.CustomerReviewConfirm == "0") f.Add("c.CV_ID IS NULL");
             if (o.CustomerReviewConfirm == "1") f.Add("c.CV_ID IS NOT NULL");
             if (o.ReplCost != null && new[] { "=", ">", "<", ">=", "<=", "<>" }.Contains(o.Symbol))
@@ -62,7 +62,7 @@ namespace Server
                     one.WriteTime = r["RECEIVE_TIME"] as DateTime?;
                     one.GetPerson = r["GET_PERSON"] as string;
                     one.GetAddress = r["GET_ADDRESS"] as string;
-                    one.ClientPerson = r["CILIEN_NAME"] as string;
+                    one.ClientPerson = r["CLIENT_PERSON"] as string;
                     one.Clientphone = r["CLIENT_PHONE"] as string;
                     one.AccoutName = r["ACCOUT_NAME"] as string;
                     one.AccoutBank = r["ACCOUT_BANK"] as string;
