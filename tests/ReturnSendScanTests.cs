@@ -30,7 +30,8 @@ namespace Tests
                 int two = Enumerable.Range(0, waiting.RowCount).Single(i => "8500002".Equals(waiting.GetRowCellValue(i, "运单号")));
                 Assert.Equal(new object[] { "电子运单", "8500002-1,8500002-2" }, new[] { waiting.GetRowCellValue(two, "运单类型"), waiting.GetRowCellValue(two, "子单号") });
 
-                // Sent back (customer, waybill, courier, save): the waybill keeps one state row, now 9 (on its way back).
+                // Sent back (customer, waybill, courier, save): the waybill keeps one state row, now 9 (on its way back);
+                // its list row keeps its number, the column 018's search keys on.
                 JobForm.Get<Client.Exp.ShareClass.ClientControl1>(form, "clientControl11").Text = "甲贸易公司";
                 JobForm.Get<TextBox>(form, "txtWorkCode").Text = "8500001";
                 JobForm.Click(form, "btnAdd");
@@ -39,6 +40,7 @@ namespace Tests
                 JobForm.Get<ComboBox>(form, "cboDriver").Text = "赵师傅";
                 Assert.Contains(PartForms.Messages(() => JobForm.Click(form, "btnSave")), m => m.StartsWith("保存成功！"));
                 Assert.Equal(new object[] { 9L }, Server.Database.Query("SELECT CURRENT_WORKSTATE FROM MisWorkState WHERE WORKID = 8501").Rows.Cast<DataRow>().Select(r => r[0]));
+                Assert.Equal(new object[] { "8500001" }, Server.Database.Query("SELECT WORKCODE FROM MisScanoutlist WHERE WORK_ID = 8501").Rows.Cast<DataRow>().Select(r => r[0]));
                 form.Close();
             }
         }

@@ -4,6 +4,7 @@
 // (MisOperatingTraces).
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
@@ -61,6 +62,7 @@ namespace Server
             {
                 item.SolId = null;
                 item.SomId = somId;
+                item.WorkCode = item.WorkCode ?? Database.Query("SELECT WORKCODE FROM MisWorkcodeinfo WHERE WORK_ID = @p0", item.WorkId).Rows.Cast<DataRow>().Select(r => r[0] as string).FirstOrDefault();
                 TableRows.Insert("MisScanoutlist", "SOL_ID", item);
                 Database.Execute("UPDATE MisReturnSendScan SET IS_SCAN = '1' WHERE WORK_ID = @p0 OR WorkCode = @p1", item.WorkId, item.WorkCode);
             }
