@@ -141,6 +141,16 @@ namespace Tests
                 PartForms.Find<ComboBox>(form, "cboSignType").SelectedIndex = 1;
                 Assert.Equal(new[] { "总共查询到 1 条数据" }, Click(form, "btnSearchArray"));
                 Assert.Equal("900900000002", PartForms.Rows(form, "gcReplBill").Rows.Cast<DataRow>().Single()["WORKCODE"]);
+                // 正向签收 finds the waybill while its sign is a normal one, 返货签收 once it is a sign on return (SIGN_TYPE 1).
+                PartForms.Find<ComboBox>(form, "cboSignType").SelectedIndex = 2;
+                Assert.Equal(new[] { "总共查询到 1 条数据" }, Click(form, "btnSearchArray"));
+                PartForms.Find<ComboBox>(form, "cboSignType").SelectedIndex = 3;
+                Assert.Equal(new[] { "总共查询到 0 条数据" }, Click(form, "btnSearchArray"));
+                Server.Database.Execute("UPDATE MisSignlist SET SIGN_TYPE = '1' WHERE SL_ID = 90091");
+                Assert.Equal(new[] { "总共查询到 1 条数据" }, Click(form, "btnSearchArray"));
+                Assert.Equal("900900000001", PartForms.Rows(form, "gcReplBill").Rows.Cast<DataRow>().Single()["WORKCODE"]);
+                PartForms.Find<ComboBox>(form, "cboSignType").SelectedIndex = 2;
+                Assert.Equal(new[] { "总共查询到 0 条数据" }, Click(form, "btnSearchArray"));
                 PartForms.Find<ComboBox>(form, "cboSignType").SelectedIndex = 0;
                 Server.Database.Execute("DELETE FROM MisSignlist WHERE SL_ID = 90091");
                 Server.Database.Execute("DELETE FROM MisAbnormal WHERE AB_ID = 90092");
@@ -192,6 +202,14 @@ namespace Tests
                 DataRow saved = Server.Database.Query("SELECT RUNCOST, RIMPUTATION FROM Exp_RunBill WHERE WORKCODE = '900900000001'").Rows[0];
                 Assert.Equal(33m, Convert.ToDecimal(saved[0]));
                 Assert.Equal(3L, Convert.ToInt64(saved[1]));
+
+                // Both lines are signed by the sheet; the sign box's third item (正向签收) leaves out the one whose waybill's last sign is on return.
+                Server.Database.Execute("INSERT INTO MisSignlist (SL_ID, WORK_ID, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE, SIGN_TYPE, SIGN_PERSON) VALUES (90091, 90091, 1, 1000, '2026-09-11 10:00:00', '0', '1', '周九')");
+                PartForms.Find<ComboBox>(form, "xComboBox13").SelectedIndex = 2;
+                Assert.Empty(Click(form, "btnSearch"));
+                Assert.Equal("900900000002", PartForms.Rows(form, "gcRunBill").Rows.Cast<DataRow>().Single()["WORKCODE"]);
+                PartForms.Find<ComboBox>(form, "xComboBox13").SelectedIndex = -1;
+                Server.Database.Execute("DELETE FROM MisSignlist WHERE SL_ID = 90091");
 
                 // A save of an empty grid writes no line.
                 int lines = Server.Database.Query("SELECT * FROM Exp_RunBill").Rows.Count;

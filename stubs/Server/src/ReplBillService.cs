@@ -71,13 +71,16 @@ namespace Server
         }
 
         /// <summary>
-        /// 否: not signed for; 是 and 回单: signed for; 全部 or none: either (by the sign time signTime).
+        /// 否: not signed for; 是: signed for, not on return; 回单: signed on return; 全部 or none: either (by the sign time
+        /// signTime; on return when the waybill's last live sign's SIGN_TYPE is 1, as MisWorkStateService.SignedState reads it).
         /// </summary>
         internal static void Signed(Filter filter, string isSign, string signTime = "SIGN_TIME")
         {
             if (isSign == "否") filter.Add(signTime + " IS NULL");
-            else if (isSign == "是" || isSign == "回单") filter.Add(signTime + " IS NOT NULL");
+            else if (isSign == "是" || isSign == "回单") filter.Add(signTime + " IS NOT NULL").Add("WORK_ID " + (isSign == "是" ? "NOT IN" : "IN") + OnReturn);
         }
+
+        private const string OnReturn = " (SELECT w.WORK_ID FROM MisWorkcodeinfo w" + MisWorkStateService.LastSign + " WHERE g.SIGN_TYPE = '1')";
 
         private static DataSet Lines(Filter filter)
         {
