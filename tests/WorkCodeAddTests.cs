@@ -82,6 +82,20 @@ namespace Tests
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 Assert.Equal(1.5m, Convert.ToDecimal(Server.Database.Query("SELECT GOODS_WEIGHT FROM MisWorkcodeinfo WHERE WORKCODE = '129000002'").Rows[0][0]));
                 form.Close();
+                // Signed at 站点 2 from courier 2101's delivery (as 020 signs it): 总部 still changes its 到付 freight, charged to them.
+                new Server.MisSignScanService().InsertSignScanInfo(new System.Collections.Generic.List<Common.DataContract.EXP.MisSignScanObject> { new Common.DataContract.EXP.MisSignScanObject {
+                    WorkId = Convert.ToInt64(saved.Rows[0]["WORK_ID"]), WorkCode = "0240001", WriteUnit = 2, WriteCode = 2101, DeliverCode = 2101, SignPerson = "钱七" } }, 2);
+                form = Open(main, "0240001");
+                PartForms.Find<TextBox>(form, "txtFreight").Text = "15";
+                Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM NetVerificationsheet WHERE WORKCODE = '0240001' AND COST_TYPE = '到付运费' AND GET_MONEY = 15"
+                    + " AND HAND_UNIT = 2 AND HAND_CODE = 2101 AND DSTATE = '0'").Rows[0][0]);
+                form.Close();
+                // A reviewed waybill is not opened for editing, nor a signed one at a site.
+                Assert.Contains("当前运单已审核！", PartForms.Messages(() => Open(main, "047000003").Close()));
+                StartTests.Login("2101", "2101").Dispose();
+                Assert.Contains("运单已签收，不允许再修改信息！", PartForms.Messages(() => Open(main, "0240001").Close()));
+                StartTests.Login("1000", "admin").Dispose();
             }
         }
 

@@ -153,15 +153,15 @@ namespace Server
 
         /// <summary>
         /// Saves a waybill entered by hand: a new number, or with isUpdate the waybill of that number.
-        /// saveFlag stays null when saved; "4": the number exists already; "1": no waybill to update;
-        /// "3": it has been signed; "5": it has been reviewed.
+        /// saveFlag is null when saved (not the search's flag the waybill comes back with); "4": the number exists already;
+        /// "1": no waybill to update; "5": it has been reviewed. A signed one is updated too: 024 leaves that to 总部 (SearchWorkCode).
         /// </summary>
         public MisWorkCode InsertWorkCode(MisWorkCode workCodeInfo, bool isPrintSubCode, bool isUpdate, bool isCommon)
         {
             DataRow row = Waybill("WORKCODE", workCodeInfo.WorkCode.Workcode);
+            workCodeInfo.saveFlag = null;
             if (!isUpdate && row != null) workCodeInfo.saveFlag = "4";
             else if (isUpdate && row == null) workCodeInfo.saveFlag = "1";
-            else if (isUpdate && Signed(row["WORK_ID"])) workCodeInfo.saveFlag = "3";
             else if (isUpdate && Reviewed(row)) workCodeInfo.saveFlag = "5";
             else workCodeInfo.WorkCode.WorkId = Write(workCodeInfo, row == null ? null : row["WORK_ID"]);
             return workCodeInfo;
@@ -194,7 +194,7 @@ namespace Server
 
         /// <summary>
         /// The waybill of the number: null parts when there is none; SignFlag "2" when it has been reviewed,
-        /// "1" when signed.
+        /// "1" when signed; saveFlag (024's IsUpdate) likewise "7" when reviewed, "4" when signed.
         /// </summary>
         public MisWorkCode SearchWorkCode(MisWorkCode obj)
         {
@@ -212,6 +212,7 @@ namespace Server
             result.WorkCode.WriteTime = result.WorkCodeInfo.ReceiveTime;
             result.WorkCode.Dstate = result.WorkCodeInfo.Dstate;
             result.SignFlag = Reviewed(rows.Rows[0]) ? "2" : Signed(result.WorkCode.WorkId) ? "1" : null;
+            result.saveFlag = result.SignFlag == "2" ? "7" : result.SignFlag == "1" ? "4" : null;
             return result;
         }
 
