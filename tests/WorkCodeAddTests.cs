@@ -88,8 +88,9 @@ namespace Tests
                 form = Open(main, "0240001");
                 PartForms.Find<TextBox>(form, "txtFreight").Text = "15";
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
-                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM NetVerificationsheet WHERE WORKCODE = '0240001' AND COST_TYPE = '到付运费' AND GET_MONEY = 15"
-                    + " AND HAND_UNIT = 2 AND HAND_CODE = 2101 AND DSTATE = '0'").Rows[0][0]);
+                // It takes the place of the live 到付运费 of 12: the one left live.
+                Assert.Equal("15 2 2101", string.Join(";", Server.Database.Query("SELECT GET_MONEY, HAND_UNIT, HAND_CODE FROM NetVerificationsheet WHERE WORKCODE = '0240001'"
+                    + " AND COST_TYPE = '到付运费' AND IFNULL(DSTATE, '0') = '0'").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(Convert.ToDecimal)))));
                 form.Close();
                 // A reviewed waybill is not opened for editing, nor a signed one at a site.
                 Assert.Contains("当前运单已审核！", PartForms.Messages(() => Open(main, "047000003").Close()));

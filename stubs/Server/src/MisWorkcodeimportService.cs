@@ -138,12 +138,10 @@ namespace Server
             }
             foreach (NetVerificationsheetObject pay in o.NetVerList ?? new List<NetVerificationsheetObject>())
             {
-                if (pay.Dstate == "1")
-                {
-                    Database.Execute("UPDATE NetVerificationsheet SET DSTATE = '1', UPDATE_CODE = @p2, UPDATE_UNIT = @p3, UPDATE_TIME = @p4 WHERE WORK_ID = @p0 AND COST_TYPE = @p1 AND IFNULL(DSTATE, '0') = '0'",
-                        id, pay.CostType, pay.UpdateCode, pay.UpdateUnit, DateTime.Now);
-                    continue;
-                }
+                // A new live payment takes the place of the live one of its kind.
+                Database.Execute("UPDATE NetVerificationsheet SET DSTATE = '1', UPDATE_CODE = @p2, UPDATE_UNIT = @p3, UPDATE_TIME = @p4 WHERE WORK_ID = @p0 AND COST_TYPE = @p1 AND IFNULL(DSTATE, '0') = '0'",
+                    id, pay.CostType, pay.UpdateCode, pay.UpdateUnit, DateTime.Now);
+                if (pay.Dstate == "1") continue;
                 pay.WorkId = id;
                 pay.Workcode = code;
                 pay.WriteTime = DateTime.Now;
