@@ -175,13 +175,17 @@ namespace Tests
         {
             string file = NetWorkCostImportTests.Sheet(RunHeader,
                 new[] { "900900000001", "9009", "16", "2026-09-10", "2026-09-09 09:00:00", "周九", "北京", "周九", "2026-09-11", "" },
-                new[] { "900900000002", "9009", "20", "2026-09-10", "2026-09-09 10:00:00", "吴十", "上海", "吴十", "2026-09-11", "" });
+                new[] { "900900000002", "9009", "20", "2026-09-10", "2026-09-09 10:00:00", "吴十", "上海", "吴十", "2026-09-11", "" },
+                new[] { "011000001", "9011", "12", "2026-09-10", "2026-09-09 11:00:00", "吴十", "北京", "吴十", "2026-09-11", "" });
             using (MainForm main = PartForms.Main())
             {
                 Form form = main.OpenForm(typeof(frm_ClientBillImport));
                 PartForms.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Assert.Empty(Click(form, "btnRunBillImport", file));
-                Assert.Equal(2, PartForms.Rows(form, "gcRunBill").Rows.Count);
+                Assert.Equal(3, PartForms.Rows(form, "gcRunBill").Rows.Count);
+                // A code with a leading zero (sent as the number 11000001) is stored as its waybill's, with its client.
+                Assert.Equal("丙公司", PartForms.Rows(form, "gcRunBill").Select("WORKCODE = '011000001'").Single()["CILIEN_NAME"]);
+                Assert.Equal(9011001L, Server.Database.Query("SELECT WORK_ID FROM Exp_RunBill WHERE WORKCODE = '011000001'").Rows[0][0]);
                 // The client's contract (by unit price, 0.5 rise) priced both lines.
                 DataTable priced = Server.Database.Query("SELECT RIMPUTATION, UNITPRICERISE FROM Exp_RunBill WHERE CLIENT_ID = 9009");
                 Assert.Equal(2, priced.Rows.Count);

@@ -54,7 +54,7 @@ namespace Server
         /// <summary>
         /// The line's waybill code as a number, the way the form parses the codes it sends.
         /// </summary>
-        private const string Number = "CAST(WORKCODE AS INTEGER)";
+        internal const string Number = "CAST(WORKCODE AS INTEGER)";
 
         /// <summary>
         /// The lines of the waybills named (all when none is; compared on column), of the client, in the time range on the receiving

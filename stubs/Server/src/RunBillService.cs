@@ -58,7 +58,7 @@ namespace Server
         }
 
         /// <summary>
-        /// The import: a line for each waybill listed (its code in WORK_ID), of the client at its place in
+        /// The import: a line for each waybill listed (its code as a number in WORK_ID: 011000001 as 11000001), of the client at its place in
         /// ArrClient_ID; the bill's own waybill gets the sheet's values, the others that have no line yet (the form
         /// sends every row, each in its turn) their own client name, receiver, freight and receiving time and the
         /// bill's other values. Returns the lines of those clients.
@@ -69,8 +69,8 @@ namespace Server
             long[] clients = model.ArrClient_ID ?? new long[0];
             for (int i = 0; i < details.Count; i++)
             {
-                string code = details[i].WORK_ID.ToString();
-                DataRow w = ReplBillService.Waybill(code);
+                DataRow w = Database.Query("SELECT * FROM MisWorkcodeinfo WHERE " + ReplBillService.Number + " = @p0", details[i].WORK_ID).Rows.Cast<DataRow>().FirstOrDefault();
+                string code = (ReplBillService.Value(w, "WORKCODE") ?? details[i].WORK_ID).ToString();
                 bool own = code == model.WORKCODE;
                 if (!own && Database.Query("SELECT 1 FROM Exp_RunBill WHERE WORK_ID = @p0", ReplBillService.Value(w, "WORK_ID") ?? details[i].WORK_ID).Rows.Count > 0) continue;
                 var line = Rows.Fields("WORK_ID", ReplBillService.Value(w, "WORK_ID") ?? details[i].WORK_ID, "WORKCODE", code,
