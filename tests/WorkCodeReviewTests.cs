@@ -32,6 +32,7 @@ namespace Tests
         [Fact]
         public void AWaybillFoundByNumberIsSavedAsReviewed()
         {
+            Server.Database.Execute("INSERT INTO NetChargecollection (ID, WORK_ID, WORKCODE, COSTTYPE, COST, DSTATE) VALUES (2701, 2701, '027000001', '0', 5, '0'), (2702, 2701, '027000001', '1', 10, '0')");
             using (var main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_WorkCodeReview));
@@ -39,10 +40,6 @@ namespace Tests
                 MisWorkcodeinfoObject waybill = Search(form, "027000001").Single(w => w.Workcode == "027000001");
                 Assert.Equal("未复核", waybill.Reviewstatus);
                 Assert.Equal("赵一", waybill.GetPerson);
-                waybill.Check = true;
-                Answer(DialogResult.OK);
-                JobForm.Click(form, "btnSave");
-                Assert.Equal("1", Server.Database.Query("SELECT REVIEWSTATUS FROM MisWorkcodeinfo WHERE WORK_ID = 2701").Rows[0][0]);
 
                 // The shipped template filled in under its header and imported: the sheet's freight, insurance and weight are shown.
                 string file = Path.Combine(Path.GetTempPath(), "review-" + Guid.NewGuid().ToString("N") + ".xls");
@@ -57,6 +54,13 @@ namespace Tests
                 File.Delete(file);
                 waybill = ((List<MisWorkcodeinfoObject>)JobForm.Get<GridControl>(form, "gcWorkCodeInfo").DataSource).Single(w => w.Workcode == "027000001");
                 Assert.Equal(new decimal?[] { 12, 1, 3 }, new[] { waybill.Freight, waybill.Insurance, waybill.GoodsWeight });
+                waybill.Check = true;
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                Assert.Equal("1", Server.Database.Query("SELECT REVIEWSTATUS FROM MisWorkcodeinfo WHERE WORK_ID = 2701").Rows[0][0]);
+                // The freight changed on a 现金 waybill: its live 到付款 (1) collection entry is cancelled, its 代收款 (0) stays live.
+                Assert.Equal(new[] { "0:0", "1:1" }, Server.Database.Query("SELECT COSTTYPE || ':' || DSTATE FROM NetChargecollection WHERE WORK_ID = 2701 ORDER BY ID")
+                    .Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
                 form.Close();
             }
         }

@@ -149,6 +149,19 @@ namespace Server
                 pay.WriteTime = DateTime.Now;
                 Rows.InsertNext("NetVerificationsheet", Fields(pay, "NetVerificationsheet"), "VS_ID");
             }
+            // The collection entries (011, 133) under the cost type as 011 reads it ("0" 代收款, "1" 到付款), each retiring the live one
+            // of its type; with the waybill's customer, 0 when none (011 verifies it as a number).
+            foreach (NetChargecollectionObject charge in o.NetCharge ?? new List<NetChargecollectionObject>())
+            {
+                charge.Costtype = charge.Costtype == "代收款" ? "0" : "1";
+                Database.Execute("UPDATE NetChargecollection SET DSTATE = '1' WHERE WORK_ID = @p0 AND COSTTYPE = @p1 AND IFNULL(DSTATE, '0') = '0'", id, charge.Costtype);
+                if (charge.Dstate == "1") continue;
+                charge.WorkId = id;
+                charge.WorkCode = code;
+                charge.Writetime = DateTime.Now;
+                charge.ClientNum = Waybill("WORK_ID", id)["CLIENT_NUM"] as long? ?? 0;
+                Rows.InsertNext("NetChargecollection", Fields(charge, "NetChargecollection"), "ID");
+            }
         }
 
         /// <summary>
