@@ -33,6 +33,8 @@ namespace Tests
         public void AWaybillFoundByNumberIsSavedAsReviewed()
         {
             Server.Database.Execute("INSERT INTO NetChargecollection (ID, WORK_ID, WORKCODE, COSTTYPE, COST, DSTATE) VALUES (2701, 2701, '027000001', '0', 5, '0'), (2702, 2701, '027000001', '1', 10, '0')");
+            // Signed by courier 1301, so a changed 代收款 is charged to him.
+            Server.Database.Execute("INSERT INTO MisSignlist (SL_ID, WORK_ID, DELIVERY_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (2701, 2701, 1301, 1, '2026-12-02 09:00:00', '0')");
             using (var main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_WorkCodeReview));
@@ -55,12 +57,16 @@ namespace Tests
                 waybill = ((List<MisWorkcodeinfoObject>)JobForm.Get<GridControl>(form, "gcWorkCodeInfo").DataSource).Single(w => w.Workcode == "027000001");
                 Assert.Equal(new decimal?[] { 12, 1, 3 }, new[] { waybill.Freight, waybill.Insurance, waybill.GoodsWeight });
                 waybill.Check = true;
+                waybill.ReplCost = 20;
                 Answer(DialogResult.OK);
                 JobForm.Click(form, "btnSave");
                 Assert.Equal("1", Server.Database.Query("SELECT REVIEWSTATUS FROM MisWorkcodeinfo WHERE WORK_ID = 2701").Rows[0][0]);
-                // The freight changed on a 现金 waybill: its live 到付款 (1) collection entry is cancelled, its 代收款 (0) stays live.
-                Assert.Equal(new[] { "0:0", "1:1" }, Server.Database.Query("SELECT COSTTYPE || ':' || DSTATE FROM NetChargecollection WHERE WORK_ID = 2701 ORDER BY ID")
+                // The freight changed on a 现金 waybill: its live 到付款 (1) collection entry is cancelled; its 代收款 (0) is replaced by
+                // one of 20, which the courier owes too.
+                Assert.Equal(new[] { "0:1:5", "1:1:10", "0:0:20" }, Server.Database.Query("SELECT COSTTYPE || ':' || DSTATE || ':' || CAST(COST AS INTEGER) FROM NetChargecollection WHERE WORK_ID = 2701 ORDER BY ID")
                     .Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
+                Assert.Equal(1301L, Server.Database.Query("SELECT HAND_CODE FROM NetVerificationsheet WHERE WORK_ID = 2701 AND COST_TYPE = '代收款' AND GET_MONEY = 20 AND DSTATE = '0'").Rows[0][0]);
+                Server.Database.Execute("DELETE FROM MisSignlist WHERE SL_ID = 2701");
                 form.Close();
             }
         }

@@ -115,12 +115,13 @@ namespace Server
         }
 
         /// <summary>
-        /// Writes the waybill's current state, its operation and its payments (a payment of Dstate "1" cancels
-        /// those of its kind).
+        /// Writes the waybill's current state, its operation and its payments (each retires the live one of its kind;
+        /// one of Dstate "1" only that).
         /// </summary>
         internal static void Track(MisWorkCode o, long id)
         {
-            string code = Waybill("WORK_ID", id)["WORKCODE"] as string;
+            DataRow waybill = Waybill("WORK_ID", id);
+            string code = waybill["WORKCODE"] as string;
             if (o.WorkCodeCurState != null && o.WorkCodeCurState.CurrentFlag != null)
             {
                 o.WorkCodeCurState.Workid = id;
@@ -138,7 +139,6 @@ namespace Server
             }
             foreach (NetVerificationsheetObject pay in o.NetVerList ?? new List<NetVerificationsheetObject>())
             {
-                // A new live payment takes the place of the live one of its kind.
                 Database.Execute("UPDATE NetVerificationsheet SET DSTATE = '1', UPDATE_CODE = @p2, UPDATE_UNIT = @p3, UPDATE_TIME = @p4 WHERE WORK_ID = @p0 AND COST_TYPE = @p1 AND IFNULL(DSTATE, '0') = '0'",
                     id, pay.CostType, pay.UpdateCode, pay.UpdateUnit, DateTime.Now);
                 if (pay.Dstate == "1") continue;
@@ -157,7 +157,7 @@ namespace Server
                 charge.WorkId = id;
                 charge.WorkCode = code;
                 charge.Writetime = DateTime.Now;
-                charge.ClientNum = Waybill("WORK_ID", id)["CLIENT_NUM"] as long? ?? 0;
+                charge.ClientNum = waybill["CLIENT_NUM"] as long? ?? 0;
                 Rows.InsertNext("NetChargecollection", Fields(charge, "NetChargecollection"), "ID");
             }
         }
@@ -204,15 +204,22 @@ namespace Server
         }
 
         /// <summary>
+        /// The waybills of the column's value with their state's flag and unit (without a state, the unit that wrote it), and the
+        /// courier of their last sign (SIGN_PERSON): 024 and 027 charge a signed waybill's changed amounts to them.
+        /// </summary>
+        internal static DataTable WithState(string column, object value)
+        {
+            return Database.Query("SELECT w.*, s.CURRENT_FLAG, IFNULL(s.CURRENT_UNIT, w.WRITE_UNIT) AS CURRENT_UNIT, g.DELIVERY_CODE AS SIGN_PERSON FROM MisWorkcodeinfo w"
+                + " LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID" + MisWorkStateService.LastSign + " WHERE w." + column + " = @p0", value);
+        }
+
+        /// <summary>
         /// The waybill of the number: null parts when there is none; SignFlag "2" when it has been reviewed,
         /// "1" when signed; saveFlag (024's IsUpdate) likewise "7" when reviewed, "4" when signed.
         /// </summary>
         public MisWorkCode SearchWorkCode(MisWorkCode obj)
         {
-            // With its state's flag and unit (without a state, the unit that wrote it), and the courier of its last sign
-            // (SignPerson): 024 charges a changed 到付 freight to them.
-            DataTable rows = Database.Query("SELECT w.*, s.CURRENT_FLAG, IFNULL(s.CURRENT_UNIT, w.WRITE_UNIT) AS CURRENT_UNIT, g.DELIVERY_CODE AS SIGN_PERSON FROM MisWorkcodeinfo w"
-                + " LEFT JOIN MisWorkState s ON s.WORKID = w.WORK_ID" + MisWorkStateService.LastSign + " WHERE w.WORKCODE = @p0", obj.WorkCode.Workcode);
+            DataTable rows = WithState("WORKCODE", obj.WorkCode.Workcode);
             MisWorkCode result = new MisWorkCode();
             if (rows.Rows.Count == 0) return result;
             result.WorkCodeInfo = Waybills(rows)[0];

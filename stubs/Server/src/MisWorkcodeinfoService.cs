@@ -16,8 +16,8 @@ namespace Server
         /// <summary>
         /// The waybills of the number list ('A','B') when set, else by write time, units (1,2), type, review
         /// state ("0": not reviewed), build action and state; at most rowcount. Each comes unchecked, with its
-        /// old freight, goods payment and settlement way to compare, SignFlag 0 when signed (else 1) and
-        /// Registration its state.
+        /// old freight, goods payment and settlement way to compare, SignFlag 0 when signed (else 1),
+        /// Registration its state, its current unit and its last sign's courier (DELIVERY_CODE; see WithState).
         /// </summary>
         public List<MisWorkcodeinfoObject> SearchMisWorkcodeinfo(MisWorkcodeinfoObject searchObj)
         {
@@ -40,6 +40,9 @@ namespace Server
                 w.OldSettlementway = w.Settlementway;
                 w.SignFlag = MisWorkcodeimportService.Signed(w.WorkId) ? 0 : 1;
                 w.Registration = w.Dstate;
+                DataRow state = MisWorkcodeimportService.WithState("WORK_ID", w.WorkId).Rows[0];
+                w.CurrentUnit = (int?)(state["CURRENT_UNIT"] as long?);
+                w.DELIVERY_CODE = (int?)(state["SIGN_PERSON"] as long?);
             }
             return list;
         }
