@@ -4,7 +4,6 @@
 // (MisOperatingTraces).
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using Common.DataContract.EXP;
 using Common.DataSet.Exp;
@@ -62,7 +61,7 @@ namespace Server
             {
                 item.SolId = null;
                 item.SomId = somId;
-                item.WorkCode = item.WorkCode ?? Database.Query("SELECT WORKCODE FROM MisWorkcodeinfo WHERE WORK_ID = @p0", item.WorkId).Rows.Cast<DataRow>().Select(r => r[0] as string).FirstOrDefault();
+                item.WorkCode = item.WorkCode ?? MisWorkcodeimportService.Waybill("WORK_ID", item.WorkId)?["WORKCODE"] as string;
                 TableRows.Insert("MisScanoutlist", "SOL_ID", item);
                 Database.Execute("UPDATE MisReturnSendScan SET IS_SCAN = '1' WHERE WORK_ID = @p0 OR WorkCode = @p1", item.WorkId, item.WorkCode);
             }

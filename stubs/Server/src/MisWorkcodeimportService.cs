@@ -61,7 +61,10 @@ namespace Server
             return fields;
         }
 
-        private static DataRow Waybill(string column, object value)
+        /// <summary>
+        /// The waybill whose column (or expression over its columns) is the value, or null.
+        /// </summary>
+        internal static DataRow Waybill(string column, object value)
         {
             DataTable t = Database.Query("SELECT * FROM MisWorkcodeinfo WHERE " + column + " = @p0", value);
             return t.Rows.Count == 0 ? null : t.Rows[0];

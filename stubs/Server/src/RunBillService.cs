@@ -69,7 +69,7 @@ namespace Server
             long[] clients = model.ArrClient_ID ?? new long[0];
             for (int i = 0; i < details.Count; i++)
             {
-                DataRow w = Database.Query("SELECT * FROM MisWorkcodeinfo WHERE " + ReplBillService.Number + " = @p0", details[i].WORK_ID).Rows.Cast<DataRow>().FirstOrDefault();
+                DataRow w = MisWorkcodeimportService.Waybill(ReplBillService.Number, details[i].WORK_ID);
                 string code = (ReplBillService.Value(w, "WORKCODE") ?? details[i].WORK_ID).ToString();
                 bool own = code == model.WORKCODE;
                 if (!own && Database.Query("SELECT 1 FROM Exp_RunBill WHERE WORK_ID = @p0", ReplBillService.Value(w, "WORK_ID") ?? details[i].WORK_ID).Rows.Count > 0) continue;
