@@ -87,10 +87,20 @@ namespace Tests
                     WorkId = Convert.ToInt64(saved.Rows[0]["WORK_ID"]), WorkCode = "0240001", WriteUnit = 2, WriteCode = 2101, DeliverCode = 2101, SignPerson = "钱七" } }, 2);
                 form = Open(main, "0240001");
                 PartForms.Find<TextBox>(form, "txtFreight").Text = "15";
+                PartForms.Find<TextBox>(form, "txtReplCost").Text = "100";
                 Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
                 // It takes the place of the live 到付运费 of 12: the one left live.
                 Assert.Equal("15 2 2101", string.Join(";", Server.Database.Query("SELECT GET_MONEY, HAND_UNIT, HAND_CODE FROM NetVerificationsheet WHERE WORKCODE = '0240001'"
                     + " AND COST_TYPE = '到付运费' AND IFNULL(DSTATE, '0') = '0'").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(Convert.ToDecimal)))));
+                form.Close();
+                // Its 代收款 of 100 confirmed (as 077 does): a change of it is refused, nothing written.
+                Server.Database.Execute("UPDATE NetVerificationsheet SET CONFIRMSTATUS = '1' WHERE WORKCODE = '0240001' AND COST_TYPE = '代收款' AND IFNULL(DSTATE, '0') = '0'");
+                form = Open(main, "0240001");
+                PartForms.Find<TextBox>(form, "txtReplCost").Text = "120";
+                Assert.Contains("代收款已经确认交款，不允许修改！", PartForms.Click(form, "btnSave"));
+                Assert.Equal("100 0", string.Join(";", Server.Database.Query("SELECT GET_MONEY, IFNULL(DSTATE, '0') FROM NetVerificationsheet WHERE WORKCODE = '0240001'"
+                    + " AND COST_TYPE = '代收款'").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(Convert.ToDecimal)))));
+                Assert.Equal(100m, Convert.ToDecimal(Server.Database.Query("SELECT REPL_COST FROM MisWorkcodeinfo WHERE WORKCODE = '0240001'").Rows[0][0]));
                 form.Close();
                 // A reviewed waybill is not opened for editing, nor a signed one at a site.
                 Assert.Contains("当前运单已审核！", PartForms.Messages(() => Open(main, "047000003").Close()));

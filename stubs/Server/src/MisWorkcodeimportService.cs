@@ -168,15 +168,18 @@ namespace Server
         /// <summary>
         /// Saves a waybill entered by hand: a new number, or with isUpdate the waybill of that number.
         /// saveFlag is null when saved (not the search's flag the waybill comes back with); "4": the number exists already;
-        /// "1": no waybill to update; "5": it has been reviewed. A signed one is updated too: 024 leaves that to 总部 (SearchWorkCode).
+        /// "1": no waybill to update; "5": it has been reviewed; "102" / "103": a payment it would change is confirmed (Confirmed).
+        /// A signed one is updated too: 024 leaves that to 总部 (SearchWorkCode).
         /// </summary>
         public MisWorkCode InsertWorkCode(MisWorkCode workCodeInfo, bool isPrintSubCode, bool isUpdate, bool isCommon)
         {
             DataRow row = Waybill("WORKCODE", workCodeInfo.WorkCode.Workcode);
+            int confirmed = isUpdate && row != null ? Confirmed(row["WORK_ID"], workCodeInfo.NetVerList) : 0;
             workCodeInfo.saveFlag = null;
             if (!isUpdate && row != null) workCodeInfo.saveFlag = "4";
             else if (isUpdate && row == null) workCodeInfo.saveFlag = "1";
             else if (isUpdate && Reviewed(row)) workCodeInfo.saveFlag = "5";
+            else if (confirmed != 0) workCodeInfo.saveFlag = confirmed.ToString();
             else workCodeInfo.WorkCode.WorkId = Write(workCodeInfo, row == null ? null : row["WORK_ID"]);
             return workCodeInfo;
         }
@@ -272,20 +275,31 @@ namespace Server
         }
 
         /// <summary>
+        /// 102 when a payment of goods (代收款) among the payments would change a confirmed live one of the waybill,
+        /// 103 when one of freight (%运费) would; else 0.
+        /// </summary>
+        private static int Confirmed(object workId, List<NetVerificationsheetObject> pays)
+        {
+            foreach (NetVerificationsheetObject pay in pays ?? new List<NetVerificationsheetObject>())
+            {
+                bool goods = pay.CostType == "代收款";
+                if (Database.Query("SELECT 1 FROM NetVerificationsheet WHERE WORK_ID = @p0 AND IFNULL(DSTATE, '0') = '0' AND CONFIRMSTATUS = '1' AND "
+                    + (goods ? "COST_TYPE = '代收款'" : "COST_TYPE LIKE '%运费'"), workId).Rows.Count > 0)
+                    return goods ? 102 : 103;
+            }
+            return 0;
+        }
+
+        /// <summary>
         /// Writes the reviewed waybills with what the reviewer changed and their payments; 0 when done. Refused
-        /// (nothing written) with 102 when a payment of goods (代收款) to change is confirmed already, 103 when one of freight is.
+        /// (nothing written) with 102 / 103 when a payment one of them would change is confirmed already (Confirmed).
         /// </summary>
         public int ReviewWorkCode(List<MisWorkCode> misWorkcodeList)
         {
             foreach (MisWorkCode o in misWorkcodeList)
             {
-                foreach (NetVerificationsheetObject pay in o.NetVerList ?? new List<NetVerificationsheetObject>())
-                {
-                    bool goods = pay.CostType == "代收款";
-                    if (Database.Query("SELECT 1 FROM NetVerificationsheet WHERE WORK_ID = @p0 AND IFNULL(DSTATE, '0') = '0' AND CONFIRMSTATUS = '1' AND "
-                        + (goods ? "COST_TYPE = '代收款'" : "COST_TYPE LIKE '%运费'"), o.WorkCodeInfo.WorkId).Rows.Count > 0)
-                        return goods ? 102 : 103;
-                }
+                int confirmed = Confirmed(o.WorkCodeInfo.WorkId, o.NetVerList);
+                if (confirmed != 0) return confirmed;
             }
             foreach (MisWorkCode o in misWorkcodeList)
             {
