@@ -1,5 +1,6 @@
 // Stand-in for the application server: the cash-on-delivery and freight-collect amounts of the waybills,
-// verified and offset (table NetChargecollection; signed when the waybill has a sign in MisSignlist), parts 011 and 133.
+// verified and offset (table NetChargecollection; signed when the waybill has a sign in MisSignlist, confirmed as
+// the waybill's COLORCONFIRM in MisWorkcodeinfo holds), parts 011 and 133.
 using System;
 using System.Data;
 using System.Linq;
@@ -36,10 +37,10 @@ namespace Server
         private static ResultPageNetChargecollection Result(Filter f, NetChargecollectionObject o)
         {
             string limit = o.rowcount > 0 ? " LIMIT " + o.rowcount : "";
-            DataTable rows = Database.Query("SELECT c.*, CASE WHEN " + Sign + " IS NULL THEN '未签收' ELSE '已签收' END AS SIGN_TEXT FROM NetChargecollection c"
-                + f.Sql + " ORDER BY c.WRITETIME DESC, c.ID DESC" + limit, f.Values);
+            DataTable rows = Database.Query("SELECT c.*, CASE WHEN " + Sign + " IS NULL THEN '未签收' ELSE '已签收' END AS SIGN_TEXT, IFNULL(w.COLORCONFIRM, '0') AS CONFIRM_STATE"
+                + " FROM NetChargecollection c LEFT JOIN MisWorkcodeinfo w ON w.WORK_ID = c.WORK_ID" + f.Sql + " ORDER BY c.WRITETIME DESC, c.ID DESC" + limit, f.Values);
             ResultPageNetChargecollection result = new ResultPageNetChargecollection { RowCount = rows.Rows.Count, DataSetData = new NetChargecollection_DS() };
-            foreach (DataRow row in rows.Rows) row["SIGNSTATE"] = row["SIGN_TEXT"];
+            foreach (DataRow row in rows.Rows) { row["SIGNSTATE"] = row["SIGN_TEXT"]; row["COLORCONFIRM"] = row["CONFIRM_STATE"]; }
             Rows.Copy(rows, result.DataSetData.NetChargecollection);
             return result;
         }
