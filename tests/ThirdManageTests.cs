@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Client;
 using Clent.Exp.ThirdManage;
@@ -75,6 +76,32 @@ namespace Tests
                 Find<Button>(form, "btnSearch").PerformClick();
                 DataRow found = ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gridTplWorkCode").DataSource).Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "073000001");
                 Assert.Equal(new object[] { "甲公司", "手机", 1L }, new[] { found["CILIEN_NAME"], found["GOODS_NAME"], found["GOODS_NUM"] });
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AMatchChangedToVoidIsSavedVoid()
+        {
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (3204, '032400001', 1, '甲公司', 1, 1000, '0')");
+            Server.Database.Execute("INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, TPL_NAME, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE) VALUES (3204, '032400001', 3204, 'SF3204', 0, '甲快递', 1, '1000', @p0, '0')", System.DateTime.Now);
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_MatchWorkCodeToTurnThird));
+                Find<TextBox>(form, "txtWC").Text = "032400001";
+                Find<Button>(form, "btnSearchByWC").PerformClick();
+                WhenOpen<frm_MatchWorkCodeByAddOrUpdate>(d =>
+                {
+                    // The user double-clicks the match, picks the void state and changes it.
+                    ((GridView)Find<DevExpress.XtraGrid.GridControl>(d, "gridTplWCInfo").MainView).FocusedRowHandle = 0;
+                    typeof(frm_MatchWorkCodeByAddOrUpdate).GetMethod("GvFirstViewDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { null, System.EventArgs.Empty });
+                    ComboBox state = Find<ComboBox>(d, "cboState");
+                    state.SelectedIndex = state.FindStringExact("作废");
+                    Find<Button>(d, "btnAdd").PerformClick();
+                    Find<Button>(d, "btnSave").PerformClick();
+                });
+                PartForms.Messages(() => typeof(frm_MatchWorkCodeToTurnThird).GetMethod("repositoryItemButtonEdit_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, System.EventArgs.Empty }));
+                Assert.Equal("1", Server.Database.Query("SELECT DSTATE FROM MisTplWorkcode WHERE TPL_ID = 3204").Rows[0][0].ToString());
                 form.Close();
             }
         }

@@ -97,7 +97,7 @@ namespace Clent.Exp.ThirdManage
 
             // Runs before the columns are renamed, because IfPass checks the template by its
             // original headers. Those checks mark row errors but do not stop the import; the
-            // errors reach the grid rows only through values copied later. Save is blocked by
+            // errors are copied to the grid rows later. Save is blocked by
             // CheckBeforeSave only while a grid row still holds an error.
             if (!IfPass(importDt))return;
             importDt.Columns["运单号"].ColumnName = "WORKCODE";
@@ -124,7 +124,7 @@ namespace Clent.Exp.ThirdManage
         /// <summary>
         /// Accepts only the four template columns in a fixed order. Empty, duplicate,
         /// unknown-courier and over-long remark values are marked as row errors and do not make the
-        /// import fail. Adds TPL_VALUE, and when any waybill number is present also the
+        /// import fail. Adds TPL_VALUE and the
         /// server-filled columns. Example: with "A1", "A1", "B2" the second "A1" is marked as a
         /// duplicate, and the server is still asked about 'A1','A1','B2'.
         /// </summary>
@@ -215,20 +215,20 @@ namespace Clent.Exp.ThirdManage
                 if (!string.IsNullOrEmpty(dr["备注"].ToString()) && dr["备注"].ToString().Trim().Length > 200)
                     dr.SetColumnError("备注", "备注不能超过200字");
             }
+            importDt.Columns.Add("CILIEN_NAME");
+            importDt.Columns.Add("GOODS_NAME");
+            importDt.Columns.Add("REPL_COST");
+            importDt.Columns.Add("WORK_ID");
+            importDt.Columns.Add("TPL_ID");
             if (workCodeStr.Length > 0)
             {
                 // Removes the trailing comma added by the loop above.
                 workCodeStr = workCodeStr.Substring(0, workCodeStr.Length - 1);
-                // Returns null when the lookup fails, and the Select below would then throw.
+                // Returns null when the lookup fails, which stops the import.
                 DataTable dt = CheckImportWorkCode(workCodeStr);
-                // Fills _haveMachWorkCodeDt. Any return value is ignored, and on failure the field
-                // keeps its old value.
-                IfMachWorkCode(workCodeStr);
-                importDt.Columns.Add("CILIEN_NAME");
-                importDt.Columns.Add("GOODS_NAME");
-                importDt.Columns.Add("REPL_COST");
-                importDt.Columns.Add("WORK_ID");
-                importDt.Columns.Add("TPL_ID");
+                if (dt == null) return false;
+                // Fills _haveMachWorkCodeDt. On failure the import stops.
+                if (!IfMachWorkCode(workCodeStr)) return false;
 
                 //添加客户名称，检查运单号是否存在
                 foreach (DataRow dataRow in importDt.Rows)
@@ -293,7 +293,7 @@ namespace Clent.Exp.ThirdManage
             if (string.IsNullOrEmpty(_importDt.Rows[0]["WORK_ID"].ToString()))
             {
                 // Marks the grid row itself, because errors set on _importDt rows are not copied
-                // by SetRowCellValue. That copying happens only for an unknown WORK_ID.
+                // by SetRowCellValue. Those errors are copied separately below.
                 gvFirstView.GetDataRow(gvFirstView.RowCount - 2).SetColumnError("WORKCODE", "运单号不存在");
             }
             gvFirstView.SetRowCellValue(gvFirstView.RowCount - 2, "WORKCODE", _importDt.Rows[0]["WORKCODE"]);
@@ -305,6 +305,8 @@ namespace Clent.Exp.ThirdManage
             gvFirstView.SetRowCellValue(gvFirstView.RowCount - 2, "TPL_NAME", _importDt.Rows[0]["TPL_NAME"]);
             gvFirstView.SetRowCellValue(gvFirstView.RowCount - 2, "DSTATE", "正常");
             gvFirstView.SetRowCellValue(gvFirstView.RowCount - 2, "REMARK", _importDt.Rows[0]["REMARK"]);
+            foreach (DataColumn errCol in _importDt.Rows[0].GetColumnsInError())
+                gvFirstView.GetDataRow(gvFirstView.RowCount - 2).SetColumnError(errCol.ColumnName, _importDt.Rows[0].GetColumnError(errCol));
             _importDt.Rows.RemoveAt(0);
         }
 
@@ -328,8 +330,8 @@ namespace Clent.Exp.ThirdManage
             {
                 if (lblUpdateIndex.Text != "")
                 {
-                    // The row handle saved when the row was double-clicked. It can point at a
-                    // different row if rows were deleted after that.
+                    // The row handle saved when the row was double-clicked, kept in step with
+                    // deletions by the delete handler.
                     int index = Convert.ToInt32(lblUpdateIndex.Text);
                     // Clears errors from the import, because this row has just passed the server
                     // checks again.
@@ -342,7 +344,7 @@ namespace Clent.Exp.ThirdManage
                     gvFirstView.SetRowCellValue(index, "TPL_WORKCODE", txtExpressWC.Text.Trim());
                     gvFirstView.SetRowCellValue(index, "TPL_VALUE", cboTplValue.SelectedValue);
                     gvFirstView.SetRowCellValue(index, "TPL_NAME", cboTplValue.Text);
-                    gvFirstView.SetRowCellValue(index, "DSTATE", "正常");
+                    gvFirstView.SetRowCellValue(index, "DSTATE", cboState.Text);
                     gvFirstView.SetRowCellValue(index, "REMARK", txtRemark.Text.Trim());
                     if(_haveMachWorkCodeDt != null && _haveMachWorkCodeDt.Rows.Count > 0)
                     {
@@ -405,7 +407,7 @@ namespace Clent.Exp.ThirdManage
             }
             // Fills _haveMachWorkCodeDt for this single number, so that an existing link is saved
             // as an update and not as an insert.
-            IfMachWorkCode("'" + txtWC.Text.Trim().Replace("'", "''") + "'");
+            if (!IfMachWorkCode("'" + txtWC.Text.Trim().Replace("'", "''") + "'")) return false;
             return true;
         }
 
@@ -699,8 +701,7 @@ namespace Clent.Exp.ThirdManage
 
         /// <summary>
         /// Fills server data into _importDt by matching WORKCODE text exactly, without trimming.
-        /// WORK_ID, TPL_ID and the other target columns must already exist, and IfPass adds them
-        /// only when at least one waybill number was present.
+        /// WORK_ID, TPL_ID and the other target columns must already exist, and IfPass adds them.
         /// </summary>
         private void SetValueDataTable()
         {
@@ -793,7 +794,21 @@ namespace Clent.Exp.ThirdManage
                 if (gvFirstView.GetRowCellValue(gvFirstView.GetSelectedRows()[0], "WORKCODE") != null && gvFirstView.GetRowCellValue(gvFirstView.GetSelectedRows()[0], "WORKCODE").ToString() != "")
                 {
                     string workCode = gvFirstView.GetRowCellValue(gvFirstView.GetSelectedRows()[0], "WORKCODE").ToString();
-                    gvFirstView.DeleteRow(gvFirstView.GetSelectedRows()[0]);
+                    int deletedHandle = gvFirstView.GetSelectedRows()[0];
+                    gvFirstView.DeleteRow(deletedHandle);
+                    if (lblUpdateIndex.Text != "")
+                    {
+                        int updateIndex = Convert.ToInt32(lblUpdateIndex.Text);
+                        if (deletedHandle < updateIndex)
+                        {
+                            lblUpdateIndex.Text = (updateIndex - 1).ToString();
+                        }
+                        else if (deletedHandle == updateIndex)
+                        {
+                            lblUpdateIndex.Text = "";
+                            btnAdd.Text = "添加(&A)";
+                        }
+                    }
                     if (_importDt != null)
                     {
                         for (int i = 0; i < _importDt.Rows.Count; i++)
