@@ -234,6 +234,10 @@ namespace Clent.Exp.ThirdManage
         {
             GetFocusedRowData();
         }
+        private static object ValueOrDefault(object value, object defaultValue)
+        {
+            return value == null || value == DBNull.Value ? defaultValue : value;
+        }
         private static bool IsMember(object input)
         {
             return Regex.IsMatch(Convert.ToString(input).Trim(), @"^[0-9]+$");
@@ -243,14 +247,14 @@ namespace Clent.Exp.ThirdManage
             if (gvTplWorkCode.FocusedRowHandle >= 0)
             {
                 MisTplWorkcodeObject selectObj = new MisTplWorkcodeObject();
-                selectObj.TplId = Convert.ToInt64(gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["TPL_ID"] ?? -1);
-                selectObj.WorkId = Convert.ToInt64(gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["WORK_ID"] ?? -1);
+                selectObj.TplId = Convert.ToInt64(ValueOrDefault(gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["TPL_ID"], -1));
+                selectObj.WorkId = Convert.ToInt64(ValueOrDefault(gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["WORK_ID"], -1));
                 selectObj.Workcode = gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["WORKCODE"].ToString();
                 selectObj.ClientName = gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["CILIEN_NAME"].ToString();
                 selectObj.GoodsName = gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["GOODS_NAME"].ToString();
-                selectObj.ReplCost = Convert.ToDecimal(gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["REPL_COST"] ?? 0);
+                selectObj.ReplCost = Convert.ToDecimal(ValueOrDefault(gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["REPL_COST"], 0));
                 selectObj.TplWorkcode = gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["TPL_WORKCODE"].ToString();
-                selectObj.TplValue = Convert.ToInt64(gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["TPL_VALUE"] ?? -1);
+                selectObj.TplValue = Convert.ToInt64(ValueOrDefault(gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["TPL_VALUE"], -1));
                 selectObj.TplName = gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["TPL_NAME"].ToString();
                 selectObj.Dstate = gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["DSTATE"].ToString();
                 selectObj.Remark = gvTplWorkCode.GetDataRow(gvTplWorkCode.FocusedRowHandle)["REMARK"].ToString();
