@@ -144,5 +144,25 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void SeveralWaybillsOnSeparateLinesAreScannedTogetherInContinuousMode()
+        {
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CILIEN_NAME, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (3202, '032200001', 1, '甲公司', 1, 1000, '0'), (3203, '032200002', 1, '甲公司', 1, 1000, '0')");
+            Server.Database.Execute("INSERT INTO MisTplWorkcode (TPL_ID, WORKCODE, WORK_ID, TPL_WORKCODE, TPL_VALUE, TPL_NAME, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE) VALUES (3202, '032200001', 3202, 'SF3202', 0, '甲快递', 1, '1000', @p0, '0'), (3203, '032200002', 3203, 'SF3203', 0, '甲快递', 1, '1000', @p0, '0')", System.DateTime.Now);
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SendScansByTurnThird));
+                GridView scans = (GridView)Find<DevExpress.XtraGrid.GridControl>(form, "gridScansInfo").MainView;
+                Find<CheckBox>(form, "chkOne").Checked = false;
+                Find<TextBox>(form, "txtWC").Text = "032200001\r\n032200002";
+                Find<Button>(form, "btnSearch").PerformClick();
+                Assert.Equal(new[] { "032200001", "032200002" }, Enumerable.Range(0, scans.RowCount).Select(r => (string)scans.GetRowCellValue(r, "WORKCODE")).OrderBy(c => c));
+                Answer(DialogResult.OK);
+                Find<Button>(form, "btnSave").PerformClick();
+                Assert.Equal(2L, Server.Database.Query("SELECT COUNT(*) FROM MisTplScanoutlist WHERE WORK_ID IN (3202, 3203)").Rows[0][0]);
+                form.Close();
+            }
+        }
     }
 }

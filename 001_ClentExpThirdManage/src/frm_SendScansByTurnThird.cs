@@ -123,10 +123,9 @@ namespace Clent.Exp.ThirdManage
                 return;
             }
 
-            // Only the single-scan mode, together with a failing CheckWorkCodeCount, splits the
-            // box into several numbers. Every other case adds the whole trimmed text as one
-            // number.
-            if (chkOne.Checked && !Tools.CheckWorkCodeCount(txtWC.Text.Trim()))
+            // Only the single-scan mode with a failing CheckWorkCodeCount adds the whole trimmed
+            // text as one number. Every other case splits the box into several numbers.
+            if (!chkOne.Checked || Tools.CheckWorkCodeCount(txtWC.Text.Trim()))
             {
                 string workcodestr = GetWorkCode();
 
@@ -278,6 +277,10 @@ namespace Clent.Exp.ThirdManage
             // sorting does not change what is saved.
             DataTable saveDt = TurnThirdScanDA.SearchScanInfoByNotSave();
             MisTplScanInfoObject saveObj = GetSaveInfo(saveDt);
+            if (saveObj.TplMasterObj.SomId == 0)
+            {
+                return;
+            }
 
             SaveToDataBase(saveObj);
 
@@ -309,6 +312,11 @@ namespace Clent.Exp.ThirdManage
                     if (_scanCount)//扫描第一件时删除已扫描已保存数据和待发件中的数据
                     {
                         List<MisTplWorkcodeObject> selectobjlist = SearchNotScansInfo();
+                        if (selectobjlist == null)
+                        {
+                            stabar.Close();
+                            return;
+                        }
 
                         // On the first import of a batch, the local pending and scanned tables are
                         // emptied and then refilled from the server before the imported rows are
@@ -553,8 +561,8 @@ namespace Clent.Exp.ThirdManage
                 _scanCount = true;
                 cboExpress.Enabled = true;//保存后可重新选择快递公司
 
-                 // Printing has to come before DelScanInfo and before the grid is cleared, because
-                 // the detail list reads its rows from gvScansInfo.
+                 // Printing has to come before DelScanInfo, because the detail list reads its rows
+                 // from the local scanned table.
                  SiteSendPrint(saveObj);
 
                 TurnThirdScanDA.DelScanInfo();
@@ -596,6 +604,7 @@ namespace Clent.Exp.ThirdManage
                 // A null SelectedValue becomes 0 through Convert.ToInt64.
                 selectObj.TplValue = Convert.ToInt64(cboExpress.SelectedValue ?? 0);//检查这个运单号是否是该公司寄件  且这个运单号可能为多个需要查询出这个单号这个快递公司的情况如下： 1、俩个匹配 2、没匹配 3、没单号 4、俩个未匹配且不匹配公司
                 tempObjList = CheckNotMatchWorkCode(selectObj);
+                if (tempObjList == null) return false;
                 foreach (MisTplWorkcodeObject item in tempObjList)
                 {
                     // Flag 1 inserts the number into the local pending table and passes. Flag 2
@@ -784,8 +793,7 @@ namespace Clent.Exp.ThirdManage
                 MessageBox.Show(string.Format("查询数据库失败！{0}MisTplWorkcodeSrvBySearch2", ex), "提示",
                                MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                // Returns null on failure. CheckWcIfInDb then throws when it enumerates the
-                // result.
+                // Returns null on failure. CheckWcIfInDb then does not pass the number.
                 return null;
             }
 
@@ -1282,15 +1290,16 @@ namespace Clent.Exp.ThirdManage
                 frm.WriteUnit = Client.Pub.WinFormsUI.Docking.DockContent.userinfo.CompanyName;
                 frm.WriteTime = DateTime.Now;
                 frm.ExpressUnit = expName;
+                // TplListObj was built from this same local table in this order, so its rows pair
+                // by position whatever the grid's sorting.
+                DataTable saveDt = TurnThirdScanDA.SearchScanInfoByNotSave();
                 for (int i = 0; i < saveObj.TplListObj.Count; i++)
                 {
                     DataRow r = dt.NewRow();
-                    // Grid rows and TplListObj items are paired by position. This only lines up
-                    // while the grid shows the rows in the same order as the saved table.
-                    r["WORKCODE"] = gvScansInfo.GetRowCellValue(i, "WORKCODE");
-                    r["TPL_WORKCODE"] = gvScansInfo.GetRowCellValue(i, "TPL_WORKCODE");
-                    r["CILIEN_NAME"] = gvScansInfo.GetRowCellValue(i, "CILIEN_NAME");
-                    r["REPL_COST"] = gvScansInfo.GetRowCellValue(i, "REPL_COST");
+                    r["WORKCODE"] = saveDt.Rows[i]["WORKCODE"];
+                    r["TPL_WORKCODE"] = saveDt.Rows[i]["TPL_WORKCODE"];
+                    r["CILIEN_NAME"] = saveDt.Rows[i]["CILIEN_NAME"];
+                    r["REPL_COST"] = saveDt.Rows[i]["REPL_COST"];
                     r["GOODS_NUM"] = saveObj.TplListObj[i].GoodsNum;
                     r["WEIGHT"] = saveObj.TplListObj[i].Weight;
                     dt.Rows.Add(r);
