@@ -99,9 +99,9 @@ namespace Client.Exp.AbnormalCost
                     return;
                 }
 
-                // Only the exact text "0" is rejected. The box starts as "0" and its range minimum
+                // Empty text and the exact text "0" are rejected. The box starts as "0" and its range minimum
                 // is 0.
-                if (this.txt_GoodNum.Text.Trim() == "0")
+                if (this.txt_GoodNum.Text.Trim() == "0" || this.txt_GoodNum.Text.Trim() == "")
                 {
                     MessageBox.Show("件数不能为零！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -163,7 +163,7 @@ namespace Client.Exp.AbnormalCost
                     return;
                 }
 
-                if (this.txt_GoodNum.Text.Trim() == "0")
+                if (this.txt_GoodNum.Text.Trim() == "0" || this.txt_GoodNum.Text.Trim() == "")
                 {
                     MessageBox.Show("件数不能为零！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
