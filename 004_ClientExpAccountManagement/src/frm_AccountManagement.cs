@@ -521,7 +521,16 @@ namespace Client.Exp.AccountManagement
             // just fetched from the server.
             if (File.Exists(temppath))
             {
-                File.Delete(temppath);
+                try
+                {
+                    File.Delete(temppath);
+                }
+                catch (Exception ex)
+                {
+                    stateBar.Close();
+                    MessageBox.Show("文件下载失败！\n\n" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
 
             try
