@@ -388,7 +388,7 @@ namespace Client.Exp.AccountManagement
                     // account X gives StartupPath\UpFile\a_X.pdf.
                     string FJname = Application.StartupPath + "\\UpFile" + filename.Split('.')[0] + "_" + Account + "." + filename.Split('.')[filename.Split('.').Length - 1];
                     strfilepath = Application.StartupPath + "\\UpFile\\" + FJname.Substring(FJname.LastIndexOf("\\") + 1);
-                    File.Copy(filepath, strfilepath);
+                    File.Copy(filepath, strfilepath, true);
                     // The record keeps just the file name, not the local path.
                     netAccountsite.Information = FJname.Substring(FJname.LastIndexOf("\\") + 1);
                 }
