@@ -167,9 +167,10 @@ namespace Client.Exp.Address
         public bool TestSaveDate()
         {
             // The handheld code is optional. When present it must be all digits.
-            if (txtAreaCode.Text.Trim() != "")
+            if (txtAreaCode.Text != "")
             {
-                if (!IsNumeric(txtAreaCode.Text))
+                long areaCode;
+                if (!IsNumeric(txtAreaCode.Text) || !long.TryParse(txtAreaCode.Text, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out areaCode))
                 {
                     MessageBox.Show("手持终端编码 类型为数字！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     txtAreaCode.Focus();
