@@ -1,8 +1,12 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.Address;
 using Client.Pub.WinFormsUI.Controls.CompanySelect;
+using Common.DataContract.EXP;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace Tests
@@ -53,6 +57,23 @@ namespace Tests
                 Form form = main.OpenForm(typeof(frm_Address_old));
                 Assert.Equal(new[] { "PDA地址编号已经存在" }, Add(form, "1002", "漕溪北路"));
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM SetCityarea WHERE AREACODE = 1002").Rows[0][0]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AMunicipalitysSignedAddressIsParsedToItsDistrict()
+        {
+            Server.Database.Execute("INSERT INTO SetAddress (ID, WORK_ID, ADDRESS, SIGN_UNIT) VALUES (5001, 5001, '上海市徐汇区漕溪北路8号', 1)");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_Address_old));
+                GridView view = (GridView)PartForms.Find<GridControl>(form, "gridControl1").MainView;
+                int row = Enumerable.Range(0, view.RowCount).Single(i => ((SetAddressObject)view.GetRow(i)).ID == 5001);
+                view.SetRowCellValue(row, "Check", true);
+                PartForms.Find<Button>(form, "btnCf").PerformClick();
+                Assert.Equal("徐汇区", ((SetAddressObject)view.GetRow(row)).District);
+                Server.Database.Execute("DELETE FROM SetAddress WHERE ID = 5001");
                 form.Close();
             }
         }

@@ -1051,13 +1051,13 @@ namespace Client.Exp.Address
         /// <returns></returns>
         public bool CheckHasRedPoint()
         {
-            // Only the first eight grid columns are inspected, and only cells that hold a value.
-            // An error on an empty cell or on a later column does not block the save.
+            // Only the first eight grid columns are inspected.
+            // An error on a later column does not block the save.
             for (int i = 0; i < gvCheck.RowCount; i++)
             {
                 for (int j = 0; j < 8; j++)
                 {
-                    if (gvCheck.Columns[j].Visible && gvCheck.GetDataRow(i) != null && gvCheck.GetDataRow(i).ToString() != "" && gvCheck.Columns[j] != null && gvCheck.Columns[j].ToString() != "" && gvCheck.GetDataRow(i)[j] != null && gvCheck.GetDataRow(i)[j].ToString() != "" && gvCheck.GetDataRow(i).GetColumnError(j) != "")
+                    if (gvCheck.Columns[j].Visible && gvCheck.GetDataRow(i) != null && gvCheck.GetDataRow(i).ToString() != "" && gvCheck.Columns[j] != null && gvCheck.Columns[j].ToString() != "" && gvCheck.GetDataRow(i).GetColumnError(j) != "")
                     {
                         return false;
                     }
@@ -1513,7 +1513,7 @@ namespace Client.Exp.Address
                 sDistrict = sDistrict.Replace(setAddress.City, "");
                 sDistrict = sDistrict.Replace("市", "");
             }
-            else
+            else if (setAddress.City != setAddress.Province || sDistrict.StartsWith(setAddress.Province.Substring(0, 2)))
             {
                 sDistrict = sDistrict.Substring(2, sDistrict.Length - 2);
             }
@@ -1552,7 +1552,7 @@ namespace Client.Exp.Address
                 sPath = sPath.Replace(setAddress.City, "");
                 sPath = sPath.Replace("市", "");
             }
-            else
+            else if (setAddress.City != setAddress.Province || sPath.StartsWith(setAddress.Province.Substring(0, 2)))
             {
                 sPath = sPath.Substring(2, sPath.Length - 2);
             }
@@ -1615,9 +1615,9 @@ namespace Client.Exp.Address
             {
                 if (bool.Parse(gridView1.GetRowCellValue(i, "Check").ToString()))
                 {
-                    // listAddress is indexed by the grid's row position. This only lines up while
-                    // the grid stays unsorted and unfiltered over the same list.
-                    listAddress[i] = AnalyzeAddress(listAddress[i]);
+                    // The entry is taken from the grid row itself, so sorting or filtering does
+                    // not change which address is parsed.
+                    AnalyzeAddress((SetAddressObject)gridView1.GetRow(i));
                 }
             }
             gridControl1.DataSource = listAddress;
@@ -1669,9 +1669,9 @@ namespace Client.Exp.Address
                 if (bool.Parse(gridView1.GetRowCellValue(i, "Check").ToString()))
                 {
                     list.Add(int.Parse(gridView1.GetRowCellValue(i, "ID").ToString()));
-                    // The selected entry is taken from listAddress by the same index as the grid
-                    // row, so grid order must match list order.
-                    lstSetAddress.Add(listAddress[i]);
+                    // The selected entry is taken from the grid row itself, so grid order need
+                    // not match list order.
+                    lstSetAddress.Add((SetAddressObject)gridView1.GetRow(i));
                 }
             }
             if (lstSetAddress.Count == 0)
@@ -1765,21 +1765,21 @@ namespace Client.Exp.Address
 
         private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            // Row handles are used as list indexes here too, so edits go into listAddress by
-            // position. e.Value must not be null, or ToString throws.
+            // Edits go into the entry of the grid row itself, so sorting or filtering does not
+            // change which address is edited. e.Value must not be null, or ToString throws.
             gridView1.UpdateCurrentRow();
             if (e.Column.FieldName == "Province")
-                listAddress[e.RowHandle].Province = e.Value.ToString();
+                ((SetAddressObject)gridView1.GetRow(e.RowHandle)).Province = e.Value.ToString();
             if (e.Column.FieldName == "City")
-                listAddress[e.RowHandle].City = e.Value.ToString();
+                ((SetAddressObject)gridView1.GetRow(e.RowHandle)).City = e.Value.ToString();
             if (e.Column.FieldName == "District")
-                listAddress[e.RowHandle].District = e.Value.ToString();
+                ((SetAddressObject)gridView1.GetRow(e.RowHandle)).District = e.Value.ToString();
             if (e.Column.FieldName == "Path")
-                listAddress[e.RowHandle].Path = e.Value.ToString();
+                ((SetAddressObject)gridView1.GetRow(e.RowHandle)).Path = e.Value.ToString();
             if (e.Column.FieldName == "Mark")
-                listAddress[e.RowHandle].Mark = e.Value.ToString();
+                ((SetAddressObject)gridView1.GetRow(e.RowHandle)).Mark = e.Value.ToString();
             if (e.Column.FieldName == "Mansion")
-                listAddress[e.RowHandle].Mansion = e.Value.ToString();
+                ((SetAddressObject)gridView1.GetRow(e.RowHandle)).Mansion = e.Value.ToString();
         }
 
         #endregion
