@@ -439,6 +439,11 @@ namespace Client.Exp.ArriveScan
                 name += "SUB_CODE,";
                 value += SafeSql ( warehousingScanObject.Subcode ) + "','";
             }
+            if ( warehousingScanObject.WriteUnit != null )
+            {
+                name += "WRITE_UNIT,";
+                value += warehousingScanObject.WriteUnit + "','";
+            }
             if ( !string.IsNullOrEmpty ( warehousingScanObject.LastUnit ) )
             {
                 name += "LastUnit,";
