@@ -266,8 +266,7 @@ namespace Client.Exp.ArriveScan
                 }
                 catch (Exception ex)
                 {
-                    sb.Close();
-                    return;
+                    MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
@@ -486,6 +485,7 @@ namespace Client.Exp.ArriveScan
                             strPackCode = strPackCode.Substring(0, strPackCode.Length - 1);
                         }
                     }
+                    patchCode = strPackCode;
                 }
 
                 if (strPackCode != "")
