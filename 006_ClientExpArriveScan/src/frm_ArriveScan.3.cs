@@ -274,11 +274,11 @@ namespace Client.Exp.ArriveScan
                         {
                             result.CurrentFlag = "签收";
                         }
-                        if (r["current_time"] != null)
+                        if (r["current_time"] != null && r["current_time"] != DBNull.Value)
                         {
                             result.CurrentTime = Convert.ToDateTime(r["current_time"]);
                         }
-                        if (r["write_time"] != null)
+                        if (r["write_time"] != null && r["write_time"] != DBNull.Value)
                         {
                             result.WriteTime = Convert.ToDateTime(r["write_time"]);
                         }
