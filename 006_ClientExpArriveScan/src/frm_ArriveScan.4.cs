@@ -505,7 +505,8 @@ namespace Client.Exp.ArriveScan
 
 
                                 // GoodsNum is above 1 here. The pending row is updated at once
-                                // only on the piece-code path (count above 1). A lone pending row
+                                // on the piece-code path (count above 1) or when this scan
+                                // already completes the count. Otherwise a lone pending row
                                 // stays until a later scan completes the count in the update
                                 // branch.
                                 try
@@ -519,6 +520,10 @@ namespace Client.Exp.ArriveScan
                                     {
                                         //单件货物直接将运单号从表中删除
                                         if (_scanInfoObject.GoodsNum == 1)
+                                        {
+                                            ArriveScanInfoDA.UpdateWaitWarehousingInfo(_misArriveScanObject);
+                                        }
+                                        else if (_scanInfoObject.GoodsNum == _scanInfoObject.ActNum)
                                         {
                                             ArriveScanInfoDA.UpdateWaitWarehousingInfo(_misArriveScanObject);
                                         }
