@@ -116,18 +116,20 @@ namespace Client.Exp.ArriveScan
                     scanInfoObject.GoodsWeight = 0.0M;
                 }
                 scanInfoObject.ActWeight= Convert.ToDecimal(0);
-                _scanInfoObject.WriteUnit = Convert.ToInt32(DockContent.userinfo.CompanyID);
-                _scanInfoObject.Write_Unit = Convert.ToInt32(_dt.Rows[0]["WRITE_UNIT"]);
+                scanInfoObject.WriteUnit = Convert.ToInt32(DockContent.userinfo.CompanyID);
+                scanInfoObject.Write_Unit = Convert.ToInt32(dtrow["WRITE_UNIT"]);
                 try
                 {
                     ArriveScanInfoDA.InsertScanInfo(scanInfoObject, DockContent.userinfo.CompanyID.ToString());
-                    InsertScanInfo(_scanInfoObject);
+                    InsertScanInfo(scanInfoObject);
 
                     _actNum += Convert.ToInt32(scanInfoObject.ActNum);
                 }
                 catch (Exception ex)
                 {
-                    return;
+                    MessageBox.Show(String.Format("插入扫描信息失败！\n{0}\n{1}", scanInfoObject.Workcode, ex.Message), String.Format("提示"), MessageBoxButtons.OK,
+                        MessageBoxIcon.Error);
+                    continue;
                 }
                 try
                 {
@@ -138,7 +140,8 @@ namespace Client.Exp.ArriveScan
                 }
                 catch (Exception ex)
                 {
-                    return;
+                    MessageBox.Show(String.Format("更新待扫描状态失败！\n{0}\n{1}", dtrow["WORKCODE"], ex.Message), String.Format("提示"), MessageBoxButtons.OK,
+                        MessageBoxIcon.Error);
                 }
                 //判断该条信息是否是合包后的单号 
                 DataTable dtSub = ArriveScanInfoDA.GetWarehousingScanSUB(dtrow["WORKCODE"].ToString());
