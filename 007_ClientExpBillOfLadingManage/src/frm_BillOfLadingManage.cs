@@ -145,6 +145,7 @@ namespace Client.Exp.BillOfLadingManage
                 {
                     this.ckShippingtype.Checked = false;
                 }
+                this.ckDstate.Checked = false;
                 this.ckDstate.Visible = true;
             }
             else
@@ -498,10 +499,10 @@ namespace Client.Exp.BillOfLadingManage
                 frm_RelateWorkCode f = new frm_RelateWorkCode();
 
                 f.id = f.txtId.Text = this.gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "Id").ToString();
-                f.txtClientName.Text = this.gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "Clientname").ToString();
-                f.txtGoodsNum.Text = this.gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "Goodsnum").ToString();
-                f.txtPhone.Text = this.gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "Clientphone").ToString();
-                f.txtRemark.Text = this.gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "Remark").ToString();
+                f.txtClientName.Text = Convert.ToString(this.gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "Clientname"));
+                f.txtGoodsNum.Text = Convert.ToString(this.gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "Goodsnum"));
+                f.txtPhone.Text = Convert.ToString(this.gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "Clientphone"));
+                f.txtRemark.Text = Convert.ToString(this.gvInfo.GetRowCellValue(this.gvInfo.FocusedRowHandle, "Remark"));
                 f.ShowDialog();
             }
         }
