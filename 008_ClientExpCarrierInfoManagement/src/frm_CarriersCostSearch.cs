@@ -103,8 +103,8 @@ namespace Client.Exp.CarrierInfoManagement
             {
                 saveState.Close();
                 MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // The error is shown to the user first, then rethrown to the caller.
-                throw;
+                // The error is shown to the user and the search ends there.
+                return;
             }
 
             if (carriersinfomation == null || carriersinfomation.Count == 0)
@@ -159,10 +159,10 @@ namespace Client.Exp.CarrierInfoManagement
             frm_CarriersCostUpdate frm_update = new frm_CarriersCostUpdate();
             frm_update.CarriersID = Convert.ToInt32(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Id"].Value.ToString());
 
-            frm_update.txt_ID.Text = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Carrierscode"].Value.ToString();
-            frm_update.txtCarriersName.Text = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Carriersname"].Value.ToString();
-            frm_update.txtQiShiDi.Text = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Stateplace"].Value.ToString();
-            frm_update.txtMuDiDi.Text = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Endplace"].Value.ToString();
+            frm_update.txt_ID.Text = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Carrierscode"].Value);
+            frm_update.txtCarriersName.Text = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Carriersname"].Value);
+            frm_update.txtQiShiDi.Text = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Stateplace"].Value);
+            frm_update.txtMuDiDi.Text = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Endplace"].Value);
             // The display text is mapped back to the index order of the update form's combo, 重量 =
             // 0, 体积 = 1, otherwise 2.
             if (this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Pricetype"].Value.ToString() == "重量")
@@ -178,13 +178,13 @@ namespace Client.Exp.CarrierInfoManagement
                 frm_update.cmbPriceType.SelectedIndex = 2;
             }
 
-            frm_update.cboState.Checked = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Dstate"].Value.ToString() == "作废" ? true : false;
-            frm_update.txtRemark.Text = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Remark"].Value.ToString();
-            frm_update.txtState.Text = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Substate"].Value.ToString();
-            frm_update.txtEnd.Text = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Subend"].Value.ToString();
-            frm_update.txtMinprice.Text = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Minprice"].Value.ToString();
-            frm_update.txtPrice.Text = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Subprice"].Value.ToString();
-            frm_update.txtEffectivedate.Text = this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Effectivedate"].Value.ToString();
+            frm_update.cboState.Checked = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Dstate"].Value) == "作废" ? true : false;
+            frm_update.txtRemark.Text = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Remark"].Value);
+            frm_update.txtState.Text = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Substate"].Value);
+            frm_update.txtEnd.Text = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Subend"].Value);
+            frm_update.txtMinprice.Text = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Minprice"].Value);
+            frm_update.txtPrice.Text = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Subprice"].Value);
+            frm_update.txtEffectivedate.Text = Convert.ToString(this.dgvSet_CarriersPrice.Rows[e.RowIndex].Cells["Effectivedate"].Value);
 
             frm_update.ShowDialog();
             // The list is queried again after the dialog closes so the edits show, and codes are
