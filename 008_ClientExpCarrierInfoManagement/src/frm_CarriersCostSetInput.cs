@@ -220,10 +220,10 @@ namespace Client.Exp.CarrierInfoManagement
                 catch (Exception ex)
                 {
                     // The status bar is closed before the message box so it does not stay on
-                    // screen. The exception is then rethrown to the caller.
+                    // screen. The handler then returns without saving.
                     statebar.Close();
                     MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    throw;
+                    return;
                 }
                 if (result == 0)
                 {
