@@ -176,7 +176,7 @@ namespace Client.Exp.CarrierInfoManagement
             {
                 bar.Close();
                 MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                throw;
+                return;
             }
 
             if (ObjList == null || ObjList.Count == 0)
@@ -262,7 +262,7 @@ namespace Client.Exp.CarrierInfoManagement
                 set_Translate.txtNemonicCode.Text = dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["NemonicCode"].Value == null ? "" : dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["NemonicCode"].Value.ToString();
                 set_Translate.txtAbbreviation.Text = dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["Abbreviation"].Value == null ? "" : dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["Abbreviation"].Value.ToString();
                 set_Translate.txtLinkMan.Text = dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["LinkMan"].Value == null ? "" : dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["LinkMan"].Value.ToString();
-                set_Translate.txtAddress.Text = dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["Address"].Value.ToString();
+                set_Translate.txtAddress.Text = dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["Address"].Value == null ? "" : dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["Address"].Value.ToString();
                 // A missing label is shown as "不开发票" instead of blank, so the form's billing combo
                 // gets a definite value.
                 set_Translate.cmb_BillingType.Text = dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["BillingTypeStr"].Value == null ? "不开发票" : dgvTra_CarrierInfo.Rows[e.RowIndex].Cells["BillingTypeStr"].Value.ToString();
