@@ -38,9 +38,10 @@ namespace Client.Exp.ClientBillImport
             // GetWorkCode and is split into codes.
             if (chkOne1.Checked && !Tools.CheckWorkCodeCount(txtRunWorkCode.Text.Trim()))
             {
-                // SearchBillImport returns null when the service call fails. dt is then
-                // dereferenced straight away.
+                // SearchBillImport returns null when the service call fails; nothing is then
+                // added.
                 dt = SearchBillImport(txtRunWorkCode.Text.Trim());
+                if (dt == null) return;
                 // The first lookup sets the grid's schema. An empty copy of the service table
                 // takes over the columns, so rows added later line up with the ItemArray of each
                 // result. If the grid is cleared to zero rows, the table is rebuilt from the next
@@ -79,6 +80,7 @@ namespace Client.Exp.ClientBillImport
                         if (work[j] != "")
                         {
                             dt = SearchBillImport(work[j]);
+                            if (dt == null) continue;
                             if (_GunBillDt.Rows.Count == 0)
                             {
                                 _GunBillDt = dt.Copy();
