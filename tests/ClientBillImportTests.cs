@@ -227,6 +227,37 @@ namespace Tests
         }
 
         [Fact]
+        public void TheCashRowsDeletedFromTheGridAreTheSelectedOnesAndLeaveTheTotals()
+        {
+            string file = ReplSheet();
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientBillImport));
+                Assert.Empty(Click(form, "btnReplBillImport", file));
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = Codes;
+                PartForms.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 9, 1);
+                PartForms.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 9, 30);
+                Assert.Equal(new[] { "总共查询到 2 条数据" }, Click(form, "btnSearchArray"));
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gcReplBill").MainView;
+                // The second waybill's row is deleted through the context menu, then the first's: each time only the selected one goes.
+                foreach (string code in new[] { "900900000002", "900900000001" })
+                {
+                    int row = Enumerable.Range(0, view.RowCount).First(h => view.GetDataRow(h)["WORKCODE"].ToString() == code);
+                    view.FocusedRowHandle = row;
+                    view.ClearSelection();
+                    view.SelectRow(row);
+                    Assert.Equal(new[] { row }, view.GetSelectedRows());
+                    Assert.Empty(PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "ToolStripMenuItemRepl_Click", null, EventArgs.Empty)));
+                    Assert.Empty(PartForms.Rows(form, "gcReplBill").Select("WORKCODE = '" + code + "'"));
+                    Assert.Equal(PartForms.Rows(form, "gcReplBill").Select().Length, PartForms.Rows(form, "gcCollect").Rows.Count);
+                }
+                Assert.Empty(PartForms.Rows(form, "gcReplBill").Select());
+                form.Close();
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
         public void TheGridIsExportedWithItsRows()
         {
             string file = ReplSheet();

@@ -1977,19 +1977,21 @@ namespace Client.Exp.ClientBillImport
         {
             try
             {
-                int[] rows = this.gvReplBill.GetSelectedRows();
+                int[] rows = Array.ConvertAll<int, int>(this.gvReplBill.GetSelectedRows(), r => this.gvReplBill.GetDataSourceRowIndex(r));
                 int indexnum = Convert.ToInt32(rows.Length);
                 System.Data.DataTable dt = ((DataTable)gcReplBill.DataSource).Copy();
                 for (int j = 0; j < indexnum; j++)
                 {
                     for (int i = 0; i < ((DataTable)gcReplBill.DataSource).Rows.Count; i++)
                     {
-                        if (dt.Rows[j]["运单号"].ToString() == ((DataTable)gcReplBill.DataSource).Rows[i]["运单号"].ToString())
+                        if (((DataTable)gcReplBill.DataSource).Rows[i].RowState != DataRowState.Deleted && dt.Rows[rows[j]]["运单号"].ToString() == ((DataTable)gcReplBill.DataSource).Rows[i]["运单号"].ToString())
                         {
                             ((DataTable)gcReplBill.DataSource).Rows[i].Delete();
                         }
                     }
                 }
+                dt = ((DataTable)gcReplBill.DataSource).Copy();
+                dt.AcceptChanges();
                 DataTable dts = ((DataTable)gcCollect.DataSource).Copy();
                 dts.Rows.Clear();
                 for (int i = 0; i < dt.Rows.Count; i++)

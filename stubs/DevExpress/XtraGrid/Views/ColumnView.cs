@@ -209,7 +209,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
 
         /// <summary>The index in the data source of the row at a handle.</summary>
-        int GetDataSourceRowIndex(int rowHandle)
+        public int GetDataSourceRowIndex(int rowHandle)
         {
             if (!IsValidRowHandle(rowHandle)) return GridControl.InvalidRowHandle;
             if (dataView != null) return dataView.Table.Rows.IndexOf(dataView[rowHandle].Row);
