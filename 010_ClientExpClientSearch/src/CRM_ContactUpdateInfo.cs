@@ -549,9 +549,9 @@ namespace Client.Exp.ClientSearch
                 }
                 // The handling fee rate is capped at 10, which the message treats as 100%. So 10
                 // stands for 100%, and a value of 0.5 would stand for 5%. An empty box skips the
-                // check. A value that does not parse makes Convert.ToDecimal throw outside any
-                // catch here.
-                if (txtCodHandFee.Text.Trim() != "" && Convert.ToDecimal(txtCodHandFee.Text.Trim()) > 10)
+                // check. A value that does not parse is refused by the number check below.
+                decimal codHandFee;
+                if (txtCodHandFee.Text.Trim() != "" && decimal.TryParse(txtCodHandFee.Text.Trim(), out codHandFee) && codHandFee > 10)
                 {
                     MessageBox.Show("代收货款手续费率最大为10即100%！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txtCodHandFee.Focus();
@@ -666,6 +666,8 @@ namespace Client.Exp.ClientSearch
                 {
                     ContractObj.ValueMark = txtValue.Text.Trim(); //报价新标准
                 }
+                try
+                {
                 if (txtExpenditure.Text.Trim() != "")
                 {
                     ContractObj.Expenditure = Convert.ToDecimal(txtExpenditure.Text.Trim());//物流费(年)
@@ -712,6 +714,12 @@ namespace Client.Exp.ClientSearch
                 {
                     ContractObj.FTransFloatValue = Convert.ToDecimal(txtFTransFloatValue.Text);//反向运费浮动值
                 }
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("请录入正确的数字！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 if (cbStmtForm.SelectedValue != null)
                 {
                     ContractObj.StmtForm = cbStmtForm.SelectedValue.ToString();
@@ -756,10 +764,9 @@ namespace Client.Exp.ClientSearch
                 try
                 {
 
-                    // The customer's currently active contract of the same management kind is set
-                    // to ContactState 2 before the new contract is saved. This step runs before
-                    // the attachment upload and the save. If either of those later fails, the old
-                    // contract stays at state 2.
+                    // The customer's currently active contract of the same management kind is
+                    // looked up here. It is set to ContactState 2 only after this contract is saved
+                    // successfully with the authorisation box ticked, unless it is this contract.
                     ContractServices = SPF.Create<ICRM_ContractInfoServices>("CRM_ContractInfoServices_SRV");
                     ContractinfoObj = new D_CRM_ContractInfo();
                     ContractinfoObj.ClientId = txtHCustomerID.Text.Trim();
@@ -775,14 +782,6 @@ namespace Client.Exp.ClientSearch
                     D_CRM_ContractInfo contractInfoOld = new D_CRM_ContractInfo();
 
                     contractInfoOld = ContractServices.SearchOneInfo(ContractinfoObj);
-                    if (contractInfoOld != null && contractInfoOld.ID > 0)
-                    {
-
-                        ContractinfoObj = new D_CRM_ContractInfo();
-                        ContractinfoObj.ID = contractInfoOld.ID;
-                        ContractinfoObj.ContactState = 2;
-                        int num = ContractServices.UpdateContractInfo(ContractinfoObj);
-                    }
 
                     string strPpinformation = "";
                     // A path is treated as a newly chosen local file only when it contains a
@@ -800,10 +799,9 @@ namespace Client.Exp.ClientSearch
                         // kept as the base.
                         string ppInformation = Application.StartupPath + @"\UpFile" + s.Split('.')[0] + "_" + name2 + "." + s.Split('.')[s.Split('.').Length - 1];
                         strPpinformation = Application.StartupPath + @"\UpFile\" + ppInformation.Substring(ppInformation.LastIndexOf("\\") + 1);
-                        // File.Copy does not overwrite an existing file. If an earlier failed
-                        // upload left the same name in UpFile, the copy throws and the outer catch
-                        // reports the save as failed.
-                        File.Copy(strInformation, strPpinformation);
+                        // A file of the same name left in UpFile by an earlier failed upload is
+                        // overwritten.
+                        File.Copy(strInformation, strPpinformation, true);
                         // Only the bare file name is stored. xButton1_Click later downloads it
                         // from the server root "/" using that name.
                         ContractObj.Enclosure = ppInformation.Substring(ppInformation.LastIndexOf("\\") + 1);
@@ -818,8 +816,7 @@ namespace Client.Exp.ClientSearch
                             try
                             {
                                 // The local copy is deleted only after a successful upload. On
-                                // failure the method returns, so the contract is not saved, but
-                                // the old contract has already been retired above.
+                                // failure the method returns, so the contract is not saved.
                                 Tamir.SharpSsh.Ftp.Sftp.Put(strPpinformation, "/");
                                 Tamir.SharpSsh.Ftp.Sftp.Close();
                                 File.Delete(strPpinformation);
@@ -851,6 +848,13 @@ namespace Client.Exp.ClientSearch
                     // no call returns.
                     if (result == 0)
                     {
+                        if (cb_ContactState.Checked == true && contractInfoOld != null && contractInfoOld.ID > 0 && contractInfoOld.ID != ContactXHIDnum)
+                        {
+                            ContractinfoObj = new D_CRM_ContractInfo();
+                            ContractinfoObj.ID = contractInfoOld.ID;
+                            ContractinfoObj.ContactState = 2;
+                            int num = ContractServices.UpdateContractInfo(ContractinfoObj);
+                        }
 
                         MessageBox.Show("保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.Close();
@@ -870,11 +874,11 @@ namespace Client.Exp.ClientSearch
         }
         /// <summary>
         /// These hold party A's account values as loaded, so UpdateAccount_Click can log what
-        /// changed. They stay null if no party A row was loaded, and Trim on null would then throw.
+        /// changed. They stay empty if no party A row was loaded.
         /// </summary>
-        string householder;
-        string accounts;
-        string bank;
+        string householder = "";
+        string accounts = "";
+        string bank = "";
         private void UpdateAccount_Click(object sender, EventArgs e)
         {
             // Only party A's account fields are sent, together with an audit note. The note lists
@@ -979,12 +983,12 @@ namespace Client.Exp.ClientSearch
             // The attachment is always fetched again: any local copy in DownFile is deleted first,
             // so the inner File.Exists check is always true.
             string strPpPath = Application.StartupPath + @"\DownFile\" + str;
-            if (File.Exists(strPpPath))
-            {
-                File.Delete(strPpPath);
-            }
             try
             {
+                if (File.Exists(strPpPath))
+                {
+                    File.Delete(strPpPath);
+                }
                 if (!File.Exists(strPpPath))
                 {
                     // The file is opened with its default program only after the SFTP transfer
