@@ -262,6 +262,7 @@ namespace Client.Exp.ClientSearch
             }
             txtWarehouseCode.Text = "";
             txtWarehouseName.Text = "";
+            lblSsId.Text = "";
             txtWarehouseName.Focus();
         }
 
@@ -538,7 +539,7 @@ namespace Client.Exp.ClientSearch
                 clientInfoObj.DEVELOPMENTPERSON = txtDevelopmentPerson.Text.Trim();
             }
             clientInfoObj.BelongUnit = Convert.ToInt64(comBelongUnit.GetSelectValue);
-            if(cbCrmOperationruleDstate.Checked)
+            if(cbClientBaseDstate.Checked)
             {
                 clientInfoObj.Dstate = "1";
             }
@@ -1132,6 +1133,8 @@ namespace Client.Exp.ClientSearch
                     dgvRowsInfo.GetRowCellValue(i, "TEMPLATE_VALUE").ToString() != "")
                 {
                     ntCaption = dgvRowsInfo.GetRowCellValue(i, "TEMPLATE_VALUE").ToString();
+                    if(ntInfo == null)
+                        return false;
                     DataRow[] drs = ntInfo.Select("NT_VALUE='" + ntCaption + "'");
                     foreach(DataRow row in drs)
                     {
