@@ -83,9 +83,9 @@ namespace Client.Exp.ClientSearch
             {
                 statebar.Close();
                 MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // The error is shown and then rethrown, so a failed service call still ends the
-                // click handler with an exception after the status bar is closed.
-                throw;
+                // The error is shown and the click handler then ends after the status bar is
+                // closed, leaving the grid as it was.
+                return;
             }
             // An empty or null result still gets bound, which clears rows left over from the
             // previous search.
