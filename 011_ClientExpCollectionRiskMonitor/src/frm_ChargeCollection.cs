@@ -29,6 +29,10 @@ namespace Client.Exp.CollectionRiskMonitor
         private void btnSearchByWorkcode_Click(object sender, EventArgs e)
         {
             NetChargecollectionObject searchObj = GetWorkCodesSearchCondition();
+            if (searchObj == null)
+            {
+                return;
+            }
             this.SearchInfo(searchObj);
         }
 
