@@ -804,7 +804,7 @@ namespace Client.Exp.CollectionRiskMonitor {
                                 workinfoEntity.COUNTERFEE = gvInfo.GetRowCellValue(i, "COUNTERFEE").ToString();
                             if(gvInfo.GetRowCellValue(i, "TRANSFEROFFUNDSAMOUNT") != null && gvInfo.GetRowCellValue(i, "TRANSFEROFFUNDSAMOUNT").ToString() != "")
                                 workinfoEntity.TRANSFEROFFUNDSAMOUNT = gvInfo.GetRowCellValue(i, "TRANSFEROFFUNDSAMOUNT").ToString();
-                            if(gvInfo.GetRowCellValue(i, "CLIENT_NUM")!=null)
+                            if(gvInfo.GetRowCellValue(i, "CLIENT_NUM")!=null && gvInfo.GetRowCellValue(i, "CLIENT_NUM").ToString() != "")
                             {
                                 workinfoEntity.ClientNum = Convert.ToInt64(gvInfo.GetRowCellValue(i, "CLIENT_NUM").ToString());
                             }
@@ -843,7 +843,7 @@ namespace Client.Exp.CollectionRiskMonitor {
                                 workinfoEntity.COUNTERFEE = gvInfo.GetRowCellValue(i, "COUNTERFEE").ToString();
                             if(gvInfo.GetRowCellValue(i, "TRANSFEROFFUNDSAMOUNT") != null && gvInfo.GetRowCellValue(i, "TRANSFEROFFUNDSAMOUNT").ToString() != "")
                                 workinfoEntity.TRANSFEROFFUNDSAMOUNT = gvInfo.GetRowCellValue(i, "TRANSFEROFFUNDSAMOUNT").ToString();
-                                if (gvInfo.GetRowCellValue(i, "CLIENT_NUM") != null)
+                                if (gvInfo.GetRowCellValue(i, "CLIENT_NUM") != null && gvInfo.GetRowCellValue(i, "CLIENT_NUM").ToString() != "")
                                 {
                                     workinfoEntity.ClientNum = Convert.ToInt64(gvInfo.GetRowCellValue(i, "CLIENT_NUM").ToString());
                                 }
@@ -1041,7 +1041,7 @@ namespace Client.Exp.CollectionRiskMonitor {
                     if (gvInfo.GetRowCellValue(i, "TRANSFEROFFUNDSAMOUNT") != null && gvInfo.GetRowCellValue(i, "TRANSFEROFFUNDSAMOUNT").ToString() != "")
                         workinfoEntity.TRANSFEROFFUNDSAMOUNT = gvInfo.GetRowCellValue(i, "TRANSFEROFFUNDSAMOUNT").ToString();//转账金额
 
-                    if (gvInfo.GetRowCellValue(i, "CLIENT_NUM") != null)
+                    if (gvInfo.GetRowCellValue(i, "CLIENT_NUM") != null && gvInfo.GetRowCellValue(i, "CLIENT_NUM").ToString() != "")
                     {
                         workinfoEntity.ClientNum = Convert.ToInt64(gvInfo.GetRowCellValue(i, "CLIENT_NUM").ToString());
                     }
