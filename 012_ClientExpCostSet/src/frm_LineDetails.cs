@@ -107,50 +107,56 @@ namespace Client.Exp.CostSet
                             //出发站目的站进行转换： 根据线路操作类型来
                             switch (item.L_OperationType)
                             {
-                                // For customer shipments the departure is a customer ID and the
-                                // destination is a company ID. Convert.ToInt32 throws on a
-                                // non-numeric destination, and the catch below turns that into the
-                                // failure message.
+                                // For customer shipments the departure is a customer ID.
                                 case "客户发货":
                                     {
                                         if (item1.C_CustomID.ToString().Trim() == item.L_Departure.Trim())
                                         {
                                             item.L_DepartureName = item1.C_CustomName;
                                         }
-                                        item.L_DestinationName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Destination));
                                         break;
                                     }
                                 // For returns the roles are swapped: the destination is the
-                                // customer and the departure is the company.
+                                // customer.
                                 case "返货给客户":
                                     {
                                         if (item1.C_CustomID.ToString().Trim() == item.L_Destination.Trim())
                                         {
                                             item.L_DestinationName = item1.C_CustomName;
                                         }
-                                        item.L_DepartureName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Departure));
-                                        break;
-                                    }
-                                // For transport between sites both ends are company IDs, so no
-                                // customer match is needed.
-                                case "货物运输":
-                                    {
-                                        item.L_DepartureName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Departure));
-                                        item.L_DestinationName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Destination));
                                         break;
                                     }
                             }
-                            //线路类型
-                            #region 线路类型
-                            switch (item.L_CircuitTypes)
-                            {
-                                case "1": item.L_CircuitTypes = "发货";
-                                    break;
-                                case "2": item.L_CircuitTypes = "返货";
-                                    break;
-                            }
-                            #endregion
                         }
+                        switch (item.L_OperationType)
+                        {
+                            // For customer shipments the destination is a company ID.
+                            // Convert.ToInt32 throws on a non-numeric destination, and the catch
+                            // below turns that into the failure message.
+                            case "客户发货":
+                                item.L_DestinationName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Destination));
+                                break;
+                            // For returns the departure is the company.
+                            case "返货给客户":
+                                item.L_DepartureName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Departure));
+                                break;
+                            // For transport between sites both ends are company IDs, so no
+                            // customer match is needed.
+                            case "货物运输":
+                                item.L_DepartureName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Departure));
+                                item.L_DestinationName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Destination));
+                                break;
+                        }
+                        //线路类型
+                        #region 线路类型
+                        switch (item.L_CircuitTypes)
+                        {
+                            case "1": item.L_CircuitTypes = "发货";
+                                break;
+                            case "2": item.L_CircuitTypes = "返货";
+                                break;
+                        }
+                        #endregion
                     }
                     //查询结果非空验证,查询结果大于0加载，否贼不加载
                     if (LineList == null || LineList.Count == 0)
@@ -247,7 +253,6 @@ namespace Client.Exp.CostSet
                                     {
                                         item.L_DepartureName = item1.C_CustomName;
                                     }
-                                    item.L_DestinationName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Destination));
                                     break;
                                 }
                             case "返货给客户":
@@ -256,26 +261,32 @@ namespace Client.Exp.CostSet
                                     {
                                         item.L_DestinationName = item1.C_CustomName;
                                     }
-                                    item.L_DepartureName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Departure));
-                                    break;
-                                }
-                            case "货物运输":
-                                {
-                                    item.L_DepartureName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Departure));
-                                    item.L_DestinationName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Destination));
                                     break;
                                 }
                         }
-                        #region 线路类型
-                        switch (item.L_CircuitTypes)
-                        {
-                            case "1": item.L_CircuitTypes = "发货";
-                                break;
-                            case "2": item.L_CircuitTypes = "返货";
-                                break;
-                        }
-                        #endregion
                     }
+                    switch (item.L_OperationType)
+                    {
+                        case "客户发货":
+                            item.L_DestinationName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Destination));
+                            break;
+                        case "返货给客户":
+                            item.L_DepartureName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Departure));
+                            break;
+                        case "货物运输":
+                            item.L_DepartureName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Departure));
+                            item.L_DestinationName = companyxml.GetCompanyNameFromID(Convert.ToInt32(item.L_Destination));
+                            break;
+                    }
+                    #region 线路类型
+                    switch (item.L_CircuitTypes)
+                    {
+                        case "1": item.L_CircuitTypes = "发货";
+                            break;
+                        case "2": item.L_CircuitTypes = "返货";
+                            break;
+                    }
+                    #endregion
                 }
                 //通过以上第二个对象集合：经过前台枚举转换的对象L_List给网格赋值数据
                 this.gridControl1.DataSource = L_ObjList;
@@ -366,9 +377,9 @@ namespace Client.Exp.CostSet
                     obj.L_Abbreviation = dgvInfo.GetRowCellValue(i, L_Abbreviation).ToString();
                     obj.L_CircuitTypes = dgvInfo.GetRowCellValue(i, L_CircuitTypes).ToString();
                     obj.L_Departure = dgvInfo.GetRowCellValue(i, L_Departure).ToString();
-                    obj.L_DepartureName = dgvInfo.GetRowCellValue(i, L_DepartureName).ToString();
+                    obj.L_DepartureName = Convert.ToString(dgvInfo.GetRowCellValue(i, L_DepartureName));
                     obj.L_Destination = dgvInfo.GetRowCellValue(i, L_Destination).ToString();
-                    obj.L_DestinationName = dgvInfo.GetRowCellValue(i, L_DestinationName).ToString();
+                    obj.L_DestinationName = Convert.ToString(dgvInfo.GetRowCellValue(i, L_DestinationName));
                     // L_SRID must hold a numeric value, otherwise Convert.ToInt64 throws here.
                     obj.L_SRID = Convert.ToInt64(dgvInfo.GetRowCellValue(i, L_SRID).ToString());
                     obj.L_OperationType = dgvInfo.GetRowCellValue(i, L_OperationType).ToString();
@@ -431,10 +442,6 @@ namespace Client.Exp.CostSet
                     }
                 }
             }
-            if (L_CheckCount > 0)
-            {
-                btn_LMove_Click(null, null);
-            }
             if (L_CheckCount == 0)
             {
                 return;
@@ -442,6 +449,10 @@ namespace Client.Exp.CostSet
             this.gridControl2.DataSource = null;
             this.gridControl2.DataSource = LineList;
             gridView2.BestFitColumns();
+            if (L_CheckCount > 0)
+            {
+                btn_LMove_Click(null, null);
+            }
         }
         /// <summary>
         /// 点击查看将线路信息返回
