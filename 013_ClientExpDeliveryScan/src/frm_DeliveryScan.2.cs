@@ -406,8 +406,7 @@ namespace Client.Exp.DeliveryScan
 
         public void DeleteScanListFromToSendList(string strWorkCode)
         {
-            // Deleting row i shifts the rows below it up while i still advances, so an adjacent
-            // duplicate can be skipped.
+            // Deleting row i shifts the rows below it up, so i steps back to read the next one.
             for (int i = 0; i < gridToSendBillList.RowCount; i++)
             {
                 if (gridToSendBillList.GetRowCellValue(i, "workcode").ToString() == strWorkCode)
@@ -420,6 +419,8 @@ namespace Client.Exp.DeliveryScan
                                 Convert.ToInt32(gridSanList.GetRowCellValue(j, "act_num")))
                             {
                                 gridToSendBillList.DeleteRow(i);
+                                i--;
+                                break;
                             }
                         }
                     }
@@ -443,6 +444,7 @@ namespace Client.Exp.DeliveryScan
                 if (maincodelistNow.Contains(gridToSendBillList.GetRowCellValue(i, "workcode").ToString()))
                 {
                     gridToSendBillList.DeleteRow(i);
+                    i--;
                 }
             }
         }
