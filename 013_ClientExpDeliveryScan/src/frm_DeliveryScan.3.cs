@@ -413,8 +413,11 @@ namespace Client.Exp.DeliveryScan
                 MisBillofladingmanageObj.Clientname = misScandeliverlistObjects[0].ClientName;
             }
             MisBillofladingmanageObj.Remark = this.txtNote.Text.Trim();
-            MisBillofladingmanageObj.Goodsnum = misScandelivermasterObject.TotalGoodsNum;
-            MisBillofladingmanageObj.Weight = misScandelivermasterObject.TotalWeight;
+            if (misScandelivermasterObject != null)
+            {
+                MisBillofladingmanageObj.Goodsnum = misScandelivermasterObject.TotalGoodsNum;
+                MisBillofladingmanageObj.Weight = misScandelivermasterObject.TotalWeight;
+            }
             MisBillofladingmanageObj.Isdispatch = "0";
             MisBillofladingmanageObj.Isreceive = "0";
             MisBillofladingmanageObj.Isarrive = "0";
