@@ -49,10 +49,14 @@ namespace Client.Exp.DeliveryScan
                 while (gridSanList.GetSelectedRows().Length > 0)
                 {
                     int rowSel = gridSanList.GetSelectedRows()[0];
-                    DeliveryScanInfoDA.DeleteWorkCode(gridSanList.GetRowCellValue(rowSel, "workcode").ToString());
-                    DeliveryScanInfoDA.UpdateIsScan(gridSanList.GetRowCellValue(rowSel, "workcode").ToString(), 0);
+                    string strOperationNo = gridSanList.GetRowCellValue(rowSel, "workcode").ToString();
+                    DeliveryScanInfoDA.DeleteWorkCode(strOperationNo);
+                    DeliveryScanInfoDA.DeleteDeliveryScanInfo(strOperationNo);
+                    DeliveryScanInfoDA.UpdateIsScan(strOperationNo, 0);
+                    RestoreExchangeGoods(strOperationNo);
                     gridSanList.DeleteRow(rowSel);
                     gridDeliveryScanInfo.DataSource = DeliveryScanInfoDA.GetWayBillInfo();
+                    BindData();
                 }
                 UpdateCount();
             }
