@@ -137,8 +137,9 @@ namespace Client.Exp.DeliveryScan
                 StateBar stateBar = new StateBar();
                 stateBar.Show("");
 
-                AddWorkcode(txtWorkCode.Text.Trim());
-                UpdateExchangeGoods(txtWorkCode.Text.Trim());
+                string workCode = txtWorkCode.Text.Trim();
+                AddWorkcode(workCode);
+                UpdateExchangeGoods(workCode);
                 stateBar.Close();
             }
             DataTable dt = DeliveryScanInfoDA.GetDeliveryScanInfo();
