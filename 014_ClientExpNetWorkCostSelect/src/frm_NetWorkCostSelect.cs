@@ -95,6 +95,7 @@ namespace Client.Exp.NetWorkCostSelect
                 if (list.Count == 0)
                 {
                     gc_NetWorkCost.DataSource = null;
+                    CheckRowCount = 0;
                     stateBar.Close();
                 }
                 else
@@ -196,6 +197,7 @@ namespace Client.Exp.NetWorkCostSelect
                 {
                     stateBar.Close();
                     gc_NetWorkCost.DataSource = null;
+                    CheckRowCount = 0;
                     gv_NetWorkCost.RefreshData();
                 }
                 else
@@ -248,6 +250,7 @@ namespace Client.Exp.NetWorkCostSelect
                 // it to 0.
                 netOperatecostObjectArray = new NetOperatecostObject[CheckRowCount];
                 #region 已确认项提示用户
+                list = gc_NetWorkCost.DataSource as List<NetOperatecostObject>;
 
                 // Every checked row is checked before anything is built or sent, so a rejected
                 // selection leaves both the list and the server untouched.
@@ -393,6 +396,7 @@ namespace Client.Exp.NetWorkCostSelect
                 int j = 0;
                 netOperatecostObjectArray = new NetOperatecostObject[CheckRowCount];
                 #region 已审核项和未确认项提示用户
+                list = gc_NetWorkCost.DataSource as List<NetOperatecostObject>;
                 // Review requires every checked row to be confirmed and not yet reviewed. One bad
                 // row rejects the whole selection.
                 for (int i = 0; i < gv_NetWorkCost.RowCount; i++)
@@ -621,7 +625,7 @@ namespace Client.Exp.NetWorkCostSelect
                         NetOperatecostObject nop = new NetOperatecostObject();
 
                         nop.OcId = long.Parse(gv_NetWorkCost.GetRowCellValue(i, "OcId").ToString());
-                        nop.Remark = gv_NetWorkCost.GetRowCellValue(i, "Remark").ToString();
+                        nop.Remark = gv_NetWorkCost.GetRowCellValue(i, "Remark") == null ? null : gv_NetWorkCost.GetRowCellValue(i, "Remark").ToString();
                         NetOperatecostObjectList.Add(nop);
 
                     }
