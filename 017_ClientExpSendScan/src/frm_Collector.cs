@@ -329,12 +329,12 @@ namespace Client.Exp.SendScan
                 stb.Show("正在保存发往【" + this._comXml.GetCompanyNameFromID(Convert.ToInt32(str.Split('&')[0])) + "】的配载信息", true);
                 obj = new MisScanInfoObject();
                 obj = GetSaveData(Convert.ToInt32(str.Split('&')[0]), Convert.ToInt32(str.Split('&')[1]));
+                result = -1;
                 // A null from GetSaveData means there are no rows for that line, or the
-                // destination lookup failed. In that case Save is not called and result keeps its
-                // previous value.
+                // destination lookup failed. In that case Save is not called and result stays -1.
                 if (obj != null)
                 {
-                    result = Save(obj);
+                    result = obj.MasterObj.SomId == 0 ? 1 : Save(obj);
                 }
                 if (result == 1)
                 {
@@ -363,14 +363,14 @@ namespace Client.Exp.SendScan
 
                 #region
                 // Rebuilds the list with fresh copies of every scanned row whose arrival station
-                // appears in arr. Rows are matched on the station alone, so all lines to that
-                // station are kept.
+                // appears in arr. Rows are matched on both the station and the line, so only the
+                // failed lines are kept.
                 List<CollectorObject> _list2 = new List<CollectorObject>();
                 foreach (string ar in arr)
                 {
                     foreach (CollectorObject col in this._ListObj)
                     {
-                        if (col.ArriveUnit == Convert.ToInt32(ar.Split('&')[0]))
+                        if (col.ArriveUnit == Convert.ToInt32(ar.Split('&')[0]) && col.LineId.ToString() == ar.Split('&')[1])
                         {
                             CollectorObject co = new CollectorObject();
 
@@ -434,11 +434,10 @@ namespace Client.Exp.SendScan
         {
             #region 如果没有数据返回
             bool isHaveData = false;
-            // Grid rows are selected by LineId alone; the arrival station is not compared here or
-            // in the loop below.
+            // Grid rows are selected by LineId and arrival station, here and in the loop below.
             for (int i = 0; i < this.gvScan.RowCount; i++)
             {
-                if (this.gvScan.GetRowCellValue(i, "LineId").ToString() == LineId.ToString())
+                if (this.gvScan.GetRowCellValue(i, "LineId").ToString() == LineId.ToString() && this.gvScan.GetRowCellValue(i, "ArriveUnit").ToString() == ArriveUnit.ToString())
                 {
                     isHaveData = true;
                 }
@@ -475,7 +474,7 @@ namespace Client.Exp.SendScan
             #region 子表值
             for (int i = 0; i < this.gvScan.RowCount; i++)
             {
-                if (this.gvScan.GetRowCellValue(i, "LineId").ToString() == LineId.ToString())
+                if (this.gvScan.GetRowCellValue(i, "LineId").ToString() == LineId.ToString() && this.gvScan.GetRowCellValue(i, "ArriveUnit").ToString() == ArriveUnit.ToString())
                 {
                     obj.MasterObj.TotalNum = obj.MasterObj.TotalNum + 1;//总票数
 
@@ -694,9 +693,9 @@ namespace Client.Exp.SendScan
             foreach (CollectorObject info in listObj)
             {
                 DataRow dr = _dt.NewRow();
-                // No value is written to ScanTime here, so that column stays empty after any
-                // rebind.
+                // The scan time of each object is written to ScanTime on every rebind.
                 dr["WorkId"] = info.WorkId;
+                dr["ScanTime"] = info.ScanTime;
                 dr["GoodsNum"] = info.GoodsNum;
                 dr["WorkCode"] = info.WorkCode;
                 dr["GoodsWeight"] = info.GoodsWeight;
