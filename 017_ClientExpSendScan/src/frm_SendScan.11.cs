@@ -300,6 +300,7 @@ namespace Client.Exp.SendScan
                                     MessageBox.Show("请选择正确的线路！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                     // This return leaves the rest of the pack unscanned, while the
                                     // pieces already counted stay scanned.
+                                    sb.Close();
                                     return;
                                 }
                             }
@@ -390,6 +391,7 @@ namespace Client.Exp.SendScan
                                 {
                                     lineControl1.Focus();
                                     MessageBox.Show("请选择正确的线路！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                    sb.Close();
                                     return;
                                 }
                             }
