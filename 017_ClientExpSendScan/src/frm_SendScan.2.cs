@@ -296,9 +296,8 @@ namespace Client.Exp.SendScan
             #region 数据合法性校验
             if (AllowCarrierID == "0")
             {
-                // This check only rejects the case where the carrier text is blank while an ID is
-                // still set.
-                if (carrierUserControl1.Text.Trim() == "" && carrierUserControl1.ID > 0)
+                // This check rejects the save when the carrier text is blank.
+                if (carrierUserControl1.Text.Trim() == "")
                 {
                     MessageBox.Show("请选择承运商信息！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
