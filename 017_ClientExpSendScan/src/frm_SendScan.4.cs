@@ -270,12 +270,11 @@ namespace Client.Exp.SendScan
 
                             if (_currentSub != "")
                             {
-                                // A null package cell is set to an empty string and this scan's
-                                // sub-code is not recorded on it, so the next scan of the same
-                                // package is not seen as a repeat.
+                                // A null package cell is set to this scan's sub-code, so the next
+                                // scan of the same package is seen as a repeat.
                                 if (gvScan.GetRowCellValue(i, "包裹号") == null)
                                 {
-                                    gvScan.SetRowCellValue(i, "包裹号", "");
+                                    gvScan.SetRowCellValue(i, "包裹号", _currentSub);
                                 }
                                 else
                                 {
@@ -402,9 +401,8 @@ namespace Client.Exp.SendScan
                                 {
                                     for (int iLoop = 0; iLoop < gvOuting.RowCount; iLoop++)
                                     {
-                                        // The station lookup matches on the field workCode, not on
-                                        // the WorkCode parameter.
-                                        if (workCode == gvOuting.GetRowCellValue(iLoop, "运单号").ToString())
+                                        // The station lookup matches on the WorkCode parameter.
+                                        if (WorkCode == gvOuting.GetRowCellValue(iLoop, "运单号").ToString())
                                         {
                                             if (gvOuting.GetRowCellValue(iLoop, "配送站点").ToString() != "")
                                             {
@@ -426,10 +424,8 @@ namespace Client.Exp.SendScan
                                         }
 
                                     }
-                                    // Here the waiting-list update and route lookup run only when
-                                    // voice is on and the item is not intercepted, unlike the
-                                    // overload above.
-                                    CheckOutingGvHasCurWorkCode(WorkCode);
+                                    // Here the route lookup runs only when voice is on and the
+                                    // item is not intercepted, unlike the overload above.
                                     int nextID = _setRouteXml.GetTheNextUnit(userinfo.CompanyID, scanStationID);
                                     if (nextID != 0)
                                     {
@@ -446,6 +442,7 @@ namespace Client.Exp.SendScan
                                 }
 
                             }
+                            CheckOutingGvHasCurWorkCode(WorkCode);
                         }
                     }
                     else
