@@ -161,6 +161,7 @@ namespace Client.Exp.SendScan
                 // is not "0"; otherwise ActWeight is 0 and the declared weight goes into the
                 // total.
                 if (esaidControl1.Visible && gvScan.GetRowCellValue(i, "称重重量") != null &&
+                    gvScan.GetRowCellValue(i, "称重重量").ToString() != "" &&
                     gvScan.GetRowCellValue(i, "称重重量").ToString() != "0")
                 {
                     listInfo.ActWeight = Convert.ToDecimal(gvScan.GetRowCellValue(i, "称重重量"));
