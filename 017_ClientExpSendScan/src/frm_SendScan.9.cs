@@ -241,6 +241,10 @@ namespace Client.Exp.SendScan
                                 // mark is reset to "0" once the batch is done.
                                 lblLinePrevailMark.Text = "1";
                             }
+                            else
+                            {
+                                lblLinePrevailMark.Text = "0";
+                            }
                             DeleteAbnormalData(gvAbnormal.GetRowCellValue(i, "运单号").ToString());//以当前线路为准或导入新数据处理了该单号后，该单号要重新处理
 
                             // The replayed scan takes the cached actual weight, or 0 when none is
