@@ -694,7 +694,7 @@ namespace Client.Exp.SendScanSearch
             {
                 MessageBox.Show("查询出错！" + ex + "?MisScanoutmasterSearchSrv3", "提示",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
-
+                return 0;
             }
             if (_routeDt.DataSetData == null || _routeDt.DataSetData.Tables["SetRoute"].Rows.Count == 0)
             {
@@ -921,7 +921,13 @@ namespace Client.Exp.SendScanSearch
                 MessageBox.Show("请输入配载单号!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            objSearchCondition.SomId = Convert.ToInt64(txtPeiZaiCode.Text.Trim());
+            long somId;
+            if (!long.TryParse(txtPeiZaiCode.Text.Trim(), out somId))
+            {
+                MessageBox.Show("请输入配载单号!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            objSearchCondition.SomId = somId;
             objSearchCondition.Remark = txtPeiZaiCode.Text.Trim();
             objSearchCondition.SearchFlag = "1";
             objSearchCondition.Dstate = "0";
@@ -1246,7 +1252,11 @@ namespace Client.Exp.SendScanSearch
                     }
                     
                 }
-                if (arr.Count > 2)
+                if (gvSomList.DataRowCount == 0)
+                {
+                    return;
+                }
+                if (arr.Count > 2 || (arr.Count == 2 && !arr.Contains("")))
                 {
                     MessageBox.Show("货票号不一致！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     
