@@ -107,5 +107,17 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheDetailTabOfTheSummaryOffersItsExport()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SendSummary));
+                PartForms.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Assert.True(PartForms.Find<Control>(form, "btn_Export").Visible);
+                form.Close();
+            }
+        }
     }
 }

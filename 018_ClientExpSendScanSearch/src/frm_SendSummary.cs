@@ -708,9 +708,9 @@ namespace Client.Exp.SendScanSearch
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // SelectedIndex is -1 only when no tab is selected. Selecting either tab runs the
+            // SelectedIndex 1 is the detail tab. Selecting the summary tab runs the
             // second branch.
-            if (this.tabControl1.SelectedIndex == -1)
+            if (this.tabControl1.SelectedIndex == 1)
             {
                 this.btn_Export.Visible = true;
                 this.btnSave.Visible = false;
@@ -800,6 +800,11 @@ namespace Client.Exp.SendScanSearch
             }
             else
             {
+                if (!IsMember(this.txtPeiZaiCode.Text))
+                {
+                    MessageBox.Show("请输入配载单号!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 searchObj.SomId = new long?(Convert.ToInt64(this.txtPeiZaiCode.Text.Trim()));
                 searchObj.Remark = this.txtPeiZaiCode.Text.Trim();
                 // Searches by load number. The text must be numeric, because Convert.ToInt64
