@@ -172,9 +172,14 @@ namespace Client.Exp.SendScanSearch
             // The old destination comes from ReceiveUnit, which the caller sets, so the service
             // receives both the old and the new destination.
             objSM.ReceiveUnit = ReceiveUnit; //旧的目的地
-            // Convert.ToInt64 throws on an empty or non-numeric Destination, and this runs before
-            // the try block, so that error is not caught by it.
-            objSM.NewReceiveUnit = Convert.ToInt64(lineControl1.Destination);//新的目的地
+            // An empty or non-numeric Destination is reported to the user and nothing is sent.
+            long newReceiveUnit;
+            if (!long.TryParse(lineControl1.Destination, out newReceiveUnit))
+            {
+                MessageBox.Show("请选择线路", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            objSM.NewReceiveUnit = newReceiveUnit;//新的目的地
             objSM.LineCode = GetLineGode();
             objSM.LineName = lineControl1.Text;
             objSM.WriteUnit = DockContent.userinfo.CompanyID;
