@@ -90,7 +90,7 @@ namespace Client.Exp.ShareOperation
                 // the row indexer throws when a written column is missing.
                 foreach (DataRow dr in worktimeDs.Tables[0].Rows)
                 {
-                    if (dr["OPERUNIT"] != null)
+                    if (dr["OPERUNIT"] != DBNull.Value && dr["OPERUNIT"] != null)
                     {
                         dr["OPERUNITSTR"] = _companyXml.GetCompanyNameFromID(Convert.ToInt32(dr["OPERUNIT"].ToString()));
                     }
