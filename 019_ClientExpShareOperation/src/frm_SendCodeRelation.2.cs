@@ -47,7 +47,13 @@ namespace Client.Exp.ShareOperation
             }
             if (!string.IsNullOrEmpty(this.xTextBox11.Text.Trim()))
             {
-                obj.SOM_ID = Convert.ToInt32(this.xTextBox11.Text.Trim());
+                int somId;
+                if (!int.TryParse(this.xTextBox11.Text.Trim(), out somId))
+                {
+                    MessageBox.Show("请输入正确的编号！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                obj.SOM_ID = somId;
             }
             if (this.xComboBox1.Text != "全部")
             {
@@ -147,7 +153,13 @@ namespace Client.Exp.ShareOperation
             }
             if (!string.IsNullOrEmpty(this.xTextBox19.Text.Trim()))
             {
-                obj.SDM_ID = Convert.ToInt32(this.xTextBox19.Text.Trim());
+                int sdmId;
+                if (!int.TryParse(this.xTextBox19.Text.Trim(), out sdmId))
+                {
+                    MessageBox.Show("请输入正确的编号！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                obj.SDM_ID = sdmId;
             }
             if (this.xComboBox2.Text != "全部")
             {
