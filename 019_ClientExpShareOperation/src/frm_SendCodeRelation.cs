@@ -348,7 +348,13 @@ namespace Client.Exp.ShareOperation
 
             if (!string.IsNullOrEmpty(this.txtId.Text.Trim()))
             {
-                mis.Id = Convert.ToInt32(this.txtId.Text.Trim());
+                int id;
+                if (!int.TryParse(this.txtId.Text.Trim(), out id))
+                {
+                    MessageBox.Show("ID格式不正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                mis.Id = id;
             }
 
             if (this.cboShareType.Text != "全部")
