@@ -72,6 +72,32 @@ namespace Tests
         }
 
         [Fact]
+        public void AWaybillWithNoWeightGetsNoShareOfTheVolume()
+        {
+            Server.Database.Execute("INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, WRITE_TIME, DSTATE) VALUES (9019011, 'HP019011', 1, 1000, 2, 2, '2026-03-04 10:00:00', '0')");
+            Server.Database.Execute("INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORK_ID, WORKCODE, GOODS_NUM, WEIGHT, WRITE_UNIT, RECEIVE_UNIT, WRITE_TIME, DSTATE) VALUES (9019011, 9019011, 9019011, '019000011', 1, NULL, 1, 2, '2026-03-04 10:00:00', '0'), (9019012, 9019011, 9019012, '019000012', 1, 20, 1, 2, '2026-03-04 10:00:00', '0')");
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_ShareOperation));
+                Find<TextBox>(form, "txtSendCode1").Text = "HP019011";
+                Find<Button>(form, "btnSearch1").PerformClick();
+                Find<TextBox>(form, "txtSumVolume1").Text = "10";
+                Find<Button>(form, "btnShareVolume1").PerformClick();
+                DataTable shares = (DataTable)Find<DataGridView>(form, "dgvInfo1").DataSource;
+                Assert.Equal(0.0, Convert.ToDouble(shares.Rows[0]["OPERVOLUME"]));
+                Assert.Equal(10.0, Convert.ToDouble(shares.Rows[1]["OPERVOLUME"]));
+                Find<TextBox>(form, "txtSumCost1").Text = "20";
+                Find<Button>(form, "btnShareCost1").PerformClick();
+                Answer(DialogResult.OK);
+                Find<Button>(form, "btnSave1").PerformClick();
+                Assert.Equal(0.0, Convert.ToDouble(Scalar("SELECT Operhav FROM MisNewopercostlist WHERE Workid = 9019011 AND Sendcode = 'HP019011' AND Dstate = '0'")));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void TheCostsSharedOverAWaybillAreFound()
         {
             using (LoginForm login = StartTests.Login("1000", "admin")) { }

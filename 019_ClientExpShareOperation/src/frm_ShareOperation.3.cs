@@ -524,7 +524,7 @@ namespace Client.Exp.ShareOperation
                 {
                     // Each earlier row's share is rounded to two decimals before it is added to
                     // des, so the remainder for the last row accounts for the rounding.
-                    dt.Rows[i]["OPERVOLUME"] = Math.Round(Convert.ToDecimal(dt.Rows[i]["GOODS_WEIGHT"]) * G, 2);
+                    dt.Rows[i]["OPERVOLUME"] = dt.Rows[i]["GOODS_WEIGHT"] == DBNull.Value ? 0M : Math.Round(Convert.ToDecimal(dt.Rows[i]["GOODS_WEIGHT"]) * G, 2);
                     des = des + Convert.ToDecimal(dt.Rows[i]["OPERVOLUME"]);
                 }
                 // Every row is stamped with the chosen remark, the current user's company as
@@ -631,7 +631,7 @@ namespace Client.Exp.ShareOperation
                 }
                 else
                 {
-                    dt.Rows[i]["OPERVOLUME"] = Math.Round(Convert.ToDecimal(dt.Rows[i]["GOODS_WEIGHT"]) * G, 2);
+                    dt.Rows[i]["OPERVOLUME"] = dt.Rows[i]["GOODS_WEIGHT"] == DBNull.Value ? 0M : Math.Round(Convert.ToDecimal(dt.Rows[i]["GOODS_WEIGHT"]) * G, 2);
                     des = des + Convert.ToDecimal(dt.Rows[i]["OPERVOLUME"]);
                 }
                 dt.Rows[i]["REPNUM"] = cboRemark2.Text;

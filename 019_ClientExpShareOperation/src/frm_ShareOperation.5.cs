@@ -54,7 +54,7 @@ namespace Client.Exp.ShareOperation
                 mo.Opertypeid = Convert.ToInt64(this.dgvInfo1["ID1", i].Value);
                 mo.Workid = Convert.ToInt64(this.dgvInfo1["WORK_ID1", i].Value);
                 mo.Opernum = Convert.ToInt32(this.dgvInfo1["GOODS_NUM1", i].Value);
-                mo.Operhav = Convert.ToDecimal(this.dgvInfo1["GOODS_WEIGHT1", i].Value);
+                mo.Operhav = this.dgvInfo1["GOODS_WEIGHT1", i].Value == DBNull.Value ? 0M : Convert.ToDecimal(this.dgvInfo1["GOODS_WEIGHT1", i].Value);
                 mo.Opercost = Convert.ToDecimal(dgvInfo1["OPERCOST1", i].Value);
                 // Volume is optional. A blank cell leaves Opervolume unset instead of converting
                 // it to 0.
@@ -163,7 +163,7 @@ namespace Client.Exp.ShareOperation
                 mo.Opertypeid = Convert.ToInt64(dgvInfo2["ID2", i].Value);
                 mo.Workid = Convert.ToInt64(this.dgvInfo2["WORK_ID2", i].Value);
                 mo.Opernum = Convert.ToInt32(this.dgvInfo2["GOODS_NUM2", i].Value);
-                mo.Operhav = Convert.ToDecimal(this.dgvInfo2["GOODS_WEIGHT2", i].Value);
+                mo.Operhav = this.dgvInfo2["GOODS_WEIGHT2", i].Value == DBNull.Value ? 0M : Convert.ToDecimal(this.dgvInfo2["GOODS_WEIGHT2", i].Value);
                 mo.Opercost = Convert.ToDecimal(dgvInfo2["OPERCOST2", i].Value);
                 if (dgvInfo2["OPERVOLUME2", i].Value != null && dgvInfo2["OPERVOLUME2", i].Value.ToString() != "")
                 {
@@ -255,7 +255,7 @@ namespace Client.Exp.ShareOperation
                 mo.Opertypeid = Convert.ToInt64(dgvInfo3["ID3", i].Value);
                 mo.Workid = Convert.ToInt64(this.dgvInfo3["WORK_ID3", i].Value);
                 mo.Opernum = Convert.ToInt32(this.dgvInfo3["GOODS_NUM3", i].Value);
-                mo.Operhav = Convert.ToDecimal(this.dgvInfo3["GOODS_WEIGHT3", i].Value);
+                mo.Operhav = this.dgvInfo3["GOODS_WEIGHT3", i].Value == DBNull.Value ? 0M : Convert.ToDecimal(this.dgvInfo3["GOODS_WEIGHT3", i].Value);
                 mo.Opercost = Convert.ToDecimal(dgvInfo3["OPERCOST3", i].Value);
                 if (dgvInfo3["OPERVOLUME3", i].Value != null && dgvInfo3["OPERVOLUME3", i].Value.ToString() != "")
                 {
@@ -349,7 +349,7 @@ namespace Client.Exp.ShareOperation
                 // consumables rows.
                 mo.Opertypeid = mo.Workid = Convert.ToInt64(this.dgvInfo4["WORK_ID4", i].Value);
                 mo.Opernum = Convert.ToInt32(this.dgvInfo4["GOODS_NUM4", i].Value);
-                mo.Operhav = Convert.ToDecimal(this.dgvInfo4["GOODS_WEIGHT4", i].Value);
+                mo.Operhav = this.dgvInfo4["GOODS_WEIGHT4", i].Value == DBNull.Value ? 0M : Convert.ToDecimal(this.dgvInfo4["GOODS_WEIGHT4", i].Value);
                 mo.Opercost = Convert.ToDecimal(dgvInfo4["OPERCOST4", i].Value);
                 if (dgvInfo4["OPERVOLUME4", i].Value != null && dgvInfo4["OPERVOLUME4", i].Value.ToString() != "")
                 {
