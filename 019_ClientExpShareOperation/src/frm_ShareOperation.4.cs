@@ -107,7 +107,7 @@ namespace Client.Exp.ShareOperation
                 {
                     // Each row is rounded to 2 decimals before it is added to the running sum, so
                     // the remainder makes up for the rounding error.
-                    dtTemp.Rows[jj]["OPERVOLUME"] = Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
+                    dtTemp.Rows[jj]["OPERVOLUME"] = dtTemp.Rows[jj]["GOODS_WEIGHT"] == DBNull.Value ? 0M : Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
                     decTempAllCost += Convert.ToDecimal(dtTemp.Rows[jj]["OPERVOLUME"]);
                 }
                 // Only the volume tabs record the reason chosen in the remark box; the cost tabs
@@ -219,7 +219,7 @@ namespace Client.Exp.ShareOperation
                 }
                 else
                 {
-                    dtTemp.Rows[jj]["OPERVOLUME"] = Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
+                    dtTemp.Rows[jj]["OPERVOLUME"] = dtTemp.Rows[jj]["GOODS_WEIGHT"] == DBNull.Value ? 0M : Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
                     decTempAllCost += Convert.ToDecimal(dtTemp.Rows[jj]["OPERVOLUME"]);
                 }
                 dtTemp.Rows[jj]["REPNUM"] = cboRemark3.Text; //分摊原因
@@ -318,7 +318,7 @@ namespace Client.Exp.ShareOperation
                 {
                     // The share is rounded to 2 decimals, as for money; the running sum adds the
                     // rounded value.
-                    dtTemp.Rows[jj]["OPERCOST"] = Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
+                    dtTemp.Rows[jj]["OPERCOST"] = dtTemp.Rows[jj]["GOODS_WEIGHT"] == DBNull.Value ? 0M : Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
                     decTempAllCost += Convert.ToDecimal(dtTemp.Rows[jj]["OPERCOST"]);
                 }
                 dtTemp.Rows[jj]["OPERUNIT"] = userinfo.CompanyID; //分摊单位
@@ -415,7 +415,7 @@ namespace Client.Exp.ShareOperation
                 }
                 else
                 {
-                    dtTemp.Rows[jj]["OPERCOST"] = Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
+                    dtTemp.Rows[jj]["OPERCOST"] = dtTemp.Rows[jj]["GOODS_WEIGHT"] == DBNull.Value ? 0M : Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
                     decTempAllCost += Convert.ToDecimal(dtTemp.Rows[jj]["OPERCOST"]);
                 }
                 dtTemp.Rows[jj]["OPERUNIT"] = userinfo.CompanyID; //分摊单位
@@ -511,7 +511,7 @@ namespace Client.Exp.ShareOperation
                 }
                 else
                 {
-                    dtTemp.Rows[jj]["OPERCOST"] = Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
+                    dtTemp.Rows[jj]["OPERCOST"] = dtTemp.Rows[jj]["GOODS_WEIGHT"] == DBNull.Value ? 0M : Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
                     decTempAllCost += Convert.ToDecimal(dtTemp.Rows[jj]["OPERCOST"]);
                 }
                 dtTemp.Rows[jj]["OPERUNIT"] = userinfo.CompanyID; //分摊单位
@@ -553,10 +553,15 @@ namespace Client.Exp.ShareOperation
                 MessageBox.Show("没有运单可分摊", "验证", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            // This tab checks only the shared flag, not the accepting branch, so rows from any
-            // branch can be shared here.
+            // This tab checks the accepting branch and the shared flag, as the other tabs do.
             foreach (DataGridViewRow dgvR in dgvInfo2.Rows)
             {
+                if (dgvR.Cells["WRITE_UNIT2"].Value.ToString() != userinfo.CompanyID.ToString())
+                {
+                    MessageBox.Show("只有受理单位可分摊", "验证", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    txtSumCost2.Focus();
+                    return;
+                }
                 if (dgvR.Cells["ISSHARE2"].Value.ToString() == "已分摊")
                 {
                     MessageBox.Show("表格中存在已分摊的运单", "验证", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -598,7 +603,7 @@ namespace Client.Exp.ShareOperation
                 {
                     // The share is rounded to 2 decimals, and the running sum adds the rounded
                     // value so the last row makes up the difference.
-                    dtTemp.Rows[jj]["OPERCOST"] = Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
+                    dtTemp.Rows[jj]["OPERCOST"] = dtTemp.Rows[jj]["GOODS_WEIGHT"] == DBNull.Value ? 0M : Math.Round(Convert.ToDecimal(dtTemp.Rows[jj]["GOODS_WEIGHT"]) * decMul, 2);
                     decTempAllCost += Convert.ToDecimal(dtTemp.Rows[jj]["OPERCOST"]);
                 }
                 dtTemp.Rows[jj]["OPERUNIT"] = userinfo.CompanyID; //分摊单位
