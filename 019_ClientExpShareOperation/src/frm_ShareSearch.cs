@@ -93,9 +93,11 @@ namespace Client.Exp.ShareOperation
                 // The status bar is closed whether the query succeeds or throws.
                 FrmStateBar.Close();
             }
-            catch
+            catch (Exception ex)
             {
                 FrmStateBar.Close();
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
 
