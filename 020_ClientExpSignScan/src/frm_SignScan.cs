@@ -263,6 +263,11 @@ namespace Client.Exp.SignScan
             {
                 // The sheet must have 运单号, 小件员工号 and 小件员 as its first three columns, in that
                 // order.
+                if (dt.Columns.Count < 3)
+                {
+                    MessageBox.Show("模板不正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
                 for (int i = 0; i < dt.Columns.Count; i++)
                 {
                     if (!(dt.Columns[0].ColumnName == "运单号"))
