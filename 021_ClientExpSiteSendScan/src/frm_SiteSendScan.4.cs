@@ -304,7 +304,7 @@ namespace Client.Exp.SiteSendScan
             returnObj.MasterObj.WriteUnit = DockContent.userinfo.CompanyID;                                //发货网点
             returnObj.MasterObj.WriteCode = DockContent.userinfo.EmployeeCode;
             returnObj.MasterObj.LineCode = GetLineGode();
-            returnObj.MasterObj.ReceiveUnit = Convert.ToInt64(lineControl1.Destination);                   //收货网点              
+            returnObj.MasterObj.ReceiveUnit = string.IsNullOrEmpty(lineControl1.Destination) ? 0 : Convert.ToInt64(lineControl1.Destination);                   //收货网点
             returnObj.MasterObj.Dstate = "0";
             returnObj.MasterObj.Remark = this.txtRemark.Text.Trim();
             returnObj.MasterObj.Transporttype = Convert.ToInt32(cboType.SelectedValue);
@@ -416,7 +416,7 @@ namespace Client.Exp.SiteSendScan
         private bool CheckSaveData()
         {
             // An empty grid stops the save before any service call is made.
-            if (gvScan.RowCount == 0)
+            if (gvScan.RowCount <= 1)
             {
                 MessageBox.Show("请首先扫描运单！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
