@@ -206,14 +206,14 @@ namespace Client.Exp.SiteSendScan
         /// <param name="contract"></param>
         public static void FormatWyBillCode(FieldsScanContract contract)
         {
-            if (contract == null)
+            if (contract == null || contract.BarCode.Length < 14)
             {
                 return;
             }
             // BarCode must hold at least 14 characters. HeaderCode takes positions 0 to 9,
             // FootCode takes 10 to 13, and anything after that is dropped. For ABCDEFGHIJ1234 the
-            // parts are ABCDEFGHIJ and 1234. A null contract is skipped, but a null or shorter
-            // BarCode throws.
+            // parts are ABCDEFGHIJ and 1234. A null contract or a shorter BarCode is skipped, but
+            // a null BarCode throws.
             contract.HeaderCode = contract.BarCode.Substring(0, 10);
 
             contract.FootCode = contract.BarCode.Substring(10, 4);
@@ -334,11 +334,11 @@ namespace Client.Exp.SiteSendScan
                 var selectedRowHandles = gvScan.GetSelectedRows();
                 foreach (int selectedRowHandle in selectedRowHandles)
                 {
-                    // Row handles become list positions by subtracting TopRowIndex. Selected rows
+                    // Row handles become list positions through GetDataSourceRowIndex. Selected rows
                     // stay in the list with COM_WAYBILL_NO blanked, and RelevanceCode ends up with
                     // the number of the last selected row visited.
-                    body.RelevanceCode = data[selectedRowHandle - gvScan.TopRowIndex].COM_WAYBILL_NO;
-                    data[selectedRowHandle - gvScan.TopRowIndex].COM_WAYBILL_NO = "";
+                    body.RelevanceCode = data[gvScan.GetDataSourceRowIndex(selectedRowHandle)].COM_WAYBILL_NO;
+                    data[gvScan.GetDataSourceRowIndex(selectedRowHandle)].COM_WAYBILL_NO = "";
                 }
 
                 // The callback receives the whole list as JSON, blanked rows included.
@@ -666,9 +666,10 @@ namespace Client.Exp.SiteSendScan
                 BackClients.RemoveAt(0);
             if (VipClients != null)
             {
-                if (!VipClients.Exists(p => p.COM_WAYBILL_NO == data.COM_WAYBILL_NO))
+                if (VipClients.Count > 0 && !VipClients.Exists(p => p.COM_WAYBILL_NO == data.COM_WAYBILL_NO)
+                    && VipClients[0].COM_WAYBILL_NO == table.COM_WAYBILL_NO)
                 {
-                    // RemoveAt(0) needs VipClients to hold at least one entry here.
+                    // The first entry is removed only when it belongs to the master entry.
                     VipClients.RemoveAt(0);
                 }
             }
@@ -945,12 +946,14 @@ namespace Client.Exp.SiteSendScan
                 //清除扫描记录
                 if (txtWorkCode.Text.Length == 0)
                 {
-                    // Escape on an empty box with unsaved changes resets IsChanged and exits the
-                    // whole application, not only this form.
+                    // Escape on an empty box with unsaved changes asks for confirmation, then
+                    // resets IsChanged and closes this form only.
                     if (IsChanged)
                     {
+                        if (MessageBox.Show("是否确定关闭?", "提示", MessageBoxButtons.OKCancel) != DialogResult.OK)
+                            return;
                         IsChanged = false;
-                        Application.Exit();
+                        this.Close();
                         return;
                     }
 
@@ -1426,6 +1429,7 @@ namespace Client.Exp.SiteSendScan
         /// <param name="e"></param>
         private void FrmSiteSendScanFormClosing(object sender, FormClosingEventArgs e)
         {
+            this.FormClosing -= FrmSiteSendScanFormClosing;
             SettlementMall.Client.MallSettlementForWaybillEvent.Invoke(this, null);
             this.Close();
         }
@@ -1550,7 +1554,12 @@ namespace Client.Exp.SiteSendScan
             // 0 is set to 否.
             if (this.gvScan.FocusedRowHandle >= 0)
             {
-                oldWaybill = (string)this.gvScan.GetDataRow(this.gvScan.FocusedRowHandle)[0];
+                var focusedDataRow = this.gvScan.GetDataRow(this.gvScan.FocusedRowHandle);
+                var focusedWaybill = this.gvScan.GetRow(this.gvScan.FocusedRowHandle) as WaybillTable;
+                if (focusedDataRow != null)
+                    oldWaybill = (string)focusedDataRow[0];
+                else
+                    oldWaybill = focusedWaybill != null ? focusedWaybill.COM_WAYBILL_NO : "";
             }
             else
             {
