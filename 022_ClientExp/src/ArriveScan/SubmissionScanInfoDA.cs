@@ -299,7 +299,7 @@ namespace Client.Exp.ArriveScan
             }
             if (warehousingScanObject.Maincode != null)
             {
-                strSql += " and WORKCODE='" + EscapeSql(warehousingScanObject.Workcode) + "'";
+                strSql += " and MAIN_CODE='" + EscapeSql(warehousingScanObject.Maincode) + "'";
             }
             // Returns the number of rows the helper reports as changed.
             return DbHelperSQLite.ExecuteSql(strSql);
