@@ -901,6 +901,7 @@ namespace Client.Exp.SubmissionScan
             }
             foreach (DataRow dtrow in dt.Rows)
             {
+                operationLogList = new List<OperationLogOfSubmissionScanInfoObject>();
                 _arriveScan = new ScanInfoOfSubmissionScanObject();
                 _arriveScan.WorkId = Convert.ToInt64(dtrow["WORK_ID"]);
                 _arriveScan.Workcode = dtrow["WORKCODE"].ToString();
@@ -1173,7 +1174,7 @@ namespace Client.Exp.SubmissionScan
         /// <param name="workCode"></param>
         private static void InsertOperationLog(string workCode)
         {
-            _operationLog = new OperationLogOfSubmissionScanInfoObject();
+            OperationLogOfSubmissionScanInfoObject _operationLog = new OperationLogOfSubmissionScanInfoObject();
             _operationLog.Writecode = DockContent.userinfo.EmployeeCode;
             _operationLog.Writeunit = DockContent.userinfo.CompanyID;
             _operationLog.Opcode = workCode;
@@ -1331,13 +1332,14 @@ namespace Client.Exp.SubmissionScan
             }
             foreach (DataRow dtrow in dt.Rows)
             {
+                operationLogList = new List<OperationLogOfSubmissionScanInfoObject>();
                 if (DockContent.userinfo.CompanyID == Convert.ToInt32(dtrow["WriteUnit"]))
                 {
-                    // Sets the static field, not the local txt, so it does not change the check
-                    // below.
-                    frm_SubmissionScan.txt = "本站点要受理站点";
+                    // Sets the local txt, so a row written by this company passes the check below.
+                    txt = "本站点要受理站点";
                 }
-                // The route decision taken from the first row applies to every row of the stowage.
+                // The route decision taken from the first row, or set by an own-company row,
+                // applies to this and the later rows of the stowage.
                 if (txt != "")
                 {
                     _arriveScan = new ScanInfoOfSubmissionScanObject();
