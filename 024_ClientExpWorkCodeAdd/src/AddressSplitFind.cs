@@ -214,9 +214,9 @@ namespace Client.Exp.WorkCodeAdd
             }
             else
             {
-                // This removes the same two leading characters again, which only makes a
-                // difference when the city name was not found in the remainder.
-                tempAddressStr = tempAddressStr.Replace(addressStr.Substring(0, 2), "");
+                // This removes the two-character city key, or for a municipality the first two
+                // characters of the address, when the city name was not found in the remainder.
+                tempAddressStr = tempAddressStr.Replace(tempStr.Length > 0 ? tempStr : addressStr.Substring(0, 2), "");
             }
             if (tempAddressStr.Length >= 2)
             {
