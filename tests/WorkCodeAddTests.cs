@@ -136,6 +136,25 @@ namespace Tests
         }
 
         [Fact]
+        public void AWaybillEditedWithItsFreightClearedIsSavedWithNone()
+        {
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_WEIGHT, FREIGHT, REPL_COST, WRITE_UNIT, RECEIVE_TIME, WORKCODE_TYPE, SETTLEMENTWAY, PAY_TYPE, DSTATE) VALUES (24003, '0240003', 1, 2, 8, 5, 1, '2026-03-02 09:00:00', '0', '0', '0', '0')");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeAdd));
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = "0240003";
+                Leave(form, "txtWorkCode_Leave");
+                PartForms.Find<TextBox>(form, "txtFreight").Text = "";
+                PartForms.Find<TextBox>(form, "txtReplCost").Text = "";
+                Assert.Contains(PartForms.Click(form, "btnSave"), m => m.StartsWith("保存成功！"));
+                DataTable saved = Server.Database.Query("SELECT FREIGHT, REPL_COST FROM MisWorkcodeinfo WHERE WORK_ID = 24003");
+                Assert.Equal(0.0, Convert.ToDouble(saved.Rows[0]["FREIGHT"]));
+                Assert.Equal(0.0, Convert.ToDouble(saved.Rows[0]["REPL_COST"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AWaybillNumberWithOtherSignsIsRefused()
         {
             using (MainForm main = PartForms.Main())

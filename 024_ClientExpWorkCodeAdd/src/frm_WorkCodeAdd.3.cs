@@ -262,7 +262,7 @@ namespace Client.Exp.WorkCodeAdd
             #region 应收应付
 
             //若代收款发生变化
-            if (Convert.ToDecimal(this.lblReplCost.Text) != Convert.ToDecimal(this.txtReplCost.Text))
+            if (Convert.ToDecimal(this.lblReplCost.Text) != reObj.WorkCodeInfo.ReplCost)
             {
                 // Collection entries are made only for signed waybills: a sign person is present
                 // and the current flag is "5". Otherwise a change in the collected amount adds
@@ -277,7 +277,7 @@ namespace Client.Exp.WorkCodeAdd
                     NetVerObj.HandUnitName = _companXML.GetCompanyNameFromID(Convert.ToInt32(this.lblCurrentUnit.Text));
                     NetVerObj.HandCode = Convert.ToInt32(this.lblSignPerson.Text.Trim());
                     NetVerObj.HandName = pubEmployeeInfo.GetEmployeeNameByCode(this.lblSignPerson.Text.Trim());
-                    NetVerObj.GetMoney = Convert.ToDecimal(this.txtReplCost.Text);
+                    NetVerObj.GetMoney = reObj.WorkCodeInfo.ReplCost;
                     NetVerObj.CostType = "代收款";
                     //应收
                     NetVerObj.Dstate = "0";
@@ -290,7 +290,7 @@ namespace Client.Exp.WorkCodeAdd
                 }
             }
             //设置运费
-            if ((Convert.ToDecimal(this.xLabel11.Text) != Convert.ToDecimal(this.txtFreight.Text.Trim()))
+            if ((Convert.ToDecimal(this.xLabel11.Text) != reObj.WorkCodeInfo.Freight)
                 || (this.xLabel10.Text != this.cboSETTLEMENTWAY.SelectedValue.ToString())
                 || (this.lblReceiver.Text.Trim() != reObj.WorkCode.Receiver)
                 )
@@ -299,7 +299,7 @@ namespace Client.Exp.WorkCodeAdd
                 // Freight entries are rebuilt only for settlement way "3" with a positive freight.
                 // Each time, two rows are added: a Dstate "0" row carrying the amount, and a
                 // Dstate "1" "现付运费" row with only the waybill id and updater.
-                if (this.cboSETTLEMENTWAY.SelectedValue.ToString() == "3" && Convert.ToDecimal(this.txtFreight.Text.Trim()) > 0)
+                if (this.cboSETTLEMENTWAY.SelectedValue.ToString() == "3" && reObj.WorkCodeInfo.Freight > 0)
                 {
                     // Signed waybills (a sign person is present and the current flag is "5") are
                     // charged to the current unit and the signer. Otherwise the receiver chosen in
@@ -361,7 +361,7 @@ namespace Client.Exp.WorkCodeAdd
                         reObj.NetVerList.Add(NetVerObj);
                     }
                 }
-                else if (Convert.ToDecimal(this.txtFreight.Text.Trim()) > 0)
+                else if (reObj.WorkCodeInfo.Freight > 0)
                 {
 
                     // For settlement ways "1" and "2", the amount row is raised against the
@@ -405,7 +405,7 @@ namespace Client.Exp.WorkCodeAdd
             #region 财务收支变更
 
             //若代收款发生变化
-            if (Convert.ToDecimal(this.lblReplCost.Text) != Convert.ToDecimal(this.txtReplCost.Text))
+            if (Convert.ToDecimal(this.lblReplCost.Text) != reObj.WorkCodeInfo.ReplCost)
             {
                 if (this.lblSignPerson.Text != "" && this.lblCurrentFlag.Text == "5")
                 {
@@ -416,19 +416,19 @@ namespace Client.Exp.WorkCodeAdd
                     NetCharge.Yscompany = 1;
                     NetCharge.Verificationstate = "0";
                     NetCharge.Isoffset = "0";
-                    NetCharge.Cost = Convert.ToDecimal(this.txtReplCost.Text);
+                    NetCharge.Cost = reObj.WorkCodeInfo.ReplCost;
                     NetCharge.Costtype = "代收款";
                     NetCharge.Dstate = "0";
                     reObj.NetCharge.Add(NetCharge);
                 }
             }
             //设置运费
-            if ((Convert.ToDecimal(this.xLabel11.Text) != Convert.ToDecimal(this.txtFreight.Text.Trim()))
+            if ((Convert.ToDecimal(this.xLabel11.Text) != reObj.WorkCodeInfo.Freight)
                 || (this.xLabel10.Text != this.cboSETTLEMENTWAY.SelectedValue.ToString()))
             {
                 // This condition leaves out the receiver comparison used by the receivable/payable
                 // block, so a receiver change alone adds no finance row.
-                if (this.cboSETTLEMENTWAY.SelectedValue.ToString() == "3" && Convert.ToDecimal(this.txtFreight.Text.Trim()) > 0)
+                if (this.cboSETTLEMENTWAY.SelectedValue.ToString() == "3" && reObj.WorkCodeInfo.Freight > 0)
                 {
                     if (this.lblSignPerson.Text != "" && this.lblCurrentFlag.Text == "5")
                     {
