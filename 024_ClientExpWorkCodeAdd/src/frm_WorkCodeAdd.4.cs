@@ -64,8 +64,9 @@ namespace Client.Exp.WorkCodeAdd
                         return false;
                     }
                     // The amount must fall in the range greater than 0 up to 200000. Non-numeric
-                    // text makes Convert.ToDecimal throw here, because nothing catches it.
-                    if (Convert.ToDecimal(txtReplCost.Text) <= 0 || Convert.ToDecimal(txtReplCost.Text) > 200000)
+                    // text gets the same warning.
+                    decimal replCost;
+                    if (!decimal.TryParse(txtReplCost.Text, out replCost) || replCost <= 0 || replCost > 200000)
                     {
                         MessageBox.Show("不能为零 或  值太大", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         txtReplCost.Focus();
@@ -149,11 +150,11 @@ namespace Client.Exp.WorkCodeAdd
                                         if (_sArray[cname] == c.Name)
                                         {
                                             // When the Replcost setting is "1", a zero
-                                            // cash-on-delivery amount ends validation at once with
-                                            // success. None of the later checks run in that case.
+                                            // cash-on-delivery amount is allowed and the remaining
+                                            // checks still run.
                                             if (c.Name == "txtReplCost" && _setSystemLogicXml.SetSystemlogicObject.Replcost == "1")
                                             {
-                                                return true;
+                                                break;
                                             }
                                             MessageBox.Show(cname + " 不能为零！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                             // Focus goes to the group box, not to the offending
