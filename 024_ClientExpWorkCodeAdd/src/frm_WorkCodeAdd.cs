@@ -120,15 +120,14 @@ namespace Client.Exp.WorkCodeAdd
             this.cboOrderType.ValueMember = "Value";
             DataTable dt = _idr.GetIdFromName("运单类型", true); //默认加载
             // Walks backwards so RemoveAt does not shift rows still to be visited. If a row is
-            // removed by the first check, the second check reads the row now at index i, which is
-            // the next-lower row, or throws when i was the last index.
+            // removed by the first check, the second check is skipped for that index.
             for (int i = dt.Rows.Count - 1; i >= 0; i--)
             {
                 if (dt.Rows[i]["ItemName"].ToString().Trim() == "全部")
                 {
                     dt.Rows.RemoveAt(i);
                 }
-                if (dt.Rows[i]["ItemName"].ToString().Trim() == "回单")
+                else if (dt.Rows[i]["ItemName"].ToString().Trim() == "回单")
                 {
                     dt.Rows.RemoveAt(i);
                 }
