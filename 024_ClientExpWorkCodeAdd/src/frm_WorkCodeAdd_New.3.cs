@@ -251,21 +251,24 @@ namespace Client.Exp.WorkCodeAdd
                         strGetCity = strGetCity.Trim();
 
                     }
+                    string strGetCityFull = strGetCity;
                     strGetCity = strGetCity.Replace("省", "");
                     strGetCity = strGetCity.Replace("市", "");
 
                     // Spaces were already removed above, so this replace has no further effect.
-                    // The province and city suffix removal after it changes the stored address
-                    // even when the city text does not appear in it.
+                    // The city text as entered, suffixes included, is then removed from the address.
                     strGetAddress = strGetAddress.Replace(" ", "");
-                    strGetAddress = strGetAddress.Replace("省", "");
-                    strGetAddress = strGetAddress.Replace("市", "");
+                    // A city of only "中国", "省" or "市" leaves the address as it is, since Replace
+                    // cannot take an empty search string.
+                    if (!string.IsNullOrEmpty(strGetCity))
+                    {
+                        strGetAddress = strGetAddress.Replace(strGetCityFull, "");
 
-                    // Removing the city text from the address relies on the province and city
-                    // suffixes having been stripped from both strings first. For example, city
-                    // "广东省深圳市" becomes "广东深圳", and address "广东省深圳市南山区科技园" becomes "广东深圳南山区科技园",
-                    // which leaves "南山区科技园". Every occurrence is removed, not only a leading one.
-                    strGetAddress = strGetAddress.Replace(strGetCity, "");
+                        // The city text without its province and city suffixes is removed as well. For
+                        // example, city "广东省深圳市" becomes "广东深圳", and address "广东深圳南山区科技园"
+                        // leaves "南山区科技园". Every occurrence is removed, not only a leading one.
+                        strGetAddress = strGetAddress.Replace(strGetCity, "");
+                    }
                 }
             }
 
