@@ -229,18 +229,20 @@ namespace Client.Exp.WorkCodeAdd
                     GetcityControl11.Text = GetcityControl11.Text.Replace("，", "");
                     GetcityControl11.Text = GetcityControl11.Text.Replace("；", "");
                     currentCity = GetcityControl11.Text.Trim();
-                    // The province and city markers are removed from both strings so the city name
-                    // can be cut out of the address. Any other "省" or "市" inside the street text
-                    // is removed too.
+                    // The city text is cut out of the address as entered and again without its
+                    // province and city markers. A "省" or "市" inside the street text stays.
                     currentCity = currentCity.Replace("中国", "");
+                    string currentCityFull = currentCity;
                     currentCity = currentCity.Replace("省", "");
                     currentCity = currentCity.Replace("市", "");
                     detailAddress = detailAddress.Replace(" ", "");
-                    detailAddress = detailAddress.Replace("省", "");
-                    detailAddress = detailAddress.Replace("市", "");
-                    // If currentCity is empty after stripping, Replace with an empty search string
-                    // throws. An input of only "中国" or "市" would cause this.
-                    detailAddress = detailAddress.Replace(currentCity, "");
+                    // If currentCity is empty after stripping, the address is left as it is, since
+                    // Replace cannot take an empty search string. An input of only "中国" or "市" gives this.
+                    if (!string.IsNullOrEmpty(currentCity))
+                    {
+                        detailAddress = detailAddress.Replace(currentCityFull, "");
+                        detailAddress = detailAddress.Replace(currentCity, "");
+                    }
                 }
             }
             reObj.WorkCodeInfo.GetAddress = detailAddress.Trim().Replace("'", "").Replace(",", "");
