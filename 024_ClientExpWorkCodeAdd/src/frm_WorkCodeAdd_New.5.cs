@@ -62,7 +62,8 @@ namespace Client.Exp.WorkCodeAdd
                         txtReplCost.Focus();
                         return false;
                     }
-                    if (Convert.ToDecimal(txtReplCost.Text) <= 0 || Convert.ToDecimal(txtReplCost.Text) > 200000)
+                    decimal replCost;
+                    if (!decimal.TryParse(txtReplCost.Text, out replCost) || replCost <= 0 || replCost > 200000)
                     {
 
                         MessageBox.Show("不能为零 或  值太大", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
