@@ -424,7 +424,7 @@ namespace Client.Exp.WorkCodeAdd
                         
                         frm_SubCodeAdd frm = new frm_SubCodeAdd();
                         frm.Open_Flag = 1;
-                        frm.goodsNum = Convert.ToInt32(txtGoodNum.Text.Trim());
+                        frm.goodsNum = goodsNum;
                         frm.subCodeInfo = subCodeInfo;
                         frm.ShowDialog();
                         //当点击子单界面的确定按钮时返回值
