@@ -224,6 +224,10 @@ namespace Client.Exp.WorkCodeExport
             // Clearing InsertDt keeps the insert path on save limited to templates that have no
             // stored columns.
             this.InsertDt.Rows.Clear();
+            if (this.cboTemplateName.SelectedValue == null)
+            {
+                return;
+            }
             DataTable dt = new DataTable();
             dt = WorkCodeExportTemplateDA.SearchTemplateColumn(int.Parse(this.cboTemplateName.SelectedValue.ToString()));
             if (dt == null || dt.Rows.Count == 0)
