@@ -88,7 +88,7 @@ namespace Client.Exp.WorkCodeExport
                 {
                     workCodeType.Rows.RemoveAt(i);
                 }
-                if (workCodeType.Rows[i]["ItemName"].ToString().Trim() == "上门换")
+                else if (workCodeType.Rows[i]["ItemName"].ToString().Trim() == "上门换")
                 {
                     workCodeType.Rows.RemoveAt(i);
                 }
