@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Client.Exp.WorkCodeImport;
 using Client.Exp.WorkCodeReview;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using NPOI.HSSF.UserModel;
 using Xunit;
 using static Tests.AbnormalTypeTests;
@@ -171,6 +173,39 @@ namespace Tests
                 Assert.Equal(new[] { "S026200001-1", "S026200001-2" }, subs.Rows.Cast<DataRow>().Select(r => r["SUB_CODE"].ToString()));
                 Assert.All(subs.Rows.Cast<DataRow>(), r => Assert.Equal("026200001", r["WORK_CODE"]));
                 Assert.Equal("北京", Server.Database.Query("SELECT SORT_AREA_CODE FROM MisWorkcodeinfo WHERE WORKCODE = '026200001'").Rows[0][0]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void DeletingOneScannedSubWaybillKeepsTheOthers()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeImport));
+                JobForm.Get<ComboBox>(form, "cboGetMember").SelectedIndex = 0;
+                Import(form, new[] { "运单号", "收件人", "重量", "件数" }, new[] { "026200003", "韩梅", "3", "4" });
+                WhenOpen<frm_SubCodeAdd>(d =>
+                {
+                    JobForm.Get<TextBox>(d, "txtWorkCode").Text = "026200003";
+                    d.MainCodeDown();
+                    foreach (string sub in new[] { "S026200003-1", "S026200003-2", "S026200003-3" })
+                    {
+                        JobForm.Get<TextBox>(d, "txtSubCode").Text = sub;
+                        JobForm.Click(d, "btnScan");
+                    }
+                    // The last sub-waybill is deleted through the scanned grid's menu.
+                    GridView scanned = (GridView)typeof(frm_SubCodeAdd).GetField("gvScan", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
+                    scanned.ClearSelection();
+                    scanned.SelectRow(2);
+                    ((ToolStripMenuItem)typeof(frm_SubCodeAdd).GetField("MenuRightDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d)).PerformClick();
+                    JobForm.Click(d, "btnSave");
+                });
+                PartForms.Click(form, "btnAddSubCode");
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                DataTable subs = Server.Database.Query("SELECT s.SUB_CODE FROM MisWorkorderSub s JOIN MisWorkcodeinfo w ON w.WORK_ID = s.WORK_ID WHERE w.WORKCODE = '026200003' ORDER BY s.SUB_CODE");
+                Assert.Equal(new[] { "S026200003-1", "S026200003-2" }, subs.Rows.Cast<DataRow>().Select(r => r["SUB_CODE"].ToString()));
                 form.Close();
             }
         }

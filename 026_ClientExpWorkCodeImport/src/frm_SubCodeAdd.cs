@@ -416,9 +416,10 @@ namespace Client.Exp.WorkCodeImport
             _subCode.Remove(this.gvScan.GetRowCellValue(rowIndex, "SubCode").ToString());
             for (int i = 0; i < dtScan.Rows.Count; i++)
             {
-                if (dtScan.Rows[i]["WorkCode"].ToString() == WorkCode)
+                if (dtScan.Rows[i]["WorkCode"].ToString() == WorkCode && dtScan.Rows[i]["SubCode"].ToString() == this.gvScan.GetRowCellValue(rowIndex, "SubCode").ToString())
                 {
                     dtScan.Rows.RemoveAt(i);
+                    break;
                 }
             }
 
