@@ -603,7 +603,8 @@ namespace Client.Exp.WorkCodeImport{
                 IMisWorkcodeimport service = SPF.Create<IMisWorkcodeimport>("MisWorkcodeSrvLoadClientTemplate3");
                 // Both fields are set. GetIdrTypenameFromValue reads normaltemplate, while columns
                 // and checks use _normalTemplate.
-                normaltemplate = _normalTemplate = service.SearchNormalTemplate(locNTObj);
+                _normalTemplate = service.SearchNormalTemplate(locNTObj);
+                normaltemplate = service.SearchNormalTemplate(locNTObj);
                 tsbar.Close();
             }
             catch
@@ -1014,15 +1015,22 @@ namespace Client.Exp.WorkCodeImport{
                 if (!string.IsNullOrEmpty(tsMisObj.WorkCodeInfo.GoodsSize))
                 {
                     strGoodsSize = tsMisObj.WorkCodeInfo.GoodsSize.Split('*');
-                    if (strGoodsSize.Length == 3)
+                    try
                     {
-                        // Convert.ToDecimal throws on a non-numeric part such as "60cm". Nothing
-                        // here catches it, so the exception leaves GetSaveData.
-                        temp = Convert.ToDecimal(strGoodsSize[0]) * Convert.ToDecimal(strGoodsSize[1]) * Convert.ToDecimal(strGoodsSize[2]);
+                        if (strGoodsSize.Length == 3)
+                        {
+                            // Convert.ToDecimal throws on a non-numeric part such as "60cm". The
+                            // exception is caught below and the volume counts as 0.
+                            temp = Convert.ToDecimal(strGoodsSize[0]) * Convert.ToDecimal(strGoodsSize[1]) * Convert.ToDecimal(strGoodsSize[2]);
+                        }
+                        else if (strGoodsSize.Length == 4)
+                        {
+                            temp = Convert.ToDecimal(strGoodsSize[0]) * Convert.ToDecimal(strGoodsSize[1]) * Convert.ToDecimal(strGoodsSize[2]) * Convert.ToDecimal(strGoodsSize[3]);
+                        }
                     }
-                    else if (strGoodsSize.Length == 4)
+                    catch (Exception)
                     {
-                        temp = Convert.ToDecimal(strGoodsSize[0]) * Convert.ToDecimal(strGoodsSize[1]) * Convert.ToDecimal(strGoodsSize[2]) * Convert.ToDecimal(strGoodsSize[3]);
+                        temp = 0.0M;
                     }
                     // Volumetric weight is the product of the size parts divided by 6000. For
                     // example, "60*40*30" gives 72000 / 6000 = 12. A four-part size multiplies all
