@@ -64,14 +64,14 @@ namespace Client.Exp.WorkCodeReview
             try
             {
                 workcodeimport = ServiceProxyFactoryLib.SPF.Create<IMisWorkcodeimport>("MisWorkcodeSrvLoadClientTemplate");
-                // A failed load is swallowed, and validation still goes on using the empty
-                // template object created above.
+                // A failed load closes the status bar and is passed on to the caller.
                 _template = workcodeimport.SearchNormalTemplate(Ntemplateobj);
                 statebar.Close();
             }
             catch
             {
                 statebar.Close();
+                throw;
             }
 
             string errormessage="";
@@ -163,9 +163,10 @@ namespace Client.Exp.WorkCodeReview
                 }
                 if (curColumnProperty.NtType == "NUMBER")//如果类型为数字
                 {
-                    // Convert.ToInt64 runs before the integer-format check, so a required numeric
-                    // cell holding text or a fraction throws here instead of returning a message.
-                    if (curColumnProperty.NtIsnull == "1" && Convert.ToInt64(curValue) == 0)
+                    // The zero check runs before the integer-format check; text that does not parse
+                    // as a number is left to the format checks below.
+                    decimal numValue;
+                    if (curColumnProperty.NtIsnull == "1" && decimal.TryParse(Convert.ToString(curValue), out numValue) && numValue == 0)
                     {
                         errormessage = curColumnProperty.NtName + "是必输项  不能为0";
                         return errormessage;
@@ -187,8 +188,14 @@ namespace Client.Exp.WorkCodeReview
                     }
                     else///如果为小数
                     {
-                        // The decimal branch has no format check of its own, so a non-numeric
-                        // value makes Convert.ToDecimal throw. The same [0, 100000) range applies.
+                        // A non-numeric value is reported before the range check. The same
+                        // [0, 100000) range applies.
+                        decimal decValue;
+                        if (!decimal.TryParse(Convert.ToString(curValue), out decValue))
+                        {
+                            errormessage = curColumnProperty.NtName + "必须为数字";
+                            return errormessage;
+                        }
                         if (!(Convert.ToDecimal(curValue) < 100000 && Convert.ToDecimal(curValue) >= 0))
                         {
                             errormessage = curColumnProperty.NtName + "值太大";
@@ -249,8 +256,8 @@ namespace Client.Exp.WorkCodeReview
         /// </summary>
         private static bool IsMatchNumber(object input)
         {
-            // The pattern uses *, so a blank or whitespace-only value also counts as an integer.
-            return Regex.IsMatch(Convert.ToString(input).Trim(), @"^[0-9]*$");
+            // The pattern uses +, so a blank or whitespace-only value does not count as an integer.
+            return Regex.IsMatch(Convert.ToString(input).Trim(), @"^[0-9]+$");
             //不能用IsNumeric 如果有e会返回true
         }
         /// <summary>
@@ -286,9 +293,8 @@ namespace Client.Exp.WorkCodeReview
         private static string GetIdrTypenameFromProperty(CrmNormaltemplateObject curColumnProperty)
         {
             string typename = "";
-            // This reads _template, which is filled by CheckImportDataIsTrue. If the service call
-            // failed, the table lookup here fails as well. When several rows match, the last match
-            // wins.
+            // This reads _template, which is filled by CheckImportDataIsTrue. When several rows
+            // match, the last match wins.
             foreach (DataRow dr in _template.DataSetData.Tables["CrmNormaltemplate"].Rows)
             {
                 if (dr["NT_VALUE"].ToString() == curColumnProperty.NtValue)
