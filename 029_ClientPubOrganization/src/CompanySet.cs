@@ -83,8 +83,9 @@ namespace Client.Pub.Organization
             this.xTreeView1.AllowItemDrop = true;
             this.xTreeView1.FullRowSelect = false;
             LoadTree();
-            // This needs at least one node after LoadTree. With an empty tree, Nodes[0] throws.
-            this.xTreeView1.Nodes[0].Expand();
+            // The first node is expanded only when LoadTree produced at least one node.
+            if (this.xTreeView1.Nodes.Count > 0)
+                this.xTreeView1.Nodes[0].Expand();
 
             //数据库里面存的数据，需要从下拉项获取相对应的值
             IDReplace ID = new IDReplace();
@@ -170,6 +171,10 @@ namespace Client.Pub.Organization
                 if (DockContent.userinfo.EmployeeCode != 110000)
                 {
                     menu_Modify.Enabled = false;//修改
+                }
+                else
+                {
+                    menu_Modify.Enabled = true;
                 }
             }
             else
