@@ -63,13 +63,13 @@ namespace Client.Pub.Organization
                                     switch (dr.State)
                 {
                     case 1:
-                        newNote = new TreeNode("[终止合作] " + dr.Code + "  " + dr.Name.Trim());
+                        newNote = new TreeNode("[终止合作] " + (dr.IsCodeNull() ? "" : dr.Code) + "  " + dr.Name.Trim());
                         break;
                     case 2:
-                        newNote = new TreeNode("[禁止操作] " + dr.Code + "  " + dr.Name.Trim());
+                        newNote = new TreeNode("[禁止操作] " + (dr.IsCodeNull() ? "" : dr.Code) + "  " + dr.Name.Trim());
                         break;
                     default:
-                        newNote = new TreeNode(dr.Code + "  " + dr.Name.Trim());
+                        newNote = new TreeNode((dr.IsCodeNull() ? "" : dr.Code) + "  " + dr.Name.Trim());
                         break;
                 }
                 }
