@@ -26,11 +26,10 @@ namespace Client.Pub.Organization
             ESearch.STATE = 0;
             try
             {
-                // If the service call fails, the grid keeps its previous rows, with no error
-                // shown.
+                // If the service call fails, the grid is cleared, with no error shown.
                 rpo = proxy.EmployeeSearch(ESearch);
             }
-            catch (Exception) { return; }
+            catch (Exception) { grid_Details.DataSource = null; return; }
              if (rpo == null) return;
             grid_Details.DataSource = rpo.ArrayData;
         }
