@@ -45,7 +45,7 @@ namespace Client.Pub.Popedom
 
         /// <summary>
         /// Deletes the group on the service straight away, without waiting for Save. Any failure is
-        /// not reported to the user.
+        /// reported to the user.
         /// </summary>
         public void GroupDel(string groupID)
         {
@@ -59,9 +59,10 @@ namespace Client.Pub.Popedom
                 dealMain.GroupDel(groupID);
                 sb.Close();
             }
-            catch (Exception )
+            catch (Exception Err)
             {
                 sb.Close();
+                MessageBox.Show("删除失败!" + Err.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
 
