@@ -258,7 +258,7 @@ namespace Client.Pub.Popedom
                 // by that user.
                 if (xDataGridView1.Rows[e.RowIndex].Cells["PopedomString"].Value.ToString().Trim() != string.Empty
                     && xDataGridView1.Rows[e.RowIndex].Cells["PopedomString"].Value.ToString().Trim().Substring(0, 1) == "1"
-                    && DockContent.userinfo.PopedomString.Substring(0, 1) != "1")
+                    && !DockContent.userinfo.PopedomString.StartsWith("1", StringComparison.Ordinal))
                 {
                     checkState[key] = false;
                 }
