@@ -102,6 +102,32 @@ namespace Tests
         }
 
         [Fact]
+        public void PopedomGroupDeletesTheClickedGroupOfASortedGrid()
+        {
+            StartTests.Login("1000", "admin").Dispose();
+            long iid = 1 + Convert.ToInt64(Server.Database.Query("SELECT MAX(IID) FROM PUB_POPEDOM_GROUP").Rows[0][0]);
+            Server.Database.Execute("INSERT INTO PUB_POPEDOM_GROUP (IID, GroupName, POPEDOMSTRING, IsView) VALUES (@p0, '待删组', @p1, 1)", iid, Rights(5));
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(PopedomGroup));
+                DataGridView grid = Find<DataGridView>(form, "xDataGridView1");
+                DataTable groups = Assert.IsAssignableFrom<DataTable>(grid.DataSource);
+                int count = groups.Rows.Count;
+                // Sorted by IID descending, the new group is the grid's first row and the table's last.
+                grid.Sort(grid.Columns["IID"], System.ComponentModel.ListSortDirection.Descending);
+                grid.CurrentCell = grid["GroupName", 0];
+                AbnormalTypeTests.Answer(DialogResult.Yes);
+                typeof(PopedomGroup).GetMethod("xDataGridView1_CellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["DEL"].Index, 0) });
+                Assert.Equal(0L, Server.Database.Query("SELECT COUNT(*) FROM PUB_POPEDOM_GROUP WHERE IID = @p0", iid).Rows[0][0]);
+                Assert.Equal(count - 1, groups.Rows.Count);
+                Assert.DoesNotContain(groups.Rows.Cast<DataRow>(), r => r["GroupName"].ToString() == "待删组");
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void PopedomAssignFindsAnEmployeeByCode()
         {
             StartTests.Login("1000", "admin").Dispose();

@@ -153,7 +153,7 @@ namespace Client.Pub.Popedom
                                 Popedom.GroupSave save = new GroupSave();
                                 save.GroupDel(IIDS);
 
-                                dsGroup.PUB_POPEDOM_GROUP.Rows.RemoveAt(e.RowIndex);
+                                dsGroup.PUB_POPEDOM_GROUP.Rows.Remove(((DataRowView)this.xDataGridView1.Rows[e.RowIndex].DataBoundItem).Row);
                             }
                         }
                     }
