@@ -316,6 +316,7 @@ namespace Common.DataContract.Exp
             WorkIdHandout = new List<string>();
             WorkIdTransfers = new List<string>();
             WorkIdArrive = new List<string>();
+            WorkIdNoArrive = new List<string>();
             WorkIdSend = new List<string>();
         }
     }
