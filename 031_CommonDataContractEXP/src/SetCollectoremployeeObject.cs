@@ -5,6 +5,7 @@ namespace Common.DataContract.EXP {
     /// <summary>
     /// Pickup staff account record.
     /// </summary>
+    [DataContract]
     public class SetCollectoremployeeObject: Common.DataType.Base.D_ObjectBase
     {
         private System.Nullable<System.Int64> _id;
