@@ -153,7 +153,7 @@ namespace Designer
 			// selected back in before the DC is deleted, and GetHdc must be paired with
 			// ReleaseHdc.
 			API.BitBlt(hDC, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width, e.ClipRectangle.Height, hDCMem, e.ClipRectangle.Left, e.ClipRectangle.Top, 13369376);
-			API.SelectObject(hDCMem, hOldBmp);
+			API.DeleteObject(API.SelectObject(hDCMem, hOldBmp));
 			API.DeleteDC(hDCMem);
 			e.Graphics.ReleaseHdc(hDC);
 		}
@@ -342,7 +342,7 @@ namespace Designer
 
 
 			API.BitBlt(hDC, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width, e.ClipRectangle.Height, hDCMem, e.ClipRectangle.Left, e.ClipRectangle.Top, 13369376);
-			API.SelectObject(hDCMem, hOldBmp);
+			API.DeleteObject(API.SelectObject(hDCMem, hOldBmp));
 			API.DeleteDC(hDCMem);
 			e.Graphics.ReleaseHdc(hDC);
 		}
@@ -374,10 +374,14 @@ namespace Designer
 			{
 				X = (rct.Right + 1 - picHeight);
 			}
-			// When there is no room below the button, the bounds are left unchanged.
+			// When there is no room below the button, the picker opens above it.
 			if (rct.Bottom < (Screen.PrimaryScreen.Bounds.Height - picWidth))
 			{
 				PictureBox1.SetBounds(X, rct.Bottom, picHeight, picWidth);
+			}
+			else
+			{
+				PictureBox1.SetBounds(X, rct.Top - picWidth, picHeight, picWidth);
 			}
 			PictureBox1.Visible = true;
 			API.SetCapture(PictureBox1.Handle.ToInt32());//捕获鼠标
