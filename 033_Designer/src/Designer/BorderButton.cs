@@ -178,7 +178,7 @@ namespace Designer
 		API.BitBlt(pDC, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width, e.ClipRectangle.Height, hMemDC, e.ClipRectangle.Left, e.ClipRectangle.Top, SRCCOPY);
 
 		//Release Memory.
-		API.SelectObject(hMemDC, hMemBitmap);
+		API.DeleteObject(API.SelectObject(hMemDC, hMemBitmap));
 		API.DeleteDC(hMemDC);
 		e.Graphics.ReleaseHdc(pDC);
 
@@ -380,7 +380,7 @@ namespace Designer
 		API.BitBlt(pDC, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width, e.ClipRectangle.Height, hMemDC, e.ClipRectangle.Left, e.ClipRectangle.Top, SRCCOPY);
 
 		//Release Memory.
-		API.SelectObject(hMemDC, hMemBitmap);
+		API.DeleteObject(API.SelectObject(hMemDC, hMemBitmap));
 		API.DeleteDC(hMemDC);
 		e.Graphics.ReleaseHdc(pDC);
 
@@ -426,12 +426,16 @@ namespace Designer
 			lngLeftInScreen = udtRect.Right + 1 - lngHeight;
 		}
 
-		// When there is no room below the button, the palette keeps its previous bounds.
+		// When there is no room below the button, the palette opens above it.
 		if (udtRect.Bottom < Screen.PrimaryScreen.Bounds.Height - lngWidth)
 		{
 			lngTopInScreen = udtRect.Bottom;
-			PictureBox1.SetBounds(lngLeftInScreen, lngTopInScreen, lngHeight, lngWidth);
 		}
+		else
+		{
+			lngTopInScreen = udtRect.Top - lngWidth;
+		}
+		PictureBox1.SetBounds(lngLeftInScreen, lngTopInScreen, lngHeight, lngWidth);
 
 		PictureBox1.Visible = true;
 		API.SetCapture(PictureBox1.Handle.ToInt32());
