@@ -175,7 +175,7 @@ public class ColorButton : PictureBox
         API.BitBlt(hdc, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width, e.ClipRectangle.Height,
             mdc, e.ClipRectangle.Left, e.ClipRectangle.Top, SRCCOPY);
         // The original bitmap is selected back into the memory DC before the DC is deleted.
-        API.SelectObject(mdc, p);
+        API.DeleteObject(API.SelectObject(mdc, p));
         API.DeleteDC(mdc);
         e.Graphics.ReleaseHdc(hdc);
     }
@@ -401,7 +401,7 @@ public class ColorButton : PictureBox
 
         API.BitBlt(hdc, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width, e.ClipRectangle.Height,
             mdc, e.ClipRectangle.Left, e.ClipRectangle.Top, SRCCOPY);
-        API.SelectObject(mdc, p);
+        API.DeleteObject(API.SelectObject(mdc, p));
         API.DeleteDC(mdc);
         e.Graphics.ReleaseHdc(hdc);
     }
@@ -429,11 +429,15 @@ public class ColorButton : PictureBox
         int x = (rect.Right < Screen.PrimaryScreen.Bounds.Width - width) ? rect.Left - 1 : rect.Right + 1 - width;
         int y = rect.Bottom;
 
-        // The palette is only moved when 124 px fit below the button on the primary screen;
-        // otherwise it is shown at whatever bounds it last had.
+        // The palette opens below the button when 124 px fit below it on the primary screen;
+        // otherwise it opens above the button.
         if (rect.Bottom < Screen.PrimaryScreen.Bounds.Height - height)
         {
             PictureBox1.SetBounds(x, y, width, height);
+        }
+        else
+        {
+            PictureBox1.SetBounds(x, rect.Top - height, width, height);
         }
 
         PictureBox1.Visible = true;
