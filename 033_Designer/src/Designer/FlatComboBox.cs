@@ -289,7 +289,10 @@ namespace Designer
             {
                 this.ListBox1.Visible = false;
                 API.ReleaseCapture();
-                this.mstrText = this.ListBox1.SelectedItem.ToString();
+                if (this.ListBox1.SelectedItem != null)
+                {
+                    this.mstrText = this.ListBox1.SelectedItem.ToString();
+                }
                 Application.DoEvents();
                 this.mintStatus = 0;
                 this.Invalidate();
@@ -358,7 +361,7 @@ namespace Designer
             modPublic.DrawPictureEx(ptr2, this.ClientRectangle.Width - 10, 8, 5, 3, this.mbmpArrow, 0, 0, 5, 3, 0x88e000);
             // 0xcc0020 equals SRCCOPY.
             API.BitBlt(hdc, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width, e.ClipRectangle.Height, ptr2, e.ClipRectangle.Left, e.ClipRectangle.Top, 0xcc0020);
-            API.SelectObject(ptr2, zero);
+            API.DeleteObject(API.SelectObject(ptr2, zero));
             API.DeleteDC(ptr2);
             e.Graphics.ReleaseHdc(hdc);
         }
