@@ -174,7 +174,7 @@ namespace Designer
             API.BitBlt(hdc, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width, e.ClipRectangle.Height, memDC, e.ClipRectangle.Left, e.ClipRectangle.Top, modPublic.SRCCOPY);
             // The original bitmap is selected back before the memory DC is deleted, and the screen
             // DC is released only after all GDI drawing is done.
-            API.SelectObject(memDC, hOldBitmap);
+            API.DeleteObject(API.SelectObject(memDC, hOldBitmap));
             API.DeleteDC(memDC);
             e.Graphics.ReleaseHdc(hdc);
         }
