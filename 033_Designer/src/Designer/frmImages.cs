@@ -229,7 +229,8 @@ namespace Designer
 			hDCMem = modPublic.CreateMemoryDC(hDC, pictureBox1.ClientSize.Width, pictureBox1.ClientSize.Height, ref hOldBmp);
 			API.SetBkMode(hDCMem, 1);
 			//透明文字背景
-			API.SelectObject(hDCMem, API.CreateFont(-modPublic.MulDiv(9F, API.GetDeviceCaps(hDCMem, 90), 72), 0, 0, 0, 400, 0, 0, 0, 1, 0, 0, 0, 48, "宋体"));
+			var hFont = API.CreateFont(-modPublic.MulDiv(9F, API.GetDeviceCaps(hDCMem, 90), 72), 0, 0, 0, 400, 0, 0, 0, 1, 0, 0, 0, 48, "宋体");
+			var hOldFont = API.SelectObject(hDCMem, hFont);
 
 			var i = 0;
 			var intY = 0;
@@ -288,8 +289,10 @@ namespace Designer
 			}
 
 			API.BitBlt(hDC, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width, e.ClipRectangle.Height, hDCMem, e.ClipRectangle.Left, e.ClipRectangle.Top, 13369376);
-			API.SelectObject(hDCMem, hOldBmp);
+			API.SelectObject(hDCMem, hOldFont);
+			API.DeleteObject(API.SelectObject(hDCMem, hOldBmp));
 			API.DeleteDC(hDCMem);
+			API.DeleteObject(hFont);
 			e.Graphics.ReleaseHdc(hDC);
 		}
 
