@@ -182,7 +182,7 @@ namespace Designer
 			cboFontSize.Items.Add("36");
 			cboFontSize.Items.Add("48");
 			cboFontSize.Items.Add("72");
-			// Only whole sizes are listed because cboFontSize_Click reads the text with int.Parse.
+			// Only whole sizes are listed; cboFontSize_Click reads the text with float.Parse.
 			cboFontSize.Text=grid1.DefaultFont.Size.ToString();
 			//----------------------------------------------------------------
 
@@ -1479,9 +1479,9 @@ namespace Designer
             // This is skipped when the client width is 0, as happens when the form is minimized.
             if (ClientSize.Width > 0)
             {
-                // The third panel takes whatever width the first two leave. StatusBarPanel widths
-                // default to 100, so 200 covers panels 1 and 2.
-                StatusBarPanel3.Width = ClientSize.Width - 200;
+                // The third panel takes whatever width the first two leave, but no less than its
+                // minimum width. StatusBarPanel widths default to 100, so 200 covers panels 1 and 2.
+                StatusBarPanel3.Width = Math.Max(StatusBarPanel3.MinWidth, ClientSize.Width - 200);
             }
 
 		}
@@ -2396,8 +2396,8 @@ namespace Designer
 		//------------------------------------
 		private void cboFontSize_Click(object Sender, System.EventArgs e)
 		{
-			// The size is parsed as a whole number and widened to float for the grid.
-			grid1.Selection.FontSize=(float)int.Parse(cboFontSize.Text);
+			// The size is parsed as a float, so fractional sizes are accepted.
+			grid1.Selection.FontSize=float.Parse(cboFontSize.Text);
 		}
 
 	}
