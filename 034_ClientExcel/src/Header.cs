@@ -156,8 +156,8 @@ namespace Client.Excel
 			for (int i = 0; i < batBlocks; i++, pos += 4)
 				BitConverter.GetBytes(-3).CopyTo(bat, pos);
 			// file chain
-			for (int i = 1; i <= batCount; i++, pos += 4)
-				BitConverter.GetBytes(i + batBlocks).CopyTo(bat, pos);
+			for (int i = 0; i < batCount; i++, pos += 4)
+				BitConverter.GetBytes(batArray[i]).CopyTo(bat, pos);
 			// property blocks
 			for (int i = 0; i < propertyBlocks; i++, pos += 4)
 				BitConverter.GetBytes(-2).CopyTo(bat, pos);
