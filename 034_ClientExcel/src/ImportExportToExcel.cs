@@ -517,10 +517,10 @@ namespace Client.Excel
                 {
                     if (shortdatetime)
                     {
-                        if (dt.Columns[i].DataType == typeof(DateTime))
+                        if (dt.Columns[i].DataType == typeof(DateTime) && dr[i] != DBNull.Value)
                         {
-                            // Under shortdatetime, a DBNull in a DateTime column converts from ""
-                            // and throws.
+                            // Under shortdatetime, a non-null DateTime value is written as a short
+                            // date; DBNull falls through and is written as empty text.
                             strHeader += Convert.ToDateTime(dr[i].ToString().Trim()).ToShortDateString() + "\t";
                         }
                         else
