@@ -94,10 +94,12 @@ namespace Client.Excel
 				throw new Exception(SR.GetString("LER_Exception_BadArgumentsForMergedRegion")
 					+ " firstRow:" + firstRow + " firstColumn:" + firstColumn + " lastRow:" + lastRow + " lastColumn:" + lastColumn);
 
+			if (IsOverlappingWithMergedRegion(firstRow, firstColumn, lastRow, lastColumn))
+				throw new Exception(SR.GetString("LER_Exception_MergedRegionsOverlap"));
+
 			// create new region
 			WorksheetMergedCellsRegion newRegion = new WorksheetMergedCellsRegion(firstRow, firstColumn, lastRow, lastColumn, parentWorksheet.Workbook.CellFormats);
-			// The region is added before the overlap scan, so on overlap it stays in the
-			// collection and cells already visited stay linked to it.
+			// The region is added only after the overlap check has passed.
 			internalCollection.Add(newRegion);
 
 			// check that given region does not overlap any existing region and refer to same format and value
@@ -116,8 +118,7 @@ namespace Client.Excel
 					// region's value.
 					if (cell.Value != null && newRegion.Value == null)
 						newRegion.Value = cell.Value;
-					// The cell is linked only after its check, so a later overlap leaves a partly
-					// linked region.
+					// The cell is linked only after its check.
 					cell.SetMergedCell(newRegion);
 				}
 			return newRegion;
