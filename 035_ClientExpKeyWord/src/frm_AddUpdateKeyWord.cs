@@ -112,6 +112,10 @@ namespace Client.Exp.KeyWord
                 }
                 if (newKey == "")
                 {
+                    if (!_keyword.Columns.Contains("TYPENAME"))
+                    {
+                        _keyword.Columns.Add("TYPENAME");
+                    }
                     DataRow dr = _keyword.NewRow();
                     dr["TYPENAME"] = txtKeywordType.Text;
                     _keyword.Rows.Add(dr);
@@ -129,36 +133,32 @@ namespace Client.Exp.KeyWord
         {
             if (_updateFlag == 1)
             {
-                // The duplicate and empty checks run only when the state is left unchanged. If the
-                // user changes the state, the dialog saves whatever type and keyword are in the
-                // controls without checking them.
-                if (_dtable.Rows[0]["STATE"].ToString() == cboDstate.SelectedValue.ToString())
+                // The duplicate, empty and length checks run whether or not the state is changed.
+                // Checking stops if neither the type nor the keyword has changed, so re-saving
+                // an unchanged entry never counts as a duplicate of itself.
+                if (_dtable.Rows[0]["TYPENAME"].ToString() != cboKeywordType.Text || _dtable.Rows[0]["ITEMNAME"].ToString() != txtKeyWord.Text)
                 {
-                    // Checking stops if neither the type nor the keyword has changed, so re-saving
-                    // an unchanged entry never counts as a duplicate of itself.
-                    if (_dtable.Rows[0]["TYPENAME"].ToString() != cboKeywordType.Text || _dtable.Rows[0]["ITEMNAME"].ToString() != txtKeyWord.Text)
+                    if (string.IsNullOrEmpty(cboKeywordType.Text))
                     {
-                        if (string.IsNullOrEmpty(cboKeywordType.Text))
-                        {
-                            MessageBox.Show("请输入关键字类型！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            cboKeywordType.Focus();
-                            return;
-                        }
-                        if (string.IsNullOrEmpty(txtKeyWord.Text))
-                        {
-                            MessageBox.Show("请输入关键字！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            txtKeyWord.Focus();
-                            return;
-                        }
-                        if (_dtable.Rows[0]["TYPENAME"].ToString() != cboKeywordType.Text || _dtable.Rows[0]["ITEMNAME"].ToString() != txtKeyWord.Text)
-                        {
-                            if (SearchKeyWordIsTest(cboKeywordType.Text, txtKeyWord.Text) != null)
-                            {
-                                MessageBox.Show("关键字类型【" + cboKeywordType.Text + "】已经存在关键字【" + txtKeyWord.Text + "】!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                txtKeyWord.Focus();
-                                return;
-                            }
-                        }
+                        MessageBox.Show("请输入关键字类型！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        cboKeywordType.Focus();
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(txtKeyWord.Text))
+                    {
+                        MessageBox.Show("请输入关键字！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        txtKeyWord.Focus();
+                        return;
+                    }
+                    if (!KeyWorkLength())
+                    {
+                        return;
+                    }
+                    if (SearchKeyWordIsTest(cboKeywordType.Text, txtKeyWord.Text) != null)
+                    {
+                        MessageBox.Show("关键字类型【" + cboKeywordType.Text + "】已经存在关键字【" + txtKeyWord.Text + "】!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        txtKeyWord.Focus();
+                        return;
                     }
                 }
             }
@@ -178,8 +178,8 @@ namespace Client.Exp.KeyWord
                     return;
                 }
 
-                // The length check applies only to new entries. An edit with the same state skips
-                // it.
+                // The length check applies to new entries and to edits that change the type or
+                // keyword.
                 if (!KeyWorkLength())
                 {
                     return;
