@@ -63,6 +63,10 @@ namespace Client.Exp.NetworkBillSearch
 
             _dataTable = GetClientBillList(netSitebilllistObject);
             _dataStatistics = GetClientBillListStatistics(netSitebilllistObject);
+            if (_dataTable == null || _dataStatistics == null)
+            {
+                return;
+            }
 
             netAccountsiteObject = new NetAccountsiteObject();
             netAccountsiteObject.InterUnit = SETTLEMENT_UNIT;
@@ -250,11 +254,12 @@ namespace Client.Exp.NetworkBillSearch
             catch (Exception ex)
             {
                 MessageBox.Show("统计账单明细出错！" + ex + "\u00A0NetSitebilllistSrv","提示",MessageBoxButtons.OK,MessageBoxIcon.Error);
+                return null;
             }
 
             // 替换ID
             CompanyXML mCompanyXML = new CompanyXML();
-            // If the service call failed, _dataTable keeps whatever it held before this call.
+            // If the service call failed, null was returned above and this loop is not reached.
             foreach (DataRow dr in _dataTable.Rows)
             {
                 // FEE is stored back as text with two decimals. The sums later parse that text, so
@@ -300,6 +305,7 @@ namespace Client.Exp.NetworkBillSearch
             catch (Exception ex)
             {
                 MessageBox.Show("统计账单明细出错！" + ex + "\u00A0NetSitebilllistSrv3", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return null;
             }
 
             // Rows where the settlement unit receives the money keep their sign, and all other
