@@ -336,7 +336,7 @@ namespace Client.Exp.GarbageClear
                 //登记单位
                 log.Writeunit = DockContent.userinfo.CompanyID.ToString();
                 log.Writecode = (long)DockContent.userinfo.EmployeeCode;//登记人
-                log.Remark = "运单【" + gvGarbageClear.GetRowCellValue(i, "Workcode").ToString() + "】执行垃圾清理";
+                log.Remark = "运单【" + gvGarbageClear.GetRowCellValue(i, "Workcode") + "】执行垃圾清理";
                 updatelogs.Add(log);
             }
             return updatelogs;
