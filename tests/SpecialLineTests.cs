@@ -42,6 +42,34 @@ namespace Tests
         }
 
         [Fact]
+        public void AWaybillAddedTwiceIsListedOnceAndADateUnderATopProblemIsChosen()
+        {
+            Server.Database.Execute("INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO, ABNORMAL_COMPANY, IS_CREATBYDATE) VALUES (41004, 1, '专线延期', '0', 3, 1, '1')");
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                var form = (frm_SpecialLineExceptionManagement)main.OpenForm(typeof(frm_SpecialLineExceptionManagement));
+                for (int i = 0; i < 2; i++)
+                {
+                    CarrierInfoManagementTests.Find<Control>(form, "txtWorkCode").Text = "660000000001";
+                    JobForm.Click(form, "btn_add");
+                }
+                var list = (List<MisSpeciallineexceptionObject>)typeof(frm_SpecialLineExceptionManagement).GetField("list", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                MisSpeciallineexceptionObject added = Assert.Single(list, m => m.Workcode == "660000000001");
+
+                ((GridView)JobForm.Get<GridControl>(form, "gc_info").MainView).SelectRow(0);
+                ContextMenuStrip menu = (ContextMenuStrip)typeof(frm_SpecialLineExceptionManagement).GetField("contextMenuStrip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                ToolStripMenuItem day = (ToolStripMenuItem)menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "专线延期").DropDownItems[0];
+                day.PerformClick();
+                Assert.Equal(41004L, added.As_Id);
+                Assert.Equal(@"专线延期\" + day.Text, added.AbnormaContent);
+                form.Close();
+            }
+            Server.Database.Execute("DELETE FROM SetAbnormal WHERE SA_ID = 41004");
+        }
+
+        [Fact]
         public void ImportedWaybillsAreSavedWithTheProblemChosenForThem()
         {
             Server.Database.Execute("INSERT INTO SetAbnormal (SA_ID, SA_FATHER_ID, ABNORMAL_NAME, DSTATE, ORDER_NO, ABNORMAL_COMPANY, IS_CREATBYDATE) VALUES (41001, 1, '专线破损', '0', 1, 1, '0'), (41002, 41001, '外箱压坏', '0', 1, 1, '0'), (41003, 1, '专线延误', '0', 2, 1, '0')");

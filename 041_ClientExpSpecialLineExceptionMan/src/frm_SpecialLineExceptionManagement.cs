@@ -119,13 +119,18 @@ namespace Client.Exp.SpecialLineExceptionManagement
         private ContextMenuStrip bindingMenuStrip(ContextMenuStrip contextMenuStrip, int FatherID)//递归绑定
         {
             // Each category row whose SA_FATHER_ID equals FatherID becomes a top-level item. These
-            // items get no Name, so a click on one leaves As_Id unchanged. int.Parse throws if
+            // items carry their SA_ID in Name, like child items. int.Parse throws if
             // SA_ID or IS_CREATBYDATE is not an integer.
+            if (AbnormalData == null)
+            {
+                return contextMenuStrip;
+            }
             string strFather = "SA_FATHER_ID=" + FatherID;
             DataRow[] FatherID_DataRows = AbnormalData.Select(strFather);
             foreach (DataRow dr in FatherID_DataRows)
             {
                 contextMenuStrip.Items.Add(dr["ABNORMAL_NAME"].ToString());
+                contextMenuStrip.Items[contextMenuStrip.Items.Count - 1].Name = dr["SA_ID"].ToString();
                 this.SetSubMenu((ToolStripMenuItem)contextMenuStrip.Items[contextMenuStrip.Items.Count - 1], int.Parse(dr["SA_ID"].ToString()), int.Parse(dr["IS_CREATBYDATE"].ToString()));
             }
             return contextMenuStrip;
@@ -322,16 +327,29 @@ namespace Client.Exp.SpecialLineExceptionManagement
             {
                 this.listBySom_Id.Clear();
                 MisSpeciallineexceptionObject mis = new MisSpeciallineexceptionObject();
-                foreach (var o in list)
+                string kept = "";
+                foreach (string part in code.Split(','))
                 {
-                     // The comparison uses the whole quoted string passed in. A comma-joined batch
-                     // is therefore compared as a single value.
-                     if (o.Workcode == code)//有重复的  不添加
+                    bool dup = false;
+                    foreach (var o in list)
                     {
-                        return;
+                         // Each code of the batch is compared without its quotes, as it is stored.
+                         if (o.Workcode == part.Replace("'", ""))//有重复的  不添加
+                        {
+                            dup = true;
+                            break;
+                        }
+                    }
+                    if (!dup)
+                    {
+                        kept = kept + part + ",";
                     }
                 }
-                    mis.Workcode = code;
+                if (kept.Length == 0)
+                {
+                    return;
+                }
+                    mis.Workcode = kept.Substring(0, kept.Length - 1);
                     mis.CompanyID = userinfo.CompanyID;
                     GetMIS_WORKCODE(mis);
                     // The sound plays only in single-scan mode. It plays after the lookup,
