@@ -353,7 +353,7 @@ namespace Client.Exp.DFFreightReplCostReview
         {
             // SCOST_UNIT already holds a company name after DealData, so the chosen unit's ID is
             // turned into its name before comparing.
-            string str = _company.GetCompanyNameFromID(Convert.ToInt32(comSKUnit.GetSelectValue));
+            string str = (_company ?? new CompanyXML()).GetCompanyNameFromID(Convert.ToInt32(comSKUnit.GetSelectValue));
             for (int i = 0; i < gvPayMoneyInfo.RowCount; i++)
             {
                 // A row whose receiving unit equals the chosen unit gets a column error on
