@@ -133,6 +133,10 @@ namespace Client.Exp.Receipt
                 
                 misWorkcodeinfo = MisWorkCodeOneSelect(txtWorkCode.Text);
                 misReceiptObject =(MisReceiptObject) ReceiptOneSelect(txtWorkCode.Text);
+                if (misWorkcodeinfo == null || misReceiptObject == null)
+                {
+                    return;
+                }
                 // misReceiptinfo is filled by txt_ReceiptCode_Leave with the lookup of the typed
                 // receipt code. A null WorkId means the receipt code has no record of its own yet.
                 if (misReceiptinfo.WorkId == null)
@@ -185,6 +189,10 @@ namespace Client.Exp.Receipt
                         // the receipt record's ReceiptID, and the row is queued as a work code
                         // update rather than an insert.
                         misWorkcodeinfo = MisWorkCodeOneSelect(txtWorkCode.Text);
+                        if (misWorkcodeinfo == null)
+                        {
+                            return;
+                        }
                         misWorkcodeinfo.WorkId = misReceiptObject.ReceiptID;
                         misWorkcodeinfo.Workcode = txtWorkCode.Text;
                         misWorkcodeinfo.ReceiptCode = txt_ReceiptCode.Text;
@@ -209,6 +217,10 @@ namespace Client.Exp.Receipt
                         //查询该条运单的回单匹配是否存在，若存在将其置为未做匹配
                         misReceiptObject = new MisReceiptObject();
                         misReceiptObject = MisReceiptAllSelectByWorkCode(txt_ReceiptCode.Text);
+                        if (misReceiptObject == null)
+                        {
+                            return;
+                        }
                         misReceiptObject.WorkID = misWorkcodeinfo.WorkId;//将好多运单的回单数据指向其运单
                         misReceiptObject.Dstate = 0;//之前的对应数据置为有效
 
@@ -262,6 +274,11 @@ namespace Client.Exp.Receipt
                             //2新的运单和以前的关联需要的插入到回单表中(运单和关联回单必须一对一)
                             misReceiptObject = new MisReceiptObject();
                             misReceiptObject = MisReceiptAllSelectByWorkCode(txt_ReceiptCode.Text);
+                            if (misReceiptObject == null)
+                            {
+                                receiptObjectsUpdateList.RemoveAt(receiptObjectsUpdateList.Count - 1);
+                                return;
+                            }
                             misReceiptObject.WorkID = misWorkcodeinfo.WorkId;
                             misReceiptObject.Dstate = 0;
                             //绑定关系发生变化
@@ -361,15 +378,15 @@ namespace Client.Exp.Receipt
             catch (Exception exp)
             {
                 MessageBox.Show(string.Format("导入失败！{0}MisReceiptSrv1", exp), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                WorkCodeInsertList = null;
-                WorkCodeInfoInsertList = null;
-                MisWorkStateInsertList = null;
-                MisOperationStatusInsertList = null;
-                MisReceiptInsertList = null;
-                MisCodeInfoUpdateList = null;
-                MisReceiptUpdateList = null;
-                MisWorkCodeUpdateList = null;
-                return null;
+                WorkCodeInsertList = new List<MisWorkcodeObject>();
+                WorkCodeInfoInsertList = new List<MisWorkcodeinfoObject>();
+                MisWorkStateInsertList = new List<MisWorkStateObject>();
+                MisOperationStatusInsertList = new List<MisOperationstatusObject>();
+                MisReceiptInsertList = new List<MisReceiptObject>();
+                MisCodeInfoUpdateList = new List<MisWorkcodeinfoObject>();
+                MisReceiptUpdateList = new List<MisReceiptObject>();
+                MisWorkCodeUpdateList = new List<MisWorkcodeObject>();
+                return new List<MisWorkcodeinfoObject>();
             }
         }
 
@@ -398,6 +415,12 @@ namespace Client.Exp.Receipt
         private void txt_ReceiptCode_Leave(object sender, EventArgs e)
         {
             misReceiptinfo = MisWorkCodeOneSelect(txt_ReceiptCode.Text);
+            if (misReceiptinfo == null)
+            {
+                misReceiptinfo = new MisWorkcodeinfoObject();
+                txt_ReceiptCode.Text = "";
+                return;
+            }
             if (misReceiptinfo.WorkId != null && misReceiptinfo.WorkcodeType != "5")//misReceiptinfo.WorkcodeType为5表示其为单独的回单，而非运单
             {
                 MessageBox.Show("该回单号与其他运单号冲突！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -508,6 +531,10 @@ namespace Client.Exp.Receipt
                 {
                     MessageBox.Show("保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
+                else
+                {
+                    return;
+                }
                 //表格中是什么都不显示
                 gc_Receipt.DataSource = null;               
                 ImportDt.Clear();
@@ -567,6 +594,14 @@ namespace Client.Exp.Receipt
                 else
                 {
                     misWorkcodeinfoList.Clear();
+                    misWorkStateList.Clear();
+                    misWorkcodeList.Clear();
+                    misOperationstatusList.Clear();
+                    misWorkcodeinfoInsertList.Clear();
+                    misWorkcodeinfoUpdateList.Clear();
+                    receiptObjectsList.Clear();
+                    receiptObjectsUpdateList.Clear();
+                    misWorkcodeUpdateList.Clear();
                     gc_Receipt.DataSource = null;
                 }
             }
@@ -801,7 +836,8 @@ namespace Client.Exp.Receipt
                             iii1 = misWorkcodeinfoUpdateList[ii].WorkId;
                             // Looks the waybill up again so that the receipt update added for this
                             // pair can be matched by both ReceiptID and WorkID and then removed.
-                            iii = MisWorkCodeOneSelect(misWorkcodeinfoUpdateList[ii].Workcode).WorkId;
+                            MisWorkcodeinfoObject workinfo = MisWorkCodeOneSelect(misWorkcodeinfoUpdateList[ii].Workcode);
+                            iii = workinfo == null ? null : workinfo.WorkId;
                             misWorkcodeinfoUpdateList.RemoveAt(ii--);
                         }
                     }
@@ -809,7 +845,7 @@ namespace Client.Exp.Receipt
                     {
                         for (int ii = 0; ii < receiptObjectsUpdateList.Count; ii++)
                         {
-                            if (receiptObjectsUpdateList[ii].ReceiptID == iii1 && receiptObjectsUpdateList[ii].WorkID == iii)
+                            if ((receiptObjectsUpdateList[ii].ReceiptID == iii1 || receiptObjectsUpdateList[ii].Dstate == 1) && receiptObjectsUpdateList[ii].WorkID == iii)
                             {
                                 receiptObjectsUpdateList.RemoveAt(ii--);
                             }
