@@ -155,10 +155,12 @@ namespace Client.Exp.WorkCodeCancle
             }
             // The code is converted to text before the empty check, and the name lookup runs only
             // when that text is not empty.
+            txtCanclePerson.Text = "";
             if (!string.IsNullOrEmpty(reObj.WorkCodeInfo.CanclePerson.ToString()))
             {
                 txtCanclePerson.Text = _pubEmployeeInfo.GetEmployeeNameByCode(reObj.WorkCodeInfo.CanclePerson.ToString());
             }
+            txtCancleUnit.Text = "";
             if (!string.IsNullOrEmpty(reObj.WorkCodeInfo.CancleUnit.ToString()))
             {
                 // The stored unit is turned into text and then into an int for the company lookup,
@@ -250,6 +252,12 @@ namespace Client.Exp.WorkCodeCancle
                 txtSearchWorkCode.Focus();
                 return;
             }
+            if (reObj == null || !reObj.WorkCode.WorkId.HasValue)
+            {
+                MessageBox.Show(string.Format("运单操作出错！{0}", "请输入运单号重新查询！"), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                txtSearchWorkCode.Focus();
+                return;
+            }
             // A valid waybill with SignFlag "1" (signed) or "2" (audited) is refused here before
             // any server call; a voided waybill skips both checks so its void can always be undone
             // from the client side.
@@ -332,6 +340,12 @@ namespace Client.Exp.WorkCodeCancle
             if (txtWorkCode.Text.Trim() == "")
             {
                 MessageBox.Show("请输入要取消签收的运单号！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                txtSearchWorkCode.Focus();
+                return;
+            }
+            if (reObj == null || !reObj.WorkCode.WorkId.HasValue)
+            {
+                MessageBox.Show(string.Format("运单操作出错！{0}", "请输入运单号重新查询！"), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txtSearchWorkCode.Focus();
                 return;
             }
