@@ -71,9 +71,15 @@ namespace Client.Pub.LoginLog
             SearchObject.LoginTime2 = dateTimePicker2.Value;
             if (tb_EmployeeCode.Text.Trim() != string.Empty)
             {
-                // The box allows up to 6 digits and a minus sign, so a lone "-" reaches here and
-                // Convert.ToInt32 throws; this parse sits outside the try below.
-                SearchObject.EmployeeCode = Convert.ToInt32(tb_EmployeeCode.Text.Trim());
+                // The box allows up to 6 digits and a minus sign, so a lone "-" can reach here;
+                // this parse sits outside the try below, so a non-number is reported and the search stops.
+                int employeeCode;
+                if (!int.TryParse(tb_EmployeeCode.Text.Trim(), out employeeCode))
+                {
+                    MessageBox.Show("工号格式不正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                SearchObject.EmployeeCode = employeeCode;
             }
             if (tb_EmployeeName.Text.Trim() != string.Empty)
             {
