@@ -58,5 +58,34 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AnOrderWithAWeightThatIsNoNumberIsNotSaved()
+        {
+            object received = Server.Database.Query("SELECT IS_RECEIVE FROM MisOrderEntry WHERE CLIENT_NAME = @p0", "乙电子商行").Rows[0][0];
+            Server.Database.Execute("UPDATE MisOrderEntry SET IS_RECEIVE = '1' WHERE CLIENT_NAME = @p0", "乙电子商行");
+            object weight = Server.Database.Query("SELECT GOODS_WEIGHT FROM MisOrderEntry WHERE CLIENT_NAME = @p0", "乙电子商行").Rows[0][0];
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_OrderEntry));
+                ((Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect)form.Controls.Find("companySelect1", true).Single()).SetCurCompanyID(1);
+                form.Controls.Find("txtClientName", true).Single().Text = "乙电子商行";
+                ((DateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 1, 1);
+                ((ComboBox)form.Controls.Find("cbo_IsReceive", true).Single()).SelectedItem = "已接收";
+                ((Button)form.Controls.Find("btnSearch", true).Single()).PerformClick();
+                List<string> shown = null;
+                AbnormalTypeTests.WhenOpen<frm_AddOrderEntry>(d =>
+                {
+                    d.Controls.Find("txtGoodsWeight", true).Single().Text = "1.5kg";
+                    shown = PartForms.Click(d, "btnAddOrderEntry");
+                    d.Close();
+                });
+                CarrierInfoManagementTests.Call(form, "gvOrderEntry_DoubleClick", null, EventArgs.Empty);
+                Assert.Equal(new[] { "重量格式录入错误！" }, shown);
+                Assert.Equal(weight, Server.Database.Query("SELECT GOODS_WEIGHT FROM MisOrderEntry WHERE CLIENT_NAME = @p0", "乙电子商行").Rows[0][0]);
+                form.Close();
+            }
+            Server.Database.Execute("UPDATE MisOrderEntry SET IS_RECEIVE = @p0 WHERE CLIENT_NAME = @p1", received, "乙电子商行");
+        }
     }
 }

@@ -177,6 +177,10 @@ namespace Client.Exp.OrderEntry
             if (IsVerification())
             {
                 MisOrderentryObject misOrderentry = GetAddObject();
+                if (misOrderentry == null)
+                {
+                    return;
+                }
                 // In edit mode the update stamps and the existing ID are added on top of the same
                 // object built for insert, so WriteCode and WriteTime are also reset to the
                 // current user and time.
@@ -298,8 +302,8 @@ namespace Client.Exp.OrderEntry
                 // than zero-checked.
                 if (this.txtGoodsNum.Text.Trim() != "")
                 {
-                    // A parse failure shows a warning but still returns the object with GoodsNum
-                    // left at its default, and the caller goes on to save it anyway.
+                    // A parse failure shows a warning and returns null, so the caller does not
+                    // save.
                     misOrderentry.GoodsNum = Convert.ToInt32(this.txtGoodsNum.Text);
                 } 
             }
@@ -307,13 +311,13 @@ namespace Client.Exp.OrderEntry
             {
                 MessageBox.Show("件数格式录入错误！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtGoodsNum.Focus();
+                return null;
             }
             try
             {
                 if (this.txtGoodsWeight.Text.Trim() != "")
                 {
-                    // As with the count, a bad weight only warns; saving continues with
-                    // GoodsWeight at its default.
+                    // As with the count, a bad weight warns and stops the save.
                     misOrderentry.GoodsWeight = Convert.ToDecimal(this.txtGoodsWeight.Text);
                 }
             }
@@ -321,6 +325,7 @@ namespace Client.Exp.OrderEntry
             {
                 MessageBox.Show("重量格式录入错误！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtGoodsWeight.Focus();
+                return null;
             }
             misOrderentry.TrusteeshipUnit = Convert.ToInt32(this.companySelect1.GetSelectValue);
             return misOrderentry;
@@ -374,9 +379,9 @@ namespace Client.Exp.OrderEntry
             cboDeliver.DisplayMember = "EmployeeName";
             cboDeliver.ValueMember = "EmployeeCode";
             cboDeliver.DataSource = pubEmployeeInfo.GetEmployeeDataTableByUnit(Convert.ToInt32(this.companySelect1.GetSelectValue));
-            // Selecting index 0 throws if the branch has no employees, since the list would be
-            // empty.
-            cboDeliver.SelectedIndex = 0;
+            // Index 0 is selected only when the branch has employees.
+            if (cboDeliver.Items.Count > 0)
+                cboDeliver.SelectedIndex = 0;
         }
 
         /// <summary>
