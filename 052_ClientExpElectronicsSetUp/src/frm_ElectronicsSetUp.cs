@@ -65,8 +65,12 @@ namespace Client.Exp.ElectronicsSetUp
             cboDstate.DisplayMember = "ItemName";
             cboDstate.ValueMember = "Value";
             cboDstate.DataSource = _idr.GetIdFromName("作废状态", true);
-            _datatable = GetElectronicsInfo().DataSetData.SetElectronicbalance;
-            gridElectronicsSetUp.DataSource = _datatable;
+            var info = GetElectronicsInfo();
+            if (info != null)
+            {
+                _datatable = info.DataSetData.SetElectronicbalance;
+                gridElectronicsSetUp.DataSource = _datatable;
+            }
             // Default scale kind when no settings file exists.
             comType.SelectedIndex = 0;
             if (File.Exists(Application.StartupPath + "\\Electronics.xml"))
@@ -104,7 +108,7 @@ namespace Client.Exp.ElectronicsSetUp
                 // text changes behaviour.
                 if (btnAdd.Text.IndexOf("添加") > -1)
                 {
-                    foreach (DataRow row in _datatable.Rows)
+                    foreach (DataRow row in (_datatable != null ? _datatable.Select() : new DataRow[0]))
                     {
                         // A duplicate is a row matching all four of name, type, baud rate and port
                         // as displayed text. Any one differing value lets the insert go ahead.
@@ -249,7 +253,12 @@ namespace Client.Exp.ElectronicsSetUp
             if (iresult == 0)
             {
                 //重新将数据库中的值写入到表中
-                _datatable = GetElectronicsInfo().DataSetData.SetElectronicbalance;
+                var info = GetElectronicsInfo();
+                if (info == null)
+                {
+                    return;
+                }
+                _datatable = info.DataSetData.SetElectronicbalance;
                 gridElectronicsSetUp.DataSource = _datatable;
                 return;
             }
@@ -287,7 +296,11 @@ namespace Client.Exp.ElectronicsSetUp
             {
                 MessageBox.Show("修改成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 //更新重新进行赋值
-                gridElectronicsSetUp.DataSource = GetElectronicsInfo().DataSetData.SetElectronicbalance;
+                var info = GetElectronicsInfo();
+                if (info != null)
+                {
+                    gridElectronicsSetUp.DataSource = info.DataSetData.SetElectronicbalance;
+                }
                 return;
             }
             MessageBox.Show("修改失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
