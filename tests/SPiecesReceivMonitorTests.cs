@@ -36,5 +36,20 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TakingsWithoutASiteAreFoundToo()
+        {
+            Server.Database.Execute("INSERT INTO MisSPiecesReceivMonitor (workcode, HAND_CODE, VERIFICATION_FLAGS, WRITE_TIME, GET_MONEY) VALUES ('5900002', '2101', '0', '2026-01-11 09:00:00', 12)");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SPiecesReceivMonitor));
+                form.Controls.Find("txtWorkCode", true).Single().Text = "5900002";
+                ((Button)form.Controls.Find("btnCheckOne", true).Single()).PerformClick();
+                GridView view = (GridView)((GridControl)form.Controls.Find("gcMonitor", true).Single()).MainView;
+                Assert.Equal(1, view.RowCount);
+                form.Close();
+            }
+        }
     }
 }

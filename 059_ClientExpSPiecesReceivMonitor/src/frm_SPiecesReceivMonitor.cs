@@ -150,7 +150,7 @@ namespace Client.Exp.SPiecesReceivMonitor
 			CompanyXML companyXml = new CompanyXML();
 			foreach (DataRow drow in dtable.Rows)
 			{
-				if (drow["write_unit"] != null)
+				if (drow["write_unit"] != null && drow["write_unit"] != DBNull.Value)
 				{
                     drow["write_unit"] = companyXml.GetCompanyNameFromID(Convert.ToInt32( drow["write_unit"].ToString()));
 				}
