@@ -113,7 +113,7 @@ namespace Client.Exp.WayBillNumberImport
                 // Build only yields numbers whose last digit is body % 7, and the end code passed
                 // IsMeetRule, so the loop stops once the rebuilt value equals the end text
                 // exactly, leading zeros included.
-                while (workcodeBegin != workcodeEnd)
+                while (i == 0 || workcodeBegin != workcodeEnd)
                 {
                     DataRow dr1 = Dt.NewRow();
                     dr1["Check"] = false;
@@ -206,11 +206,11 @@ namespace Client.Exp.WayBillNumberImport
         private string Build(string original)
         {
             string newValue = original.Trim();
-            int newValueInt = 0;
-            int module = 0;
-            // The body without its last digit is parsed as Int32, so a body above 2147483647
-            // throws here.
-            newValueInt = Convert.ToInt32(newValue.Trim().Substring(0,original.Length-1));
+            long newValueInt = 0;
+            long module = 0;
+            // The body without its last digit is parsed as Int64, so a body above
+            // 9223372036854775807 throws here.
+            newValueInt = Convert.ToInt64(newValue.Trim().Substring(0,original.Length-1));
             newValueInt = newValueInt + 1;
 
             // The check digit is the incremented body mod 7, always 0 to 6; body 124 gives 124 % 7
@@ -229,17 +229,17 @@ namespace Client.Exp.WayBillNumberImport
 
         /// <summary>
         /// A code meets the rule when its last digit equals the rest of the code mod 7; both ends
-        /// must meet it. The body is parsed as Int32 and throws on non-digits or overflow, which
+        /// must meet it. The body is parsed as Int64 and throws on non-digits or overflow, which
         /// the caller's catch reports as a format error.
         /// </summary>
         public bool IsMeetRule(string workcodeStart, string workcodeEnd)
         {
-            bool flagStart=((Convert.ToInt32(workcodeStart.Substring(0, workcodeStart.Length - 1))) % 7 == Convert.ToInt32(workcodeStart.Substring(workcodeStart.Length - 1)));
+            bool flagStart=((Convert.ToInt64(workcodeStart.Substring(0, workcodeStart.Length - 1))) % 7 == Convert.ToInt32(workcodeStart.Substring(workcodeStart.Length - 1)));
             if (!flagStart)
             {
                 return false;
             }
-            bool flagEnd = ((Convert.ToInt32(workcodeEnd.Substring(0, workcodeEnd.Length - 1))) % 7 == Convert.ToInt32(workcodeEnd.Substring(workcodeEnd.Length - 1)));
+            bool flagEnd = ((Convert.ToInt64(workcodeEnd.Substring(0, workcodeEnd.Length - 1))) % 7 == Convert.ToInt32(workcodeEnd.Substring(workcodeEnd.Length - 1)));
             if (!flagEnd)
             {
                 return false;
