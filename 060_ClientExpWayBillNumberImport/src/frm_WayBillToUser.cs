@@ -139,8 +139,8 @@ namespace Client.Exp.WayBillNumberImport
         public bool CheckHasRedPoint()
         {
 
-            // This returns false at the first cell that has both a non-empty value and a column
-            // error, in the first three grid columns. Cells with empty values are never inspected.
+            // This returns false at the first cell that has a column error, in the first three
+            // grid columns.
             for (int i = 0; i < gvInfo.RowCount; i++)
             {
                 for (int j = 0; j < 3; j++)
@@ -151,7 +151,7 @@ namespace Client.Exp.WayBillNumberImport
                         {
                             if (gvInfo.Columns[j] != null && gvInfo.Columns[j].ToString() != "")
                             {
-                                if (gvInfo.GetDataRow(i)[j]!=null&&gvInfo.GetDataRow(i)[j].ToString() != "")
+                                if (gvInfo.GetDataRow(i)[j]!=null)
                                 {
                                     if (gvInfo.GetDataRow(i).GetColumnError(j) != "")
                                     {
@@ -283,7 +283,7 @@ namespace Client.Exp.WayBillNumberImport
         {
             for (int i = 0; i < gvInfo.RowCount; i++)
             {
-                if (gvInfo.GetDataRow(i).GetColumnError("WORKCODE") != "" || gvInfo.GetDataRow(i).GetColumnError("ALLOCATIONUNIT") != "")
+                if (gvInfo.GetDataRow(i).GetColumnError("WORKCODE") != "" || (gvInfo.GetDataRow(i).Table.Columns.Contains("ALLOCATIONUNIT") && gvInfo.GetDataRow(i).GetColumnError("ALLOCATIONUNIT") != ""))
                 {
                     gvInfo.SetRowCellValue(i, "Check", true);
                 }
