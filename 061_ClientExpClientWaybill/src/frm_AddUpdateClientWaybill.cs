@@ -161,9 +161,8 @@ namespace Client.Exp.ClientWaybill
         /// </summary>
         public void GetExpectUnitByClient()
         {
-            // The client box text is used as a numeric client number. Convert.ToInt32 throws if it
-            // is not numeric.
-            var setReplacearea = new SetReplaceareaObject { ClientNum = Convert.ToInt32(cboClient.Text) };
+            // The client number of the selected client is used for the lookup.
+            var setReplacearea = new SetReplaceareaObject { ClientNum = cboClient.ClientNum };
             var result = new SetReplaceareaObject();
             var stateBar = new StateBar();//幽灵状态对象
             try
