@@ -260,7 +260,7 @@ namespace Client.Exp.BasicFreightStatistics
             string dlgFileName = "客户运费收入_" +
                 userinfo.EmployeeName +
                 "_" + DateTime.Now.ToString("yyyyMMddhhmmss");
-            GridExport.GridExportExcel(gv_BaseicFreightList, gc_BaseicFreightList, dlgFileName, this);
+            GridExport.GridExportExcel(gv_BaseicFreight, gc_BaseicFreight, dlgFileName, this);
         }
 
         /// <summary>
