@@ -389,9 +389,13 @@ namespace Client.Exp.PrintWorkOrder
                 // GridViewLoad and the detail load fill them for every row they add.
                 detailobj.Caption = dr.Cells["Caption"].Value.ToString();
                 detailobj.ColumnName = dr.Cells["ColumnName"].Value.ToString();
+                if (!PositionsAreNumeric(dr))
+                {
+                    MessageBox.Show("位置值必须为整数！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 // Cells the user never edited hold null, and cleared cells may hold DBNull; both
-                // are left as the default 0. Any non-numeric text makes Convert.ToInt32 throw, and
-                // nothing here catches it.
+                // are left as the default 0. Non-numeric text is rejected above before conversion.
                 if (dr.Cells["RValue"].Value != System.DBNull.Value && dr.Cells["RValue"].Value != null)
                 {
                     detailobj.RValue = Convert.ToInt32(dr.Cells["RValue"].Value.ToString());
@@ -481,6 +485,25 @@ namespace Client.Exp.PrintWorkOrder
             fs.Close();//关闭文件流
             return bt;
 
+        }
+
+        /// <summary>
+        /// 检查行中位置值是否为整数
+        /// </summary>
+        /// <param name="dr"></param>
+        /// <returns></returns>
+        private bool PositionsAreNumeric(DataGridViewRow dr)
+        {
+            int value;
+            foreach (string name in new string[] { "RValue", "CValue", "RValue2", "CValue2" })
+            {
+                object cell = dr.Cells[name].Value;
+                if (cell != System.DBNull.Value && cell != null && !int.TryParse(cell.ToString(), out value))
+                {
+                    return false;
+                }
+            }
+            return true;
         }
 
         /// <summary>
@@ -607,6 +630,11 @@ namespace Client.Exp.PrintWorkOrder
                 detailobj = new SetPrinttemplatedetailObject();
                 detailobj.Caption = dr.Cells["Caption"].Value.ToString();
                 detailobj.ColumnName = dr.Cells["ColumnName"].Value.ToString();
+                if (!PositionsAreNumeric(dr))
+                {
+                    MessageBox.Show("位置值必须为整数！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 if (dr.Cells["RValue"].Value != System.DBNull.Value && dr.Cells["RValue"].Value != null)
                 {
                     detailobj.RValue = Convert.ToInt32(dr.Cells["RValue"].Value.ToString());
