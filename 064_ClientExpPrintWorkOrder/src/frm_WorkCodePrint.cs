@@ -162,10 +162,10 @@ namespace Client.Exp.PrintWorkOrder
             {
                 foreach (Common.DataContract.Exp.MisPrintWorkOrderObject objMWO in this._List)
                 {
-                    int i = 1;
-                    // Only the extra pieces get a label here, pieces 2 through GoodsNum; for
-                    // example GoodsNum 3 prints two labels, "第2件共3件" and "第3件共3件", with sub-codes
-                    // WorkCode-3-2 and WorkCode-3-3. GoodsNum of 1 or less prints nothing for that
+                    int i = 0;
+                    // Every piece gets a label here, pieces 1 through GoodsNum; for
+                    // example GoodsNum 3 prints three labels, "第1件共3件" to "第3件共3件", with sub-codes
+                    // WorkCode-3-1 to WorkCode-3-3. GoodsNum of 0 or less prints nothing for that
                     // shipment.
                     while (i < objMWO.GoodsNum)
                     {
