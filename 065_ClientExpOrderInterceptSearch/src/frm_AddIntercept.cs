@@ -50,10 +50,8 @@ namespace Client.Exp.OrderInterceptSearch
                 // SelectedValue is null if the state list came back empty, which would throw here
                 // and in GetParam.
                 updateobj.InterceptSate = cboState.SelectedValue.ToString();
+                // Like the add path, the dialog closes as OK only when the update succeeds.
                 UpdateInterceptInfo(updateobj);
-                // The dialog closes as OK even when the update failed or returned nonzero. The add
-                // path only closes on success.
-                this.DialogResult = DialogResult.OK;
             }
             else  //添加
             {
@@ -169,8 +167,13 @@ namespace Client.Exp.OrderInterceptSearch
                 MessageBox.Show(String.Format("查询失败\n{0}\n MisInterceptSrv3", ex.Message), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // Assumes the query returned at least one MisIntercept row. Only row 0 is read, and
+            // Stops loading if the query returned no MisIntercept row. Only row 0 is read, and
             // its MI_ID becomes the key used by the update path.
+            if (resultpagemisintercpt.DataSetData.Tables["MisIntercept"].Rows.Count == 0)
+            {
+                MessageBox.Show("未找到拦截信息", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             _interceptid = Convert.ToInt64(resultpagemisintercpt.DataSetData.Tables["MisIntercept"].Rows[0]["MI_ID"].ToString());//获得拦截主键
             txtWorkCode.Text = _workcode;
             // In edit mode the waybill is fixed; only the cause and state can change.
@@ -204,7 +207,10 @@ namespace Client.Exp.OrderInterceptSearch
             // The service signals success with 0. The local default of 1 means a skipped
             // assignment is not mistaken for success.
             if (returnvalue == 0)
+            {
                 MessageBox.Show("修改成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.DialogResult = DialogResult.OK;
+            }
         }
 
         /// <summary>
