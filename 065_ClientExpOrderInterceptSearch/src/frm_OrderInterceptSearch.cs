@@ -140,11 +140,12 @@ namespace Client.Exp.OrderInterceptSearch
                 return;
             }
 
-            // On a null or empty result the data source is not replaced, so rows from the previous
-            // search stay visible. This also assumes the result set always holds a table named
+            // On a null or empty result the data source is cleared, so rows from the previous
+            // search are no longer shown. This also assumes the result set always holds a table named
             // "MisIntercept".
             if (resobj == null || resobj.DataSetData.Tables["MisIntercept"].Rows.Count == 0)
             {
+                gcOrderInterceptSearch.DataSource = null;
                 gvOrderInterceptSearch.RefreshData();
                 return;
             }
