@@ -165,7 +165,12 @@ namespace Client.Exp.DifferenceSearch
             obj.DisposeCode = userinfo.EmployeeCode;
             // The stored remark is the status display text with the trimmed remarks appended and
             // no separator. For example, "已审批" plus "ok" gives "已审批ok".
-            obj.DisposeDetails = this.cboDisposeState.Text+this.txtDisposeDetails.Text.Trim();
+            string details = this.txtDisposeDetails.Text.Trim();
+            while (details.StartsWith("未审批", StringComparison.Ordinal) || details.StartsWith("已审批", StringComparison.Ordinal))
+            {
+                details = details.Substring(3).TrimStart();
+            }
+            obj.DisposeDetails = this.cboDisposeState.Text+details;
             obj.DisposeUnit = userinfo.CompanyID;
 
             obj.NetOperatecost = new NetOperatecostObject();
