@@ -260,13 +260,13 @@ namespace Client.Exp.DeliveryCostSet
                 {
                     modeObj.ClientName = gvDeliverySet.GetRowCellValue(row, "CLIENT_NAME").ToString();
                 }
-                if (gvDeliverySet.GetRowCellValue(row, "SUCCEED_COST") != null)
+                if (!string.IsNullOrEmpty(Convert.ToString(gvDeliverySet.GetRowCellValue(row, "SUCCEED_COST"))))
                 {
                     // Commissions are read as decimal amounts per parcel, for example 1.5 per
                     // successful delivery.
                     modeObj.SucceedCost = Convert.ToDecimal(gvDeliverySet.GetRowCellValue(row, "SUCCEED_COST").ToString());
                 }
-                if (gvDeliverySet.GetRowCellValue(row, "FAILLED_COST") != null)
+                if (!string.IsNullOrEmpty(Convert.ToString(gvDeliverySet.GetRowCellValue(row, "FAILLED_COST"))))
                 {
                     modeObj.FailledCost = Convert.ToDecimal(gvDeliverySet.GetRowCellValue(row, "FAILLED_COST").ToString());
                 }
