@@ -72,14 +72,16 @@ namespace Client.Exp.CollectionScan
                 }
                 else
                 {
-                    cboCollectionPerson.Text = "";
                     cboCollectionPerson.DataSource = dtReceiver;
+                    cboCollectionPerson.SelectedIndex = -1;
+                    cboCollectionPerson.Text = "";
                 }
             }
             else
             {
-                cboCollectionPerson.Text = "";
                 cboCollectionPerson.DataSource = dtReceiver;
+                cboCollectionPerson.SelectedIndex = -1;
+                cboCollectionPerson.Text = "";
             }
         }
         public void loadSelect()
