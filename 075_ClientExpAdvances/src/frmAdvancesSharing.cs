@@ -213,7 +213,7 @@ namespace Client.Exp.Advances
                 // for volume. Saving is blocked until a split has been done.
                 if (operType == "0")
                 {
-                    if (obj.Opercost == null || (obj.Opercost == 0 && obj.Operhav != 0))
+                    if (obj.Opercost == null || (obj.Opercost == 0 && obj.Operhav != null && obj.Operhav != 0))
                     {
                         MessageBox.Show("数据中存在以下两中情况：\n1、分摊费用为空\n2、分摊费用为0但是重量不为0\n请重新分摊后在保存",
                                 "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
