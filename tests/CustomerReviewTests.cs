@@ -66,5 +66,26 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AGoodsPaymentWithCentsIsWrittenOff()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_CustomerReview));
+                Server.Database.Execute("INSERT OR REPLACE INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CLIENT_PERSON, REPL_COST, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (7612, '076100002', 1, '丁六', 1250.5, 1, 1000, datetime('now', 'localtime'), '0')");
+                EndGoodsStateTests.Find<TextBox>(form, "txtWorkCode").Text = "076100002";
+                EndGoodsStateTests.Find<Button>(form, "btnAdd").PerformClick();
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                EndGoodsStateTests.Find<Button>(form, "btnSave").PerformClick();
+                // 1250.5 less its fee of 2 is 1248.5, saved as a whole amount.
+                Assert.Equal(1248L, Server.Database.Query("SELECT ACCOUNT FROM MisCustomerreview WHERE WORKCODE = '076100002'").Rows[0][0]);
+                Server.Database.Execute("DELETE FROM MisCustomerreview WHERE WORKCODE = '076100002'");
+                Server.Database.Execute("DELETE FROM MisWorkcodeinfo WHERE WORK_ID = 7612");
+                form.Close();
+            }
+        }
     }
 }

@@ -217,6 +217,7 @@ namespace Client.Exp.CustomerReview
             {
                 m_StateBar.Close();
                 MessageBox.Show( string.Format( "查询出错！{0}\u00A0MisCustomerreviewSrv", e ), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error );
+                resultDate = null;
             }
             // No rows, or a null result, clears the grid instead of binding an empty table.
             if (resultDate == null || resultDate.DataSetData.Tables["MisCustomerreview"].Rows.Count == 0)
@@ -429,19 +430,19 @@ namespace Client.Exp.CustomerReview
                     if (!misCustomerReview.WorkId.HasValue)
                     {
 
-                        if (IsScan(code)) return;
+                        if (IsScan(arrayList[j])) break;
 
                         // _drNew holds only the last added row; it is not read elsewhere in this
                         // file.
                         _drNew = _dtScanInfo.NewRow();
-                        _drNew["workcode"] = code;
+                        _drNew["workcode"] = arrayList[j];
 
                         _drNew["flag"] = "1";
                         _dtScanInfo.Rows.Add( _drNew );
                     }
                     else
                     {
-                        if (IsScan(code)) return;
+                        if (IsScan(arrayList[j])) break;
                         _drNew = _dtScanInfo.NewRow();
                         _drNew["WORK_ID"] = misCustomerReview.WorkId;
                         _drNew["workcode"] = misCustomerReview.Workcode;
@@ -577,7 +578,7 @@ namespace Client.Exp.CustomerReview
                 {
                     // Convert.ToInt64 rounds a fractional amount to the nearest whole number; a
                     // value it cannot convert aborts the save before anything is sent.
-                    misCustomerreviewObject[i].Account = Convert.ToInt64(gvCustomerReviewScan.GetRowCellValue(i, "ActualAmount"));
+                    misCustomerreviewObject[i].Account = Convert.ToInt64(Convert.ToDecimal(gvCustomerReviewScan.GetRowCellValue(i, "ActualAmount")));
                 }
                 catch
                 {
