@@ -384,6 +384,26 @@ namespace Client.Exp.ClientBillReview
                     MessageBox.Show("该账单已确认收款，无需重新确认！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return ;
                 }
+                // Both accounts are read again here so the new balances start from current values.
+                NetAccountsiteObject _currentReceiver = new NetAccountsiteObject();
+                _currentReceiver.InterUnit = this.ReceivablesUnit;
+                _currentReceiver = GetNetAccoutsizeByUnit(_currentReceiver);
+                if (_currentReceiver == null)
+                {
+                    return;
+                }
+                netAccountsiteObject = _currentReceiver;
+                if (PaymentUnit != null)
+                {
+                    NetAccountsiteObject _currentPayer = new NetAccountsiteObject();
+                    _currentPayer.InterUnit = this.PaymentUnit;
+                    _currentPayer = GetNetAccoutsizeByUnit(_currentPayer);
+                    if (_currentPayer == null)
+                    {
+                        return;
+                    }
+                    NetAccountsitePayUnit = _currentPayer;
+                }
                 // The receiving account must exist with a balance before any change is built,
                 // because its balance is the start of the receiver's trace.
                 if (netAccountsiteObject.AsId == null || netAccountsiteObject.Balances.ToString()=="")
@@ -477,8 +497,8 @@ namespace Client.Exp.ClientBillReview
                 #endregion
                 #region  站点账户更新
                 NetAccountsiteObject _traceNetAccountsiteObject = new NetAccountsiteObject();
-                // The new payer balance is computed here in the client from the balance read at
-                // load time. Changes made to the account after the form opened are not reflected.
+                // The new payer balance is computed here in the client from the balance read again
+                // when review was clicked.
                 _traceNetAccountsiteObject.Balances = NetAccountsitePayUnit.Balances - IsLinkFeeSum;
                 _traceNetAccountsiteObject.UpdateCode = Convert.ToInt64(DockContent.userinfo.EmployeeCode);
                 _traceNetAccountsiteObject.UpdateUnit = Convert.ToInt64(DockContent.userinfo.CompanyID);
@@ -569,6 +589,31 @@ namespace Client.Exp.ClientBillReview
                 }
                 #endregion
                 #region 收款站点账户更新
+                // The accounts are read again here so the new balances start from current values.
+                NetAccountsiteObject _currentReceiver = new NetAccountsiteObject();
+                _currentReceiver.InterUnit = this.ReceivablesUnit;
+                _currentReceiver = GetNetAccoutsizeByUnit(_currentReceiver);
+                if (_currentReceiver == null)
+                {
+                    return;
+                }
+                netAccountsiteObject = _currentReceiver;
+                if (PaymentUnit == null && NetSitebillmaster.Length > 0)
+                {
+                    List<NetAccountsiteObject> _currentPayers = new List<NetAccountsiteObject>();
+                    foreach (NetSitebillmasterObject item in NetSitebillmaster)
+                    {
+                        NetAccountsiteObject _currentPayer = new NetAccountsiteObject();
+                        _currentPayer.InterUnit = item.PayChargesUnit;
+                        _currentPayers.Add(_currentPayer);
+                    }
+                    _currentPayers = GetNetAccountsiteListByUnit(_currentPayers);
+                    if (_currentPayers == null)
+                    {
+                        return;
+                    }
+                    NetAccountsitePayUnitList = _currentPayers;
+                }
                 // In the multi-bill path the account checks run after the bill objects are built,
                 // but still before any service call, so nothing has been saved when they fail.
                 if (netAccountsiteObject.AsId == null || netAccountsiteObject.Balances.ToString()=="")
@@ -713,7 +758,7 @@ namespace Client.Exp.ClientBillReview
                                 }
                             }
                             // A null value means no earlier row for this payer, so the balance
-                            // read at load time is used.
+                            // read again when review was clicked is used.
                             if (_traceNetAccountsiteObject.Balances == null||_traceNetAccountsiteObject.Balances.ToString()=="")
                             {
                                 _traceNetAccountsiteObject.Balances = item.Balances - GetMonemyBySbmId(NetSitebillmasterObjectitem.SbmId);
