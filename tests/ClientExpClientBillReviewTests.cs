@@ -56,5 +56,19 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ABillFoundByItsCodeCanBeTicked()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientBillReview));
+                PartForms.Find<TextBox>(form, "txt_BillCode").Text = "36001";
+                Assert.Empty(PartForms.Click(form, "btn_Select"));
+                PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gc_BillReview").ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "反选").PerformClick();
+                Assert.Equal(true, PartForms.Rows(form, "gc_BillReview").Rows.Cast<DataRow>().Single()["checked"]);
+                form.Close();
+            }
+        }
     }
 }

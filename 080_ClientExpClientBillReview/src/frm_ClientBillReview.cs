@@ -131,6 +131,11 @@ namespace Client.Exp.ClientBillReview
                         gv_BillReview.RefreshData();
                         return;
                     }
+                    _dataTable.Columns.Add("checked", Type.GetType("System.Boolean"));
+                    foreach (DataRow row in _dataTable.Rows)
+                    {
+                        row["checked"] = false;
+                    }
                     gc_BillReview.DataSource = _dataTable; 
                 }
                 catch (Exception)
@@ -159,7 +164,7 @@ namespace Client.Exp.ClientBillReview
             {
                 try
                 {
-                    // This path adds no "checked" column to the table. The tick-box handlers parse
+                    // The "checked" column is added below, because the tick-box handlers parse
                     // that column for every row.
                     _dataTable = GetSiteBILLmasterInfoListFromWorkCode(tb_WorkCode.Text);
                     if (_dataTable.Rows.Count == 0)
@@ -168,6 +173,11 @@ namespace Client.Exp.ClientBillReview
                         gc_BillReview.DataSource = null;
                         gv_BillReview.RefreshData();
                         return;
+                    }
+                    _dataTable.Columns.Add("checked", Type.GetType("System.Boolean"));
+                    foreach (DataRow row in _dataTable.Rows)
+                    {
+                        row["checked"] = false;
                     }
                     gc_BillReview.DataSource = _dataTable;
                 }
@@ -483,6 +493,8 @@ namespace Client.Exp.ClientBillReview
             // The list is reloaded with the last query object, so the refreshed grid repeats the
             // most recent search.
             _dataTable = GetSiteBILLmasterInfoList(netSitebillmasterObject);  
+            if (_dataTable == null)  
+                return;  
             // The "checked" column is added again because the reloaded table is a new one from the
             // service.
             _dataTable.Columns.Add("checked", Type.GetType("System.Boolean"));  
@@ -498,7 +510,7 @@ namespace Client.Exp.ClientBillReview
             if (_flag)  
             {  
                 // The message is drawn only after a query has run, as _flag shows.
-                Graphics graphics = this.CreateGraphics();  
+                Graphics graphics = e.Graphics;  
                 GridStyle.LoadNullSource(sender, e, graphics);  
             }  
         }  
