@@ -51,14 +51,14 @@ namespace WxPayAPI.business
             WxPayData notifyData = GetNotifyData();
             try
             {
-                // Every field read below is required; a missing one throws and is answered with
-                // FAIL and the exception message.
+                // Every field read below except err_code_des is required; a missing one throws and
+                // is answered with FAIL and the exception message.
                 if (notifyData.IsSet("return_code") && notifyData.GetValue("return_code").ToString() == "SUCCESS")
                 {
                     getResult.appid = notifyData.GetValue("appid").ToString();
                     getResult.mch_id = notifyData.GetValue("mch_id").ToString();
                     getResult.result_code = notifyData.GetValue("result_code").ToString();
-                    getResult.err_code_des = notifyData.GetValue("err_code_des").ToString();
+                    getResult.err_code_des = Convert.ToString(notifyData.GetValue("err_code_des"));
                     getResult.openid = notifyData.GetValue("openid").ToString();
                     getResult.trade_type = notifyData.GetValue("trade_type").ToString();
                     // The amount arrives in cents and is stored in yuan; a total_fee of 1999
@@ -73,9 +73,9 @@ namespace WxPayAPI.business
                     newData.SetValue("return_code", "SUCCESS");
                     newData.SetValue("return_msg", "OK");
                     page.Response.Write(newData.ToXml());
-                    // Response.End stops the request here, so the return at the bottom is not
-                    // reached after a successful acknowledgement.
-                    page.Response.End();
+                    // CompleteRequest ends the request once the page returns, so the parsed
+                    // result is still returned after a successful acknowledgement.
+                    HttpContext.Current.ApplicationInstance.CompleteRequest();
                 }
                 else
                 {
