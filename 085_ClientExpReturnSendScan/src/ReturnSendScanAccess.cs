@@ -285,18 +285,17 @@ namespace Client.Exp.ReturnSendScan
             if (abnormal.ReplCost != 0)
             {
                 fields = fields + "REPL_COST,";
-                values = values + abnormal.ReplCost + "',";
+                values = values + abnormal.ReplCost + "','";
             }
             if (!string.IsNullOrEmpty(abnormal.Remark))
             {
                 fields = fields + "Remark,";
-                values = values + SqlValue(abnormal.Remark) + "',";
+                values = values + SqlValue(abnormal.Remark) + "','";
             }            
             if (fields != "")
             {
-                // Only one trailing character is trimmed here, unlike the two-character trim in
-                // the other inserts.
-                values = values.Substring(0, values.Length - 1);
+                // The last two characters are trimmed here, as in the other inserts.
+                values = values.Substring(0, values.Length - 2);
                 fields = fields.Substring(0, fields.Length - 1);
                 sql = sql + fields + " ) values( ";
                 sql = sql + values + " ) ";
@@ -566,11 +565,13 @@ namespace Client.Exp.ReturnSendScan
             string sql = "select sum(GOODS_NUM) from ReturnSendScan ";
             if (workcode != "")
             {
-                // With GROUP BY, a waybill that has no rows yields no result row at all, and
-                // reading Rows[0] then throws.
+                // With GROUP BY, a waybill that has no rows yields no result row at all, so that
+                // case is checked before Rows[0] is read.
                 sql = sql + "where WORKCODE='" + SqlValue(workcode) + "' GROUP BY WORKCODE";
             }
             DataSet dt = SqliteHelper.DbHelperSQLite.Query(sql);
+            if (dt.Tables[0].Rows.Count == 0 || dt.Tables[0].Rows[0][0] == DBNull.Value)
+                return 0;
             return Convert.ToInt32(dt.Tables[0].Rows[0][0]);
         }
 
