@@ -44,5 +44,24 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheSavedListCountsItsWaybillsAndScanningGoesOnAfterSaving()
+        {
+            Server.Database.Execute("INSERT INTO MisReturnSendScan (WORK_ID, WorkCode, CLIENT_NUM, CILIENT_NAME, GOODS_NUM, REPL_COST, GET_ADDRESS, GOODS_WEIGHT, IS_SCAN) VALUES (8509, '8500009', 8001, '甲贸易公司', 1, 0, '北京市东城区', 1, '0')");
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, CLIENT_NUM, CILIEN_NAME, WORKCODE_TYPE, WRITE_UNIT, DSTATE) VALUES (8509, '8500009', 1, 8001, '甲贸易公司', '0', 1, '0')");
+            using (MainForm main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ReturnSendScan));
+                JobForm.Get<Client.Exp.ShareClass.ClientControl1>(form, "clientControl11").Text = "甲贸易公司";
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "8500009";
+                JobForm.Click(form, "btnAdd");
+                JobForm.Get<ComboBox>(form, "cboDriver").Text = "赵师傅";
+                string saved = PartForms.Messages(() => JobForm.Click(form, "btnSave")).Single(m => m.StartsWith("保存成功！"));
+                Assert.Equal(new object[] { 1L }, Server.Database.Query("SELECT TOTAL_NUM FROM MisScanoutmaster WHERE SOM_ID = @p0", long.Parse(saved.Substring(saved.IndexOf('：') + 1))).Rows.Cast<DataRow>().Select(r => r[0]));
+                Assert.Contains("运单号", JobForm.Rows(form, "gcAlreaScan").Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                form.Close();
+            }
+        }
     }
 }

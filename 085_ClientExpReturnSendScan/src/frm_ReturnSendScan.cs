@@ -268,6 +268,8 @@ namespace Client.Exp.ReturnSendScan
         public void AddWorkcode(string txtworkcode)
         {
             DataTable dt;
+            string mainCode = txtworkcode;
+            _currentSub = "";
             MisReturnSendScanObject misReturn = new MisReturnSendScanObject();
             misReturn.WorkCode = txtworkcode;
             //操作轨迹
@@ -278,19 +280,15 @@ namespace Client.Exp.ReturnSendScan
             DataTable haveSubData = ReturnSendScanAccess.CheckGetSubNum(txtworkcode);
             if (haveSubData != null && haveSubData.Rows.Count > 0)//如果有子单号
             {
-                // The text box is overwritten with the main waybill code, and the code below uses
-                // the text box, not the parameter. Both the repeat check and the lookup therefore
-                // run on the main waybill.
+                // The text box is overwritten with the main waybill code, and the repeat check
+                // below runs on that main waybill.
                 this.txtWorkCode.Text = haveSubData.Rows[0]["WorkCode"].ToString();//获取主单号
-                // The sub code is kept only when the scanned code maps to itself as the main
-                // waybill. In every other case _currentSub stays "".
-                if (txtworkcode == this.txtWorkCode.Text)
-                {
-                    _currentSub = haveSubData.Rows[0]["SubCode"].ToString();
-                }
+                mainCode = this.txtWorkCode.Text;
+                // The scanned sub code is kept; for any other code _currentSub stays "".
+                _currentSub = haveSubData.Rows[0]["SubCode"].ToString();
             }
             //检查处理已扫描中有该运单   
-            if (CheckCurWorkFromgvScan(this.txtWorkCode.Text))//如果输入文本框中运单号跟已扫描中一样
+            if (CheckCurWorkFromgvScan(mainCode))//如果输入文本框中运单号跟已扫描中一样
             {
                 SpeechRead.PlayMedia(3);
             }
@@ -364,7 +362,8 @@ namespace Client.Exp.ReturnSendScan
                     MessageBox.Show("保存成功！配载单号：" + count, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     //清空已扫描表
                     ReturnSendScanAccess.DelReturnAlreaScan();
-                    gcAlreaScan.DataSource = null;
+                    _workInfo = null;
+                    LoadgvScanColumn();
                     txtPhone.Text = "";
                     txtRemark.Text = "";
                     lbAlreaScanCount.Text = "0";
@@ -636,7 +635,7 @@ namespace Client.Exp.ReturnSendScan
                 }
             }
             masterInfo.TotalHav = Numerber;//总件数
-            masterInfo.TotalNum = this.gvAlreaScan.RowCount;//总条数
+            masterInfo.TotalNum = this.gvAlreaScan.RowCount - 1;//总条数
             masterInfo.TotalReplcost = Convert.ToDecimal(Cost);//总代收款
             masterInfo.TotalWeight = Convert.ToDecimal(Weight);//总重量
             masterInfo.WriteCode = DockContent.userinfo.EmployeeCode;//制单人工号
