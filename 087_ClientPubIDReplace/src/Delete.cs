@@ -10,8 +10,8 @@ namespace Client.Pub.IDReplace
         private frmMainForm _frm;
 
         /// <summary>
-        /// Set by the grid's RowMove handler; until a row has been reached these hold their
-        /// defaults and the confirm prompt shows empty names.
+        /// Set by the grid's RowMove handler and refreshed from the grid's current row when
+        /// voiding.
         /// </summary>
         long id;
         string tYPENAME;
@@ -25,13 +25,16 @@ namespace Client.Pub.IDReplace
         public void frm_Delete__Click(object sender, EventArgs e)
         {
             #region 作废
-            // Only an empty grid is refused; a filled grid with no row reached still goes on to
-            // the prompt.
-            if (_frm.dgvInfo.Rows.Count == 0)
+            // An empty grid or one without a current data row is refused; otherwise the current
+            // row is the one voided.
+            if (_frm.dgvInfo.Rows.Count == 0 || _frm.dgvInfo.CurrentRow == null || _frm.dgvInfo.CurrentRow.IsNewRow)
             {
                 MessageBox.Show("没有要作废的数据", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            id = Convert.ToInt64(_frm.dgvInfo.CurrentRow.Cells["ID"].Value);
+            tYPENAME = Convert.ToString(_frm.dgvInfo.CurrentRow.Cells["TYPENAME"].Value);
+            tTEMNAME = Convert.ToString(_frm.dgvInfo.CurrentRow.Cells["ITEMNAME"].Value);
             if (MessageBox.Show("确定要作废该条数据吗？" + "\n\n" + "系统选项名称为：" + tYPENAME + "\n" + "选项值为：" + tTEMNAME, "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
             {
                 return;
