@@ -277,8 +277,10 @@ namespace Client.Exp.SendPayment
             if (_flag)
             {
                 // The empty-grid message is painted only after a search has run.
-                Graphics graphics = this.CreateGraphics();
-                GridStyle.LoadNullSource(sender, e, graphics);
+                using (Graphics graphics = this.CreateGraphics())
+                {
+                    GridStyle.LoadNullSource(sender, e, graphics);
+                }
             }
         }
 
@@ -437,7 +439,14 @@ namespace Client.Exp.SendPayment
             {
                 // Turning off AutoWidth keeps each column's grid width in the exported sheet.
                 gvInfo.OptionsPrint.AutoWidth = false;
-                gvInfo.ExportToXlsx(dialog.FileName);
+                if (string.Equals(System.IO.Path.GetExtension(dialog.FileName), ".xls", StringComparison.OrdinalIgnoreCase))
+                {
+                    gvInfo.ExportToXls(dialog.FileName);
+                }
+                else
+                {
+                    gvInfo.ExportToXlsx(dialog.FileName);
+                }
                 XtraMessageBox.Show("导出成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
