@@ -137,6 +137,7 @@ namespace Client.Exp.ClientAccountManange
                 {
                     //如果该行没有输入内容，删除该行
                     this.gvAccount.DeleteRow(e.RowHandle);
+                    return;
                 }
             }
             // Missing-field errors are set first and then cleared for fields that now hold text.
