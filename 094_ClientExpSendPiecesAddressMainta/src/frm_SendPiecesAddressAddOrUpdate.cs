@@ -295,8 +295,17 @@ namespace Client.Exp.SendPiecesAddressMaintain
                 txtAreaCode.Focus();
                 return false;
             }
+            //验证编号是否为数字
+            long areaCode = 0;
+            if (_addOrUpdate == 0 && !long.TryParse(txtAreaCode.Text, out areaCode))
+            {
+                MessageBox.Show("编号输入不对，请重新输入！", "提示", MessageBoxButtons.OK,
+                                MessageBoxIcon.Warning);
+                txtAreaCode.Focus();
+                return false;
+            }
             //验证编号是否已经保存
-            if (!((_addOrUpdate == 0) ? IfHaveAreaCode(new SetSitecityareaObject { Areacode = Convert.ToInt64(txtAreaCode.Text) }) : true))
+            if (!((_addOrUpdate == 0) ? IfHaveAreaCode(new SetSitecityareaObject { Areacode = areaCode }) : true))
             {
                 MessageBox.Show("编号已经在数据库中存在！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtAreaCode.Focus();
