@@ -42,7 +42,8 @@ namespace Client.Exp.SendPiecesAddressMaintain
             comSite.Init();
             // This table maps employee names to codes during import. It is loaded once per form
             // load, for the current company only.
-            _employee = this.GetEmployee().Tables["Employee"];
+            DataSet dsEmployee = this.GetEmployee();
+            if (dsEmployee != null) _employee = dsEmployee.Tables["Employee"];
             CboShowRow.Clear();
 		}
 		/// <summary>
@@ -392,7 +393,7 @@ namespace Client.Exp.SendPiecesAddressMaintain
 					// Single quotes are doubled so a name containing an apostrophe does not break
 					// the filter expression. When several employees share a name, the first match
 					// supplies the code.
-					DataRow[] _drS = _employee.Select("EMPLOYEENAME='" + dr["派件员名称"].ToString().Replace("'", "''") + "'");
+					DataRow[] _drS = _employee == null ? new DataRow[0] : _employee.Select("EMPLOYEENAME='" + dr["派件员名称"].ToString().Replace("'", "''") + "'");
 					if (_drS.Length == 0) dr.SetColumnError("派件员名称", "派件员名称不正确");
 					else
 						dr["DELIVERY_CODE"] = _drS[0]["EMPLOYEECODE"];
@@ -480,8 +481,7 @@ namespace Client.Exp.SendPiecesAddressMaintain
         {
             if (_flag)
             {
-                // This draws with the form's Graphics, not e.Graphics.
-                Graphics graphics = this.CreateGraphics();
+                Graphics graphics = e.Graphics;
                 ShareClass.GridStyle.LoadNullSource(sender, e, graphics);
             }
         }
