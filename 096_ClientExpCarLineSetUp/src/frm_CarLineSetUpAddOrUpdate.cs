@@ -324,10 +324,12 @@ namespace Client.Exp.CarLineSetUp
                 return false;
             }
 
-            // The || operators short-circuit, so Convert only runs once both boxes are non-empty.
+            // The || operators short-circuit, so parsing only runs once both boxes are non-empty,
+            // and text that is not a number is rejected.
             // Zero hours and zero minutes together is rejected, but one zero is allowed, for
             // example 0 h 30 min.
-            if (txtHour.Text.Trim() == "" || txtMinute.Text.Trim() == "" || (Convert.ToInt32(txtHour.Text) == 0 && Convert.ToInt32(txtMinute.Text) == 0))
+            int hour, minute;
+            if (txtHour.Text.Trim() == "" || txtMinute.Text.Trim() == "" || !int.TryParse(txtHour.Text, out hour) || !int.TryParse(txtMinute.Text, out minute) || (hour == 0 && minute == 0))
             {
                 MessageBox.Show("请添写时效[小时和分钟都必须添加]！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtHour.Focus();
@@ -344,7 +346,8 @@ namespace Client.Exp.CarLineSetUp
 
             // Empty text is tested first so that Convert never sees an empty string. A distance of
             // 0 is rejected.
-            if (txtDistance.Text.Trim() == "" || Convert.ToInt32(txtDistance.Text) == 0)
+            int distance;
+            if (txtDistance.Text.Trim() == "" || !int.TryParse(txtDistance.Text, out distance) || distance == 0)
             {
                 MessageBox.Show("请添写公里数！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtDistance.Focus();
@@ -857,13 +860,13 @@ namespace Client.Exp.CarLineSetUp
                 var carsDriverId = String.IsNullOrEmpty(gvCarsDriver.GetDataRow(gvCarsDriver.FocusedRowHandle)["CD_ID"].ToString()) ? 0 : Convert.ToInt64(gvCarsDriver.GetDataRow(gvCarsDriver.FocusedRowHandle)["CD_ID"]);
                 if (carsDriverId == 0)
                 {
-                    // The focused row handle is used as the table position. That holds only while
-                    // the grid is neither sorted nor filtered.
-                    _addDeiverDt.Rows.RemoveAt(gvCarsDriver.FocusedRowHandle);
+                    // The focused data row itself is removed, so sorting or filtering does not
+                    // matter.
+                    _addDeiverDt.Rows.Remove(gvCarsDriver.GetDataRow(gvCarsDriver.FocusedRowHandle));
                 }
                 else
                 {
-                    _addDeiverDt.Rows.RemoveAt(gvCarsDriver.FocusedRowHandle);
+                    _addDeiverDt.Rows.Remove(gvCarsDriver.GetDataRow(gvCarsDriver.FocusedRowHandle));
                     // Only saved rows are remembered, so that they are voided on save. Unsaved
                     // rows simply disappear.
                     _delDriverList.Add(carsDriverId);
@@ -885,11 +888,11 @@ namespace Client.Exp.CarLineSetUp
                 var carsRouteId = String.IsNullOrEmpty(gvCarsRoute.GetDataRow(gvCarsRoute.FocusedRowHandle)["CR_ID"].ToString()) ? 0 : Convert.ToInt64(gvCarsRoute.GetDataRow(gvCarsRoute.FocusedRowHandle)["CR_ID"]);
                 if (carsRouteId == 0)
                 {
-                    _addCarsRouteDt.Rows.RemoveAt(gvCarsRoute.FocusedRowHandle);
+                    _addCarsRouteDt.Rows.Remove(gvCarsRoute.GetDataRow(gvCarsRoute.FocusedRowHandle));
                 }
                 else
                 {
-                    _addCarsRouteDt.Rows.RemoveAt(gvCarsRoute.FocusedRowHandle);
+                    _addCarsRouteDt.Rows.Remove(gvCarsRoute.GetDataRow(gvCarsRoute.FocusedRowHandle));
                     _delRouteList.Add(carsRouteId);
                 }
                 this.gridCarsRoute.DataSource = _addCarsRouteDt;
