@@ -101,7 +101,7 @@ namespace Client.Exp.SendStatistics
 
                 // Overwrites SendRate as text: sent count over due count times 100, two decimals
                 // plus a percent sign. Example: SendSum 45 and ShouldSendSum 60 give "75.00%".
-                row["SendRate"] = (decimal.Parse(row["SendSum"].ToString()) / decimal.Parse(row["ShouldSendSum"].ToString()) * 100).ToString("f2") + "%";
+                row["SendRate"] = (decimal.Parse(row["ShouldSendSum"].ToString()) == 0m ? 0m : decimal.Parse(row["SendSum"].ToString()) / decimal.Parse(row["ShouldSendSum"].ToString()) * 100).ToString("f2") + "%";
             }
             return result.DataSetData.Tables["SendStatistics"];
         }
@@ -125,7 +125,7 @@ namespace Client.Exp.SendStatistics
             // Before the first search, an empty grid is left blank.
             if (_flag == true)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }
