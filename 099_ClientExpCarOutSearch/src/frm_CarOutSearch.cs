@@ -190,7 +190,7 @@ namespace Client.Exp.CarOutSearch
             {
                 // The hint is drawn only after a search, so an untouched form shows a plain empty
                 // grid.
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }
