@@ -402,9 +402,14 @@ namespace Client.Exp.SignReturnReview
                         MessageBox.Show(string.Format("运单号【{0}】的核销状态为“已寄出单”,无法重复操作！", this.gvInfo.GetRowCellValue(i, "WORKCODE")), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
-                    if (this.gvInfo.GetRowCellValue(i, "SIGNRETURNSTATUS").ToString() == "已返" && Client.Pub.WinFormsUI.Docking.DockContent.userinfo.CompanyID == 1)
+                    if (this.gvInfo.GetRowCellValue(i, "SIGNRETURNSTATUS").ToString() == "已返")
                     {
                         MessageBox.Show(string.Format("运单号【{0}】的核销状态为“已返”,无法重复操作！", this.gvInfo.GetRowCellValue(i, "WORKCODE")), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
+                    if (this.gvInfo.GetRowCellValue(i, "SIGNRETURNSTATUS").ToString() == "已返厂")
+                    {
+                        MessageBox.Show(string.Format("运单号【{0}】的核销状态为“已返厂”,无法重复操作！", this.gvInfo.GetRowCellValue(i, "WORKCODE")), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
                     temp = new MisWorkcodeinfoObject();
@@ -538,7 +543,7 @@ namespace Client.Exp.SignReturnReview
         {
             if (_flag)
             {
-                System.Drawing.Graphics g = this.CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 ShareClass.GridStyle.LoadNullSource(sender, e, g);
             }
         }
