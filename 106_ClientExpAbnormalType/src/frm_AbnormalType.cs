@@ -31,14 +31,15 @@ namespace Client.Exp.AbnormalType
             // Starts from SA_ID=1, so the shown tree is that row and its descendants, placed under
             // a synthetic "异常信息" root.
             TreeNode treeNode = BuildTree(1);
-            // If row 1 is absent the tree keeps its old nodes, and Nodes[0] throws when the tree
-            // is empty.
+            // If row 1 is absent the tree keeps its old nodes, and nothing is expanded when the
+            // tree is empty.
             if (treeNode.Nodes.Count != 0)
             {
                 xTreeView1.Nodes.Clear();
                 xTreeView1.Nodes.Add((TreeNode)treeNode.Nodes[0]);
             }
-            xTreeView1.Nodes[0].Expand();
+            if (xTreeView1.Nodes.Count != 0)
+                xTreeView1.Nodes[0].Expand();
 
 
 
@@ -96,6 +97,8 @@ namespace Client.Exp.AbnormalType
             else
                 where = "SA_FATHER_ID=" + FatherID;
 
+            if (AbnormalDate == null)
+                return FatherNote;
             DataRow[] _CompanyChosed = AbnormalDate.Select(where);
             foreach (DataRow item in _CompanyChosed)
             {
@@ -131,7 +134,8 @@ namespace Client.Exp.AbnormalType
                 xTreeView1.Nodes.Clear();
                 xTreeView1.Nodes.Add((TreeNode)treeNode.Nodes[0]);
             }
-            xTreeView1.Nodes[0].Expand();
+            if (xTreeView1.Nodes.Count != 0)
+                xTreeView1.Nodes[0].Expand();
         }
 
         private void xTreeView1_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
