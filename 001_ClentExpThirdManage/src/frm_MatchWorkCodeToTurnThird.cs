@@ -206,7 +206,7 @@ namespace Clent.Exp.ThirdManage
         {
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e,g);
             }
         }

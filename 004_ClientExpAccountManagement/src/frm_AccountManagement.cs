@@ -423,8 +423,8 @@ namespace Client.Exp.AccountManagement
         {
             if (this._flag)
             {
-                // The graphics object comes from the form, not from the grid.
-                Graphics graphics = this.CreateGraphics();
+                // The graphics object comes from the grid's paint arguments.
+                Graphics graphics = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, graphics);
             }
         }

@@ -1215,7 +1215,7 @@ namespace Client.Exp.Address
             // on first load.
             if (_flag)
             {
-                Graphics grfx = CreateGraphics();
+                Graphics grfx = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, grfx);
             }
         }

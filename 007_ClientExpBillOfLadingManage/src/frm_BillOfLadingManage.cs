@@ -344,7 +344,7 @@ namespace Client.Exp.BillOfLadingManage
             // after a query has actually returned no rows.
             if (!isLoad)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

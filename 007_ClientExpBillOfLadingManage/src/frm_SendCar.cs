@@ -550,7 +550,7 @@ namespace Client.Exp.BillOfLadingManage
         /// </summary>
         private void gvInfo_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e)
         {
-            Graphics g = this.CreateGraphics();
+            Graphics g = e.Graphics;
             GridStyle.LoadNullSource(sender, e, g);
         }
 

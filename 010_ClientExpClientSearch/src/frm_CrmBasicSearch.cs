@@ -151,7 +151,7 @@ namespace Client.Exp.ClientSearch
             // shows a blank grid.
             if (_flag)
             {
-                Graphics graphics = this.CreateGraphics();
+                Graphics graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graphics);
             }
         }

@@ -404,7 +404,7 @@ namespace Client.Exp.CollectionRiskMonitor
 
         private void gvInfo_CustomDrawEmptyForeground(object sender, CustomDrawEventArgs e)
         {
-            System.Drawing.Graphics g = this.CreateGraphics();
+            System.Drawing.Graphics g = e.Graphics;
             ShareClass.GridStyle.LoadNullSource(sender, e, g);
         }
 

@@ -530,7 +530,7 @@ namespace Client.Exp.CollectionRiskMonitor {
             // _flag is false until a search has run, so an untouched grid shows no empty-result
             // background.
             if (_flag == true) {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

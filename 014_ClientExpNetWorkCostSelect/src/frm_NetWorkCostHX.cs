@@ -263,7 +263,7 @@ namespace Client.Exp.NetWorkCostSelect
             //如果标志位为真，绘制没有信息
             if (_flag)
             {
-                System.Drawing.Graphics g = this.CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -583,7 +583,7 @@ namespace Client.Exp.NetWorkCostSelect
             // when the form opens.
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }
@@ -673,7 +673,7 @@ namespace Client.Exp.NetWorkCostSelect
         {
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

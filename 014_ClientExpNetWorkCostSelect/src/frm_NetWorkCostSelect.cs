@@ -489,7 +489,7 @@ namespace Client.Exp.NetWorkCostSelect
             // form opens.
             if (_flag)
             {
-                System.Drawing.Graphics gh = CreateGraphics();
+                System.Drawing.Graphics gh = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, gh);
             }
         }
@@ -575,7 +575,7 @@ namespace Client.Exp.NetWorkCostSelect
         {
             if (_flag)
             {
-                System.Drawing.Graphics gh = CreateGraphics();
+                System.Drawing.Graphics gh = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, gh);
             }
         }

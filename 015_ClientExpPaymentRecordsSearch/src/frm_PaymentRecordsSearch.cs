@@ -280,7 +280,7 @@ namespace Client.Exp.PaymentRecordsSearch
         {
             if (_flag)
             {
-                System.Drawing.Graphics _graphics = CreateGraphics();
+                System.Drawing.Graphics _graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, _graphics);
             }
         }
@@ -368,7 +368,7 @@ from NET_ACCOUNTSITETRACE A left join NET_ACCOUNTSITE N on N.AS_ID=A.AS_ID left 
         {
             if (_sumflag)
             {
-                System.Drawing.Graphics _graphics = CreateGraphics();
+                System.Drawing.Graphics _graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, _graphics);
             }
         }

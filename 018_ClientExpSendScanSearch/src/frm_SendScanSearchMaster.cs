@@ -667,13 +667,13 @@ namespace Client.Exp.SendScanSearch
         private void gvSendScanMaster_CustomDrawEmptyForeground(object sender, CustomDrawEventArgs e)
         {
             if(_flag)
-                GridStyle.LoadNullSource(sender, e, CreateGraphics());
+                GridStyle.LoadNullSource(sender, e, e.Graphics);
         }
 
         private void gvSomList_CustomDrawEmptyForeground(object sender, CustomDrawEventArgs e)
         {
             if(_flaglist)
-                GridStyle.LoadNullSource(sender, e, CreateGraphics());
+                GridStyle.LoadNullSource(sender, e, e.Graphics);
         }
 
         /// <summary>

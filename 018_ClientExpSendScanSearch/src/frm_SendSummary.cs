@@ -608,9 +608,8 @@ namespace Client.Exp.SendScanSearch
         {
             if (this._flag)
             {
-                // Uses the form's Graphics to draw the empty-result notice. It is drawn only after
-                // a search has run.
-                Graphics graphics = base.CreateGraphics();
+                // Draws the empty-result notice, only after a search has run.
+                Graphics graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graphics);
             }
         }
@@ -619,7 +618,7 @@ namespace Client.Exp.SendScanSearch
         {
             if (this._flaglist)
             {
-                Graphics graphics = base.CreateGraphics();
+                Graphics graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graphics);
             }
         }

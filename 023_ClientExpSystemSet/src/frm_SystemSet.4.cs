@@ -90,7 +90,7 @@ namespace Client.Exp.SystemSet
         {
             if (_flag)
             {
-                System.Drawing.Graphics G = this.CreateGraphics();
+                System.Drawing.Graphics G = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, G);
             }
         }

@@ -708,7 +708,7 @@ namespace Client.Exp.WorkCodeExport
         {
             if (_flag)
             {
-                Graphics g = CreateGraphics(); //创建画图对象
+                Graphics g = e.Graphics; //创建画图对象
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -432,8 +432,8 @@ namespace Client.Exp.WorkCodeReview
         {
             if (_flag == true)
             {
-                // The form's Graphics is what LoadNullSource receives for drawing.
-                System.Drawing.Graphics g = CreateGraphics();
+                // The grid's paint Graphics is what LoadNullSource receives for drawing.
+                System.Drawing.Graphics g = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, g);
             }
 

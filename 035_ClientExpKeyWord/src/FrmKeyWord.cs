@@ -166,7 +166,7 @@ namespace Client.Exp.KeyWord
             // 查询标志
             if (_flag)
             {
-                System.Drawing.Graphics _g = this.CreateGraphics();
+                System.Drawing.Graphics _g = e.Graphics;
 
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, _g);
             }

@@ -284,7 +284,7 @@ namespace Client.Exp.NetworkBillSearch
             if (_flag)
             {
                 //无记录时显示样式
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, g);
             }
         }

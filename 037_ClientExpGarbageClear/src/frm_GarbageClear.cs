@@ -269,7 +269,7 @@ namespace Client.Exp.GarbageClear
         {
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 //Grid显示无数据时显示表头
                 GridStyle.LoadNullSource(sender, e, g);
             }

@@ -315,7 +315,7 @@ namespace Client.Exp.AppJurisdictionSearch
         {
             if(_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -253,7 +253,7 @@ namespace Client.Exp.PackOperating
             // starts blank. Both search buttons set the flag before querying.
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -776,7 +776,7 @@ namespace Client.Exp.ShippedAndNotArrive
             // placeholder.
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

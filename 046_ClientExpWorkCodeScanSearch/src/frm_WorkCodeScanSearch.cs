@@ -158,7 +158,7 @@ namespace Client.Exp.WorkCodeScanSearch
         {
             if (_flag)
             {
-                System.Drawing.Graphics g = CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }           
         }

@@ -322,7 +322,7 @@ namespace Client.Exp.ClientReceivablesSearch
         {
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

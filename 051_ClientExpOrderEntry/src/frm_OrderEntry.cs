@@ -290,8 +290,8 @@ namespace Client.Exp.OrderEntry
             if (_flag)
             {
                 //实例化控件白纸
-                System.Drawing.Graphics graphic = this.CreateGraphics();
-                // Draws the empty-grid placeholder with a Graphics object taken from the form.
+                System.Drawing.Graphics graphic = e.Graphics;
+                // Draws the empty-grid placeholder with the grid's own paint Graphics.
                 GridStyle.LoadNullSource(sender, e, graphic);
             }
         }

@@ -330,7 +330,7 @@ namespace Client.Exp.QuerySignList
         {
             if (_flag)
             {
-                Graphics Graph = this.CreateGraphics();
+                Graphics Graph = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, Graph);
             }
         }

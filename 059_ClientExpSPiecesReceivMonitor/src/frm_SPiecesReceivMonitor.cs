@@ -221,7 +221,7 @@ namespace Client.Exp.SPiecesReceivMonitor
 		{
 			if (_flag)
 			{
-				Graphics graph = this.CreateGraphics();
+				Graphics graph = e.Graphics;
 				GridStyle.LoadNullSource(sender, e, graph);
 			}
 		}

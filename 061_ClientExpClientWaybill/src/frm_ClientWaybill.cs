@@ -242,7 +242,7 @@ namespace Client.Exp.ClientWaybill
             // the first search, an empty grid stays blank.
             if (_flag)
             {
-                System.Drawing.Graphics g = this.CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -270,7 +270,7 @@ namespace Client.Exp.BasicFreightStatistics
         {
             if (_flag)
             {
-                var grp = CreateGraphics();
+                var grp = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, grp);
             }
         }
@@ -281,7 +281,7 @@ namespace Client.Exp.BasicFreightStatistics
         {
             if (_flaglist)
             {
-                var grp = CreateGraphics();
+                var grp = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, grp);
             }
         }

@@ -320,7 +320,7 @@ namespace Client.Exp.OrderInterceptSearch
             // an empty grid with no message.
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

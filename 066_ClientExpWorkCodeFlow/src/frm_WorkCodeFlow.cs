@@ -1872,7 +1872,7 @@ namespace Client.Exp.WorkCodeFlow
         {
             if (this._flag == true)
             {
-                Graphics gr = this.CreateGraphics();
+                Graphics gr = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, gr);
             }
         }

@@ -278,7 +278,7 @@ C.WRITE_UNIT 操作单位_U,case when N.OC_ID is not null then '已生成' else 
         /// <param name="e"></param>
         private void gvInfo_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e)
         {
-            System.Drawing.Graphics g = this.CreateGraphics();
+            System.Drawing.Graphics g = e.Graphics;
             Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, g);
         }
 

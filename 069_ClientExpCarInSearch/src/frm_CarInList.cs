@@ -107,7 +107,7 @@ namespace Client.Exp.CarInSearch
             // failed.
             if (this._flag)
             {
-                Graphics _graphics = this.CreateGraphics();
+                Graphics _graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, _graphics);
             }
         }

@@ -269,7 +269,7 @@ namespace Client.Exp.CarInSearch
         {
             if (_flag)
             {
-                Graphics graphics = CreateGraphics();
+                Graphics graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graphics);
             }
         } 

@@ -328,7 +328,7 @@ namespace Client.Exp.DifferenceSearch
         {
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -699,7 +699,7 @@ namespace Client.Exp.WorkCodeRecordExport
 			// the form first opens.
 			if (_flag)
 			{
-				var gp = CreateGraphics();
+				var gp = e.Graphics;
 				GridStyle.LoadNullSource(sender, e, gp);
 			}
 		}

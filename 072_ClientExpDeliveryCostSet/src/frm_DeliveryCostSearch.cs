@@ -177,7 +177,7 @@ namespace Client.Exp.DeliveryCostSet
             // after a query has actually run, not on first open.
             if (_flag)
             {
-                System.Drawing.Graphics g = this.CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

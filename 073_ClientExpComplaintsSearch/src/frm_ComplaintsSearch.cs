@@ -299,7 +299,7 @@ namespace Client.Exp.ComplaintsSearch
         {
             if (_flag)
             {
-                Graphics gph = this.CreateGraphics();
+                Graphics gph = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, gph);
             }
         }

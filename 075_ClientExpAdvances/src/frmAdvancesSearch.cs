@@ -179,7 +179,7 @@ namespace Client.Exp.Advances
         }
         private void gridView1_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e)
         {
-            System.Drawing.Graphics g = this.CreateGraphics();
+            System.Drawing.Graphics g = e.Graphics;
             GridStyle.LoadNullSource(sender, e, g);
         }
 

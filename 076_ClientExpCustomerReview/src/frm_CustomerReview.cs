@@ -682,7 +682,7 @@ namespace Client.Exp.CustomerReview
             // when the form opens.
             if ( _flagSearchInfo )
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource( sender, e, g );
             }
         }

@@ -435,7 +435,7 @@ namespace Client.Exp.SpiecesReceivables
         {
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

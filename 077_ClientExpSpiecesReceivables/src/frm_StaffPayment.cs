@@ -444,7 +444,7 @@ namespace Client.Exp.SpiecesReceivables
             // when the form first opens.
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

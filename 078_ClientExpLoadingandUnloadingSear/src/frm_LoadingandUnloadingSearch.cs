@@ -156,7 +156,7 @@ namespace Client.Exp.LoadingandUnloadingSearch
         {
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 ShareClass.GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -206,7 +206,7 @@ namespace Client.Exp.ClientNoGoodsBillSearch
         {
             if (_flag)
             {
-                Graphics graph = CreateGraphics();
+                Graphics graph = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graph);
             }
         }

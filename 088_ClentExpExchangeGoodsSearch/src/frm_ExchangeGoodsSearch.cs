@@ -174,7 +174,7 @@ namespace Clent.Exp.ExchangeGoodsSearch
             // Before the first search the empty grid draws nothing.
             if (_flag)
             {
-                System.Drawing.Graphics g = CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -325,7 +325,7 @@ namespace Client.Exp.ClientBillExport
 
         private void gvInfo_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e)
         {
-            Graphics graphics = this.CreateGraphics();
+            Graphics graphics = e.Graphics;
             GridStyle.LoadNullSource(sender, e, graphics);
         }
 

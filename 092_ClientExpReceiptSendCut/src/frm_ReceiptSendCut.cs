@@ -258,7 +258,7 @@ namespace Client.Exp.ReceiptSendCut
         {
             if (Receiptflag)
             {
-                System.Drawing.Graphics g = this.CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, g);
             }
         }
@@ -267,7 +267,7 @@ namespace Client.Exp.ReceiptSendCut
         {
             if (Sendflag)
             {
-                System.Drawing.Graphics g = this.CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, g);
             }
         }
@@ -276,7 +276,7 @@ namespace Client.Exp.ReceiptSendCut
         {
             if (ReceiptSendflag)
             {
-                System.Drawing.Graphics g = this.CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -248,7 +248,7 @@ namespace Client.Exp.DeliveryCostUsing
             // The placeholder for an empty grid is drawn only after a unit node has been clicked.
             if (_flag)
             {
-                System.Drawing.Graphics g = CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 ShareClass.GridStyle.LoadNullSource(sender, e, g);
             }
         }

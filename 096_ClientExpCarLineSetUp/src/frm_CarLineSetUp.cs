@@ -188,7 +188,7 @@ namespace Client.Exp.CarLineSetUp
         {
             if (_flag)
             {
-                var g = CreateGraphics();
+                var g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -223,7 +223,7 @@ namespace Client.Exp.ReturnSearch
             if (_flag)
             {
                 Graphics g;
-                g = this.CreateGraphics();
+                g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -350,7 +350,7 @@ namespace Client.Exp.QueryWarehousing
         {
             if (_flag)
             {
-                System.Drawing.Graphics graph = this.CreateGraphics();
+                System.Drawing.Graphics graph = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graph);
             }
         }

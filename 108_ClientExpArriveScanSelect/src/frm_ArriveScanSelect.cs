@@ -255,7 +255,7 @@ namespace Client.Exp.ArriveScanSelect
         {
             if (_flag == true)
             {
-                Graphics grfs = this.CreateGraphics();
+                Graphics grfs = e.Graphics;
                 //绘制GridControl
                 GridStyle.LoadNullSource(sender, e, grfs);
             }

@@ -471,7 +471,7 @@ namespace Client.Exp.PDAJurisdictionSearch
             // Draws the empty-grid placeholder only after a search has run.
             if (_flag)
             {
-                System.Drawing.Graphics g = this.CreateGraphics();
+                System.Drawing.Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -259,7 +259,7 @@ namespace Client.Exp.NoWorkCodeMonitor
         {
             if (_flag)
             {
-                Graphics graphics = CreateGraphics();
+                Graphics graphics = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, graphics);
             }
         }

@@ -667,7 +667,7 @@ namespace Client.Exp.ClientOrderAccept
             // The empty-grid message is drawn only after a search has run.
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -327,12 +327,10 @@ namespace Client.Exp.SmsSearch
 
         private void gvSmsSearch_CustomDrawEmptyForeground(object sender, CustomDrawEventArgs e)
         {
-            // Graphics from CreateGraphics is never disposed here; ownership passes to
-            // LoadNullSource as written.
             if (_flag)
             {
                 Graphics newgraphics;
-                newgraphics = this.CreateGraphics();
+                newgraphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, newgraphics);
             }
         }
@@ -342,7 +340,7 @@ namespace Client.Exp.SmsSearch
             if (_flaglist)
             {
                 Graphics newgraphics;
-                newgraphics = this.CreateGraphics();
+                newgraphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, newgraphics);
             }
         }

@@ -275,7 +275,7 @@ namespace Client.Exp.ClientBillSearch
         {
             if (_flags)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -45,7 +45,7 @@ namespace Client.Exp.GetSendStatistics
             // on open is not shown as "no data".
             if (flag)
             {
-                Graphics graph = this.CreateGraphics();
+                Graphics graph = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graph);
             }
         }

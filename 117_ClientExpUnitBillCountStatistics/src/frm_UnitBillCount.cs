@@ -513,9 +513,9 @@ namespace Client.Exp.UnitBillCountStatistics
         {
             if (_flag)
             {
-                // Graphics come from the form, not from the event, and are passed on to
+                // Graphics come from the event, not from the form, and are passed on to
                 // LoadNullSource.
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }
@@ -524,7 +524,7 @@ namespace Client.Exp.UnitBillCountStatistics
         {
             if (_flaglist)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

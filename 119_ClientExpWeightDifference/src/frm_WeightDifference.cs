@@ -290,7 +290,7 @@ namespace Client.Exp.WeightDifference
             // Until the first search, an empty grid shows no "no data" message.
             if (this._flag)
             {
-                Graphics graphics = CreateGraphics();
+                Graphics graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graphics);
             }
         }

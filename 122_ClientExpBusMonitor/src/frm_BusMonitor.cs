@@ -335,7 +335,7 @@ as 到车状态,
         {
             if (_flag)
             {
-                var g = CreateGraphics();
+                var g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

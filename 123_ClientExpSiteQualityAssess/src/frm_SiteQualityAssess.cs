@@ -383,7 +383,7 @@ namespace Client.Exp.SiteQualityAssess
         {
             if (_flag)
             {
-                Graphics graphics = CreateGraphics();
+                Graphics graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graphics);
             }
         }
@@ -392,7 +392,7 @@ namespace Client.Exp.SiteQualityAssess
         {
             if (_flaglist)
             {
-                Graphics graphics = CreateGraphics();
+                Graphics graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graphics);
             }
         }

@@ -341,7 +341,7 @@ namespace Client.Exp.DeliveryRateSearch
         {
             if (_isLoadListNullStyle == true)
             {
-                Graphics graphics = this.CreateGraphics();
+                Graphics graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graphics);
             }
 

@@ -117,7 +117,7 @@ namespace Client.Exp.SendSMS
             // the form first opens.
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -562,7 +562,7 @@ namespace Client.Exp.SchedulingWayBill
             // when the form first opens.
             if (_flag)
             {
-                Graphics graph = CreateGraphics();
+                Graphics graph = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graph);
             }
         }

@@ -193,7 +193,7 @@ namespace Client.Exp.HeadAccountManagement
         {
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e , g);
             }
         }

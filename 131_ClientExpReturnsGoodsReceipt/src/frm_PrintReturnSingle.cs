@@ -365,7 +365,7 @@ namespace Client.Exp.ReturnsGoodsReceipt
         // This is only drawn after the first search, so the screen opens without a no-data notice.
         if (_flag)
         {
-            var g = this.CreateGraphics();
+            var g = e.Graphics;
             GridStyle.LoadNullSource(sender, e, g);
         }
     }

@@ -180,7 +180,7 @@ namespace Client.Exp.ReturnsGoodsReceipt
         {
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -398,9 +398,7 @@ namespace Client.Exp.Offset
 
         private void gvInfo_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e)
         {
-            // A Graphics object is created on every empty-grid paint and passed to the shared
-            // helper.
-            Graphics gh = this.CreateGraphics();
+            Graphics gh = e.Graphics;
             GridStyle.LoadNullSource(sender, e, gh);
         }
 

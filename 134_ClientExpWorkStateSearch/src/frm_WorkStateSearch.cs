@@ -227,7 +227,7 @@ namespace Client.Exp.WorkStateSearch
         {
             if (_flag == true)
             {
-                var g = CreateGraphics();
+                var g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

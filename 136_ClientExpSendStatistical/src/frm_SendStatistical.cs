@@ -251,7 +251,7 @@ namespace Client.Exp.SendStatistical
             // The notice is drawn only after at least one search, as recorded by _flag.
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }
@@ -260,7 +260,7 @@ namespace Client.Exp.SendStatistical
         {
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -533,7 +533,7 @@ namespace Client.Exp.CODSearch
         {
             if (_flag)
             {
-                System.Drawing.Graphics ff = this.CreateGraphics();
+                System.Drawing.Graphics ff = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, ff);
             }
         }

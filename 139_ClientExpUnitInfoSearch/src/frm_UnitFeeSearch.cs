@@ -178,7 +178,7 @@ namespace Client.Exp.UnitInfoSearch
         /// </summary>
         private void gv_UnitFeeSearch_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e)
         {
-            Graphics g = this.CreateGraphics();
+            Graphics g = e.Graphics;
             GridStyle.LoadNullSource(sender, e, g);
         }
 

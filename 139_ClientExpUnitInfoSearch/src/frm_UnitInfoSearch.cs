@@ -79,7 +79,7 @@ namespace Client.Exp.UnitInfoSearch
         {
             if (this._flag)
             {
-                Graphics g = base.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -114,8 +114,8 @@ namespace Client.Exp.UnitInfoSearch
 
         private void gv_UnitNotSignSearch_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e)
         {
-            // The Graphics comes from the form, not from the grid's paint arguments.
-            System.Drawing.Graphics gs = CreateGraphics();
+            // The Graphics comes from the grid's paint arguments, not from the form.
+            System.Drawing.Graphics gs = e.Graphics;
             Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, gs);
         }
     }

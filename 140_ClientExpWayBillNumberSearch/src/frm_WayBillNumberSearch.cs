@@ -375,7 +375,7 @@ namespace Client.Exp.WayBillNumberSearch
         {
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -210,7 +210,7 @@ namespace Client.Exp.WayBillNumberSearch
         {
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -294,7 +294,7 @@ namespace Client.Exp.EndGoodsState
             // Draws the empty-grid message only after a search has run; see _flag.
             if (_flag == true)
             {
-                Graphics graphicsTemp = this.CreateGraphics();
+                Graphics graphicsTemp = e.Graphics;
                 ShareClass.GridStyle.LoadNullSource(sender, e, graphicsTemp);
             }
         }

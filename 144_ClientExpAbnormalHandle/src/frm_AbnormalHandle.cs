@@ -345,7 +345,7 @@ namespace Client.Exp.AbnormalHandle
             // the form first opens.
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -257,7 +257,7 @@ namespace Client.Exp.LineMaintain
         {
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             } 
         }

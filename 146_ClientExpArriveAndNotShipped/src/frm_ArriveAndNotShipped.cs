@@ -281,7 +281,7 @@ namespace Client.Exp.ArriveAndNotShipped
         {
             if (_flag)
             {
-                Graphics gs = CreateGraphics();
+                Graphics gs = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, gs);
             }
         }

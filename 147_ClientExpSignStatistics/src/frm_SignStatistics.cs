@@ -93,7 +93,7 @@ namespace Client.Exp.SignStatistics
             // when the form first opens.
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             } 
         }

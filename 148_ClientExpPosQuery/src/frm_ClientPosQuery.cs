@@ -258,7 +258,7 @@ namespace Client.Exp.PosQuery
             // Before any query the grid stays blank and shows no "no data" notice.
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -1477,7 +1477,7 @@ namespace Client.Exp.ArriveScanSearch
         {
             if (_flag)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }
@@ -1486,7 +1486,7 @@ namespace Client.Exp.ArriveScanSearch
         {
             if (_flaglist)
             {
-                Graphics g = CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }

@@ -261,7 +261,7 @@ namespace Client.Exp.Customerregistration
         // Until a filter search has run, an empty grid is left blank.
         if (_flag)
             {
-                Graphics graphics = this.CreateGraphics();
+                Graphics graphics = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, graphics);
             }
         }

@@ -690,7 +690,7 @@ namespace Client.Exp.PayOrderSearch
             // a blank grid.
             if (this._flag == true)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 Client.Exp.ShareClass.GridStyle.LoadNullSource(sender, e, g);
             }
         }

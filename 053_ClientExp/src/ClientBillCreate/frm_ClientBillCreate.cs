@@ -421,7 +421,7 @@ namespace Client.Exp.ClientBillCreate
             // The empty-grid placeholder appears only after a query has run.
             if (_flag)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 GridStyle.LoadNullSource(sender, e, g);
             }
         }
