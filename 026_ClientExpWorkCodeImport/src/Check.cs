@@ -246,7 +246,7 @@ namespace Client.Exp.WorkCodeImport
         /// <returns>true/false</returns>
         private static bool IsMatchNumber(object input)
         {
-            return System.Text.RegularExpressions.Regex.IsMatch(System.Convert.ToString(input).Trim(), @"^[0-9]*$");
+            return System.Text.RegularExpressions.Regex.IsMatch(System.Convert.ToString(input).Trim(), @"^[0-9]+$");
         }
 
         /// <summary>
