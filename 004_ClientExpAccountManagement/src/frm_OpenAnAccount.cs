@@ -200,7 +200,7 @@ namespace Client.Exp.AccountManagement
                 // The local copy goes under UpFile with the same file name that is uploaded.
                 temp_FilePath = Application.StartupPath + "\\UpFile" + "\\" + uploadpath.Substring(uploadpath.LastIndexOf("\\") + 1);
 
-                File.Copy(str, temp_FilePath);
+                File.Copy(str, temp_FilePath, true);
                 // Only the bare file name (plan_A.pdf) is stored on the account, not the local
                 // path.
                 netAccountsite.Information = uploadpath.Substring(uploadpath.LastIndexOf("\\") + 1);
