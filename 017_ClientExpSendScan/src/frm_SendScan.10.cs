@@ -78,9 +78,9 @@ namespace Client.Exp.SendScan
                 if (searchObj.AbnorMsg != null && searchObj.AbnorMsg != "")
                 {
                     // A problem message blocks the scan when forced sending is switched off ("0"
-                    // means off), or when the message says signed, not found or finished. Any
-                    // other message falls to the else branch, where it blocks only while the
-                    // line-prevail mark is "0".
+                    // means on, as 023 stores it), or when the message says signed, not found or
+                    // finished. Any other message falls to the else branch, where it blocks only
+                    // while the line-prevail mark is "0".
                     if (setSystemLogicXml.SetSystemlogicObject.Forciblysent != "0" || searchObj.AbnorMsg.Contains("签收") || searchObj.AbnorMsg.Contains("没有查询到运单信息") || searchObj.AbnorMsg.Contains("终结"))
                     {
                         if (searchObj.AbnorMsg != null && searchObj.AbnorMsg != "")
