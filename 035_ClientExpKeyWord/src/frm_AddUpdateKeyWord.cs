@@ -131,38 +131,10 @@ namespace Client.Exp.KeyWord
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (_updateFlag == 1)
-            {
-                // The duplicate, empty and length checks run whether or not the state is changed.
-                // Checking stops if neither the type nor the keyword has changed, so re-saving
-                // an unchanged entry never counts as a duplicate of itself.
-                if (_dtable.Rows[0]["TYPENAME"].ToString() != cboKeywordType.Text || _dtable.Rows[0]["ITEMNAME"].ToString() != txtKeyWord.Text)
-                {
-                    if (string.IsNullOrEmpty(cboKeywordType.Text))
-                    {
-                        MessageBox.Show("请输入关键字类型！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        cboKeywordType.Focus();
-                        return;
-                    }
-                    if (string.IsNullOrEmpty(txtKeyWord.Text))
-                    {
-                        MessageBox.Show("请输入关键字！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        txtKeyWord.Focus();
-                        return;
-                    }
-                    if (!KeyWorkLength())
-                    {
-                        return;
-                    }
-                    if (SearchKeyWordIsTest(cboKeywordType.Text, txtKeyWord.Text) != null)
-                    {
-                        MessageBox.Show("关键字类型【" + cboKeywordType.Text + "】已经存在关键字【" + txtKeyWord.Text + "】!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        txtKeyWord.Focus();
-                        return;
-                    }
-                }
-            }
-            else
+            // The empty, length and duplicate checks run for a new entry, and for an edit (whatever
+            // its state) that changes the type or the keyword, so re-saving an unchanged entry
+            // never counts as a duplicate of itself.
+            if (_updateFlag != 1 || _dtable.Rows[0]["TYPENAME"].ToString() != cboKeywordType.Text || _dtable.Rows[0]["ITEMNAME"].ToString() != txtKeyWord.Text)
             {
                 if (string.IsNullOrEmpty(cboKeywordType.Text))
                 {
@@ -178,8 +150,6 @@ namespace Client.Exp.KeyWord
                     return;
                 }
 
-                // The length check applies to new entries and to edits that change the type or
-                // keyword.
                 if (!KeyWorkLength())
                 {
                     return;

@@ -128,34 +128,7 @@ namespace Client.Exp.ClientBillReview
             _dataStatistics = GetClientBillListStatistics(_netSitebilllistObject);
 
 
-            //站点账户列表查询条件设置
-            netAccountsiteObject = new NetAccountsiteObject();
-            netAccountsiteObject.InterUnit = this.ReceivablesUnit;
-            // Replaced by the service result, so it becomes null if the lookup throws.
-            netAccountsiteObject=GetNetAccoutsizeByUnit(netAccountsiteObject);
-            NetAccountsitePayUnitList = new List<NetAccountsiteObject>();
-            if (PaymentUnit!=null)
-            {
-                NetAccountsitePayUnit = new NetAccountsiteObject();
-                NetAccountsitePayUnit.InterUnit = this.PaymentUnit;
-                NetAccountsitePayUnit = GetNetAccoutsizeByUnit(NetAccountsitePayUnit);
-            }
-            else
-            {
-                // Throws if NetSitebillmaster is null while PaymentUnit is also null.
-                if (NetSitebillmaster.Length>0)
-                {
-                    foreach (NetSitebillmasterObject item in NetSitebillmaster)
-                    {
-                        NetAccountsitePayUnit = new NetAccountsiteObject();
-                        // Only InterUnit is filled. The service fills AsId and Balances, and the
-                        // review later matches results back to bills by InterUnit.
-                        NetAccountsitePayUnit.InterUnit = item.PayChargesUnit;
-                        this.NetAccountsitePayUnitList.Add(NetAccountsitePayUnit);
-                    }
-                    NetAccountsitePayUnitList = GetNetAccountsiteListByUnit(this.NetAccountsitePayUnitList);
-                }
-            }
+            ReadAccounts();
 
             // Must come first. It adds a blank separator row and the settled-amount row, and the
             // later totals append after them.
@@ -385,24 +358,9 @@ namespace Client.Exp.ClientBillReview
                     return ;
                 }
                 // Both accounts are read again here so the new balances start from current values.
-                NetAccountsiteObject _currentReceiver = new NetAccountsiteObject();
-                _currentReceiver.InterUnit = this.ReceivablesUnit;
-                _currentReceiver = GetNetAccoutsizeByUnit(_currentReceiver);
-                if (_currentReceiver == null)
+                if (!ReadAccounts())
                 {
                     return;
-                }
-                netAccountsiteObject = _currentReceiver;
-                if (PaymentUnit != null)
-                {
-                    NetAccountsiteObject _currentPayer = new NetAccountsiteObject();
-                    _currentPayer.InterUnit = this.PaymentUnit;
-                    _currentPayer = GetNetAccoutsizeByUnit(_currentPayer);
-                    if (_currentPayer == null)
-                    {
-                        return;
-                    }
-                    NetAccountsitePayUnit = _currentPayer;
                 }
                 // The receiving account must exist with a balance before any change is built,
                 // because its balance is the start of the receiver's trace.
@@ -590,29 +548,9 @@ namespace Client.Exp.ClientBillReview
                 #endregion
                 #region 收款站点账户更新
                 // The accounts are read again here so the new balances start from current values.
-                NetAccountsiteObject _currentReceiver = new NetAccountsiteObject();
-                _currentReceiver.InterUnit = this.ReceivablesUnit;
-                _currentReceiver = GetNetAccoutsizeByUnit(_currentReceiver);
-                if (_currentReceiver == null)
+                if (!ReadAccounts())
                 {
                     return;
-                }
-                netAccountsiteObject = _currentReceiver;
-                if (PaymentUnit == null && NetSitebillmaster.Length > 0)
-                {
-                    List<NetAccountsiteObject> _currentPayers = new List<NetAccountsiteObject>();
-                    foreach (NetSitebillmasterObject item in NetSitebillmaster)
-                    {
-                        NetAccountsiteObject _currentPayer = new NetAccountsiteObject();
-                        _currentPayer.InterUnit = item.PayChargesUnit;
-                        _currentPayers.Add(_currentPayer);
-                    }
-                    _currentPayers = GetNetAccountsiteListByUnit(_currentPayers);
-                    if (_currentPayers == null)
-                    {
-                        return;
-                    }
-                    NetAccountsitePayUnitList = _currentPayers;
                 }
                 // In the multi-bill path the account checks run after the bill objects are built,
                 // but still before any service call, so nothing has been saved when they fail.
@@ -999,6 +937,43 @@ namespace Client.Exp.ClientBillReview
             return _dataStatistics;
         }
         #endregion
+
+        /// <summary>
+        /// Reads the receiving account and the paying account (or, without a paying unit, the
+        /// accounts of the bills' paying units); false when a lookup failed.
+        /// </summary>
+        private bool ReadAccounts()
+        {
+            //站点账户列表查询条件设置
+            netAccountsiteObject = new NetAccountsiteObject();
+            netAccountsiteObject.InterUnit = this.ReceivablesUnit;
+            // Replaced by the service result, so it becomes null if the lookup throws.
+            netAccountsiteObject=GetNetAccoutsizeByUnit(netAccountsiteObject);
+            NetAccountsitePayUnitList = new List<NetAccountsiteObject>();
+            if (PaymentUnit!=null)
+            {
+                NetAccountsitePayUnit = new NetAccountsiteObject();
+                NetAccountsitePayUnit.InterUnit = this.PaymentUnit;
+                NetAccountsitePayUnit = GetNetAccoutsizeByUnit(NetAccountsitePayUnit);
+            }
+            else
+            {
+                // Throws if NetSitebillmaster is null while PaymentUnit is also null.
+                if (NetSitebillmaster.Length>0)
+                {
+                    foreach (NetSitebillmasterObject item in NetSitebillmaster)
+                    {
+                        NetAccountsitePayUnit = new NetAccountsiteObject();
+                        // Only InterUnit is filled. The service fills AsId and Balances, and the
+                        // review later matches results back to bills by InterUnit.
+                        NetAccountsitePayUnit.InterUnit = item.PayChargesUnit;
+                        this.NetAccountsitePayUnitList.Add(NetAccountsitePayUnit);
+                    }
+                    NetAccountsitePayUnitList = GetNetAccountsiteListByUnit(this.NetAccountsitePayUnitList);
+                }
+            }
+            return netAccountsiteObject != null && (PaymentUnit != null ? NetAccountsitePayUnit != null : NetAccountsitePayUnitList != null);
+        }
 
         /// <summary>
         /// 查询站点账账户信息
