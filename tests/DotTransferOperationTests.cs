@@ -47,5 +47,27 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AVoidInASortedGridVoidsTheTickedTransfer()
+        {
+            Server.Database.Execute("INSERT INTO MIS_DotTransferOperation (ID, WORKCODE, AMOUNT, WRITEUNIT, WRITEUSERCODE, WRITETIME, CONFIRMSTATE, DSTATE)"
+                + " VALUES (1070011, '1070011', 100, 2, '2101', '2026-01-14 10:00:00', '0', '0'), (1070012, '1070012', 200, 2, '2101', '2026-01-14 11:00:00', '0', '0')");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_DotTransferOperation));
+                PartForms.Find<DateTimePicker>(form, "dtpStartTime").Value = new DateTime(2026, 1, 14);
+                PartForms.Find<DateTimePicker>(form, "dtpEndTime").Value = new DateTime(2026, 1, 14, 23, 59, 59);
+                PartForms.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "comSearch").SetCurCompanyID(1);
+                PartForms.Click(form, "btnExport");
+                GridView grid = (GridView)PartForms.Find<GridControl>(form, "gcInfo").MainView;
+                // Sorted by waybill number, newest first: the view's rows are no longer the table's.
+                grid.Columns["WORKCODE"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                grid.SetRowCellValue(Enumerable.Range(0, grid.RowCount).Single(i => grid.GetRowCellValue(i, "WORKCODE").ToString() == "1070012"), "checked", true);
+                Assert.Equal(new[] { "操作成功" }, PartForms.Click(form, "xButton2"));
+                Assert.Equal("1|0", Server.Database.Query("SELECT (SELECT DSTATE FROM MIS_DotTransferOperation WHERE ID = 1070012) || '|' || (SELECT DSTATE FROM MIS_DotTransferOperation WHERE ID = 1070011)").Rows[0][0]);
+                form.Close();
+            }
+        }
     }
 }

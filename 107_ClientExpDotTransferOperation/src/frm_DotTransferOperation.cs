@@ -21,8 +21,8 @@ namespace Client.Exp.DotTransferOperation
         MIS_DotTransferOperationObj dotObj = null;
 
         /// <summary>
-        /// This is the table bound to gcInfo. The button handlers read IDs from it by view row
-        /// index.
+        /// This is the table bound to gcInfo. The button handlers read IDs from its rows through
+        /// the view.
         /// </summary>
         DataTable result = null;
 
@@ -129,6 +129,7 @@ namespace Client.Exp.DotTransferOperation
             catch (Exception ex)
             {
                 StateBar.Close();
+                result = gcInfo.DataSource as DataTable;
                 MessageBox.Show(string.Format("查询失败 \n{0}\n MIS_DotTransferOperation_SRV", ex.Message), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
@@ -159,13 +160,13 @@ namespace Client.Exp.DotTransferOperation
         private void xButton2_Click(object sender, EventArgs e)
         {
             string IDStr = "";
-            // Row i of the view is read as row i of result, so the view must keep the table's row
-            // order. Each row's "checked" cell must hold a bool, which SearchInfo sets to false.
+            // Row i of the view is mapped to its data row through the view, so sorting or
+            // filtering is safe. Each row's "checked" cell must hold a bool, which SearchInfo sets to false.
             for (int i = 0; i < gvInfo.RowCount; i++)
             {
                 if (bool.Parse(gvInfo.GetRowCellValue(i, "checked").ToString()))
                 {
-                    IDStr += result.Rows[i]["ID"].ToString().Trim() + ",";
+                    IDStr += gvInfo.GetDataRow(i)["ID"].ToString().Trim() + ",";
                 }
             }
 
@@ -196,7 +197,7 @@ namespace Client.Exp.DotTransferOperation
             {
                 if (bool.Parse(gvInfo.GetRowCellValue(i, "checked").ToString()))
                 {
-                    IDStr += result.Rows[i]["ID"].ToString().Trim() + ",";
+                    IDStr += gvInfo.GetDataRow(i)["ID"].ToString().Trim() + ",";
                 }
             }
 
@@ -223,7 +224,7 @@ namespace Client.Exp.DotTransferOperation
             {
                 if (bool.Parse(gvInfo.GetRowCellValue(i, "checked").ToString()))
                 {
-                    IDStr += result.Rows[i]["ID"].ToString().Trim() + ",";
+                    IDStr += gvInfo.GetDataRow(i)["ID"].ToString().Trim() + ",";
                 }
             }
 
