@@ -359,7 +359,7 @@ namespace Client.Exp.ArriveScanSelect
             this.btn_SelectByCode.Name = "btn_SelectByCode";
             this.btn_SelectByCode.Size = new System.Drawing.Size(40, 129);
             this.btn_SelectByCode.TabIndex = 2;
-            this.btn_SelectByCode.Text = "查询(&D)";
+            this.btn_SelectByCode.Text = "查询(&Q)";
             this.btn_SelectByCode.UseVisualStyleBackColor = true;
             this.btn_SelectByCode.Click += new System.EventHandler(this.btn_SelectByCode_Click);
             // 
