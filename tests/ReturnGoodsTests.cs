@@ -32,5 +32,22 @@ namespace Tests
             }
             Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM ReturnGoods WHERE WORKCODE = '142000002' AND DSTATE = '0'").Rows[0][0]);
         }
+
+        [Fact]
+        public void DeletingTheCurrentRowLeavesTheRowsAfterIt()
+        {
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (1110001, '111000001', 1, 1, 1000, '0'), (1110002, '111000002', 1, 1, 1000, '0')");
+            using (var main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ReturnGoods));
+                PartForms.Find<Control>(form, "txtWorkCode").Text = "111000001,111000002";
+                Assert.Empty(PartForms.Click(form, "btn_add"));
+                GridView view = (GridView)PartForms.Find<GridControl>(form, "gcInfo").MainView;
+                view.FocusedRowHandle = 0;
+                CarrierInfoManagementTests.Call(form, "删除ToolStripMenuItem_Click", null, System.EventArgs.Empty);
+                Assert.Equal(new[] { "111000002" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellDisplayText(i, "Workcode")));
+                form.Close();
+            }
+        }
     }
 }

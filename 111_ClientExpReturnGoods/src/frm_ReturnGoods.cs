@@ -168,21 +168,22 @@ namespace Client.Exp.ReturnGoods
 
         private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            while (gvInfo.GetSelectedRows().Length > 0)
+            List<string> codes = new List<string>();
+            foreach (int rowHandle in gvInfo.GetSelectedRows())
             {
-                if (gvInfo.GetRowCellValue(gvInfo.GetSelectedRows()[0], "Workcode") != null && gvInfo.GetRowCellValue(gvInfo.GetSelectedRows()[0], "Workcode").ToString() != "")
-                {
+                if (gvInfo.GetRowCellValue(rowHandle, "Workcode") != null && gvInfo.GetRowCellValue(rowHandle, "Workcode").ToString() != "")
+                    codes.Add(gvInfo.GetRowCellValue(rowHandle, "Workcode").ToString());
+            }
+            foreach (string code in codes)
+            {
                     for (int i = 0; i < _list.Count; i++)
                     {
-                        if (_list[i].Workcode == gvInfo.GetRowCellValue(gvInfo.GetSelectedRows()[0], "Workcode").ToString())
+                        if (_list[i].Workcode == code)
                         {
                             _list.Remove(_list[i]);
                             break;
                         }
                     }
-                }
-                else
-                    break;
             }
 
             gcInfo.DataSource = _list;
