@@ -58,5 +58,21 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AcceptingWithNoOrderTickedAcceptsNone()
+        {
+            using (MainForm main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientOrderSearch));
+                JobForm.Get<DateTimePicker>(form, "dtpWriteTimeStart").Value = new System.DateTime(2025, 6, 18);
+                JobForm.Get<DateTimePicker>(form, "dtpWriteTimeEnd").Value = new System.DateTime(2025, 6, 18, 23, 59, 59);
+                JobForm.Click(form, "btnSearch");
+                Assert.NotEmpty(JobForm.Rows(form, "gcClientOrder").Rows);
+                PartForms.Click(form, "btnConfirm");
+                Assert.Equal("0", Server.Database.Query("SELECT IS_RECEIVE FROM MisOrderform WHERE OF_ID = 1120002").Rows[0][0]);
+                form.Close();
+            }
+        }
     }
 }

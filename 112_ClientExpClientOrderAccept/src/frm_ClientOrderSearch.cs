@@ -374,9 +374,11 @@ namespace Client.Exp.ClientOrderAccept
                 }
             }
             //保存最后一组数据
-
-            curObj = DealAddress(curObj);
-            objList.Add(curObj);
+            if (rowIndex > 0)
+            {
+                curObj = DealAddress(curObj);
+                objList.Add(curObj);
+            }
             return objList;
         }
 
