@@ -357,7 +357,7 @@ namespace Client.Exp.SmsSearch
             {
                 case GridHitTest.Column:
                     //点击了columnheader
-                    frm_GridControlSetting gcs = new frm_GridControlSetting(gvSmsSearch, "SmsSearch_frm_SmsSearch_gvSmsSearchs");
+                    frm_GridControlSetting gcs = new frm_GridControlSetting(gvSmsSearch, "SmsSearch_frm_SmsSearch_gvSmsSearch");
                     gcs.ShowDialog();
                     break;
             }
