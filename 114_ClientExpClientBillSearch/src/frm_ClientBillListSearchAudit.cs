@@ -439,6 +439,15 @@ namespace Client.Exp.ClientBillSearch
             }
             return dtable;
         }
+
+        private static decimal CellToDecimal(object value)
+        {
+            if (value == null || value.ToString() == "")
+            {
+                return 0;
+            }
+            return Convert.ToDecimal(value.ToString());
+        }
         #endregion
 
         /// <summary>
@@ -568,7 +577,7 @@ namespace Client.Exp.ClientBillSearch
             NetClientbillmasterObject BillMast = new NetClientbillmasterObject();
             // SelectedIndex is the position among the pages still attached. The Load switch may
             // detach pages, which shifts the positions of those that remain.
-            if (tabControl1.SelectedIndex == 0)
+            if (tabControl1.SelectedTab == tabPage1)
             {
                 for (int i = 0; i < gvReplBill.RowCount; i++)
                 {
@@ -597,7 +606,7 @@ namespace Client.Exp.ClientBillSearch
                 {
                     if (!Convert.ToBoolean(gvReplBill.GetRowCellValue(i, "CHECK")))
                     {
-                        BillMast.RealOutCost += Convert.ToDecimal(gvReplBill.GetRowCellValue(i, "replace_cost").ToString());
+                        BillMast.RealOutCost += CellToDecimal(gvReplBill.GetRowCellValue(i, "replace_cost"));
                     }
                 }
                 BillMast.Settleamount = BillMast.RealOutCost;
@@ -616,7 +625,7 @@ namespace Client.Exp.ClientBillSearch
                     BillMast.Settleamount = BillMast.Settleamount - Convert.ToDecimal(gvCollect.GetRowCellValue(2, "Backcost"));
                 }
             }
-            else if (tabControl1.SelectedIndex == 1)
+            else if (tabControl1.SelectedTab == tabPage2)
             {
                 for (int i = 0; i < gvRunbill.RowCount; i++)
                 {
@@ -640,7 +649,7 @@ namespace Client.Exp.ClientBillSearch
                 {
                     if (!Convert.ToBoolean(gvRunbill.GetRowCellValue(i, "CHECK")))
                     {
-                        BillMast.RealRuncost += Convert.ToDecimal(gvRunbill.GetRowCellValue(i, "run_cost").ToString());
+                        BillMast.RealRuncost += CellToDecimal(gvRunbill.GetRowCellValue(i, "run_cost"));
                     }
                 }
                 // Settlement after voiding freight lines is the unchecked freight, plus the
@@ -686,8 +695,8 @@ namespace Client.Exp.ClientBillSearch
                 {
                     if (!Convert.ToBoolean(gvBackBill.GetRowCellValue(i, "CHECK")))
                     {
-                        BillMast.RealBackcost += Convert.ToDecimal(gvBackBill.GetRowCellValue(i, "back_cost").ToString());
-                        BillMast.RealRuncost += Convert.ToDecimal(gvBackBill.GetRowCellValue(i, "run_cost").ToString());
+                        BillMast.RealBackcost += CellToDecimal(gvBackBill.GetRowCellValue(i, "back_cost"));
+                        BillMast.RealRuncost += CellToDecimal(gvBackBill.GetRowCellValue(i, "run_cost"));
                     }
                 }
                 // Here the unchecked return amount and its freight are both added, and the
