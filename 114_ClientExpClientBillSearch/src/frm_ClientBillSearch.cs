@@ -191,6 +191,7 @@ namespace Client.Exp.ClientBillSearch
             else
             {
                 gcClientBill.DataSource = null;
+                GetCollectToControl(new DataTable());
             }
             gvClientBill.RefreshData();
         }
