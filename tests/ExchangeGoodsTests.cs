@@ -41,5 +41,23 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AnImportedPairWithoutItsWaybillIsMarkedEmpty()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_ExchangeGoods));
+                PosConfirmTests.WhenOpenDialogOpens(PosConfirmTests.Workbook(new[] { "运单号", "换单号" }, new[] { "", "115000000002" }));
+                CarrierInfoManagementTests.Call(form, "btnImport_Click", null, EventArgs.Empty);
+                DataRow row = (CarrierInfoManagementTests.Find<DevExpress.XtraGrid.GridControl>(form, "gcExchangeWorkCode").MainView as GridView).GetDataRow(0);
+                Assert.Equal("115000000002", row["换单号"]);
+                Assert.Equal("", row["运单号"].ToString());
+                Assert.Equal("运单号不可以为空！", row.GetColumnError("运单号"));
+                form.Close();
+            }
+        }
     }
 }

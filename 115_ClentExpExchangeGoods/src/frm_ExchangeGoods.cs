@@ -116,6 +116,8 @@ namespace Clent.Exp.ExchangeGoods
         {
             var sb = new StateBar();
             sb.Show("");
+            try
+            {
             DataTable dt = ImportFromExcel.Import();
 
             if (dt == null)
@@ -135,11 +137,15 @@ namespace Clent.Exp.ExchangeGoods
                 }
                 // The import check only runs when at least one row was read.
                 CheckImportDataIsTrue();
-                sb.Close();
             }
             else
             {
                 MessageBox.Show("未读取到数据！", "提示", System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            }
+            finally
+            {
+                sb.Close();
             }
 
         }
@@ -392,7 +398,7 @@ namespace Clent.Exp.ExchangeGoods
                 }
                 else
                 {
-                    gvExchangeWorkCode.SetRowCellValue(gvExchangeWorkCode.RowCount - 2, "运单号", 0);
+                    gvExchangeWorkCode.SetRowCellValue(gvExchangeWorkCode.RowCount - 2, "运单号", "");
 
                 }
                 if (!string.IsNullOrEmpty(_exchangeGoddsObj.Exworkcode))
@@ -418,6 +424,13 @@ namespace Clent.Exp.ExchangeGoods
         /// <param name="returnObj"></param>
         private void DealReturnWorkCode(List<MisExchangegoodsObject> returnObj)
         {
+            for (int i = 0; i < gvExchangeWorkCode.RowCount; i++)
+            {
+                if (gvExchangeWorkCode.GetDataRow(i) != null)
+                {
+                    gvExchangeWorkCode.GetDataRow(i).RowError = "";
+                }
+            }
             // Rejected objects are matched to grid rows by waybill number only, and only the first
             // matching row is marked.
             foreach (var obj in returnObj)
