@@ -34,6 +34,12 @@ namespace Tests
                 DataRow all = Server.Database.Query("SELECT COUNT(*), TOTAL(CAST(REPL_COST AS REAL)) FROM MIS_DeliveryScan WHERE date(SCANTIME) = date('now', 'localtime')").Rows[0];
                 Assert.Equal(all[0].ToString(), EndGoodsStateTests.Find<TextBox>(form, "txtTotalNum").Text);
                 Assert.Equal((double)all[1], double.Parse(EndGoodsStateTests.Find<TextBox>(form, "txtTotalReplCost").Text));
+                // A day without scans shows no totals.
+                EndGoodsStateTests.Find<DateTimePicker>(form, "dtpTimeStart").Value = new System.DateTime(2020, 1, 1);
+                EndGoodsStateTests.Find<DateTimePicker>(form, "dtpTimeEnd").Value = new System.DateTime(2020, 1, 1, 23, 59, 59);
+                EndGoodsStateTests.Find<Button>(form, "btnCheck").PerformClick();
+                Assert.Equal("0", EndGoodsStateTests.Find<TextBox>(form, "txtTotalNum").Text);
+                Assert.Equal("0", EndGoodsStateTests.Find<TextBox>(form, "txtTotalReplCost").Text);
 
                 Button listButton = EndGoodsStateTests.Find<Button>(form, "btnCkeckList");
                 Control page = listButton;

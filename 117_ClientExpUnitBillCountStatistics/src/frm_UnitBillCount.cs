@@ -184,15 +184,16 @@ namespace Client.Exp.UnitBillCountStatistics
         /// </summary>
         public void SearchBillCountDate(MisUnitBillCountObject misunitbill)
         {
-            // The result is reset before the call, so a failed call leaves an empty result in
-            // place of the previous one.
-            result = new ResultPageMisUnitBillCount();
+            // The stored result is replaced only when the call succeeds, so a failed call keeps
+            // the previous one.
+            ResultPageMisUnitBillCount newResult = new ResultPageMisUnitBillCount();
             StateBar stateBar = new StateBar();
             stateBar.Show("");
             try
             {
                 IMisUnitBillCount misunitbillcount = SPF.Create<IMisUnitBillCount>("MisUnitBillCountSrv");
-                result = misunitbillcount.SelectInFoPage(misunitbill);
+                newResult = misunitbillcount.SelectInFoPage(misunitbill);
+                result = newResult;
                 stateBar.Close();
             }
             catch (Exception ex)
@@ -201,8 +202,8 @@ namespace Client.Exp.UnitBillCountStatistics
                 MessageBox.Show(string.Format("查询出错！{0} MisUnitBillCountSrv ", ex), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // The summary totals are refreshed only when rows come back. On an empty result they
-            // keep their previous values.
+            // The summary totals are refreshed from the rows that come back. On an empty result
+            // they are reset to zero.
             if ((result != null) && (result.DataSetData.Tables["MISUnitBillCount"].Rows.Count > 0))
             {
                 // DateToControl changes the table in place. The chart's table, taken from result,
@@ -213,6 +214,7 @@ namespace Client.Exp.UnitBillCountStatistics
             else
             {
                 gcBillCount.DataSource = null;
+                CollectDate(new DataTable());
             }
             gvBillCount.RefreshData();
         }
