@@ -99,6 +99,21 @@ namespace Tests
         }
 
         [Fact]
+        public void ATradeOfAnotherTerminalIsMarkedByTheOldConfirm()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientPosConfirm_old));
+                Find<ComboBox>(form, "cboPosOperators").Text = "易宝支付";
+                WhenOpenDialogOpens(Workbook(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "P120002", "60.00", "T99999", "" }));
+                Find<Button>(form, "btnImport").PerformClick();
+                DataRow row = ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource).Rows[0];
+                Assert.Equal("该POS交易记录POS终端号错误！", row.GetColumnError("POS终端号"));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ATemplateIsListedRenamedAndAnEmptyNameRefused()
         {
             using (LoginForm login = StartTests.Login("1000", "admin")) { }

@@ -382,6 +382,10 @@ namespace Client.Exp.PosConfirm
                 {
                     SetRowAndCellErrorInfo(gvPosTradeView.Columns["交易流水号"].FieldName, "该POS交易记录有错误！", "该POS交易记录交易流水号错误！", i);
                 }
+                if (isRTerminalNum && cboPosOperators.Text.Trim() == "易宝支付")
+                {
+                    SetRowAndCellErrorInfo(gvPosTradeView.Columns["POS终端号"].FieldName, "该POS交易记录有错误！", "该POS交易记录POS终端号错误！", i);
+                }
                 if (isConfim)
                 {
                     SetRowAndCellErrorInfo(gvPosTradeView.Columns["运单号"].FieldName, "该POS交易记录已经确认！", "该运单号的POS交易记录已经确认！", i);
