@@ -371,14 +371,16 @@ namespace Client.Exp.PosConfirm
             try
             {
                 IMisPostrade proxy = SPF.Create<IMisPostrade>("MisPostradeSrv1");
-                // On failure the previous list table and grid binding are kept, so the grid may
-                // still show the earlier template's columns.
+                // On failure the list table is replaced by an empty one, so the grid never
+                // shows the earlier template's columns.
                 _crmPosTemplatelistDataTable = proxy.SelectPosTemplateList(crmPostemplatelist).DataSetData.CrmPostemplatelist;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(String.Format("保存出错！\n{0}\n MisPostradeSrv1.SelectPosTemplateList", ex.Message), "提示",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                _crmPosTemplatelistDataTable = new CrmPostemplatelist_DS.CrmPostemplatelistDataTable();
+                gridRowsInfo.DataSource = _crmPosTemplatelistDataTable;
                 return;
             }
             gridRowsInfo.DataSource = _crmPosTemplatelistDataTable;
