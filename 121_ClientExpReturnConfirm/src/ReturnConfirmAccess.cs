@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using Client.Exp.ShareClass.SqliteHelper;
 using Common.DataContract.EXP;
@@ -21,6 +22,15 @@ namespace Client.Exp.ReturnConfirm
         private static string EscapeSql(string value)
         {
             return value == null ? "" : value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Reads SCAN_TIME of a row as a time. A value that cannot be read counts as the earliest time.
+        /// </summary>
+        private static DateTime ParseScanTime(DataRow row)
+        {
+            DateTime time;
+            return DateTime.TryParse(Convert.ToString(row["SCAN_TIME"]), out time) ? time : DateTime.MinValue;
         }
 
         #region 退货确认-写表
@@ -431,12 +441,24 @@ namespace Client.Exp.ReturnConfirm
         public static DataTable GetAlreaScan()
         {
             DbHelperSQLite.connectionString = connectionString;
-            // Newest scans come first. Because SCAN_TIME is stored as text, the sort follows the
-            // text of the value.
+            // Newest scans come first. Because SCAN_TIME is stored as text, the rows are sorted
+            // again by the time that text holds.
             string queryTemp = "select  SOM_ID,WORK_ID,WORKCODE,CLIENT_NUM,CILIEN_NAME,GOODS_NUM,REPL_COST,IS_STATE,REMARK,SCAN_NUM,SCAN_TIME,Settlementway,Freight from AlreaScan order by SCAN_TIME desc";
             DataSet dsOrderUpdate = DbHelperSQLite.Query(queryTemp);
 
-            return dsOrderUpdate.Tables[0];
+            DataTable dt = dsOrderUpdate.Tables[0];
+            List<DataRow> rows = new List<DataRow>();
+            foreach (DataRow row in dt.Rows)
+            {
+                rows.Add(row);
+            }
+            rows.Sort((a, b) => ParseScanTime(b).CompareTo(ParseScanTime(a)));
+            DataTable sorted = dt.Clone();
+            foreach (DataRow row in rows)
+            {
+                sorted.ImportRow(row);
+            }
+            return sorted;
         }
 
         #region 退货(取消退货)确定之后删除退货已扫描表中此运单
