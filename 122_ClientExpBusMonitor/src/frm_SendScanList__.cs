@@ -363,9 +363,11 @@ namespace Client.Exp.BusMonitor
                 var finalyPrit = new frm_SiteSendPrite(1, 0) { WriteUnit = WriteUnit, ReceiveUnit = txtWriteUnit.Text, LineName = LineName, WriteTime = DateTime.Parse(txtWriteTime.Text), SomId = _somId };
                 for (int i = 0; i < gvSomList.RowCount; i++)
                 {
-                    // Unlike the manifest print, a blank ACT_NUM cell is not skipped here, and
-                    // int.Parse("") throws FormatException.
-                    totalHav += int.Parse(gvSomList.GetRowCellValue(i, "ACT_NUM").ToString());
+                    // As in the manifest print, a blank ACT_NUM cell is skipped here.
+                    if (gvSomList.GetRowCellValue(i, "ACT_NUM").ToString() != "")
+                    {
+                        totalHav += int.Parse(gvSomList.GetRowCellValue(i, "ACT_NUM").ToString());
+                    }
                     if (gvSomList.GetRowCellValue(i, "WEIGHT").ToString() != "")
                     {
                         totalWeight += decimal.Parse(gvSomList.GetRowCellValue(i, "WEIGHT").ToString());
@@ -383,7 +385,10 @@ namespace Client.Exp.BusMonitor
                 var finalyPrit = new frm_TurnThirdPrint(1) { SomId = _somId,WriteUnit = WriteUnit,ExpressUnit = txtWriteUnit.Text,WriteTime = DateTime.Parse(txtWriteTime.Text)};
                 for (int i = 0; i < gvSomList.RowCount; i++)
                 {
-                    totalHav += int.Parse(gvSomList.GetRowCellValue(i, "ACT_NUM").ToString());
+                    if (gvSomList.GetRowCellValue(i, "ACT_NUM").ToString() != "")
+                    {
+                        totalHav += int.Parse(gvSomList.GetRowCellValue(i, "ACT_NUM").ToString());
+                    }
                     if (gvSomList.GetRowCellValue(i, "WEIGHT").ToString() != "")
                     {
                         totalWeight += decimal.Parse(gvSomList.GetRowCellValue(i, "WEIGHT").ToString());
