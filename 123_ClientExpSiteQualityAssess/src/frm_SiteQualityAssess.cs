@@ -93,15 +93,16 @@ namespace Client.Exp.SiteQualityAssess
 
         public void SearchSiteQualityAssess(MisSiteQualityAssessObject misSite)
         {
-            // result is reset before the call. After a failed call the method returns early and
-            // the grid keeps its previous rows.
-            result = new ResultPageMisSiteQualityAssess();
+            // result is replaced only after a successful call. After a failed call the method
+            // returns early and the grid keeps its previous rows.
+            ResultPageMisSiteQualityAssess searchResult = new ResultPageMisSiteQualityAssess();
             StateBar stateBar = new StateBar();
             stateBar.Show("");
             try
             {
                 IMisSiteQualityAssess service = SPF.Create<IMisSiteQualityAssess>("MisSiteQualityAssessSrv");
-                result = service.SelectInFoPage(misSite);
+                searchResult = service.SelectInFoPage(misSite);
+                result = searchResult;
                 // The status bar is closed on both paths before any message box, so it never stays
                 // over a modal dialog.
                 stateBar.Close();
