@@ -46,6 +46,9 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_SendSMS));
+                // A double click on the still empty address book edits no entry.
+                CarrierInfoManagementTests.Call(form, "gvPhonebook_DoubleClick", null, EventArgs.Empty);
+                Assert.Equal("添加(&A)", CarrierInfoManagementTests.Find<Control>(form, "BtnAddPhoneBook").Text);
                 CarrierInfoManagementTests.Find<Control>(form, "txtName").Text = "李明";
                 CarrierInfoManagementTests.Find<Control>(form, "txtPhone").Text = "13900012702";
                 CarrierInfoManagementTests.Find<ComboBox>(form, "cboType").Text = "发件人";

@@ -721,6 +721,10 @@ namespace Client.Exp.SendSMS
 
         private void gvPhonebook_DoubleClick(object sender, EventArgs e)
         {
+            if (gvPhonebook.GetFocusedDataRow() == null)
+            {
+                return;
+            }
             BtnAddPhoneBook.Text = "修改(&Q)";
             PhoneBookType = 1;
             txtName.Text = gvPhonebook.GetRowCellValue(gvPhonebook.FocusedRowHandle, "NAME").ToString();
