@@ -67,7 +67,10 @@ namespace Client.Exp.SchedulingWayBill
             ResultPagePubCompany resultPageBigSort = GetCompanyInfo();
             // A copy of the table is kept so that the station filter and the key lookup always
             // work on the full list, whatever gridUnit is showing.
-            _pubCompanyDataTable = (PubCompany_DS.PubCompanyDataTable)resultPageBigSort.DataSetData.Tables["PubCompany"].Copy();
+            if (resultPageBigSort != null)
+            {
+                _pubCompanyDataTable = (PubCompany_DS.PubCompanyDataTable)resultPageBigSort.DataSetData.Tables["PubCompany"].Copy();
+            }
             gridUnit.DataSource = _pubCompanyDataTable;
             txtClientName.InitComboBox(userinfo.CompanyID, false);
             csRowsCount.Clear();
@@ -93,7 +96,7 @@ namespace Client.Exp.SchedulingWayBill
             catch (Exception error)
             {
                 MessageBox.Show(string.Format("查询失败！\n{0}\n SchedulingWayBillSrvCompany", error), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // Returning null here makes the Load handler fail when it reads DataSetData.
+                // Returning null here makes the Load handler keep the empty station table.
                 return null;
             }
 
