@@ -40,5 +40,18 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ACostWithoutAnAmountIsAskedForItsAmount()
+        {
+            using (MainForm main = PartForms.Main())
+            using (frm_AddAccountInfo d = new frm_AddAccountInfo())
+            {
+                d.Show();
+                d.Controls.Find("cboCostType", true).Single().Text = "罚款";
+                Assert.Equal(new[] { "请输入正确的金额！" }, PartForms.Click(d, "btnSave"));
+                Assert.True(d.Visible);
+            }
+        }
     }
 }

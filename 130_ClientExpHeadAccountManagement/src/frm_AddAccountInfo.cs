@@ -61,6 +61,13 @@ namespace Client.Exp.HeadAccountManagement
                 txtRemark.Focus();
                 return false;
             }
+            decimal money;
+            if (!decimal.TryParse(txtMoney.Text.Trim(), out money))
+            {
+                MessageBox.Show("请输入正确的金额！","提示",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                txtMoney.Focus();
+                return false;
+            }
             return true;
         }
 
