@@ -246,6 +246,20 @@ namespace Client.Exp.ReturnsGoodsReceipt
         }
 
         /// <summary>
+        /// 返回第index个已勾选行（与保存列表同序）的文件名，找不到时返回null
+        /// </summary>
+        private string GetRowFileName(int index)
+        {
+            for (int i = 0; i < gvSearchReturnSingle.RowCount; i++)
+            {
+                if (!Convert.ToBoolean(gvSearchReturnSingle.GetRowCellValue(i, "Choose"))) continue;
+                if (index-- == 0)
+                    return gvSearchReturnSingle.GetRowCellValue(i, "FILE_NAME").ToString();
+            }
+            return null;
+        }
+
+        /// <summary>
         /// 保存打印数据
         /// </summary>
         private void SavePrintInfo(List<MisBackdocumentsprintObject> saveList)
@@ -276,8 +290,10 @@ namespace Client.Exp.ReturnsGoodsReceipt
                 }
                 else
                 {
-                    path = obj.ServerPath;
-                    PdfPrint(path);
+                    string rowFileName = GetRowFileName(saveList.IndexOf(obj));
+                    path = rowFileName == null ? null : GetDownFilePath(rowFileName);
+                    if (path != null)
+                        PdfPrint(path);
                 }
             }
             // The slip dialog is modal and opens only after every row has been handled. The print
