@@ -95,7 +95,7 @@ namespace Client.Exp.ReturnsGoodsReceipt
                 MessageBox.Show(string.Format("查询数据库失败！{0}MisBackdocumentsSrv1",EE), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            _rowCount = resultData.RowCount;
+            _rowCount = resultData == null ? 0 : resultData.RowCount;
             if (resultData == null || resultData.DataSetData.MisBackdocuments.Rows.Count == 0)
             {
                 gridSearchReturnSingle.DataSource = null;
