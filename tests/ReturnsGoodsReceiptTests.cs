@@ -80,6 +80,11 @@ namespace Tests
                 Assert.NotEqual(DBNull.Value, saved["BD_ID"]);
                 Assert.Equal(new object[] { "131000001", "丙公司" }, new[] { saved["WORKCODE"], saved["CUSTOMER_NAME"] });
                 Server.Database.Execute("DELETE FROM MisBackdocuments WHERE FILE_NAME = '131000001_021.pdf'");
+
+                // The next slip taken after the save is listed, not lost.
+                PosConfirmTests.WhenOpenDialogOpens(file);
+                Assert.Empty(PartForms.Click(form, "btnTour"));
+                Assert.Equal("131000001_021.pdf", JobForm.Rows(form, "gridUpload").Rows[0]["FILE_NAME"]);
                 form.Close();
             }
         }

@@ -280,9 +280,9 @@ namespace Client.Exp.ReturnsGoodsReceipt
             if (resNum == 0)
             {
                 MessageBox.Show(@"保存上传数据成功！", @"提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // Deletes from the last row to the first so removing a row does not move the rows
-                // that are still to be deleted.
-                for (int i = gvUpload.RowCount - 1; i >= 0; i--)
+                // Deletes from the last added row to the first, keeping the trailing new-item row, so
+                // removing a row does not move the rows that are still to be deleted.
+                for (int i = gvUpload.RowCount - 2; i >= 0; i--)
                 {
                     gvUpload.DeleteRow(i);
                 }
