@@ -137,10 +137,11 @@ namespace Client.Exp.SendStatistical
             }
 
             // An empty result clears the grid, but DealSendStatistical still runs on the same
-            // result. A null result is also passed on to it.
+            // result. A null result clears the grid and stops here.
             if (resobj == null || resobj.DataSetData.Tables["MisSendStatistical"].Rows.Count == 0)
             {
                 gcSendStatistical.DataSource = null;
+                if (resobj == null) return;
             }
             DealSendStatistical(resobj);
         }
@@ -173,6 +174,7 @@ namespace Client.Exp.SendStatistical
             if (resobj2 == null || resobj2.DataSetData.Tables["MisSendStatisticalList1"].Rows.Count == 0)
             {
                 gcSendStatisticalList.DataSource = null;
+                if (resobj2 == null) return;
             }
             DealSendStatisticalList(resobj2);
         }
@@ -344,6 +346,12 @@ namespace Client.Exp.SendStatistical
                 // In multi-select mode the employee list is rebuilt in place: the rows of the
                 // shared _employeeInfo table are cleared and then refilled from every selected
                 // station, so the table keeps the column set of the first load.
+                if (_employeeInfo == null)
+                {
+                    _employeeInfo = new DataTable();
+                    _employeeInfo.Columns.Add("EmployeeName");
+                    _employeeInfo.Columns.Add("EmployeeCode");
+                }
                 _employeeInfo.Rows.Clear();
                 this.cboDeliveryCode.DataSource = null;
                 try
