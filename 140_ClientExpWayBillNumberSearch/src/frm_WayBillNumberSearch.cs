@@ -142,6 +142,7 @@ namespace Client.Exp.WayBillNumberSearch
             }
 
 
+            if (result.DataSetData != null)
             foreach (DataRow row in result.DataSetData.Tables[0].Rows)
             {
                 row["WRITENAME"] = _pubEmployeeInfoXml.GetEmployeeNameByCode(row["WRITECODE"].ToString());//录入人工号进行转换
