@@ -58,8 +58,8 @@ namespace Client.Exp.CollectorOperation
             sb.Show("");
             IEmployeeServices = Client.Pub.ServiceProxyFactoryLib.SPF.Create<ISetCollectoremployee>("SetCollectoremployeeSrv1");
             // Everything already under the folder, subfolders included, is removed first so stale
-            // files are not transferred; a missing folder only shows a message and the file writes
-            // below then fail.
+            // files are not transferred; a missing folder shows a message and is then created so
+            // the file writes below succeed.
             if (Directory.Exists(path) == true)
             {
                 string[] dirs = Directory.GetDirectories(path);
@@ -76,6 +76,7 @@ namespace Client.Exp.CollectorOperation
             else
             {
                 MessageBox.Show("删除文件失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Directory.CreateDirectory(path);
             }
             // The checkbox captions are crossed over: the "站点" box writes USER.txt from staff rows
             // and the "人员" box writes ZD.txt from site rows.
