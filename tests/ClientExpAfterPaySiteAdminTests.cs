@@ -30,6 +30,13 @@ namespace Tests
                 edit.Show();
                 Assert.Equal("北京到付", PartForms.Find<Control>(edit, "txtRemark").Text);
                 Assert.Equal(3, PartForms.Find<CompanySelect>(edit, "comUniteId").GetCurrentCompany);
+                // A voided site reopens with its remark and its status.
+                PartForms.Find<ComboBox>(edit, "comDstate").SelectedIndex = 1;
+                Assert.Equal("保存成功！", PartForms.Click(edit, "btnAddOrUpd")[0]);
+                edit = new frm_AfterPayAddANDUpdate { ID = id, MdiParent = main };
+                edit.Show();
+                Assert.Equal("北京到付", PartForms.Find<Control>(edit, "txtRemark").Text);
+                Assert.Equal(1, PartForms.Find<ComboBox>(edit, "comDstate").SelectedIndex);
                 edit.Close();
             }
         }

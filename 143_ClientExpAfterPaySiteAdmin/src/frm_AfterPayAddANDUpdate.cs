@@ -52,7 +52,6 @@ namespace Client.Exp.AfterPaySiteAdmin
 
                 NetAfterpaysiteadminObject searchobj = new NetAfterpaysiteadminObject();
                 searchobj.Id = ID;
-                searchobj.Dstate = "0";
                 SearchInfoByID(searchobj);
                 
             }
@@ -74,6 +73,7 @@ namespace Client.Exp.AfterPaySiteAdmin
                 {
                     comUniteId.SetCurCompanyID(Convert.ToInt32(rd.Unitid));
                     txtRemark.Text = rd.Remark;
+                    comDstate.SelectedIndex = rd.Dstate == "1" ? 1 : 0;
                 }
             }
             catch (Exception ex)
