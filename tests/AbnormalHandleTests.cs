@@ -36,6 +36,13 @@ namespace Tests
                 view.SetRowCellValue(row, "FeedResult", "已赔付客户");
                 Assert.Contains("保存成功！", PartForms.Click(form, "btn_reserve"));
                 Assert.Equal("已赔付客户", Server.Database.Query("SELECT FEED_RESULT FROM MisAbnormal WHERE AB_ID = 8301").Rows[0][0]);
+
+                // A result over 400 characters is refused and nothing is saved.
+                row = list.FindIndex(a => a.Workcode == "P101001");
+                view.FocusedRowHandle = row;
+                view.SetRowCellValue(row, "FeedResult", new string('损', 401));
+                Assert.Equal(new[] { "单号P101001的处理结果过长，请重新输入！" }, PartForms.Click(form, "btn_reserve"));
+                Assert.Equal(0L, Server.Database.Query("SELECT COUNT(*) FROM MisAbnormal WHERE AB_ID = 10101 AND FEED_RESULT IS NOT NULL").Rows[0][0]);
                 form.Close();
             }
         }

@@ -118,6 +118,8 @@ namespace Client.Exp.AbnormalHandle
             if (list == null)
             {
                 bar.Close();
+                gc_AbnirmalHandle.DataSource = null;
+                gv_AbnormalHandle.RefreshData();
                 return;
             }
            
@@ -271,10 +273,12 @@ namespace Client.Exp.AbnormalHandle
                 ReserveList = new List<MisAbnormalObject>();
                 foreach (MisAbnormalObject mis in list)
                 {
-                    if (mis.FeedResult.Length > 400)
+                    if (mis.FeedResult != null && mis.FeedResult.Length > 400)
                     {
+                        bar.Close();
                         MessageBox.Show(string.Format("单号{0}的处理结果过长，请重新输入！",mis.Workcode),
                     "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
                     }
                     // Only rows marked handled with a non-empty result are sent to the service.
                     if (mis.IsFeed == "1" && mis.FeedResult != "")
@@ -287,9 +291,19 @@ namespace Client.Exp.AbnormalHandle
                 {
                     ReserveArray[i] = ReserveList[i];
                 }
-                var proxy = Client.Pub.ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisAbnormal>("MisAbnormalSrv2");
+                int x;
+                try
+                {
+                    var proxy = Client.Pub.ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisAbnormal>("MisAbnormalSrv2");
 
-                int x = proxy.UpdateMisAbnormalArray(ReserveArray);
+                    x = proxy.UpdateMisAbnormalArray(ReserveArray);
+                }
+                catch (Exception exp)
+                {
+                    bar.Close();
+                    MessageBox.Show(string.Format("保存出错！ {0} MisAbnormalSrv2 ", exp), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 // The service returning 0 is treated as success.
                 if (x == 0)
@@ -300,9 +314,7 @@ namespace Client.Exp.AbnormalHandle
                     // search (SearchType 0) is not reloaded.
                     if (SearchType == 1)
                     {
-                        MisAbnormalObject misAbnormalObject = collectSearch();
-                        list = AbnormalSearch(misAbnormalObject);
-                        gc_AbnirmalHandle.DataSource = list;
+                        btn_Select_Click(null, null);
                     }
                 }
                 else
