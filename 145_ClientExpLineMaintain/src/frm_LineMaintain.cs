@@ -142,7 +142,8 @@ namespace Client.Exp.LineMaintain
                 foreach (DataRow rows in resultPage.DataSetData.SetRoute.Rows)
                 {
                     circuitTypes = Convert.ToInt64(string.IsNullOrEmpty(rows["CIRCUIT_TYPES"].ToString()) ? -1 : rows["CIRCUIT_TYPES"]);
-                    rows["CIRCUIT_TYPES_Name"] = types.Select("Value=" + circuitTypes)[0]["ItemName"];
+                    DataRow[] typeRows = types.Select("Value=" + circuitTypes);
+                    rows["CIRCUIT_TYPES_Name"] = typeRows.Length > 0 ? typeRows[0]["ItemName"] : DBNull.Value;
 
                     operationType = Convert.ToInt64(string.IsNullOrEmpty(rows["OPERATION_TYPE"].ToString()) ? -1 : rows["OPERATION_TYPE"]);
 
