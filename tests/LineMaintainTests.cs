@@ -1,5 +1,7 @@
+using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.LineMaintain;
@@ -44,6 +46,20 @@ namespace Tests
                 ((Button)form.Controls.Find("btnAdd", true).Single()).PerformClick();
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM SetRoute WHERE DEPARTURE = 3 AND DESTINATION = 1 AND ABBREVIATION = '010-001' AND WRITE_TIME IS NOT NULL").Rows[0][0]);
                 Assert.Equal(0L, Server.Database.Query("SELECT COUNT(*) FROM SetRoute WHERE DEPARTURE = 3 AND DESTINATION = 3").Rows[0][0]);
+
+                // A row reopened from the grid and saved as it stands is added, not sent as an update.
+                AbnormalTypeTests.WhenOpen<frm_LineMaintainAddOrUpdate>(d =>
+                {
+                    ((ComboBox)d.Controls.Find("cbo_Start", true).Single()).SelectedValue = 1L;
+                    ((ComboBox)d.Controls.Find("cbo_End", true).Single()).SelectedValue = 2L;
+                    ((Button)d.Controls.Find("btnAdd", true).Single()).PerformClick();
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d.Controls.Find("gridLineInfo", true).Single(), new object[] { EventArgs.Empty });
+                    AbnormalTypeTests.Answer(DialogResult.OK);
+                    ((Button)d.Controls.Find("btnSave", true).Single()).PerformClick();
+                    d.Close();
+                });
+                ((Button)form.Controls.Find("btnAdd", true).Single()).PerformClick();
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM SetRoute WHERE DEPARTURE = 1 AND DESTINATION = 2 AND ABBREVIATION = '001-021'").Rows[0][0]);
                 form.Close();
             }
         }

@@ -708,8 +708,8 @@ namespace Client.Exp.LineMaintain
             }
             // The server duplicate check runs only in add mode and must run before HasErrors is
             // read, because it is what sets the row errors.
-            if (_addOrUpdate == 0) IfHaveInDataBase();
-            if ((_addOrUpdate == 0 && _addDt.HasErrors) || (_addOrUpdate == 1 && _updateDt.HasErrors))
+            if (_addOrUpdate == 0 || _addOrUpdate == 2) IfHaveInDataBase();
+            if (((_addOrUpdate == 0 || _addOrUpdate == 2) && _addDt.HasErrors) || (_addOrUpdate == 1 && _updateDt.HasErrors))
             {
                 MessageBox.Show("请修复表格中错误的数据！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
@@ -862,7 +862,7 @@ namespace Client.Exp.LineMaintain
         {
             if (!CheckIfPassBySave()) return;
 
-            if (_addOrUpdate == 0)
+            if (_addOrUpdate == 0 || _addOrUpdate == 2)
             {
                 List<SetRouteObject> saveObjList = GetSaveInfo();
                 SaveToDataBase(saveObjList);
