@@ -73,9 +73,10 @@ namespace Client.Exp.SignStatistics
                  // after this loop the table no longer holds the ID.
                  dr["SendUnit"] = companyXML.GetCompanyNameFromID(int.Parse(dr["SendUnit"].ToString()));
                  // SignRate is SignSum / SendSum × 100 as text with two decimals and a percent
-                 // sign, e.g. 37 of 40 gives "92.50%". A zero SendSum makes decimal division
-                 // throw; the value is a string, so the column sorts as text.
-                 dr["SignRate"] = (decimal.Parse(dr["SignSum"].ToString()) / decimal.Parse(dr["SendSum"].ToString()) * 100).ToString("f2") + "%";
+                 // sign, e.g. 37 of 40 gives "92.50%". A zero SendSum gives "0.00%"; the value
+                 // is a string, so the column sorts as text.
+                 decimal sendSum = decimal.Parse(dr["SendSum"].ToString());
+                 dr["SignRate"] = sendSum == 0 ? "0.00%" : (decimal.Parse(dr["SignSum"].ToString()) / sendSum * 100).ToString("f2") + "%";
             }
             return result.DataSetData.Tables["SignStatistics"];
         }
