@@ -250,7 +250,7 @@ namespace Client.Exp.PosQuery
             this.csShowRow.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.csShowRow.FormattingEnabled = true;
             this.highlighter1.SetHighlightOnFocus(this.csShowRow, true);
-            for (int i = 0; i < 63; i++)
+            for (int i = 0; i < 1; i++)
             {
                 this.csShowRow.Items.AddRange(new object[] {
                 "20",
