@@ -150,6 +150,7 @@ namespace Client.Exp.PosQuery
                 dialog.Close();
                 this.gcPosTradeInfo.DataSource = null;
                 MessageBox.Show(string.Format("查询出错！{0}，MisPostradeSrv2", ex.Message), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             // Empty results set DataSource to null, which lets the empty-foreground notice appear.
             if (misPostradeRet.DataSetData.Tables["MisPostrade"].Rows.Count > 0)
