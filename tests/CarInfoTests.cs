@@ -32,5 +32,20 @@ namespace Tests
                 Assert.Equal("郑司机", Server.Database.Query("SELECT Name FROM SET_CARACCOUNTINFO WHERE Tel = '13900001490'").Rows[0][0]);
             }
         }
+
+        [Fact]
+        public void AnAccountEditedWithoutANewPasswordKeepsItsPassword()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            Server.Database.Execute("INSERT INTO SET_CARACCOUNTINFO (Id, Name, Tel, Password, Type, State) VALUES (1491, '钱司机', '13900001491', @p0, '0', '0')", frm_CarInfoAddOrUpdate.UserMd5("1491"));
+            using (frm_CarInfoAddOrUpdate form = new frm_CarInfoAddOrUpdate { ID = 1491 })
+            {
+                form.Show();
+                form.Controls.Find("txtCarName", true).Single().Text = "钱师傅";
+                AbnormalTypeTests.Answer(DialogResult.OK);
+                ((Button)form.Controls.Find("btnAddOrUpd", true).Single()).PerformClick();
+                Assert.Equal(new object[] { "钱师傅", frm_CarInfoAddOrUpdate.UserMd5("1491") }, Server.Database.Query("SELECT Name, Password FROM SET_CARACCOUNTINFO WHERE Id = 1491").Rows[0].ItemArray);
+            }
+        }
     }
 }

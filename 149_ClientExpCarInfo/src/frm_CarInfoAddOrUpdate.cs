@@ -130,7 +130,7 @@ namespace Client.Exp.CarInfo
             }
             else//修改
             {
-                if (UserMd5(txtPassWord.Text.Trim()) == PassWordUpd)//不需要重置密码
+                if (txtPassWord.Text.Trim() == PassWordUpd || UserMd5(txtPassWord.Text.Trim()) == PassWordUpd)//不需要重置密码
                 {
                     obj.Password = "";
                 }
