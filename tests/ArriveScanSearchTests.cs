@@ -60,5 +60,27 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AWaybillWhoseSettlementHasNoNameIsListedWithItsCode()
+        {
+            Server.Database.Execute("INSERT INTO MisScanoutmaster (SOM_ID, RECEIVE_UNIT, WRITE_UNIT, WRITE_CODE, WRITE_TIME, DSTATE) VALUES (150002, 1, 2, 2101, '2016-02-04 10:00:00', '0')");
+            Server.Database.Execute("INSERT INTO MisScanoutlist (SOL_ID, SOM_ID, WORKCODE, GOODS_NUM, SETTLEMENTWAY, DSTATE) VALUES (150002, 150002, 'A1500002', 1, '2', '0')");
+            using (MainForm main = JobForm.Main())
+            {
+                // The list's waybills as a double click on the list opens them.
+                using (frm_ArriveScanSearchList list = new frm_ArriveScanSearchList { SOM_ID = 150002, MisScanoutmaster = new MisScanoutmasterObject { SomId = 150002 } })
+                {
+                    list.Show();
+                    Assert.Equal("2", Assert.Single((List<MisScanoutlistObject>)JobForm.Get<GridControl>(list, "gc_ArriveScanSearchList").DataSource).Settlementway);
+                }
+                Form form = main.OpenForm(typeof(frm_ArriveScanSearchMaster));
+                JobForm.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                JobForm.Get<TextBox>(form, "txt_Where").Text = "A1500002";
+                JobForm.Click(form, "btn_Select");
+                Assert.Equal("2", Assert.Single((List<MisScanoutlistObject>)JobForm.Get<GridControl>(form, "gc_ArriveScanListSearch").DataSource).Settlementway);
+                form.Close();
+            }
+        }
     }
 }

@@ -129,9 +129,17 @@ namespace Client.Exp.ArriveScanSearch
             foreach (MisScanoutlistObject model in list)
             {
                 // Replaces the settlement code with its display name before binding, so the grid
-                // and the Excel export show the name. int.Parse throws if the code is null or not
-                // numeric, and the exception is not caught here.
-                model.Settlementway = id.GetObjectFromID("结算方式", "", int.Parse(model.Settlementway)).ItemName;  
+                // and the Excel export show the name. A code that is empty, not numeric or has no
+                // lookup entry is left as it is.
+                int settlementId;
+                if (int.TryParse(model.Settlementway, out settlementId))
+                {
+                    var settlementItem = id.GetObjectFromID("结算方式", "", settlementId);
+                    if (settlementItem != null)
+                    {
+                        model.Settlementway = settlementItem.ItemName;
+                    }
+                }
             }
              
             gc_ArriveScanSearchList.DataSource = list;
