@@ -15,8 +15,8 @@ namespace Client.Exp.SendAndArriveContrast
     public partial class frm_SendAndArriveContrast : BaseForm
     {
         /// <summary>
-        /// Holds the rows from the latest query. The count links read from it, so it must be
-        /// refreshed before they are clicked.
+        /// Holds the rows from the latest query, which the grid shows; the count links read the
+        /// focused one.
         /// </summary>
         List<SendAndArriveContrastObject> result = new List<SendAndArriveContrastObject>();
 
@@ -55,8 +55,8 @@ namespace Client.Exp.SendAndArriveContrast
                 MessageBox.Show(string.Format("查询出错！{0}\u00A0MisCustomerreviewSrv", ex), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // If GetInfo returns null, the grid is bound to null and result stays null, so any
-            // later click on a count throws.
+            // If GetInfo returns null, the grid is bound to null and result stays null, so a
+            // later click on a count finds no focused row and does nothing.
             if (result != null)
             {
                 // The unit ids and names are taken from the selectors again rather than from
@@ -149,25 +149,31 @@ namespace Client.Exp.SendAndArriveContrast
         private void SendNum_Click(object sender, EventArgs e)
         {
             frm_WorkCodeInfo frm = new frm_WorkCodeInfo();
-            // Every drill-down reads result[0], so it lists the first row's waybills whichever row
-            // was clicked, and it throws if the grid is empty or no query has run yet. Within one
+            // Every drill-down reads the focused grid row, so it lists that row's waybills, and it
+            // does nothing if no row is focused. Within one
             // query every row has the same SendUnit and ArriveUnit, which are stamped after the
             // call.
-            frm._InfoObjlist = GetInfo(GetWorkIdStr(result[0].WorkIdSend), Convert.ToInt64(result[0].SendUnit), Convert.ToInt64(result[0].ArriveUnit), 0);
+            SendAndArriveContrastObject row = gvInfo.GetFocusedRow() as SendAndArriveContrastObject;
+            if (row == null) return;
+            frm._InfoObjlist = GetInfo(GetWorkIdStr(row.WorkIdSend), Convert.ToInt64(row.SendUnit), Convert.ToInt64(row.ArriveUnit), 0);
             frm.ShowDialog();
 
         }
         private void ArriveNum_Click(object sender, EventArgs e)
         {
             frm_WorkCodeInfo frm = new frm_WorkCodeInfo();
-            frm._InfoObjlist = GetInfo(GetWorkIdStr(result[0].WorkIdArrive), Convert.ToInt64(result[0].SendUnit), Convert.ToInt64(result[0].ArriveUnit), 1);
+            SendAndArriveContrastObject row = gvInfo.GetFocusedRow() as SendAndArriveContrastObject;
+            if (row == null) return;
+            frm._InfoObjlist = GetInfo(GetWorkIdStr(row.WorkIdArrive), Convert.ToInt64(row.SendUnit), Convert.ToInt64(row.ArriveUnit), 1);
             frm.ShowDialog();
         }
 
         private void NoArriveNum_Click(object sender, EventArgs e)
         {
             frm_WorkCodeInfo frm = new frm_WorkCodeInfo();
-            frm._InfoObjlist = GetInfo(GetWorkIdStr(result[0].WorkIdNoArrive), Convert.ToInt64(result[0].SendUnit), Convert.ToInt64(result[0].ArriveUnit), 2);
+            SendAndArriveContrastObject row = gvInfo.GetFocusedRow() as SendAndArriveContrastObject;
+            if (row == null) return;
+            frm._InfoObjlist = GetInfo(GetWorkIdStr(row.WorkIdNoArrive), Convert.ToInt64(row.SendUnit), Convert.ToInt64(row.ArriveUnit), 2);
             frm.ShowDialog();
         }
 
@@ -176,42 +182,54 @@ namespace Client.Exp.SendAndArriveContrast
             frm_WorkCodeInfo frm = new frm_WorkCodeInfo();
             // Type 2 is shared by every drill-down except send (0) and arrive (1), so the server
             // tells these lists apart only by the id string passed in.
-            frm._InfoObjlist = GetInfo(GetWorkIdStr(result[0].WorkIdTransfers), Convert.ToInt64(result[0].SendUnit), Convert.ToInt64(result[0].ArriveUnit), 2);
+            SendAndArriveContrastObject row = gvInfo.GetFocusedRow() as SendAndArriveContrastObject;
+            if (row == null) return;
+            frm._InfoObjlist = GetInfo(GetWorkIdStr(row.WorkIdTransfers), Convert.ToInt64(row.SendUnit), Convert.ToInt64(row.ArriveUnit), 2);
             frm.ShowDialog();
         }
 
         private void HandoutNum_Click(object sender, EventArgs e)
         {
             frm_WorkCodeInfo frm = new frm_WorkCodeInfo();
-            frm._InfoObjlist = GetInfo(GetWorkIdStr(result[0].WorkIdHandout), Convert.ToInt64(result[0].SendUnit), Convert.ToInt64(result[0].ArriveUnit), 2);
+            SendAndArriveContrastObject row = gvInfo.GetFocusedRow() as SendAndArriveContrastObject;
+            if (row == null) return;
+            frm._InfoObjlist = GetInfo(GetWorkIdStr(row.WorkIdHandout), Convert.ToInt64(row.SendUnit), Convert.ToInt64(row.ArriveUnit), 2);
             frm.ShowDialog();
         }
 
         private void NoHandoutNum_Click(object sender, EventArgs e)
         {
             frm_WorkCodeInfo frm = new frm_WorkCodeInfo();
-            frm._InfoObjlist = GetInfo(GetWorkIdStr(result[0].WorkIdNoHandout), Convert.ToInt64(result[0].SendUnit), Convert.ToInt64(result[0].ArriveUnit), 2);
+            SendAndArriveContrastObject row = gvInfo.GetFocusedRow() as SendAndArriveContrastObject;
+            if (row == null) return;
+            frm._InfoObjlist = GetInfo(GetWorkIdStr(row.WorkIdNoHandout), Convert.ToInt64(row.SendUnit), Convert.ToInt64(row.ArriveUnit), 2);
             frm.ShowDialog();
         }
 
         private void SignNum_Click(object sender, EventArgs e)
         {
             frm_WorkCodeInfo frm = new frm_WorkCodeInfo();
-            frm._InfoObjlist = GetInfo(GetWorkIdStr(result[0].WorkIdSign), Convert.ToInt64(result[0].SendUnit), Convert.ToInt64(result[0].ArriveUnit), 2);
+            SendAndArriveContrastObject row = gvInfo.GetFocusedRow() as SendAndArriveContrastObject;
+            if (row == null) return;
+            frm._InfoObjlist = GetInfo(GetWorkIdStr(row.WorkIdSign), Convert.ToInt64(row.SendUnit), Convert.ToInt64(row.ArriveUnit), 2);
             frm.ShowDialog();
         }
 
         private void NoSignNum_Click(object sender, EventArgs e)
         {
             frm_WorkCodeInfo frm = new frm_WorkCodeInfo();
-            frm._InfoObjlist = GetInfo(GetWorkIdStr(result[0].WorkIdNoSign), Convert.ToInt64(result[0].SendUnit), Convert.ToInt64(result[0].ArriveUnit), 2);
+            SendAndArriveContrastObject row = gvInfo.GetFocusedRow() as SendAndArriveContrastObject;
+            if (row == null) return;
+            frm._InfoObjlist = GetInfo(GetWorkIdStr(row.WorkIdNoSign), Convert.ToInt64(row.SendUnit), Convert.ToInt64(row.ArriveUnit), 2);
             frm.ShowDialog();
         }
 
         private void AbnormalNum_Click(object sender, EventArgs e)
         {
             frm_WorkCodeInfo frm = new frm_WorkCodeInfo();
-            frm._InfoObjlist = GetInfo(GetWorkIdStr(result[0].WorkIdAbnormal), Convert.ToInt64(result[0].SendUnit), Convert.ToInt64(result[0].ArriveUnit), 2);
+            SendAndArriveContrastObject row = gvInfo.GetFocusedRow() as SendAndArriveContrastObject;
+            if (row == null) return;
+            frm._InfoObjlist = GetInfo(GetWorkIdStr(row.WorkIdAbnormal), Convert.ToInt64(row.SendUnit), Convert.ToInt64(row.ArriveUnit), 2);
             frm.ShowDialog();
         }
         #endregion

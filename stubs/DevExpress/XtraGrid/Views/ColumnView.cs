@@ -206,6 +206,8 @@ namespace DevExpress.XtraGrid.Views.Base
             return drv != null ? drv.Row : item as DataRow;
         }
 
+        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
+
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
 
         /// <summary>The index in the data source of the row at a handle.</summary>
