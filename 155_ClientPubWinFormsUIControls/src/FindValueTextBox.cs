@@ -358,10 +358,11 @@ namespace Client.Pub.WinFormsUI.Controls
                 SetDataGridPosition();
             }
 
-            // Empty text hides the grid. The last filter is left in place.
+            // Empty text hides the grid and clears the last filter.
             if (this.Text.Length == 0)
             {
                 _DataGrid.Visible = false;
+                if (_DataGrid.DataSource != null) ((DataTable)_DataGrid.DataSource).DefaultView.RowFilter = "";
             }
             else
             {
