@@ -147,11 +147,12 @@ namespace Client.Pub.WinFormsUI.Controls
 
             //下级节点状态不变    下级节点和上级联动  上下级联动  
             //_RedNodeChecked为False时允许选中树的节点 都为true时不允许
-            if (selectFlag == 0 && _TreeDownNianDong)           //第一次启动 并启用了父节点联动子节点同时变脸状态
+            if (selectFlag == 0)           //第一次启动
             {
                 // The new state is pushed to every descendant first; the nested AfterCheck calls
                 // find selectFlag still 0 and cascade too, each setting it to 1 when it finishes.
-                SelectCurrAllNodes(node.Nodes, node.Checked);	//传递子节点下的所有节点，改变其状态和指定节点相同
+                if (_TreeDownNianDong)     //启用了父节点联动子节点同时变脸状态
+                    SelectCurrAllNodes(node.Nodes, node.Checked);	//传递子节点下的所有节点，改变其状态和指定节点相同
                 selectFlag = 1;									//表示自动触发状态完毕，可以手动触发该方法
             }
             #region
