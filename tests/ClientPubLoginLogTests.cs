@@ -64,5 +64,35 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ThePagerOffersEveryCountedPageAndNoMore()
+        {
+            for (int i = 0; i < 120; i++)
+                Server.Database.Execute("INSERT INTO LoginLog (EmployeeCode, EmployeeName, CompanyID, LoginTime) VALUES (4801, '翻页', 1, @p0)", new DateTime(2001, i < 60 ? 3 : 6, 1).AddMinutes(i));
+            StartTests.Login("1000", "admin").Dispose();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(LoginLogForm));
+                Client.Pub.WinFormsUI.Controls.TurnPage pager = form.Controls.Find("turnPage1", true).OfType<Client.Pub.WinFormsUI.Controls.TurnPage>().Single();
+                form.Controls.Find("tb_EmployeeCode", true).Single().Text = "4801";
+                form.Controls.Find("dateTimePicker1", true).OfType<DateTimePicker>().Single().Value = new DateTime(2001, 1, 1);
+                form.Controls.Find("dateTimePicker2", true).OfType<DateTimePicker>().Single().Value = new DateTime(2001, 12, 31);
+                // 120 logins counted make six pages: next leads on from page 2.
+                pager.GetCountRowsState = true;
+                form.Controls.Find("button_Search1", true).OfType<Button>().Single().PerformClick();
+                pager.Controls.Find("nextPage", true).OfType<Button>().Single().PerformClick();
+                Assert.True(pager.Controls.Find("nextPage", true).Single().Enabled);
+                // 60 logins counted make three full pages: none is offered after the third.
+                form.Controls.Find("dateTimePicker1", true).OfType<DateTimePicker>().Single().Value = new DateTime(2001, 5, 1);
+                pager.GetCountRowsState = true;
+                form.Controls.Find("button_Search1", true).OfType<Button>().Single().PerformClick();
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(pager.Controls.Find("third", true).Single(), new object[] { EventArgs.Empty });
+                Assert.Equal(20, ((LoginLogTable[])form.Controls.Find("xDataGridView1", true).OfType<DataGridView>().Single().DataSource).Length);
+                Assert.False(pager.Controls.Find("forth", true).Single().Visible);
+                form.Close();
+            }
+        }
     }
 }

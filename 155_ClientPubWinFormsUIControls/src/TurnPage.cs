@@ -395,8 +395,8 @@ namespace Client.Pub.WinFormsUI.Controls
                 this.SetCurLinkText();
                 this.ControlResize();
 
-                // Passing i = true always reveals the next link or re-enables next, even when the
-                // page is not full.
+                // Passing i = true reveals the next link or re-enables next even when the page is
+                // not full, unless a counted total shows no further page.
                 this.SearchCurPage("[" + Convert.ToString(this.curpage) + "]", this.curLinkName, false, true);
 
                 //最后将nexpage设置成有效态
@@ -473,7 +473,7 @@ namespace Client.Pub.WinFormsUI.Controls
                 this.PageClick(this.curpage);
                 // The neighbouring link is revealed only after PageClick returns, because
                 // CurPageRows is set by the handler and shows whether that page was full.
-                if (((this.CurPageRows >= this.singerPageRows && !xx) || i))
+                if (((this.CurPageRows >= this.singerPageRows && !xx) || i) && (!this.SearchState || this.curpage < this.pagecount))
                 {
                     switch (curPageName)
                     {
@@ -525,10 +525,9 @@ namespace Client.Pub.WinFormsUI.Controls
 
             #region 最大页判断
 
-            // Last page: with a total, either the sixth link shows the final page or there are
-            // fewer than six pages and the current one is the last; without a total, the current
-            // page is short.
-            if (((this.six == this.pagecount || (this.pagecount < 6 && this.curpage == this.pagecount)) && this.SearchState) ||
+            // Last page: with a total, the current page is the final page; without a total, the
+            // current page is short.
+            if ((this.curpage >= this.pagecount && this.SearchState) ||
                 (!this.SearchState && this.CurPageRows < this.singerPageRows))
             {
                 //尾页 后面页树按钮不可用
