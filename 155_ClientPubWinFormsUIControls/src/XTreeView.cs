@@ -76,7 +76,7 @@ namespace Client.Pub.WinFormsUI.Controls
 			targetNode = GetNodeAt(iPos);
 			// Dropping a node onto itself or its own descendant would form a cycle, so such
 			// targets are rejected.
-			if(targetNode!=null && !ContainsNode(draggedNode,targetNode) && (!(draggedNode.Equals(targetNode))))
+			if(targetNode!=null && draggedNode!=null && !ContainsNode(draggedNode,targetNode) && (!(draggedNode.Equals(targetNode))))
 			{
 				SelectedNode = targetNode;
 				isDragDrop = true;
