@@ -125,6 +125,7 @@ namespace Client.Exp.WayBillNumberSearch
                 MessageBox.Show(string.Format("执行失败，请重试！\n{0}\n MisWaybillcodeSrv", ex.Message), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            if (result.DataSetData != null)
             foreach (DataRow dr in result.DataSetData.Tables[0].Rows)
             {
                 dr["WRITENAME"] = _pubEmployeeInfoXml.GetEmployeeNameByCode(dr["WRITECODE"].ToString());
