@@ -1322,9 +1322,10 @@ namespace Client.Exp.ArriveScanSearch
                     }
                 }
 
-                if (!string.IsNullOrEmpty(misout.Settlementway))
+                int settlementId;
+                if (int.TryParse(misout.Settlementway, out settlementId) && id.GetObjectFromID("结算方式", "", settlementId) != null)
                 {
-                    misout.Settlementway = id.GetObjectFromID("结算方式", "",int.Parse(misout.Settlementway)).ItemName;
+                    misout.Settlementway = id.GetObjectFromID("结算方式", "", settlementId).ItemName;
                 }
             }
             sb.Close();
@@ -1383,9 +1384,10 @@ namespace Client.Exp.ArriveScanSearch
                     }
                 }
 
-                if (!string.IsNullOrEmpty(misout.Settlementway))
+                int settlementId;
+                if (int.TryParse(misout.Settlementway, out settlementId) && id.GetObjectFromID("结算方式", "", settlementId) != null)
                 {
-                    misout.Settlementway = id.GetObjectFromID("结算方式", "",int.Parse(misout.Settlementway)).ItemName;
+                    misout.Settlementway = id.GetObjectFromID("结算方式", "", settlementId).ItemName;
                 }
             }
             sb.Close();
