@@ -188,7 +188,9 @@ namespace Client.Exp.SignReturnReview
             foreach (DataRow row in tempDt.Rows)
             {
                 ///结算方式
-                row["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", int.Parse(row["SETTLEMENTWAY"].ToString())).ItemName;
+                int settlementId;
+                if (int.TryParse(row["SETTLEMENTWAY"].ToString(), out settlementId) && idReplace.GetObjectFromID("结算方式", "", settlementId) != null)
+                    row["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", settlementId).ItemName;
 
                 if (row["SIGN_TYPE"].ToString() == "")
                 {
