@@ -70,5 +70,31 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AWaybillWhoseSettlementWayHasNoNameIsStillFound()
+        {
+            // The settlement dictionary has no code 2.
+            Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '2' WHERE WORK_ID = 9001");
+            try
+            {
+                using (LoginForm login = StartTests.Login("1000", "admin")) { }
+                using (MainForm main = new MainForm())
+                {
+                    main.Show();
+                    Form form = main.OpenForm(typeof(frm_SendPayment));
+                    Find<TextBox>(form, "txtWorkCodes").Text = "P900001";
+                    Find<Button>(form, "btnSearchByWorkcode").PerformClick();
+                    DataRow row = ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcInfo").DataSource).Rows.Cast<DataRow>().Single();
+                    Assert.Equal("2", row["SETTLEMENTWAY"]);
+                    Assert.Equal("已签收", row["SIGN_TYPE"]);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET SETTLEMENTWAY = '0' WHERE WORK_ID = 9001");
+            }
+        }
     }
 }

@@ -125,8 +125,12 @@ namespace Client.Exp.SendPayment
             // not against the raw codes.
             foreach (DataRow row in dt.Rows)
             {
-                // SETTLEMENTWAY must hold an integer, or int.Parse throws here.
-                row["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", int.Parse(row["SETTLEMENTWAY"].ToString())).ItemName;
+                // A SETTLEMENTWAY that is empty, not an integer or has no name is left as it is.
+                int settlementId;
+                if (int.TryParse(row["SETTLEMENTWAY"].ToString(), out settlementId) && idReplace.GetObjectFromID("结算方式", "", settlementId) != null)
+                {
+                    row["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", settlementId).ItemName;
+                }
                 // Any non-empty SIGN_TYPE counts as signed.
                 if (row["SIGN_TYPE"].ToString() == "")
                 {
