@@ -385,7 +385,9 @@ namespace Client.Exp.CollectionRiskMonitor {
                 }
                 // Looks up the item name in the same "结算方式" list that fills cboSETTLEMENTWAY.
                 // Statistics then counts rows whose name is "到付".
-                row["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", int.Parse(row["SETTLEMENTWAY"].ToString())).ItemName;
+                int settlementId;
+                if (int.TryParse(row["SETTLEMENTWAY"].ToString(), out settlementId) && idReplace.GetObjectFromID("结算方式", "", settlementId) != null)
+                    row["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", settlementId).ItemName;
                 // DBNull converts to an empty string, so a missing sign record shows as not
                 // signed.
                 if (row["SIGN_TYPE"].ToString() == "") {
