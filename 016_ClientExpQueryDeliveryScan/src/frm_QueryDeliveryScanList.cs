@@ -165,12 +165,12 @@ namespace Client.Exp.QueryDeliveryScan
                     {
                         row["sl_id"] = "已签收"; 
                     }
-                    if (row["SETTLEMENTWAY"].ToString() != "")
+                    int settlementId;
+                    if (int.TryParse(row["SETTLEMENTWAY"].ToString(), out settlementId) && replace.GetObjectFromID("结算方式", "", settlementId) != null)
                     {
-                        // SETTLEMENTWAY must hold integer text here, because the code is parsed
-                        // and swapped for the item name from the "结算方式" lookup. Empty values are
-                        // left as they are.
-                        row["SETTLEMENTWAY"] = replace.GetObjectFromID("结算方式", "", int.Parse(row["SETTLEMENTWAY"].ToString())).ItemName;
+                        // The code is swapped for the item name from the "结算方式" lookup. Values
+                        // that are empty, not integer text or have no item are left as they are.
+                        row["SETTLEMENTWAY"] = replace.GetObjectFromID("结算方式", "", settlementId).ItemName;
                     }
                     if (row["FREIGHT"].ToString() != "")
                     {                      
