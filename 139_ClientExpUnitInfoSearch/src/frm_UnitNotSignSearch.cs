@@ -63,10 +63,13 @@ namespace Client.Exp.UnitInfoSearch
             foreach (var info in ArrNoUploadByWeb)
             {
                 // Settlementway arrives as a numeric code and is overwritten in place with its
-                // display name from the "结算方式" dictionary, so after this loop the field no longer
-                // holds the code. int.Parse throws on a null or non-numeric value, outside the try
-                // block.
-                info.Settlementway = idReplace.GetObjectFromID("结算方式", "", int.Parse(info.Settlementway)).ItemName;
+                // display name from the "结算方式" dictionary. A null, non-numeric or unnamed code
+                // is left as it is.
+                int settlementId;
+                if (int.TryParse(info.Settlementway, out settlementId) && idReplace.GetObjectFromID("结算方式", "", settlementId) != null)
+                {
+                    info.Settlementway = idReplace.GetObjectFromID("结算方式", "", settlementId).ItemName;
+                }
             }
 
             this.gc_UnitNotSignSearch.DataSource = ArrNoUploadByWeb;
