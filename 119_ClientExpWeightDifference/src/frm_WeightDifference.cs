@@ -226,9 +226,11 @@ namespace Client.Exp.WeightDifference
                     item.IsUpdate = "否";
                 }
                 // Settlementway is parsed as an integer id and replaced in place by its display
-                // name. Null or non-numeric values throw here, and so does a lookup that returns
-                // no object.
-                item.Settlementway = objGetList.GetObjectFromID("结算方式", "", int.Parse(item.Settlementway)).ItemName;
+                // name. Null or non-numeric values, and ids the lookup has no object for, are
+                // left as they are.
+                int settlementId;
+                if (int.TryParse(item.Settlementway, out settlementId) && objGetList.GetObjectFromID("结算方式", "", settlementId) != null)
+                    item.Settlementway = objGetList.GetObjectFromID("结算方式", "", settlementId).ItemName;
             }
             // The pasted waybill list is cleared only when rows come back, so a query with no
             // results keeps the input for editing.
