@@ -34,11 +34,13 @@ namespace Tests
                 Assert.Equal("派件", delivery["RECEIPTSENDCUT"]);
                 Assert.Equal("月结", delivery["SETTLEMENTWAY"]);
 
-                // 全部: the pickups of every settlement way.
+                // 全部: the pickups of every settlement way; one whose way has no name shows its code.
+                Server.Database.Execute("INSERT INTO ReceiptSendCut (ACCEPTANCE_UNIT, RECEIPT_SEND_CODE, SETTLEMENTWAY, WRITE_CODE, WORKCODE, RECEIPTSENDCUT, WRITE_TIME) VALUES (2, 2101, '2', '2101', '9200000003', '收件', '2025-06-18 12:00:00')");
                 JobForm.Get<TabControl>(form, "tabControl1").SelectedIndex = 0;
                 JobForm.Get<ComboBox>(form, "cboSettlementWay").Text = "全部";
                 JobForm.Click(form, "btnSearch");
                 Assert.Single(JobForm.Rows(form, "gcReceiptCut").Rows.Cast<DataRow>(), r => (string)r["WORKCODE"] == "9200000001");
+                Assert.Equal("2", JobForm.Rows(form, "gcReceiptCut").Rows.Cast<DataRow>().Single(r => (string)r["WORKCODE"] == "9200000003")["SETTLEMENTWAY"]);
                 form.Close();
             }
         }

@@ -149,9 +149,10 @@ namespace Client.Exp.ReceiptSendCut
                 dr["WRITE_NAME"] = pubEmployeeInfo.GetEmployeeNameByCode(dr["WRITE_CODE"].ToString());
                 dr["RECEIPTSENDCUT"] = "收件";
 
-                if (dr["SETTLEMENTWAY"].ToString() != "")
+                int settlementId;
+                if (int.TryParse(dr["SETTLEMENTWAY"].ToString(), out settlementId) && idReplace.GetObjectFromID("结算方式", "", settlementId) != null)
                 {
-                    dr["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", int.Parse(dr["SETTLEMENTWAY"].ToString())).ItemName;
+                    dr["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", settlementId).ItemName;
                 }
             }
             return _ObjectRPR.DataSetData.Tables["ReceiptSendCut"];
@@ -180,9 +181,10 @@ namespace Client.Exp.ReceiptSendCut
                 dr["WRITE_NAME"] = pubEmployeeInfo.GetEmployeeNameByCode(dr["WRITE_CODE"].ToString());
                 dr["RECEIPTSENDCUT"] = "派件";
 
-                if (dr["SETTLEMENTWAY"].ToString() != "")
+                int settlementId;
+                if (int.TryParse(dr["SETTLEMENTWAY"].ToString(), out settlementId) && idReplace.GetObjectFromID("结算方式", "", settlementId) != null)
                 {
-                    dr["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", int.Parse(dr["SETTLEMENTWAY"].ToString())).ItemName;
+                    dr["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", settlementId).ItemName;
                 }
             }
             return _ObjectRPR.DataSetData.Tables["ReceiptSendCut"];
@@ -210,9 +212,10 @@ namespace Client.Exp.ReceiptSendCut
             {
                 dr["RECEIPTSENDCUT"] = "退货派件";
 
-                if (dr["SETTLEMENTWAY"].ToString() != "")
+                int settlementId;
+                if (int.TryParse(dr["SETTLEMENTWAY"].ToString(), out settlementId) && idReplace.GetObjectFromID("结算方式", "", settlementId) != null)
                 {
-                    dr["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", int.Parse(dr["SETTLEMENTWAY"].ToString())).ItemName;
+                    dr["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", settlementId).ItemName;
                 }
             }
             return _ObjectRPR.DataSetData.Tables["ReceiptSendCut"];
