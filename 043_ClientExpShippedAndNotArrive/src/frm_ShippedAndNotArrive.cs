@@ -619,11 +619,11 @@ namespace Client.Exp.ShippedAndNotArrive
                 // name before binding, so the grid and the Excel export both show the name.
                 foreach (DataRow dr in resultPageMisDifferenceInfo.DataSetData.Tables["DifferenceInfo"].Rows)
                 {
-                    // Empty cells are left as they are; a non-numeric value would make int.Parse
-                    // throw outside the try block.
-                    if (dr["SETTLEMENTWAY"] != null&&dr["SETTLEMENTWAY"].ToString()!="")
+                    // Empty or non-numeric cells and codes with no name are left as they are.
+                    int settlementId;
+                    if (int.TryParse(dr["SETTLEMENTWAY"].ToString(), out settlementId) && idReplace.GetObjectFromID("结算方式", "", settlementId) != null)
                     {
-                        dr["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", int.Parse(dr["SETTLEMENTWAY"].ToString())).ItemName;
+                        dr["SETTLEMENTWAY"] = idReplace.GetObjectFromID("结算方式", "", settlementId).ItemName;
                     }
                 }
                 gcInfo.DataSource =resultPageMisDifferenceInfo.DataSetData.Tables["DifferenceInfo"];
