@@ -216,9 +216,10 @@ namespace Client.Exp.QuerySignList
                         row["sign_hand"] = _IDReplace.GetObjectFromID("签收方式", "", int.Parse(row["sign_hand"].ToString())).ItemName;
                     }
                     //解析结算方式
-                    if ((row["SETTLEMENTWAY"] != null) && (row["SETTLEMENTWAY"].ToString() != ""))
+                    int settlementId;
+                    if (int.TryParse(row["SETTLEMENTWAY"].ToString(), out settlementId) && _IDReplace.GetObjectFromID("结算方式", "", settlementId) != null)
                     {
-                        row["SETTLEMENTWAY"] = _IDReplace.GetObjectFromID("结算方式", "", int.Parse(row["SETTLEMENTWAY"].ToString())).ItemName;
+                        row["SETTLEMENTWAY"] = _IDReplace.GetObjectFromID("结算方式", "", settlementId).ItemName;
                     }
                     //解析支付方式
                     if ((row["change_paytype"] != null) && (row["change_paytype"].ToString() != ""))
