@@ -576,9 +576,10 @@ namespace Client.Exp.SendScanSearch
                 {
                     row["Transporttype"] = this._idr.GetObjectFromID("运输类型", "", Convert.ToInt32(row["Transporttype"].ToString())).ItemName;
                 }
-                if ((row["SETTLEMENTWAY"] != null) && (row["SETTLEMENTWAY"].ToString() != ""))
+                int settlementId;
+                if (int.TryParse(row["SETTLEMENTWAY"].ToString(), out settlementId) && (this._idr.GetObjectFromID("结算方式", "", settlementId) != null))
                 {
-                    row["SETTLEMENTWAY"] = this._idr.GetObjectFromID("结算方式", "", int.Parse(row["SETTLEMENTWAY"].ToString())).ItemName;
+                    row["SETTLEMENTWAY"] = this._idr.GetObjectFromID("结算方式", "", settlementId).ItemName;
                 }
                 if ((row["sign_type"] != null) && (row["sign_type"].ToString() != ""))
                 {
