@@ -631,9 +631,10 @@ namespace Client.Exp.SendScanSearch
                     dr["write_code"] = _employee.GetEmployeeNameByCode(dr["write_code"].ToString());
                 if (dr["Transporttype"] != null && dr["Transporttype"].ToString()!="")
                     dr["Transporttype"] = _idr.GetObjectFromID("运输类型", "", Convert.ToInt32(dr["Transporttype"].ToString())).ItemName;
-                if (dr["SETTLEMENTWAY"] != null && dr["SETTLEMENTWAY"].ToString() != "")
+                int settlementId;
+                if (int.TryParse(dr["SETTLEMENTWAY"].ToString(), out settlementId) && _idr.GetObjectFromID("结算方式", "", settlementId) != null)
                 {
-                    dr["SETTLEMENTWAY"] = _idr.GetObjectFromID("结算方式", "", int.Parse(dr["SETTLEMENTWAY"].ToString())).ItemName;
+                    dr["SETTLEMENTWAY"] = _idr.GetObjectFromID("结算方式", "", settlementId).ItemName;
                 }
                 if (dr["sign_type"] != null && dr["sign_type"].ToString() != "")
                 {
