@@ -256,9 +256,10 @@ namespace Client.Exp.SendScanSearch
                 {
                     // SETTLEMENTWAY arrives as a numeric code and is overwritten in the table with
                     // its display name before binding, so the grid, the export and printDate all
-                    // carry the name, not the code.
-                    if (drRow["SETTLEMENTWAY"] != null && drRow["SETTLEMENTWAY"].ToString() != "")
-                        drRow["SETTLEMENTWAY"] = id.GetObjectFromID("结算方式", "", int.Parse(drRow["SETTLEMENTWAY"].ToString())).ItemName;
+                    // carry the name, not the code. A code with no name is left as it is.
+                    int settlementId;
+                    if (int.TryParse(drRow["SETTLEMENTWAY"].ToString(), out settlementId) && id.GetObjectFromID("结算方式", "", settlementId) != null)
+                        drRow["SETTLEMENTWAY"] = id.GetObjectFromID("结算方式", "", settlementId).ItemName;
                 }
                 gcSomList.DataSource = result.DataSetData.Tables["MisScanoutlist"];
                 gcAbnormal.DataSource = result.listSendAbObj;
