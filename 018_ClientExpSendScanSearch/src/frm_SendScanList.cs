@@ -313,10 +313,10 @@ namespace Client.Exp.SendScanSearch
                 //如果有部分签收，按照实际数量进行打印汇总
                 for (int i = 0; i < gvSomList.RowCount; i++)
                 {
-                    // Unlike the detail print, ACT_NUM is parsed without an empty check, so an
-                    // empty scanned-count cell makes the summary print throw. The summary piece
-                    // total uses scanned pieces, not GOODS_NUM.
-                    totalHav += int.Parse(gvSomList.GetRowCellValue(i, "ACT_NUM").ToString());
+                    // As in the detail print, an empty scanned-count cell is skipped. The summary
+                    // piece total uses scanned pieces, not GOODS_NUM.
+                    if (gvSomList.GetRowCellValue(i, "ACT_NUM").ToString() != "")
+                        totalHav += int.Parse(gvSomList.GetRowCellValue(i, "ACT_NUM").ToString());
                     if (gvSomList.GetRowCellValue(i, "WEIGHT").ToString() != "")
                         totalWeight += decimal.Parse(gvSomList.GetRowCellValue(i, "WEIGHT").ToString());
                 }
@@ -337,7 +337,8 @@ namespace Client.Exp.SendScanSearch
 
                 for (int i = 0; i < gvSomList.RowCount; i++)
                 {
-                    totalHav += int.Parse(gvSomList.GetRowCellValue(i, "ACT_NUM").ToString());
+                    if (gvSomList.GetRowCellValue(i, "ACT_NUM").ToString() != "")
+                        totalHav += int.Parse(gvSomList.GetRowCellValue(i, "ACT_NUM").ToString());
                     if (gvSomList.GetRowCellValue(i, "WEIGHT").ToString() != "")
                         totalWeight += decimal.Parse(gvSomList.GetRowCellValue(i, "WEIGHT").ToString());
                 }
