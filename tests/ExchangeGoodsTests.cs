@@ -59,5 +59,28 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ARejectedPairStaysWhenTheNextPairIsAdded()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_ExchangeGoods));
+                Control code = CarrierInfoManagementTests.Find<Control>(form, "txtWorkCode"), exchange = CarrierInfoManagementTests.Find<Control>(form, "txtExWorkCode");
+                code.Text = "115900000001";
+                exchange.Text = "115900000002";
+                CarrierInfoManagementTests.Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                CarrierInfoManagementTests.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                code.Text = "115900000003";
+                exchange.Text = "115900000004";
+                CarrierInfoManagementTests.Call(form, "btnAdd_Click", null, EventArgs.Empty);
+
+                GridView grid = CarrierInfoManagementTests.Find<DevExpress.XtraGrid.GridControl>(form, "gcExchangeWorkCode").MainView as GridView;
+                Assert.Equal(new[] { "115900000001", "115900000003", "" }, Enumerable.Range(0, grid.RowCount).Select(i => grid.GetRowCellValue(i, "运单号").ToString()));
+                form.Close();
+            }
+        }
     }
 }

@@ -468,9 +468,9 @@ namespace Clent.Exp.ExchangeGoods
                 }
             }
             // Rows with no RowError were accepted by the service and are removed, so only rejected
-            // rows stay with their reason. After a deletion the following rows shift up, so the
-            // index steps back once.
-            for (int i = 0; i < gvExchangeWorkCode.RowCount; i++)
+            // rows stay with their reason; the trailing blank entry row is kept. After a deletion
+            // the following rows shift up, so the index steps back once.
+            for (int i = 0; i < gvExchangeWorkCode.RowCount - 1; i++)
             {
                 if (gvExchangeWorkCode.GetDataRow(i) != null && gvExchangeWorkCode.GetDataRow(i).RowError == "")
                 {
