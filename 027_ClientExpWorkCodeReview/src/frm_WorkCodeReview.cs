@@ -327,7 +327,11 @@ namespace Client.Exp.WorkCodeReview
                 {
                     // OldSettlementway takes the same display name. It is the baseline
                     // GetWorkCodeInfo compares against to detect a settlement-way change.
-                    obj.OldSettlementway=obj.Settlementway = replace.GetObjectFromID("结算方式", "", Convert.ToInt32(obj.Settlementway)).ItemName;
+                    // A code that is empty, not numeric or has no name is left as it is.
+                    int settlementId;
+                    if (int.TryParse(obj.Settlementway, out settlementId) && replace.GetObjectFromID("结算方式", "", settlementId) != null)
+                        obj.Settlementway = replace.GetObjectFromID("结算方式", "", settlementId).ItemName;
+                    obj.OldSettlementway = obj.Settlementway;
                 }
                 if (obj.Chargingmode != null)
                 {
