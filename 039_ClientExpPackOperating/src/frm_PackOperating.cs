@@ -252,11 +252,12 @@ namespace Client.Exp.PackOperating
                 gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "代收款", misPackdetails.ReplCost);
                 gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "运费", misPackdetails.Freight);
                 gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "运单ID", misPackdetails.WorkId);
-                // A null Settlementway leaves the settlement cell empty; otherwise the number is
-                // converted to int and mapped to a display name through IDReplace.
-                if (misPackdetails.Settlementway != null)
+                // A Settlementway that is null, empty, not numeric or has no name leaves the settlement
+                // cell empty; otherwise the number is mapped to a display name through IDReplace.
+                int settlementId;
+                if (int.TryParse(misPackdetails.Settlementway, out settlementId) && _idr.GetObjectFromID("结算方式", "", settlementId) != null)
                 {
-                    gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "结算方式", _idr.GetObjectFromID("结算方式", "", Convert.ToInt32(misPackdetails.Settlementway)).ItemName);
+                    gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "结算方式", _idr.GetObjectFromID("结算方式", "", settlementId).ItemName);
                 }
 
                 if (misPackdetails.IsHaveSub == "1")
