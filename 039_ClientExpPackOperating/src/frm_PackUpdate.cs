@@ -86,10 +86,11 @@ namespace Client.Exp.PackOperating
             {
                 foreach (var packDetail in list)
                 {
-                    if (packDetail.Settlementway != null)
+                    int settlementId;
+                    if (int.TryParse(packDetail.Settlementway, out settlementId) && _idr.GetObjectFromID("结算方式", "", settlementId) != null)
                     {
                         gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "Settlementway",
-                                                   _idr.GetObjectFromID("结算方式", "", Convert.ToInt32(packDetail.Settlementway)).ItemName);
+                                                   _idr.GetObjectFromID("结算方式", "", settlementId).ItemName);
                     }
                     if (packDetail.Dstate == "0")
                     {
@@ -252,10 +253,11 @@ namespace Client.Exp.PackOperating
                 gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "Freight", misPackdetails.Freight);
                 gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "IsUpdate", "1");
                 gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "Dstate", "正常");
-                if (misPackdetails.Settlementway != null)
+                int settlementId;
+                if (int.TryParse(misPackdetails.Settlementway, out settlementId) && _idr.GetObjectFromID("结算方式", "", settlementId) != null)
                 {
                     gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "Settlementway",
-                                               _idr.GetObjectFromID("结算方式", "", Convert.ToInt32(misPackdetails.Settlementway)).ItemName);
+                                               _idr.GetObjectFromID("结算方式", "", settlementId).ItemName);
                 }
             }
         }
@@ -306,10 +308,11 @@ namespace Client.Exp.PackOperating
             // the flag to "1".
             gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "IsUpdate", "0");
             gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "Id", misPackdetails.Id);
-            if (misPackdetails.Settlementway != null)
+            int settlementId;
+            if (int.TryParse(misPackdetails.Settlementway, out settlementId) && _idr.GetObjectFromID("结算方式", "", settlementId) != null)
             {
                 gvScanInfo.SetRowCellValue(gvScanInfo.RowCount - 2, "Settlementway",
-                                           _idr.GetObjectFromID("结算方式", "", Convert.ToInt32(misPackdetails.Settlementway)).ItemName);
+                                           _idr.GetObjectFromID("结算方式", "", settlementId).ItemName);
             }
         }
 
