@@ -1635,9 +1635,10 @@ namespace Client.Exp.WorkCodeFlow
                         dr["CURRENT_UNIT"] = _company.GetCompanyNameFromID(Convert.ToInt32(dr["CURRENT_UNIT"].ToString()));
                     }
 
-                    if (dr["SETTLEMENTWAY"] != null && dr["SETTLEMENTWAY"].ToString() != "")
+                    int settlementId;
+                    if (int.TryParse(dr["SETTLEMENTWAY"].ToString(), out settlementId) && this._idr.GetObjectFromID("结算方式", "", settlementId) != null)
                     {
-                        dr["SETTLEMENTWAY"] = this._idr.GetObjectFromID("结算方式", "", Convert.ToInt32(dr["SETTLEMENTWAY"].ToString())).ItemName;
+                        dr["SETTLEMENTWAY"] = this._idr.GetObjectFromID("结算方式", "", settlementId).ItemName;
                     }
 
                     if (dr["REPLACEMENT_CODE"] != null && dr["REPLACEMENT_CODE"].ToString() != "")
