@@ -170,16 +170,18 @@ namespace Client.Exp.ReturnGoodsSearch
             else
             {
                 // The service returns unit IDs, an employee code and a settlement ID in these
-                // fields. They are replaced in place by display names, so the unit and settlement
-                // fields must hold numeric strings on arrival. Check is reset so no row starts
-                // selected.
+                // fields. They are replaced in place by display names, so the unit fields must hold
+                // numeric strings on arrival; a settlement ID that is empty, not numeric or has no
+                // name is left as it is. Check is reset so no row starts selected.
                 foreach (MisWorkcodeinfoObject dr in MisWorkcodelistObj)
                 {
                     dr.Check = false;
                     dr.WriteUnits = _company.GetCompanyNameFromID(Convert.ToInt32(dr.WriteUnits));
                     dr.RegistrationUnitStr = _company.GetCompanyNameFromID(Convert.ToInt32(dr.RegistrationUnitStr));
                     dr.RegistrationPerson = _employee.GetEmployeeNameByCode(dr.RegistrationPerson);
-                    dr.Settlementway = _idr.GetObjectFromID("结算方式", "", Convert.ToInt32(dr.Settlementway)).ItemName;
+                    int settlementId;
+                    if (int.TryParse(dr.Settlementway, out settlementId) && _idr.GetObjectFromID("结算方式", "", settlementId) != null)
+                        dr.Settlementway = _idr.GetObjectFromID("结算方式", "", settlementId).ItemName;
                     // Only 0 means signed. Any other value is shown as 未签收.
                     if (dr.SignFlag == 0)
                     {
