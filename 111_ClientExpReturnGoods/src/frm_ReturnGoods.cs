@@ -94,7 +94,10 @@ namespace Client.Exp.ReturnGoods
                     mWobject.CilienName = mwob.CilienName;
                     mWobject.GoodsNum = mwob.GoodsNum;
                     mWobject.GoodsWeight = mwob.GoodsWeight;
-                    mWobject.Settlementway = _idr.GetObjectFromID("结算方式", "", Convert.ToInt32(mwob.Settlementway)).ItemName;
+                    mWobject.Settlementway = mwob.Settlementway;
+                    int settlementId;
+                    if (int.TryParse(mwob.Settlementway, out settlementId) && _idr.GetObjectFromID("结算方式", "", settlementId) != null)
+                        mWobject.Settlementway = _idr.GetObjectFromID("结算方式", "", settlementId).ItemName;
                     mWobject.Freight = mwob.Freight;
                     mWobject.ReplCost = mwob.ReplCost;
                     _list.Add(mWobject);
