@@ -328,9 +328,10 @@ namespace Client.Exp.ClientSearch
                             row.Cells["ManageKindStr"].Value = replace.GetObjectFromID("管理类型", "", Convert.ToInt32(row.Cells["ManageKind"].Value.ToString().Trim())).ItemName.ToString();
                         }
                         // A settlement method of 0 gets no lookup, so its text cell stays blank.
-                        if (row.Cells["StmtForm"].Value.ToString().Trim() != "" && Convert.ToInt32(row.Cells["StmtForm"].Value) != 0)
+                        int settlementId;
+                        if (int.TryParse(row.Cells["StmtForm"].Value.ToString().Trim(), out settlementId) && settlementId != 0 && replace.GetObjectFromID("结算方式", "", settlementId) != null)
                         {
-                            row.Cells["StmtFormStr"].Value = replace.GetObjectFromID("结算方式", "", Convert.ToInt32(row.Cells["StmtForm"].Value)).ItemName;
+                            row.Cells["StmtFormStr"].Value = replace.GetObjectFromID("结算方式", "", settlementId).ItemName;
                         }
                         if (row.Cells["ContractType"].Value.ToString().Trim() != "")
                         {
@@ -519,9 +520,10 @@ namespace Client.Exp.ClientSearch
                         }
                         // Unlike SearchMethod, a settlement method of 0 is looked up here rather
                         // than skipped.
-                        if (row.Cells["StmtForm"].Value.ToString().Trim() != "")
+                        int settlementId;
+                        if (int.TryParse(row.Cells["StmtForm"].Value.ToString().Trim(), out settlementId) && replace.GetObjectFromID("结算方式", "", settlementId) != null)
                         {
-                            row.Cells["StmtFormStr"].Value = replace.GetObjectFromID("结算方式", "", Convert.ToInt32(row.Cells["StmtForm"].Value.ToString().Trim())).ItemName.ToString();
+                            row.Cells["StmtFormStr"].Value = replace.GetObjectFromID("结算方式", "", settlementId).ItemName.ToString();
                         }
                         if (row.Cells["ContractType"].Value.ToString().Trim() != "")
                         {
