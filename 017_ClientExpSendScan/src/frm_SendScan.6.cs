@@ -246,7 +246,9 @@ namespace Client.Exp.SendScan
                     if (searchObj.WorkCodeInfo.Settlementway != null && searchObj.WorkCodeInfo.Settlementway != "")
                     {
                         idr = new IDReplace();
-                        searchObj.WorkCodeInfo.Settlementway = idr.GetObjectFromID("结算方式", "", Convert.ToInt32(searchObj.WorkCodeInfo.Settlementway)).ItemName;
+                        int settlementId;
+                        if (int.TryParse(searchObj.WorkCodeInfo.Settlementway, out settlementId) && idr.GetObjectFromID("结算方式", "", settlementId) != null)
+                            searchObj.WorkCodeInfo.Settlementway = idr.GetObjectFromID("结算方式", "", settlementId).ItemName;
                     }
                     _workInfo.WorkCodeInfo = searchObj.WorkCodeInfo;
                     _workInfo.NextCompanyName = GetLineDestation();
