@@ -389,7 +389,8 @@ namespace Client.Exp.SendScan
                     }
 
                     // Waybill type and settlement way arrive as numeric IDs and are shown by name;
-                    // Convert.ToInt32 throws on a non-numeric ID.
+                    // Convert.ToInt32 throws on a non-numeric type ID; a settlement ID that is not
+                    // numeric or has no name is left as it is.
                     if (searchObj.WorkCodeInfo.WorkcodeType != null && searchObj.WorkCodeInfo.WorkcodeType != "")
                     {
                         idr = new IDReplace();
@@ -398,7 +399,9 @@ namespace Client.Exp.SendScan
                     if (searchObj.WorkCodeInfo.Settlementway != null && searchObj.WorkCodeInfo.Settlementway != "")
                     {
                         idr = new IDReplace();
-                        _workInfo.WorkCodeInfo.Settlementway = idr.GetObjectFromID("结算方式", "", Convert.ToInt32(searchObj.WorkCodeInfo.Settlementway)).ItemName;
+                        int settlementId;
+                        if (int.TryParse(searchObj.WorkCodeInfo.Settlementway, out settlementId) && idr.GetObjectFromID("结算方式", "", settlementId) != null)
+                            _workInfo.WorkCodeInfo.Settlementway = idr.GetObjectFromID("结算方式", "", settlementId).ItemName;
                     }
 
                     // The destination shown for a scanned row is the selected line's destination,
