@@ -153,11 +153,14 @@ namespace Client.Exp.SendScan
             #region 根据查询出的numerID找到名称
 
             // The server returns the type and settlement fields as numeric IDs. They are replaced
-            // with display names here, before being copied onto the scanned rows.
+            // with display names here, before being copied onto the scanned rows; a settlement ID
+            // that is empty, not numeric or has no name is left as it is.
             foreach (CollectorObject co in listObj)
             {
                 co.WorkcodeType = _idr.GetObjectFromID("运单类型", "", Convert.ToInt32(co.WorkcodeType)).ItemName;
-                co.Settlementway = _idr.GetObjectFromID("结算方式", "", Convert.ToInt32(co.Settlementway)).ItemName;
+                int settlementId;
+                if (int.TryParse(co.Settlementway, out settlementId) && _idr.GetObjectFromID("结算方式", "", settlementId) != null)
+                    co.Settlementway = _idr.GetObjectFromID("结算方式", "", settlementId).ItemName;
             }
             #endregion
 
