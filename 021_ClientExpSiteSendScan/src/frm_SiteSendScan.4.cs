@@ -110,7 +110,8 @@ namespace Client.Exp.SiteSendScan
                     this._workInfo = new MisWorkCodeScanInfo();
                     this._workInfo.WorkCode = searchObj.WorkCode;
                     // Type and settlement codes are replaced by their display names before the row
-                    // is shown. A value that is not numeric throws in Convert.ToInt32.
+                    // is shown. A type that is not numeric throws in Convert.ToInt32; a settlement
+                    // code that is not numeric or has no name is left as it is.
                     if (searchObj.WorkCodeInfo.WorkcodeType != null && searchObj.WorkCodeInfo.WorkcodeType != "")      //转换运单类型
                     {
                         idr = new Client.Pub.IDReplace();
@@ -119,7 +120,9 @@ namespace Client.Exp.SiteSendScan
                     if (searchObj.WorkCodeInfo.Settlementway != null && searchObj.WorkCodeInfo.Settlementway != "")         //结算方式
                     {
                         idr = new Client.Pub.IDReplace();
-                        searchObj.WorkCodeInfo.Settlementway = idr.GetObjectFromID("结算方式", "", Convert.ToInt32(searchObj.WorkCodeInfo.Settlementway)).ItemName;
+                        int settlementId;
+                        if (int.TryParse(searchObj.WorkCodeInfo.Settlementway, out settlementId) && idr.GetObjectFromID("结算方式", "", settlementId) != null)
+                            searchObj.WorkCodeInfo.Settlementway = idr.GetObjectFromID("结算方式", "", settlementId).ItemName;
                     }
 
                     this._workInfo.WorkCodeInfo = searchObj.WorkCodeInfo;
