@@ -268,12 +268,16 @@ namespace Client.Exp.CollectionScan
 
         private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // DeleteScanInfo shrinks the selection by one row each pass, so the loop always reads
-            // index 0 and ends when nothing is selected. If a selected WorkCode matches no row,
-            // the selection never shrinks.
-            while (gvInfo.GetSelectedRows().Length > 0)
+            // The selected codes are read first: after a delete the next row takes the deleted
+            // row's handle.
+            List<string> codes = new List<string>();
+            foreach (int rowHandle in gvInfo.GetSelectedRows())
             {
-                DeleteScanInfo(gvInfo.GetRowCellValue(gvInfo.GetSelectedRows()[0], "WorkCode").ToString());
+                codes.Add(gvInfo.GetRowCellValue(rowHandle, "WorkCode").ToString());
+            }
+            foreach (string code in codes)
+            {
+                DeleteScanInfo(code);
             }
         }
         public void DeleteScanInfo(string workcode)
