@@ -718,20 +718,18 @@ namespace Client.Exp.DeliveryScan
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            while (gvOfflineInfo.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up: after a delete the
+            // next row takes the deleted row's handle. A row without a waybill code is left.
+            int[] rows = gvOfflineInfo.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                // The loop stops at the first selected row that has no waybill code. Without this,
-                // that row could never be removed and the loop would not end.
-                if (gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "WORKCODE") != null && gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "WORKCODE").ToString() != "")
+                if (gvOfflineInfo.GetRowCellValue(rows[i], "WORKCODE") != null && gvOfflineInfo.GetRowCellValue(rows[i], "WORKCODE").ToString() != "")
                 {
                     // The local record is deleted by ID before the grid row is removed, so the two
                     // stay in step.
-                    DeliveryScanInfoDA.DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "ID").ToString());
-                    gvOfflineInfo.DeleteRow(gvOfflineInfo.GetSelectedRows()[0]);
-                }
-                else
-                {
-                    break;
+                    DeliveryScanInfoDA.DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(rows[i], "ID").ToString());
+                    gvOfflineInfo.DeleteRow(rows[i]);
                 }
             }
             llbOffineInfoCount.Text = gvOfflineInfo.RowCount.ToString();
