@@ -1267,21 +1267,19 @@ namespace Client.Exp.SubmissionScan
 
         void DeleteScanInfoClick(object sender, EventArgs e)
         {
-            // The selection is re-read after every delete because indices shift. Deleting stops at
-            // the first selected row without a code.
-            while (dgvScanInfo.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up, because a delete
+            // shifts the rows after it. A row without a code is left.
+            int[] rows = dgvScanInfo.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                if (dgvScanInfo.GetRowCellValue(dgvScanInfo.GetSelectedRows()[0], "WORKCODE") != null && dgvScanInfo.GetRowCellValue(dgvScanInfo.GetSelectedRows()[0], "WORKCODE").ToString() != "")
+                if (dgvScanInfo.GetRowCellValue(rows[i], "WORKCODE") != null && dgvScanInfo.GetRowCellValue(rows[i], "WORKCODE").ToString() != "")
                 {
-                    SubmissionScanInfoDA.DeleteScanInfo(dgvScanInfo.GetRowCellValue(dgvScanInfo.GetSelectedRows()[0], "WORKCODE").ToString());
+                    SubmissionScanInfoDA.DeleteScanInfo(dgvScanInfo.GetRowCellValue(rows[i], "WORKCODE").ToString());
                     // The counter drops by one per deleted row, whatever that row's ACT_NUM.
                     _actNum -= 1;
                     llbScanInfoCount.Text = _actNum.ToString();
-                    dgvScanInfo.DeleteRow(dgvScanInfo.GetSelectedRows()[0]);
-                }
-                else
-                {
-                    break;
+                    dgvScanInfo.DeleteRow(rows[i]);
                 }
             }
         }
@@ -1670,19 +1668,17 @@ namespace Client.Exp.SubmissionScan
         void MenuItemAbnormalDel_Click(object sender, EventArgs e)
         {
 
-            // Same pattern as the scan delete: the first selected row is taken each time, and
-            // deleting stops at a row without a code.
-            while (gvAbnormal.GetSelectedRows().Length > 0)//如果有选中行才进行删除操作
+            // Same pattern as the scan delete: the selected rows are read first and deleted from
+            // the last up; a row without a code is left.
+            int[] rows = gvAbnormal.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)//如果有选中行才进行删除操作
             {
-                int selectrow = gvAbnormal.GetSelectedRows()[0];
+                int selectrow = rows[i];
                 if (gvAbnormal.GetRowCellValue(selectrow, "Workcode") != null && gvAbnormal.GetRowCellValue(selectrow, "Workcode").ToString() != "")
                 {
                     SubmissionScanInfoDA.DeleteAbnormalInfo(gvAbnormal.GetRowCellValue(selectrow, "Workcode").ToString());
                     gvAbnormal.DeleteRow(selectrow);
-                }
-                else
-                {
-                    break;
                 }
             }
             llbAbnormalInfoCount.Text = SubmissionScanInfoDA.GetCountOfAbnormalInfo().ToString();
