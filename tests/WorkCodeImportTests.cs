@@ -211,6 +211,22 @@ namespace Tests
         }
 
         [Fact]
+        public void DeletingTheCurrentWaybillLeavesTheOnesAfterIt()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeImport));
+                JobForm.Get<ComboBox>(form, "cboGetMember").SelectedIndex = 0;
+                Import(form, new[] { "运单号", "收件人", "重量" }, new[] { "026200011", "韩梅", "3" }, new[] { "026200012", "韩梅", "3" }, new[] { "026200013", "韩梅", "3" });
+                GridView view = (GridView)JobForm.Get<GridControl>(form, "gcWorkCodeImport").MainView;
+                view.FocusedRowHandle = 1;
+                ((ToolStripMenuItem)typeof(frm_WorkCodeImport).GetField("MenuRightDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+                Assert.Equal(new[] { "026200011", "026200013" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellDisplayText(i, "运单号")));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ATemplateChosenThroughItsDialogIsTheCustomersAndNamesTheCustomer()
         {
             using (var main = JobForm.Main())

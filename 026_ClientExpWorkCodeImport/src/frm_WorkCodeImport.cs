@@ -483,12 +483,13 @@ namespace Client.Exp.WorkCodeImport{
         {
             if (e.KeyCode == Keys.Delete)
             {
-                // The selection is read again after every delete, because deleting shifts the row
-                // handles. Taking the first handle each time removes them all.
-                while (gvWorkCodeImport.GetSelectedRows().Length > 0)
+                // The selected rows are read first and deleted from the last up, because deleting
+                // shifts the row handles after it.
+                int[] rows = gvWorkCodeImport.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int i = gvWorkCodeImport.GetSelectedRows()[0];
-                    gvWorkCodeImport.DeleteRow(i);
+                    gvWorkCodeImport.DeleteRow(rows[i]);
                 }
                 // Once the grid is empty, the sub-code lists no longer refer to any rows.
                 if (gvWorkCodeImport.RowCount <= 0)
@@ -504,10 +505,11 @@ namespace Client.Exp.WorkCodeImport{
         /// </summary>
         private void MenuRightDeleteClick(object sender, EventArgs e)
         {
-            while (gvWorkCodeImport.GetSelectedRows().Length > 0)
+            int[] rows = gvWorkCodeImport.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int i = gvWorkCodeImport.GetSelectedRows()[0];
-                gvWorkCodeImport.DeleteRow(i);
+                gvWorkCodeImport.DeleteRow(rows[i]);
             }
             if (gvWorkCodeImport.RowCount <= 0)
             {
