@@ -377,12 +377,13 @@ namespace Client.Exp.WorkCodeImport
         {
             if (e.KeyCode == Keys.Delete)
             {
-                // DeleteData removes the grid row each time, so the selection shrinks until the
-                // loop ends.
-                while (this.gvScan.GetSelectedRows().Length > 0)
+                // The selected rows are read first and deleted from the last up, because
+                // DeleteData removes the grid row and the rows after it shift up.
+                int[] rows = this.gvScan.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int rowIndex = this.gvScan.GetSelectedRows()[0];
-                    DeleteData(rowIndex);
+                    DeleteData(rows[i]);
                 }
             }
             // The grid is rebound from dtScan after every key, not only after Delete.
@@ -393,10 +394,11 @@ namespace Client.Exp.WorkCodeImport
 
         private void MenuRightDelete_Click(object sender, EventArgs e)
         {
-            while (gvScan.GetSelectedRows().Length > 0)
+            int[] rows = gvScan.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int rowIndex = this.gvScan.GetSelectedRows()[0];
-                DeleteData(rowIndex);
+                DeleteData(rows[i]);
             }
             DataView _dv = dtScan.DefaultView;
             _dv.Sort = "WorkCode,SubCode asc";
@@ -450,8 +452,7 @@ namespace Client.Exp.WorkCodeImport
             // resumes.
             lblScanNum.Text = "0";
             lblNotScanNum.Text = "0";
-            // The row is also deleted from the grid copy. This is what lets the calling loops see
-            // fewer selected rows.
+            // The row is also deleted from the grid copy.
             this.gvScan.DeleteRow(rowIndex);
         }
 
