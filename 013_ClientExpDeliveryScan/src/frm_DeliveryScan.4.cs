@@ -42,13 +42,15 @@ namespace Client.Exp.DeliveryScan
         {
             if (e.KeyCode == Keys.Delete)
             {
-                // Each pass takes the first selected row and removes it, so the loop ends only
-                // once DeleteRow has cleared the selection. The waybill is removed from the local
-                // list and its scan flag is reset to 0, so it shows again in the to-send grid,
-                // which is rebound on every pass.
-                while (gridSanList.GetSelectedRows().Length > 0)
+                // The selected rows are read first and removed from the last up, because a delete
+                // shifts the rows after it. The waybill is removed from the local list and its
+                // scan flag is reset to 0, so it shows again in the to-send grid, which is rebound
+                // on every pass.
+                int[] rows = gridSanList.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int rowSel = gridSanList.GetSelectedRows()[0];
+                    int rowSel = rows[i];
                     string strOperationNo = gridSanList.GetRowCellValue(rowSel, "workcode").ToString();
                     DeliveryScanInfoDA.DeleteWorkCode(strOperationNo);
                     DeliveryScanInfoDA.DeleteDeliveryScanInfo(strOperationNo);
@@ -97,14 +99,17 @@ namespace Client.Exp.DeliveryScan
         /// <param name="e"></param>
         private void ToolStripMenuItemDelteClick(object sender, EventArgs e)
         {
-            string strOperationNo = "";
-            // The same drain-the-selection pattern as the Delete key handler. Here each waybill is
-            // also removed from the in-memory merge table, its local scan record is deleted, and
-            // its exchange pairing is made visible again before the grids are rebound.
-            while (gridSanList.GetSelectedRows().Length > 0)
+            // The selected waybills are read first, because each delete shifts the rows after
+            // it. Each waybill is also removed from the in-memory merge table, its local scan
+            // record is deleted, and its exchange pairing is made visible again before the grids
+            // are rebound.
+            List<string> codes = new List<string>();
+            foreach (int rowSel in gridSanList.GetSelectedRows())
             {
-                int rowSel = gridSanList.GetSelectedRows()[0];
-                strOperationNo = gridSanList.GetRowCellValue(rowSel, "workcode").ToString();
+                codes.Add(gridSanList.GetRowCellValue(rowSel, "workcode").ToString());
+            }
+            foreach (string strOperationNo in codes)
+            {
                 DeleteScanInfo(strOperationNo);
                 DeliveryScanInfoDA.DeleteWorkCode(strOperationNo);
                 DeliveryScanInfoDA.DeleteDeliveryScanInfo(strOperationNo);
