@@ -294,7 +294,7 @@ namespace Client.Exp.AppJurisdictionSearch
             GridHitInfo hi = gvSearch.CalcHitInfo(p);
             if (hi.HitTest == GridHitTest.Column)
             {
-                frm_GridControlSetting st = new frm_GridControlSetting(gvSearch, "PDAJurisdictionSearch_frm_PDAJurisdictionSearch");
+                frm_GridControlSetting st = new frm_GridControlSetting(gvSearch, "AppJurisdictionSearch_frm_AppJurisdictionSearch");
                 st.ShowDialog();
             }
             else
