@@ -593,7 +593,7 @@ namespace Client.Exp.SendScanSearch
             this.btnOneSearch.Name = "btnOneSearch";
             this.btnOneSearch.Size = new System.Drawing.Size(38, 154);
             this.btnOneSearch.TabIndex = 7;
-            this.btnOneSearch.Text = "查询(&D)";
+            this.btnOneSearch.Text = "查询(&Q)";
             this.btnOneSearch.UseVisualStyleBackColor = true;
             this.btnOneSearch.Click += new System.EventHandler(this.BtnOneSearchClick);
             // 
