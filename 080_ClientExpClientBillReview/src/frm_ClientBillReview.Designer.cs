@@ -198,7 +198,7 @@ namespace Client.Exp.ClientBillReview
             this.btWorkCode.Name = "btWorkCode";
             this.btWorkCode.Size = new System.Drawing.Size(70, 24);
             this.btWorkCode.TabIndex = 16;
-            this.btWorkCode.Text = "查询(&D)";
+            this.btWorkCode.Text = "查询(&Q)";
             this.btWorkCode.UseVisualStyleBackColor = true;
             this.btWorkCode.Click += new System.EventHandler(this.btWorkCode_Click);
             // 
