@@ -294,7 +294,7 @@ namespace Client.Exp.NetworkBillSearch
             this.btWorkCode.Name = "btWorkCode";
             this.btWorkCode.Size = new System.Drawing.Size(70, 24);
             this.btWorkCode.TabIndex = 20;
-            this.btWorkCode.Text = "查询(&D)";
+            this.btWorkCode.Text = "查询(&Q)";
             this.btWorkCode.UseVisualStyleBackColor = true;
             this.btWorkCode.Click += new System.EventHandler(this.btWorkCode_Click);
             // 
