@@ -921,17 +921,17 @@ namespace Client.Exp.ReturnSendScan
         //右键删除已扫描
         private void ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            while (this.gvAlreaScan.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up: after a delete the
+            // next row takes the deleted row's handle. A row without a waybill code is left.
+            int[] rows = this.gvAlreaScan.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int intRow = this.gvAlreaScan.GetSelectedRows()[0];
+                int intRow = rows[i];
                 if (this.gvAlreaScan.GetRowCellValue(intRow, "运单号") != null && this.gvAlreaScan.GetRowCellValue(intRow, "运单号").ToString() != "")
                 {
                     ReturnSendScanAccess.DelReturnAlreaScanByWorkCode(this.gvAlreaScan.GetRowCellValue(intRow, "运单号").ToString());
                     this.gvAlreaScan.DeleteRow(intRow);
-                }
-                else
-                {
-                    break;
                 }
             }
             // The counter is recomputed from the grid. When it reaches 0 the customer can be
@@ -951,18 +951,16 @@ namespace Client.Exp.ReturnSendScan
         {
             if (e.KeyCode == Keys.Delete)
             {
-                while (this.gvAlreaScan.GetSelectedRows().Length > 0)
+                int[] rows = this.gvAlreaScan.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int intRow = this.gvAlreaScan.GetSelectedRows()[0];
+                    int intRow = rows[i];
                     if (this.gvAlreaScan.GetRowCellValue(intRow, "运单号") != null && this.gvAlreaScan.GetRowCellValue(intRow, "运单号").ToString() != "")
                     {
                         ReturnSendScanAccess.DelReturnAlreaScanByWorkCode(this.gvAlreaScan.GetRowCellValue(intRow, "运单号").ToString());
                         this.gvAlreaScan.DeleteRow(intRow);
                         gvAlreaScan.RefreshData();
-                    }
-                    else
-                    {
-                        break;
                     }
                 }
                 lbAlreaScanCount.Text = GetAlreaScanCount().ToString();
