@@ -315,21 +315,18 @@ namespace Client.Exp.ArriveScan
         /// <param name="e"></param>
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // The selection is read again on every pass because each DeleteRow changes it. The
-            // stored offline record is deleted before its grid row.
-            while (gvOfflineInfo.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up: after a delete the
+            // next row takes the deleted row's handle. The stored offline record is deleted before
+            // its grid row; a row with an empty WORKCODE is left.
+            int[] rows = gvOfflineInfo.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                // The loop stops at the first selected row with an empty WORKCODE, and the rows
-                // selected after it stay.
-                if (gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "WORKCODE") != null &&
-                    gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "WORKCODE").ToString() != "")
+                if (gvOfflineInfo.GetRowCellValue(rows[i], "WORKCODE") != null &&
+                    gvOfflineInfo.GetRowCellValue(rows[i], "WORKCODE").ToString() != "")
                 {
-                    ArriveScanInfoDA.DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "ID").ToString());
-                    gvOfflineInfo.DeleteRow(gvOfflineInfo.GetSelectedRows()[0]);
-                }
-                else
-                {
-                    break;
+                    ArriveScanInfoDA.DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(rows[i], "ID").ToString());
+                    gvOfflineInfo.DeleteRow(rows[i]);
                 }
             }
             // The count is taken from the grid after the deletions.
@@ -395,27 +392,28 @@ namespace Client.Exp.ArriveScan
         /// <param name="e"></param>
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            // The loop ends only when deleting the data row also drops it from the gridView1
-            // selection, or when it reaches a selected row with an empty Workcode.
-            while (gridView1.GetSelectedRows().Length > 0)
+            // The selected codes are read first: after a delete the next row takes the deleted
+            // row's handle. A row with an empty Workcode is left.
+            List<string> codes = new List<string>();
+            foreach (int rowHandle in gridView1.GetSelectedRows())
             {
-                if (gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "Workcode") != null &&
-                    gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "Workcode").ToString() != "")
+                if (gridView1.GetRowCellValue(rowHandle, "Workcode") != null &&
+                    gridView1.GetRowCellValue(rowHandle, "Workcode").ToString() != "")
                 {
-                    ArriveScanInfoDA.DeleteWorkCodesInfo(gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "Workcode").ToString());
-                    foreach (DataRow dr in _workDt.Rows)
-                    {
-
-                        if (dr["Workcode"].ToString() == gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "Workcode").ToString())
-                        {
-                            dr.Delete();
-                            break;
-                        }
-                    }
+                    codes.Add(gridView1.GetRowCellValue(rowHandle, "Workcode").ToString());
                 }
-                else
+            }
+            foreach (string code in codes)
+            {
+                ArriveScanInfoDA.DeleteWorkCodesInfo(code);
+                foreach (DataRow dr in _workDt.Rows)
                 {
-                    break;
+
+                    if (dr["Workcode"].ToString() == code)
+                    {
+                        dr.Delete();
+                        break;
+                    }
                 }
             }
         }
