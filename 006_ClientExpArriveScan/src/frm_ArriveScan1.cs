@@ -282,11 +282,13 @@ namespace Client.Exp.ArriveScan
         private void MenuItemDel_Click(object sender, EventArgs e)
         {
             //循环执行，删除多行
-            while (dgvAbnormalInfo.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up, because DeleteRow
+            // shifts the row handles after it.
+            int[] rows = dgvAbnormalInfo.GetSelectedRows();
+            Array.Sort(rows);
+            for (int n = rows.Length - 1; n >= 0; n--)
             {
-                // Selection is re-read on every pass because DeleteRow shifts row handles. Each
-                // pass removes the first selected row, so the loop ends once nothing is selected.
-                int i = dgvAbnormalInfo.GetSelectedRows()[0];
+                int i = rows[n];
                 // A row with a blank Workcode is removed from the grid only; no store delete is
                 // issued for it.
                 if (dgvAbnormalInfo.GetRowCellValue(i, "Workcode") != null && dgvAbnormalInfo.GetRowCellValue(i, "Workcode").ToString() != "")
