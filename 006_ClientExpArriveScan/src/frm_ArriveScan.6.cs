@@ -376,23 +376,24 @@ namespace Client.Exp.ArriveScan
         private void DeleteScanInfoClick(object sender, EventArgs e)
         {
             string workCodeSql = "";
-            // Each pass reads the first selected row. The loop ends only when the selection is
-            // empty or a row has no waybill code, so every pass has to remove that first row.
-            while (dgvScanInfo.GetSelectedRows().Length > 0)
+            // The selected rows are all read first, then deleted by code: after a delete the next
+            // row takes the deleted row's handle. A row without a waybill code is left.
+            List<string> codes = new List<string>();
+            foreach (int rowHandle in dgvScanInfo.GetSelectedRows())
             {
-                if (dgvScanInfo.GetRowCellValue(dgvScanInfo.GetSelectedRows()[0], "WORKCODE") != null && (dgvScanInfo.GetRowCellValue(dgvScanInfo.GetSelectedRows()[0], "WORKCODE")).ToString() != "")
+                if (dgvScanInfo.GetRowCellValue(rowHandle, "WORKCODE") != null && (dgvScanInfo.GetRowCellValue(rowHandle, "WORKCODE")).ToString() != "")
                 {
-                    workCodeSql = workCodeSql + QuoteSqlLiteral((dgvScanInfo.GetRowCellValue(dgvScanInfo.GetSelectedRows()[0], "WORKCODE")).ToString()) + ",";
+                    workCodeSql = workCodeSql + QuoteSqlLiteral((dgvScanInfo.GetRowCellValue(rowHandle, "WORKCODE")).ToString()) + ",";
                     // The running scanned-piece total drops by the removed row's ACT_NUM, which
                     // keeps the count label in step with the grid.
-                    _actNum = _actNum - Convert.ToInt32((dgvScanInfo.GetRowCellValue(dgvScanInfo.GetSelectedRows()[0], "ACT_NUM")));
+                    _actNum = _actNum - Convert.ToInt32((dgvScanInfo.GetRowCellValue(rowHandle, "ACT_NUM")));
                     llbScanInfoCount.Text = _actNum.ToString();
-                    DeleteScanInfo((dgvScanInfo.GetRowCellValue(dgvScanInfo.GetSelectedRows()[0], "WORKCODE")).ToString());
+                    codes.Add((dgvScanInfo.GetRowCellValue(rowHandle, "WORKCODE")).ToString());
                 }
-                else
-                {
-                    break;
-                }
+            }
+            foreach (string code in codes)
+            {
+                DeleteScanInfo(code);
             }
             if (workCodeSql.Length > 0)
             {
