@@ -976,12 +976,13 @@ namespace Client.Exp.LineMaintain
             {
                 if (e.KeyData == (Keys.Delete))
                 {
-                    // The selection is read again on every pass because deleting a row shifts the
-                    // remaining row handles. Deleting is allowed only in add mode.
-                    while (gvFirstView.GetSelectedRows().Length > 0)	//删除被选择的行
+                    // The selection is read first and deleted from the last up, because deleting a
+                    // row shifts the remaining row handles. Deleting is allowed only in add mode.
+                    int[] rows = gvFirstView.GetSelectedRows();	//删除被选择的行
+                    Array.Sort(rows);
+                    for (int i = rows.Length - 1; i >= 0; i--)
                     {
-                        int rowHandle = gvFirstView.GetSelectedRows()[0];
-                        gvFirstView.DeleteRow(rowHandle);
+                        gvFirstView.DeleteRow(rows[i]);
                     }
                 }
 
