@@ -349,11 +349,13 @@ namespace Client.Exp.PdaAddress
 
         private void Delete_Click(object sender, EventArgs e)
         {
-            // Selected rows are fetched again after every delete because each removal shifts the
-            // remaining row handles. Reading the selection only once would skip or misremove rows.
-            while (gridView1.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up: after a delete the
+            // next row takes the deleted row's handle.
+            int[] rows = gridView1.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                gridView1.DeleteRow(gridView1.GetSelectedRows()[0]);
+                gridView1.DeleteRow(rows[i]);
             }
         }
     }
