@@ -1475,19 +1475,17 @@ namespace Client.Exp.SignScan
 
         private void DeleteScanInfoClick(object sender, EventArgs e)
         {
-            // Deletes the selected rows one at a time, reading the selection again after each
-            // delete because handles shift. The loop stops at the trailing blank row, whose
-            // WORKCODE is empty.
-            while (gvSignScanInfo.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up: after a delete the
+            // next row takes the deleted row's handle. The trailing blank row, whose WORKCODE is
+            // empty, is left.
+            int[] rows = gvSignScanInfo.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                if (gvSignScanInfo.GetRowCellValue(gvSignScanInfo.GetSelectedRows()[0], "WORKCODE") != null && gvSignScanInfo.GetRowCellValue(gvSignScanInfo.GetSelectedRows()[0], "WORKCODE").ToString() != "")
+                if (gvSignScanInfo.GetRowCellValue(rows[i], "WORKCODE") != null && gvSignScanInfo.GetRowCellValue(rows[i], "WORKCODE").ToString() != "")
                 {
-                    SignScanDA.DeleteSignScanObject(gvSignScanInfo.GetRowCellValue(gvSignScanInfo.GetSelectedRows()[0], "WORKCODE").ToString());
-                    gvSignScanInfo.DeleteRow(gvSignScanInfo.GetSelectedRows()[0]);
-                }
-                else
-                {
-                    break;
+                    SignScanDA.DeleteSignScanObject(gvSignScanInfo.GetRowCellValue(rows[i], "WORKCODE").ToString());
+                    gvSignScanInfo.DeleteRow(rows[i]);
                 }
             }
 
@@ -1496,16 +1494,14 @@ namespace Client.Exp.SignScan
 
         private void DeleteWaringInfoClick(object sender, EventArgs e)
         {
-            while (gvWarningInfo.GetSelectedRows().Length>0)
+            int[] rows = gvWarningInfo.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                if (gvWarningInfo.GetRowCellValue(gvWarningInfo.GetSelectedRows()[0], "WORKCODE") != null && gvWarningInfo.GetRowCellValue(gvWarningInfo.GetSelectedRows()[0], "WORKCODE").ToString() != "")
+                if (gvWarningInfo.GetRowCellValue(rows[i], "WORKCODE") != null && gvWarningInfo.GetRowCellValue(rows[i], "WORKCODE").ToString() != "")
                 {
-                    SignScanDA.DeleteSignScanObject(gvWarningInfo.GetRowCellValue(gvWarningInfo.GetSelectedRows()[0], "WORKCODE").ToString());
-                    gvWarningInfo.DeleteRow(gvWarningInfo.GetSelectedRows()[0]);
-                }
-                else
-                {
-                    return;
+                    SignScanDA.DeleteSignScanObject(gvWarningInfo.GetRowCellValue(rows[i], "WORKCODE").ToString());
+                    gvWarningInfo.DeleteRow(rows[i]);
                 }
             }
         }
@@ -1594,16 +1590,15 @@ namespace Client.Exp.SignScan
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
             // The offline grid has no trailing blank row, so its counter uses RowCount directly.
-            while (gvOfflineInfo.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up.
+            int[] rows = gvOfflineInfo.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                if (gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "WORKCODE") != null && gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "WORKCODE").ToString() != "")
+                if (gvOfflineInfo.GetRowCellValue(rows[i], "WORKCODE") != null && gvOfflineInfo.GetRowCellValue(rows[i], "WORKCODE").ToString() != "")
                 {
-                    SignScanDA.DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "ID").ToString());
-                    gvOfflineInfo.DeleteRow(gvOfflineInfo.GetSelectedRows()[0]);
-                }
-                else
-                {
-                    break;
+                    SignScanDA.DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(rows[i], "ID").ToString());
+                    gvOfflineInfo.DeleteRow(rows[i]);
                 }
             }
             llbOffineInfoCount.Text = gvOfflineInfo.RowCount.ToString();
