@@ -1193,12 +1193,13 @@ namespace Client.Exp.Address
         {
             if (btnSave.Visible && e.KeyCode == Keys.Delete)
             {
-                // Each deletion changes the selection, so the first selected row is re-read until
-                // none remain.
-                while (gvCheck.GetSelectedRows().Length > 0)
+                // The selected rows are read first and deleted from the last up: after a delete the
+                // next row takes the deleted row's handle.
+                int[] rows = gvCheck.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int i = gvCheck.GetSelectedRows()[0];
-                    gvCheck.DeleteRow(i);
+                    gvCheck.DeleteRow(rows[i]);
                 }
             }
         }
