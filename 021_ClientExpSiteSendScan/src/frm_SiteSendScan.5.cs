@@ -614,20 +614,17 @@ namespace Client.Exp.SiteSendScan
         /// <param name="e"></param>
         private void MenuItemAbnormalDel_Click(object sender, EventArgs e)
         {
-            // The first selected row is taken each time, because deleting a row changes the
-            // selection. An empty waybill ends the loop, which also prevents it from spinning on a
-            // row it cannot delete.
-            while (gvAbnormal.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up: after a delete the
+            // next row takes the deleted row's handle. A row without a waybill is left.
+            int[] rows = gvAbnormal.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int s = gvAbnormal.GetSelectedRows()[0];
+                int s = rows[i];
                 if (gvAbnormal.GetRowCellValue(s, "运单号") != null && gvAbnormal.GetRowCellValue(s, "运单号").ToString() != "")
                 {
                     DeleteAbnormalInfo(gvAbnormal.GetRowCellValue(s, "运单号").ToString());
                     gvAbnormal.DeleteRow(s);
-                }
-                else
-                {
-                    break;
                 }
             }
             // The count leaves out one grid row, which matches the RowCount - 1 bound used by the
