@@ -305,11 +305,13 @@ namespace Client.Exp.SiteSendScan
         /// <param name="e"></param>
         private void MenuRightDeleteClick(object sender, EventArgs e)
         {
-            // Always takes the first selected row. Deleting a row shifts the indices of the rows
-            // after it, so a saved list of indices would go stale.
-            while (gvScan.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up: after a delete the
+            // next row takes the deleted row's handle.
+            int[] rows = gvScan.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int row = gvScan.GetSelectedRows()[0];
+                int row = rows[i];
                 // Rows with no waybill number have no record in ScanData, so only the grid row is
                 // removed.
                 if (gvScan.GetRowCellValue(row, "运单号") != null && gvScan.GetRowCellValue(row, "运单号").ToString() != "")
