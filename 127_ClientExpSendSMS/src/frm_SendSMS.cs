@@ -157,20 +157,18 @@ namespace Client.Exp.SendSMS
 
         private void ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Each delete shifts the remaining handles, so the loop re-reads the first selected
-            // row each pass until none remain or it reaches a row without a phone, which stops it
-            // and keeps the blank entry row.
-            while (gvEntrySend.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up: after a delete the
+            // next row takes the deleted row's handle. A row without a phone (the blank entry row)
+            // is left.
+            int[] rows = gvEntrySend.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int loc = gvEntrySend.GetSelectedRows()[0];
+                int loc = rows[i];
                 if (gvEntrySend.GetRowCellValue(loc, "RECEIVE_PHONE") != null &&
                     gvEntrySend.GetRowCellValue(loc, "RECEIVE_PHONE").ToString() != "")
                 {
                     gvEntrySend.DeleteRow(loc);
-                }
-                else
-                {
-                    return;
                 }
             }
         }
@@ -306,19 +304,17 @@ namespace Client.Exp.SendSMS
         private void ToolStripMenuItemTemplate_Click(object sender, EventArgs e)
         {
 
-            // Same delete loop as the entry grid: the first selected row is re-read after each
-            // delete, and a row with no phone ends the loop.
-            while (gvTemplateSend.GetSelectedRows().Length > 0)
+            // Same delete loop as the entry grid: the selected rows are read first and deleted
+            // from the last up; a row with no phone is left.
+            int[] rows = gvTemplateSend.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int loc = gvTemplateSend.GetSelectedRows()[0];
+                int loc = rows[i];
                 if (gvTemplateSend.GetRowCellValue(loc, "RECEIVE_PHONE") != null &&
                     gvTemplateSend.GetRowCellValue(loc, "RECEIVE_PHONE").ToString() != "")
                 {
                     gvTemplateSend.DeleteRow(loc);
-                }
-                else
-                {
-                    return;
                 }
             }
 
@@ -478,19 +474,16 @@ namespace Client.Exp.SendSMS
         {
             if (e.KeyCode == Keys.Delete)
             {
-                // Delete key version of the context menu delete; break leaves the rest of the
-                // selection in place once a row without a phone is reached.
-                while (gvEntrySend.GetSelectedRows().Length > 0)
+                // Delete key version of the context menu delete; a row without a phone is left.
+                int[] rows = gvEntrySend.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int loc = gvEntrySend.GetSelectedRows()[0];
+                    int loc = rows[i];
                     if (gvEntrySend.GetRowCellValue(loc, "RECEIVE_PHONE") != null &&
                         gvEntrySend.GetRowCellValue(loc, "RECEIVE_PHONE").ToString() != "")
                     {
                         gvEntrySend.DeleteRow(loc);
-                    }
-                    else
-                    {
-                        break;
                     }
                 }
             }
@@ -500,17 +493,15 @@ namespace Client.Exp.SendSMS
         {
             if (e.KeyCode == Keys.Delete)
             {
-                while (gvTemplateSend.GetSelectedRows().Length > 0)
+                int[] rows = gvTemplateSend.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int loc = gvTemplateSend.GetSelectedRows()[0];
+                    int loc = rows[i];
                     if (gvTemplateSend.GetRowCellValue(loc, "RECEIVE_PHONE") != null &&
                         gvTemplateSend.GetRowCellValue(loc, "RECEIVE_PHONE").ToString() != "")
                     {
                         gvTemplateSend.DeleteRow(loc);
-                    }
-                    else
-                    {
-                        break;
                     }
                 }
             }
