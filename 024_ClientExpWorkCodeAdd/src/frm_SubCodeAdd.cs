@@ -213,13 +213,15 @@ namespace Client.Exp.WorkCodeAdd
         {
             if (e.KeyCode == Keys.Delete)
             {
-                // Always takes the first selected row, and DeleteRow removes it from the
-                // selection, so the loop ends when none is left. Rows with a WS_ID are recorded
-                // before DeleteRow, while their values can still be read. Rows without one are
-                // just dropped.
-                while (gvSubCode.GetSelectedRows().Length > 0)
+                // The selected rows are read first and deleted from the last up: after a delete the
+                // next row takes the deleted row's handle. Rows with a WS_ID are recorded before
+                // DeleteRow, while their values can still be read. Rows without one are just
+                // dropped.
+                int[] rows = gvSubCode.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int rowIndex = gvSubCode.GetSelectedRows()[0];
+                    int rowIndex = rows[i];
                     if (gvSubCode.GetRowCellValue(rowIndex, "WS_ID") != null && gvSubCode.GetRowCellValue(rowIndex, "WS_ID").ToString() != "")
                     {
                         DeleteSubCodeInfo(rowIndex);
@@ -232,9 +234,11 @@ namespace Client.Exp.WorkCodeAdd
         private void MenuRightDeleteClick(object sender, EventArgs e)
         {
             // Same loop as the Delete key handler; keep the two in step.
-            while (gvSubCode.GetSelectedRows().Length > 0)
+            int[] rows = gvSubCode.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int rowIndex = gvSubCode.GetSelectedRows()[0];
+                int rowIndex = rows[i];
                 if (gvSubCode.GetRowCellValue(rowIndex, "WS_ID") != null && gvSubCode.GetRowCellValue(rowIndex, "WS_ID").ToString() != "")
                 {
                     DeleteSubCodeInfo(rowIndex);
