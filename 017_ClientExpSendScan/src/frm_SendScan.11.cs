@@ -471,20 +471,17 @@ namespace Client.Exp.SendScan
         /// </summary>
         private void MenuItemAbnormalDel_Click(object sender, EventArgs e)
         {
-            // Always deletes the first selected row and asks again, because row indexes shift
-            // after each DeleteRow. A selected row with an empty waybill number stops the loop,
-            // since it would stay selected and the loop would never end.
-            while (gvAbnormal.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up: after a delete the
+            // next row takes the deleted row's handle. A row with an empty waybill number is left.
+            int[] rows = gvAbnormal.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int rowIndex = gvAbnormal.GetSelectedRows()[0];
+                int rowIndex = rows[i];
                 if (gvAbnormal.GetRowCellValue(rowIndex, "运单号") != null && gvAbnormal.GetRowCellValue(rowIndex, "运单号").ToString() != "")
                 {
                     DeleteAbnormalData(gvAbnormal.GetRowCellValue(rowIndex, "运单号").ToString());
                     gvAbnormal.DeleteRow(rowIndex);
-                }
-                else
-                {
-                    break;
                 }
             }
             // The route selector is unlocked here only when exactly one scan row remains.
