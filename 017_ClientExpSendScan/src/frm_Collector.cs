@@ -261,18 +261,16 @@ namespace Client.Exp.SendScan
             if (e.KeyCode == Keys.Delete)
             {
                 List<string> arr = new List<string>();
-                // This repeatedly deletes the first selected row until none are selected. It stops
-                // early at a row whose waybill number is empty.
-                while (this.gvScan.GetSelectedRows().Length > 0)
+                // The selected rows are read first and deleted from the last up: after a delete the
+                // next row takes the deleted row's handle. A row whose waybill number is empty is left.
+                int[] rows = this.gvScan.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    if (this.gvScan.GetRowCellValue(this.gvScan.GetSelectedRows()[0], "WorkCode") != null && this.gvScan.GetRowCellValue(this.gvScan.GetSelectedRows()[0], "WorkCode").ToString() != "")
+                    if (this.gvScan.GetRowCellValue(rows[i], "WorkCode") != null && this.gvScan.GetRowCellValue(rows[i], "WorkCode").ToString() != "")
                     {
-                        arr.Add(this.gvScan.GetRowCellValue(this.gvScan.GetSelectedRows()[0], "WorkCode").ToString());
-                        this.gvScan.DeleteRow(this.gvScan.GetSelectedRows()[0]);
-                    }
-                    else
-                    {
-                        break;
+                        arr.Add(this.gvScan.GetRowCellValue(rows[i], "WorkCode").ToString());
+                        this.gvScan.DeleteRow(rows[i]);
                     }
                 }
 
