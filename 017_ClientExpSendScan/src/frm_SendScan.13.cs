@@ -340,21 +340,18 @@ namespace Client.Exp.SendScan
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // Each pass deletes the first selected row, which changes the selection, so the loop
-            // re-reads the selection every time. It stops at the first selected row with an empty
-            // waybill number, and that row is not deleted.
-            while (gvOfflineInfo.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up: after a delete the
+            // next row takes the deleted row's handle. A row with an empty waybill number is left.
+            int[] rows = gvOfflineInfo.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                if (gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "WORKCODE") != null && gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "WORKCODE").ToString() != "")
+                if (gvOfflineInfo.GetRowCellValue(rows[i], "WORKCODE") != null && gvOfflineInfo.GetRowCellValue(rows[i], "WORKCODE").ToString() != "")
                 {
                     // The local record is removed by its ID before the grid row is deleted, so the
                     // ID is still readable at that point.
-                    DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(gvOfflineInfo.GetSelectedRows()[0], "ID").ToString());
-                    gvOfflineInfo.DeleteRow(gvOfflineInfo.GetSelectedRows()[0]);
-                }
-                else
-                {
-                    break;
+                    DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(rows[i], "ID").ToString());
+                    gvOfflineInfo.DeleteRow(rows[i]);
                 }
             }
 
