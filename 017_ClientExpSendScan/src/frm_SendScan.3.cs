@@ -28,12 +28,13 @@ namespace Client.Exp.SendScan
     {
         void menuRightDelete_Click(object sender, EventArgs e)
         {
-            // Re-read the selection on every pass, because deleting a row shifts the handles of
-            // the rows after it. Taking the first selected handle each time removes the whole
-            // selection one row at a time.
-            while (this.gvScan.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up, because deleting a
+            // row shifts the handles of the rows after it.
+            int[] rows = this.gvScan.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int rowInde = this.gvScan.GetSelectedRows()[0];
+                int rowInde = rows[i];
                 if (gvScan.GetRowCellValue(rowInde, "运单号") != null && gvScan.GetRowCellValue(rowInde, "运单号").ToString() != "")
                 {
                     // The store row and the scan list entries are removed before DeleteRow,
