@@ -392,12 +392,13 @@ namespace Client.Exp.PackOperating
 
         void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The selection is read again after each delete because deleting shifts row handles;
-            // the loop ends when nothing is selected.
-            while (gvScanInfo.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up, because deleting
+            // shifts the rows after it.
+            int[] rows = gvScanInfo.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int rowIndex =gvScanInfo.GetSelectedRows()[0];
-                gvScanInfo.DeleteRow(rowIndex);
+                gvScanInfo.DeleteRow(rows[i]);
             }
             int alreadyCount = 0;
             for (int i = 0; i < gvScanInfo.RowCount - 1; i++)
