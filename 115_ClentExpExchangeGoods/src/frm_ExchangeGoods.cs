@@ -488,12 +488,13 @@ namespace Clent.Exp.ExchangeGoods
         /// <param name="e"></param>
         private void menuDelete_Click(object sender, EventArgs e)
         {
-            // The first selected handle is read again after each delete, because deleting shifts
-            // the handles of the rows below it.
-            while (gvExchangeWorkCode.GetSelectedRows().Length > 0)
+            // The selected handles are read first and deleted from the last up, because deleting
+            // shifts the handles of the rows below it.
+            int[] rows = gvExchangeWorkCode.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int rowHandle = gvExchangeWorkCode.GetSelectedRows()[0];
-                gvExchangeWorkCode.DeleteRow(rowHandle);
+                gvExchangeWorkCode.DeleteRow(rows[i]);
             }
             // After rows are deleted, the remaining duplicate marks have to be recomputed.
             CheckWorkCodeRepeat();
@@ -510,10 +511,11 @@ namespace Clent.Exp.ExchangeGoods
         {
             if (e.KeyCode == Keys.Delete)
             {
-                while (gvExchangeWorkCode.GetSelectedRows().Length > 0)
+                int[] rows = gvExchangeWorkCode.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int rowHandle = gvExchangeWorkCode.GetSelectedRows()[0];
-                    gvExchangeWorkCode.DeleteRow(rowHandle);
+                    gvExchangeWorkCode.DeleteRow(rows[i]);
                 }
             }
             // This runs on every key pressed in the grid, not only Delete.
