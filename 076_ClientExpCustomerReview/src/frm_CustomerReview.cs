@@ -635,17 +635,16 @@ namespace Client.Exp.CustomerReview
 
         private void deleteScanInfo_Click( object sender, EventArgs e )
         {
-            // Loops while anything is selected; each pass removes the first selected row's waybill
-            // from the table, which drops it from the selection.
-            while ( gvCustomerReviewScan.GetSelectedRows().Length > 0 )
-            {
-                int rowIndex = gvCustomerReviewScan.GetSelectedRows()[0];
+            // The selected waybills are read first: after a delete the next row takes the deleted
+            // row's handle. A row without a waybill is left.
+            List<string> codes = new List<string>();
+            foreach ( int rowIndex in gvCustomerReviewScan.GetSelectedRows() )
                 if ( gvCustomerReviewScan.GetRowCellValue( rowIndex, "workcode" ) != null && gvCustomerReviewScan.GetRowCellValue( rowIndex, "workcode" ).ToString() != "" )
-                    for ( int i = 0; i < _dtScanInfo.Rows.Count; i++ )
-                        if ( _dtScanInfo.Rows[ i ][ "workcode" ].ToString().Trim() == gvCustomerReviewScan.GetRowCellValue( rowIndex, "workcode" ).ToString().Trim() )
-                            _dtScanInfo.Rows.Remove( _dtScanInfo.Rows[ i ] );
-
-            }
+                    codes.Add( gvCustomerReviewScan.GetRowCellValue( rowIndex, "workcode" ).ToString().Trim() );
+            foreach ( string code in codes )
+                for ( int i = 0; i < _dtScanInfo.Rows.Count; i++ )
+                    if ( _dtScanInfo.Rows[ i ][ "workcode" ].ToString().Trim() == code )
+                        _dtScanInfo.Rows.Remove( _dtScanInfo.Rows[ i ] );
             BindScanData();
         }
         /// <summary>
