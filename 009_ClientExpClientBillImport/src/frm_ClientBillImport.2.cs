@@ -181,11 +181,13 @@ namespace Client.Exp.ClientBillImport
             int Work_Count = 0;
             if (e.KeyCode == Keys.Delete)
             {
-                // Re-read the selection after every delete, because DeleteRow renumbers the
-                // remaining row handles. The loop ends once nothing is left selected.
-                while (gvReplBill.GetSelectedRows().Length > 0)
+                // The selection is read first and deleted from the last up, because DeleteRow
+                // renumbers the row handles after it.
+                int[] rows = gvReplBill.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int row = gvReplBill.GetSelectedRows()[0];
+                    int row = rows[i];
                     if (gvReplBill.GetDataRow(row)["REPL_COST"] != null &&
                         gvReplBill.GetDataRow(row)["REPL_COST"].ToString() != "" &&
                         gvCollect.GetDataRow(0)["Repl_Cost"] != null &&
@@ -218,11 +220,13 @@ namespace Client.Exp.ClientBillImport
             int Work_Count = 0;
             if (e.KeyCode == Keys.Delete)
             {
-                // Same pattern as gcReplBill_KeyDown. The selection is re-read after each delete
-                // because the row handles change.
-                while (gvRunBill.GetSelectedRows().Length > 0)
+                // Same pattern as gcReplBill_KeyDown: the selection is read first and deleted
+                // from the last up, because the row handles change.
+                int[] rows = gvRunBill.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int row = gvRunBill.GetSelectedRows()[0];
+                    int row = rows[i];
                     if (gvRunBill.GetDataRow(row)["FREIGHT"] != null &&
                         gvRunBill.GetDataRow(row)["FREIGHT"].ToString() != "" &&
                         gvCollect.GetDataRow(1)["Run_Cost"] != null &&
