@@ -357,20 +357,18 @@ namespace Clent.Exp.ThirdManage
         {
             if (e.KeyCode == Keys.Delete)
             {
-                // Deleting a row shifts the selection, so the loop always takes the first selected
-                // index again. It stops at the first selected row without a waybill number.
-                while (gvScansInfo.GetSelectedRows().Length > 0)
+                // The selected rows are read first and deleted from the last up, because a delete
+                // shifts the rows after it. A row without a waybill number is left.
+                int[] rows = gvScansInfo.GetSelectedRows();
+                Array.Sort(rows);
+                for (int i = rows.Length - 1; i >= 0; i--)
                 {
-                    int rowIndex = gvScansInfo.GetSelectedRows()[0];
+                    int rowIndex = rows[i];
                     
                     if (gvScansInfo.GetRowCellValue(rowIndex, "WORKCODE") != null && gvScansInfo.GetRowCellValue(rowIndex, "WORKCODE").ToString() != "")
                     {
                         DeleteCurRowFromAccess(rowIndex);
                         gvScansInfo.DeleteRow(rowIndex);
-                    }
-                    else
-                    {
-                        break;
                     }
                     // The label shows the total piece count of the local scanned table, not the
                     // number of rows.
@@ -1127,20 +1125,18 @@ namespace Clent.Exp.ThirdManage
 
         private  void ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Same loop as the Delete key handler: it always takes the first selected row, and it
-            // stops at a row without a waybill number.
-            while (gvScansInfo.GetSelectedRows().Length > 0)
+            // Same loop as the Delete key handler: the selected rows are deleted from the last up,
+            // and a row without a waybill number is left.
+            int[] rows = gvScansInfo.GetSelectedRows();
+            Array.Sort(rows);
+            for (int i = rows.Length - 1; i >= 0; i--)
             {
-                int rowIndex = gvScansInfo.GetSelectedRows()[0];
+                int rowIndex = rows[i];
 
                 if (gvScansInfo.GetRowCellValue(rowIndex, "WORKCODE") != null && gvScansInfo.GetRowCellValue(rowIndex, "WORKCODE").ToString() != "")
                 {
                     DeleteCurRowFromAccess(rowIndex);
                     gvScansInfo.DeleteRow(rowIndex);
-                }
-                else
-                {
-                    break;
                 }
                 lblScans.Text = GetAlreaScanCount().ToString();
             }
