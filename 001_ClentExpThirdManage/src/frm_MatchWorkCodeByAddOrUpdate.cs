@@ -787,14 +787,16 @@ namespace Clent.Exp.ThirdManage
 
         private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // After each delete the grid selection changes, so the loop keeps taking the first
-            // selected row. It stops at the first selected row with an empty WORKCODE.
-            while (gvFirstView.GetSelectedRows().Length > 0)
+            // The selected rows are read first and deleted from the last up, because a delete
+            // shifts the rows after it. A row with an empty WORKCODE is left.
+            int[] rows = gvFirstView.GetSelectedRows();
+            Array.Sort(rows);
+            for (int r = rows.Length - 1; r >= 0; r--)
             {
-                if (gvFirstView.GetRowCellValue(gvFirstView.GetSelectedRows()[0], "WORKCODE") != null && gvFirstView.GetRowCellValue(gvFirstView.GetSelectedRows()[0], "WORKCODE").ToString() != "")
+                if (gvFirstView.GetRowCellValue(rows[r], "WORKCODE") != null && gvFirstView.GetRowCellValue(rows[r], "WORKCODE").ToString() != "")
                 {
-                    string workCode = gvFirstView.GetRowCellValue(gvFirstView.GetSelectedRows()[0], "WORKCODE").ToString();
-                    int deletedHandle = gvFirstView.GetSelectedRows()[0];
+                    string workCode = gvFirstView.GetRowCellValue(rows[r], "WORKCODE").ToString();
+                    int deletedHandle = rows[r];
                     gvFirstView.DeleteRow(deletedHandle);
                     if (lblUpdateIndex.Text != "")
                     {
@@ -822,10 +824,6 @@ namespace Clent.Exp.ThirdManage
                             }
                         }
                     }
-                }
-                else
-                {
-                    return;
                 }
             }
         }
