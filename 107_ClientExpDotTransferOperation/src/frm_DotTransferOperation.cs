@@ -129,7 +129,6 @@ namespace Client.Exp.DotTransferOperation
             catch (Exception ex)
             {
                 StateBar.Close();
-                result = gcInfo.DataSource as DataTable;
                 MessageBox.Show(string.Format("查询失败 \n{0}\n MIS_DotTransferOperation_SRV", ex.Message), "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

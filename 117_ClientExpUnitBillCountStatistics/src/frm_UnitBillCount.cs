@@ -186,14 +186,12 @@ namespace Client.Exp.UnitBillCountStatistics
         {
             // The stored result is replaced only when the call succeeds, so a failed call keeps
             // the previous one.
-            ResultPageMisUnitBillCount newResult = new ResultPageMisUnitBillCount();
             StateBar stateBar = new StateBar();
             stateBar.Show("");
             try
             {
                 IMisUnitBillCount misunitbillcount = SPF.Create<IMisUnitBillCount>("MisUnitBillCountSrv");
-                newResult = misunitbillcount.SelectInFoPage(misunitbill);
-                result = newResult;
+                result = misunitbillcount.SelectInFoPage(misunitbill);
                 stateBar.Close();
             }
             catch (Exception ex)

@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using Client.Exp.ShareClass.SqliteHelper;
 using Common.DataContract.EXP;
@@ -447,14 +447,8 @@ namespace Client.Exp.ReturnConfirm
             DataSet dsOrderUpdate = DbHelperSQLite.Query(queryTemp);
 
             DataTable dt = dsOrderUpdate.Tables[0];
-            List<DataRow> rows = new List<DataRow>();
-            foreach (DataRow row in dt.Rows)
-            {
-                rows.Add(row);
-            }
-            rows.Sort((a, b) => ParseScanTime(b).CompareTo(ParseScanTime(a)));
             DataTable sorted = dt.Clone();
-            foreach (DataRow row in rows)
+            foreach (DataRow row in dt.Select().OrderByDescending(ParseScanTime))
             {
                 sorted.ImportRow(row);
             }

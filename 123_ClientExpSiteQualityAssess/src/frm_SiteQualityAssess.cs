@@ -95,14 +95,12 @@ namespace Client.Exp.SiteQualityAssess
         {
             // result is replaced only after a successful call. After a failed call the method
             // returns early and the grid keeps its previous rows.
-            ResultPageMisSiteQualityAssess searchResult = new ResultPageMisSiteQualityAssess();
             StateBar stateBar = new StateBar();
             stateBar.Show("");
             try
             {
                 IMisSiteQualityAssess service = SPF.Create<IMisSiteQualityAssess>("MisSiteQualityAssessSrv");
-                searchResult = service.SelectInFoPage(misSite);
-                result = searchResult;
+                result = service.SelectInFoPage(misSite);
                 // The status bar is closed on both paths before any message box, so it never stays
                 // over a modal dialog.
                 stateBar.Close();
