@@ -1,4 +1,4 @@
-namespace obdeZo
+namespace Common.DataContract.EXP
 {
     /// <summary>
     /// All four strings start as null, so callers must check before comparing or concatenating
