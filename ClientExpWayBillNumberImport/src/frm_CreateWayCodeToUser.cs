@@ -61,7 +61,7 @@ namespace Client.Exp.WayBillNumberImport
                 // Both codes must parse as long even when the check-digit rule is on; a failure
                 // lands in the catch below.
                 WorkCode = long.Parse(txtBeginCode.Text.Trim());
-                long BeginWorkCode = long.Parse(txtEndCode.Text.Trim());
+                long EndWorkCode = long.Parse(txtEndCode.Text.Trim());
                 if (cb_roule.Checked)
                 {
                     if (!IsMeetRule(txtBeginCode.Text.Trim(), txtEndCode.Text.Trim()))
@@ -72,11 +72,11 @@ namespace Client.Exp.WayBillNumberImport
                     // With the check-digit rule, the count comes from the bodies without their
                     // last digit, so 1230..1300 (bodies 123..130) gives a difference of 7, meaning
                     // 8 numbers.
-                    codeDif = long.Parse(BeginWorkCode.ToString().Substring(0, BeginWorkCode.ToString().Length - 1)) - long.Parse(WorkCode.ToString().Substring(0, WorkCode.ToString().Length - 1));
+                    codeDif = long.Parse(EndWorkCode.ToString().Substring(0, EndWorkCode.ToString().Length - 1)) - long.Parse(WorkCode.ToString().Substring(0, WorkCode.ToString().Length - 1));
                 }
                 else
                 {
-                    codeDif = BeginWorkCode - WorkCode;
+                    codeDif = EndWorkCode - WorkCode;
                 }
 
                 if (codeDif < 0)
