@@ -16,7 +16,7 @@ namespace Tests
         [Fact]
         public void ATemplateSavedWithTextAndAMergeReopensFromTheCommandLine()
         {
-            string file = Path.Combine(Path.GetTempPath(), "issue5-" + Guid.NewGuid().ToString("N") + ".flx");
+            string file = Path.Combine(Path.GetTempPath(), "template-" + Guid.NewGuid().ToString("N") + ".flx");
             try
             {
                 using (var designer = new Designer.frmMain(new string[0]))
@@ -48,7 +48,7 @@ namespace Tests
         [Fact]
         public void ExportToPdfWritesTheTemplateAsOnePage()
         {
-            string file = Path.Combine(Path.GetTempPath(), "issue24-" + Guid.NewGuid().ToString("N") + ".pdf");
+            string file = Path.Combine(Path.GetTempPath(), "template-" + Guid.NewGuid().ToString("N") + ".pdf");
             try
             {
                 using (var designer = new Designer.frmMain(new string[0]))

@@ -20,7 +20,7 @@ namespace Tests
             table.Columns.Add("SendTime", typeof(DateTime));
             table.Rows.Add("WB'001", 3, new DateTime(2024, 5, 6, 7, 8, 0));
             table.Rows.Add("WB002", 12, DBNull.Value);
-            string file = Path.Combine(Path.GetTempPath(), "issue5-" + Guid.NewGuid().ToString("N") + extension);
+            string file = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + extension);
             try
             {
                 Assert.True(new Client.Excel.ImportExportToExcel().ExportToExcel(table, file, "运单"));
