@@ -135,7 +135,7 @@ namespace DevExpress.XtraEditors
 
         public override object EditValue
         {
-            get { return combo.SelectedItem ?? (object)combo.Text; }
+            get { return combo.SelectedItem ?? combo.Text; }
             set
             {
                 int i = value == null ? -1 : combo.Items.IndexOf(value);

@@ -28,7 +28,7 @@ namespace Server
                 foreach (string column in new[] { "OPERATION_TIME", "WRITE_TIME", "REMARK" })
                     if (row[column] == DBNull.Value && w.Rows.Count > 0) row[column] = w.Rows[0][column];
                 if (row["CILIEN_NAME"] == DBNull.Value) row["CILIEN_NAME"] = row["CLIENT_NAME"] != DBNull.Value || w.Rows.Count == 0 ? row["CLIENT_NAME"] : w.Rows[0]["CILIEN_NAME"];
-                if (row["REPL_COST"] == DBNull.Value) row["REPL_COST"] = w.Rows.Count == 0 || w.Rows[0]["REPL_COST"] == DBNull.Value ? (object)0 : w.Rows[0]["REPL_COST"];
+                if (row["REPL_COST"] == DBNull.Value) row["REPL_COST"] = w.Rows.Count == 0 || w.Rows[0]["REPL_COST"] == DBNull.Value ? 0 : w.Rows[0]["REPL_COST"];
                 if (row["SIGNSTATE"] == DBNull.Value) row["SIGNSTATE"] = Convert.ToString(row["IS_SIGN"]) == "1" ? 5 : 0;
             }
             ResultPageMisSignScan result = new ResultPageMisSignScan();

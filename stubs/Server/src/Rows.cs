@@ -175,7 +175,7 @@ namespace Server
                     if (c == null || row[c] == DBNull.Value) continue;
                     Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                     string text = row[c] as string;
-                    p.SetValue(o, t == typeof(bool) && text != null ? (object)(text == "1" || text.ToLower() == "true") : Convert.ChangeType(row[c], t));
+                    p.SetValue(o, t == typeof(bool) && text != null ? (text == "1" || text.ToLower() == "true") : Convert.ChangeType(row[c], t));
                 }
                 list.Add(o);
             }

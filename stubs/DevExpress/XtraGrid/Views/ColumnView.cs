@@ -278,7 +278,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     var t = MemberType(fieldName);
                     if (value is string && t != typeof(string) && t != typeof(object))
-                        stored = ((string)value).Length == 0 ? (object)DBNull.Value : Convert.ChangeType(value, t);
+                        stored = ((string)value).Length == 0 ? DBNull.Value : Convert.ChangeType(value, t);
                     ListHelper.SetValue(item, fieldName, stored);
                 }
                 else
