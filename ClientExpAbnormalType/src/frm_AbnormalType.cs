@@ -36,7 +36,7 @@ namespace Client.Exp.AbnormalType
             if (treeNode.Nodes.Count != 0)
             {
                 xTreeView1.Nodes.Clear();
-                xTreeView1.Nodes.Add((TreeNode)treeNode.Nodes[0]);
+                xTreeView1.Nodes.Add(treeNode.Nodes[0]);
             }
             if (xTreeView1.Nodes.Count != 0)
                 xTreeView1.Nodes[0].Expand();
@@ -132,7 +132,7 @@ namespace Client.Exp.AbnormalType
             if (treeNode.Nodes.Count != 0)
             {
                 xTreeView1.Nodes.Clear();
-                xTreeView1.Nodes.Add((TreeNode)treeNode.Nodes[0]);
+                xTreeView1.Nodes.Add(treeNode.Nodes[0]);
             }
             if (xTreeView1.Nodes.Count != 0)
                 xTreeView1.Nodes[0].Expand();

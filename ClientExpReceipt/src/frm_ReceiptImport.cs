@@ -132,7 +132,7 @@ namespace Client.Exp.Receipt
                 //运单存在再判断是否包含在录入库中
                 
                 misWorkcodeinfo = MisWorkCodeOneSelect(txtWorkCode.Text);
-                misReceiptObject =(MisReceiptObject) ReceiptOneSelect(txtWorkCode.Text);
+                misReceiptObject = ReceiptOneSelect(txtWorkCode.Text);
                 if (misWorkcodeinfo == null || misReceiptObject == null)
                 {
                     return;
@@ -197,9 +197,9 @@ namespace Client.Exp.Receipt
                         misWorkcodeinfo.Workcode = txtWorkCode.Text;
                         misWorkcodeinfo.ReceiptCode = txt_ReceiptCode.Text;
                         misWorkcodeinfo.ReceiptIsExist = true;
-                        misWorkcodeinfo.UpdateCode = (int)userinfo.EmployeeCode;
+                        misWorkcodeinfo.UpdateCode = userinfo.EmployeeCode;
                         misWorkcodeinfo.UpdateTime = DateTime.Now;
-                        misWorkcodeinfo.UpdateUnit = (int)userinfo.CompanyID;
+                        misWorkcodeinfo.UpdateUnit = userinfo.CompanyID;
                         misWorkcodeinfo.DeliveryReuire = "";
                         misWorkcodeinfoList.Add(misWorkcodeinfo);
 
@@ -237,9 +237,9 @@ namespace Client.Exp.Receipt
                         misReceiptinfo.Workcode = txtWorkCode.Text;
                         misReceiptinfo.ReceiptCode = txt_ReceiptCode.Text;
                         misReceiptinfo.ReceiptIsExist = false;
-                        misReceiptinfo.UpdateCode = (int)userinfo.EmployeeCode;
+                        misReceiptinfo.UpdateCode = userinfo.EmployeeCode;
                         misReceiptinfo.UpdateTime = DateTime.Now;
-                        misReceiptinfo.UpdateUnit = (int)userinfo.CompanyID;
+                        misReceiptinfo.UpdateUnit = userinfo.CompanyID;
                         misReceiptinfo.DeliveryReuire = "";
                         misReceiptinfo.Receiver = userinfo.EmployeeCode.ToString();
 
@@ -293,9 +293,9 @@ namespace Client.Exp.Receipt
                             misReceiptinfo.Workcode = txtWorkCode.Text;
                             misReceiptinfo.ReceiptCode = txt_ReceiptCode.Text;
                             misReceiptinfo.ReceiptIsExist = true;
-                            misReceiptinfo.UpdateCode = (int)userinfo.EmployeeCode;
+                            misReceiptinfo.UpdateCode = userinfo.EmployeeCode;
                             misReceiptinfo.UpdateTime = DateTime.Now;
-                            misReceiptinfo.UpdateUnit = (int)userinfo.CompanyID;
+                            misReceiptinfo.UpdateUnit = userinfo.CompanyID;
                             misReceiptinfo.DeliveryReuire = "";
 
                             
@@ -441,16 +441,16 @@ namespace Client.Exp.Receipt
                 // Remarks are editable in the grid, so they are copied from the grid cells at save
                 // time instead of being kept from when the row was added.
                 insert.DeliveryReuire = GetRemarks(insert.Workcode, insert.ReceiptCode);
-                insert.WriteCode = (int)userinfo.EmployeeCode;
-                insert.WriteUnit = (int)userinfo.CompanyID;
+                insert.WriteCode = userinfo.EmployeeCode;
+                insert.WriteUnit = userinfo.CompanyID;
                 insert.WriteTime = DateTime.Now;
             }
 
             foreach (MisWorkcodeinfoObject update in misWorkcodeinfoUpdateList)
             {
                 update.DeliveryReuire = GetRemarks(update.Workcode, update.ReceiptCode);                
-                update.UpdateCode = (int)userinfo.EmployeeCode;
-                update.UpdateUnit = (int)userinfo.CompanyID;
+                update.UpdateCode = userinfo.EmployeeCode;
+                update.UpdateUnit = userinfo.CompanyID;
                 update.UpdateTime = DateTime.Now;
             }
             foreach (MisWorkcodeObject codeobj in misWorkcodeList)
@@ -459,22 +459,22 @@ namespace Client.Exp.Receipt
             }
             foreach (MisWorkStateObject state in misWorkStateList)
             {
-                state.CurrentCode = (int)userinfo.EmployeeCode;
+                state.CurrentCode = userinfo.EmployeeCode;
                 state.CurrentTime = DateTime.Now;
-                state.CurrentUnit = (int)userinfo.CompanyID;
+                state.CurrentUnit = userinfo.CompanyID;
             }
             foreach (MisOperationstatusObject operate in misOperationstatusList)
             {
-                operate.OperationCode = (int)userinfo.EmployeeCode;
+                operate.OperationCode = userinfo.EmployeeCode;
                 operate.OperationTime = DateTime.Now;
                 operate.OperationName = userinfo.EmployeeName;
-                operate.OperationUnit = (int)userinfo.CompanyID;
+                operate.OperationUnit = userinfo.CompanyID;
                 operate.OperationUnitname = userinfo.CompanyName;
             }
             foreach (MisReceiptObject rece in receiptObjectsList)
             {
-                rece.WriteCode = (int)userinfo.EmployeeCode;
-                rece.WriteUnit = (int)userinfo.CompanyID;
+                rece.WriteCode = userinfo.EmployeeCode;
+                rece.WriteUnit = userinfo.CompanyID;
                 rece.WriteTime = DateTime.Now;
             }
             //需真对receiptObjectsUpdateList做判断，调整失效数据的位置，若为反操作即更新之前时候，

@@ -219,7 +219,7 @@ namespace Client.Exp.SmsSearch
                 gcSmsSearch.DataSource = null;
             }
 
-            ((GridView)gvSmsSearch).RefreshData();
+            gvSmsSearch.RefreshData();
         }
 
         /// <summary>
@@ -302,7 +302,7 @@ namespace Client.Exp.SmsSearch
                 gcStatistics.DataSource = null;
             }
 
-            ((GridView)gvStatistics).RefreshData();
+            gvStatistics.RefreshData();
         }
 
         /// <summary>

@@ -210,7 +210,7 @@ namespace Client.Exp.WorkCodeReview
             stateBar.Show("");
             try
             {
-                IMisWorkcodeinfo wsMisWorkcodeinfo = (IMisWorkcodeinfo)ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisWorkcodeinfo>("MisWorkcodeinfoSrv1");
+                IMisWorkcodeinfo wsMisWorkcodeinfo = ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisWorkcodeinfo>("MisWorkcodeinfoSrv1");
                 workCodeInfoList = wsMisWorkcodeinfo.SearchMisWorkcodeinfo(searchObj);
                 stateBar.Close();
             }
@@ -563,7 +563,7 @@ namespace Client.Exp.WorkCodeReview
             try
             {
                 Common.OperaContract.EXP.IMisWorkcodeimport proxy =
-                    (Common.OperaContract.EXP.IMisWorkcodeimport)ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisWorkcodeimport>("MisWorkCodeImport");
+                    ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisWorkcodeimport>("MisWorkCodeImport");
                 // The service returns 0 on success. It returns 100 when settled data is present,
                 // 102 when collection payment is confirmed, and 103 when freight payment is
                 // confirmed. Any other value is reported as a plain failure.
@@ -677,7 +677,7 @@ namespace Client.Exp.WorkCodeReview
             int rTn;
             try
             {
-                IMisWorkcodeinfo proxy = (IMisWorkcodeinfo)ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisWorkcodeinfo>("MisWorkcodeinfoSrvSave");
+                IMisWorkcodeinfo proxy = ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisWorkcodeinfo>("MisWorkcodeinfoSrvSave");
                 rTn = proxy.UpdateMisWorkcodeinfoList(MisWorkcodeList);
                 stateBar.Close();
             }
@@ -1254,7 +1254,7 @@ namespace Client.Exp.WorkCodeReview
             try
             {
                 Common.OperaContract.EXP.IMisWorkcodeimport proxy =
-                    (Common.OperaContract.EXP.IMisWorkcodeimport)ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisWorkcodeimport>("MisWorkcodeSrvLoadClientTemplate3");
+                    ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisWorkcodeimport>("MisWorkcodeSrvLoadClientTemplate3");
                 _normalTemplate = proxy.SearchNormalTemplate(SearchObj);
                 stateBar.Close();
             }
@@ -1380,7 +1380,7 @@ namespace Client.Exp.WorkCodeReview
             stateBar.Show("");
             try
             {
-                IMisWorkcodeinfo wsMisWorkcodeinfo = (IMisWorkcodeinfo)ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisWorkcodeinfo>("MisWorkcodeinfoSrv1");
+                IMisWorkcodeinfo wsMisWorkcodeinfo = ServiceProxyFactoryLib.SPF.Create<Common.OperaContract.EXP.IMisWorkcodeinfo>("MisWorkcodeinfoSrv1");
                 workCodeInfoList = wsMisWorkcodeinfo.SearchMisWorkcodeinfo(searchObj);
                 // Each spreadsheet row is matched to a result by exact Workcode text. Unmatched
                 // numbers are collected, comma-terminated, into emptyWorkCodes.

@@ -37,7 +37,7 @@ namespace Common.DataContract.EXP
              set
              {
                  // The setter accepts null, so either property can be cleared after construction.
-                 dbs = (MisScanoutmaster_DS)value;
+                 dbs = value;
              }
          }
 
@@ -53,7 +53,7 @@ namespace Common.DataContract.EXP
              }
              set
              {
-                 dbt = (MisScanoutmaster_DS)value;
+                 dbt = value;
              }
          }
   }

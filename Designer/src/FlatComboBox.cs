@@ -347,7 +347,7 @@ namespace Designer
             API.SetRect(ref lpRect, 2, 1, num3 - 1, height - 1);
             // A negative height asks for character height. 90 is LOGPIXELSY, 400 FW_NORMAL, 1
             // DEFAULT_CHARSET and 0x30 FF_MODERN.
-            IntPtr ptr3 = API.CreateFont((int)-modPublic.MulDiv(9f, (float)API.GetDeviceCaps(ptr2, 90), 72f), 0, 0, 0, 400, 0, 0, 0, 1, 0, 0, 0, 0x30, "宋体");
+            IntPtr ptr3 = API.CreateFont(-modPublic.MulDiv(9f, (float)API.GetDeviceCaps(ptr2, 90), 72f), 0, 0, 0, 400, 0, 0, 0, 1, 0, 0, 0, 0x30, "宋体");
             IntPtr ptr4 = API.SelectObject(ptr2, ptr3);
             // Mode 1 is TRANSPARENT, so the text does not paint a background over the fill.
             API.SetBkMode(ptr2, 1);

@@ -456,7 +456,7 @@ namespace Designer
 				// Only two visible rows are tested.
 				if (e.X >= i * 144 && e.X <= i * 144 + 140)
 				{
-					lngX = (int)i;
+					lngX = i;
 					break;
 				}
 			}
@@ -466,7 +466,7 @@ namespace Designer
 			{
 				if (e.Y >= i * 160 && e.Y <= (i + 1) * 160)
 				{
-					lngY = (int)i;
+					lngY = i;
 					break;
 				}
 			}
@@ -491,7 +491,7 @@ namespace Designer
 			{
 				if (mintX >= i * 144 && mintX <= i * 144 + 140)
 				{
-					lngX = (int)i;
+					lngX = i;
 					break;
 				}
 			}
@@ -501,7 +501,7 @@ namespace Designer
 			{
 				if (mintY >= i * 160 && mintY <= (i + 1) * 160)
 				{
-					lngY = (int)i;
+					lngY = i;
 					break;
 				}
 			}
