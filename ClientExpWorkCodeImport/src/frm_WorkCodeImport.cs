@@ -1105,7 +1105,7 @@ namespace Client.Exp.WorkCodeImport{
                         locNetVerObj = new NetVerificationsheetObject();
                         try
                         {
-                            locNetVerObj.GetMoney = Convert.ToDecimal((object)tsMisObj.WorkCodeInfo.Freight);
+                            locNetVerObj.GetMoney = Convert.ToDecimal(tsMisObj.WorkCodeInfo.Freight);
                         }
                         catch (Exception)
                         {
@@ -1131,7 +1131,7 @@ namespace Client.Exp.WorkCodeImport{
                         locNetVerObj = new NetVerificationsheetObject();
                         try
                         {
-                            locNetVerObj.GetMoney = Convert.ToDecimal((object)tsMisObj.WorkCodeInfo.Freight);
+                            locNetVerObj.GetMoney = Convert.ToDecimal(tsMisObj.WorkCodeInfo.Freight);
                         }
                         catch (Exception)
                         {
