@@ -59,8 +59,7 @@ namespace Client.Exp.ShareClass
             DataTable dt = new DataTable(Path.GetFileNameWithoutExtension(filePath));
             using (FileStream stream = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
-                IWorkbook workbook = WorkbookFactory.Create(stream);
-                ISheet sheet = workbook.GetSheetAt(0);
+                ISheet sheet = WorkbookFactory.Create(stream).GetSheetAt(0);
                 IRow header = sheet.GetRow(sheet.FirstRowNum);
                 if (header == null)
                     return dt;

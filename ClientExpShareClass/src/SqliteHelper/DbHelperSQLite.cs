@@ -118,8 +118,7 @@ namespace Client.Exp.ShareClass.SqliteHelper
         private static string DataSource(string connString)
         {
             SqliteConnectionStringBuilder builder = new SqliteConnectionStringBuilder(connString ?? string.Empty);
-            string path = builder.DataSource ?? string.Empty;
-            return path.Replace('\\', Path.DirectorySeparatorChar);
+            return (builder.DataSource ?? string.Empty).Replace('\\', Path.DirectorySeparatorChar);
         }
 
         /// <summary>
