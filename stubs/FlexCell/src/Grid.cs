@@ -416,8 +416,7 @@ namespace FlexCell
         /// <summary>Screen rectangle of a cell or of the merged region starting there; empty when not on screen.</summary>
         private Rectangle CellBounds(int row, int col, Dictionary<int, int> xs, Dictionary<int, int> ys)
         {
-            var m = MergeAt(row, col);
-            var rect = m ?? new CellRect(row, col, row, col);
+            var rect = MergeAt(row, col) ?? new CellRect(row, col, row, col);
             int x = -1, y = -1, w = 0, h = 0;
             for (int c = rect.C1; c <= rect.C2; c++)
             {

@@ -108,8 +108,7 @@ namespace FlexCell
                 {
                     for (int c = 0; c < Cols; c++)
                     {
-                        var d = cells[r][c];
-                        var attrs = CellAttributes(d, blank);
+                        var attrs = CellAttributes(cells[r][c], blank);
                         if (attrs.Length == 0) continue;
                         w.WriteStartElement("Cell");
                         w.WriteAttributeString("R", r.ToString());
@@ -213,8 +212,7 @@ namespace FlexCell
                         ReadCell(cells[Int(e, "R", 0)][Int(e, "C", 0)], e);
                         break;
                     case "Image":
-                        var bytes = Convert.FromBase64String(e.InnerText);
-                        using (var ms = new MemoryStream(bytes))
+                        using (var ms = new MemoryStream(Convert.FromBase64String(e.InnerText)))
                         using (var loaded = new Bitmap(ms))
                             Images.Add(new Bitmap(loaded), e.GetAttribute("Key"));
                         break;

@@ -264,8 +264,7 @@ namespace Microsoft.Office.Interop.Excel
             if (format.Color != null)
             {
                 System.Drawing.Color color = System.Drawing.Color.FromArgb(format.Color.Value);
-                NPOI.HSSF.Util.HSSFColor similar = book.GetCustomPalette().FindSimilarColor(color.R, color.G, color.B);
-                style.FillForegroundColor = similar.Indexed;
+                style.FillForegroundColor = book.GetCustomPalette().FindSimilarColor(color.R, color.G, color.B).Indexed;
                 style.FillPattern = FillPattern.SolidForeground;
             }
             return style;

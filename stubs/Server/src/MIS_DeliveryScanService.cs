@@ -156,8 +156,7 @@ namespace Server
             foreach (MisOperationstatusObject o in misOperationstatusObjects ?? new List<MisOperationstatusObject>())
             {
                 o.WorkCode = o.WorkCode ?? Database.Query("SELECT WORKCODE FROM MisWorkcodeinfo WHERE WORK_ID = @p0", o.WorkId).Rows.Cast<DataRow>().Select(r => r[0] as string).FirstOrDefault();
-                var fields = Rows.FieldsOf(o, "MisOperationstatus", "OsId");
-                Rows.InsertNext("MisOperationstatus", fields, "OS_ID");
+                Rows.InsertNext("MisOperationstatus", Rows.FieldsOf(o, "MisOperationstatus", "OsId"), "OS_ID");
             }
             foreach (MisWorkStateObject o in misWorkStateObjects ?? new List<MisWorkStateObject>())
             {

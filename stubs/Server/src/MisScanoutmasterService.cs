@@ -181,8 +181,7 @@ namespace Server
             MisWorkCodeScanInfo result = new MisScanoutmasterSiteService().SearchWorkCodeInfo(searchCondition, 0);
             result.WorkCodeOutInfo = new List<MisWorkcodeOutObject>();
             if (result.AbnorMsg != null) return result;
-            DataTable rows = Database.Query(Waybills + " WHERE w.WORKCODE = @p0", result.WorkCode.Workcode);
-            result.WorkCodeOutInfo = Outs(rows);
+            result.WorkCodeOutInfo = Outs(Database.Query(Waybills + " WHERE w.WORKCODE = @p0", result.WorkCode.Workcode));
             result.WorkCodeInfo = result.WorkCodeOutInfo[0].WorkCodeInfo;
             result.OperateInfo = new MisOperationstatusObject { WorkId = result.WorkCode.WorkId, TargetCode = result.WorkCodeOutInfo[0].NextCompany ?? searchCondition.nextCompanyID };
             result.NextCompany = result.OperateInfo.TargetCode;

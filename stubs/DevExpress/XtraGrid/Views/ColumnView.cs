@@ -588,8 +588,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 var v = VisibleColumns;
                 v.Remove(column);
-                int at = Math.Min(column.OrderIndex, v.Count);
-                v.Insert(at, column);
+                v.Insert(Math.Min(column.OrderIndex, v.Count), column);
                 for (int i = 0; i < v.Count; i++) if (v[i].OrderIndex != i) v[i].VisibleIndexNoNotify = i;
             }
             InvalidateLayout();
@@ -955,8 +954,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var s = Surface;
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || s.IsCurrentCellInEditMode) return;
-            var c = ColumnAt(e.ColumnIndex);
-            if (c != null && CanEdit(s.Columns[e.ColumnIndex].Tag as GridColumn) && !s.Columns[e.ColumnIndex].ReadOnly
+            if (ColumnAt(e.ColumnIndex) != null && CanEdit(s.Columns[e.ColumnIndex].Tag as GridColumn) && !s.Columns[e.ColumnIndex].ReadOnly
                 && s.CurrentCell != null && s.CurrentCell.RowIndex == e.RowIndex && s.CurrentCell.ColumnIndex == e.ColumnIndex)
                 s.BeginEdit(true);
         }
