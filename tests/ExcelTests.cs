@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using NPOI.SS.UserModel;
 using Xunit;
 
@@ -39,6 +40,23 @@ namespace Tests
             {
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void TheStorageWriterKeepsTwoFilesUnderTheRootReadable()
+        {
+            Type fsType = typeof(Client.Excel.ImportExportToExcel).Assembly.GetType("Client.Excel.PseudoFileSystem");
+            object fs = Activator.CreateInstance(fsType, true);
+            fsType.GetMethod("AddFile").Invoke(fs, new object[] { "Workbook", 512 });
+            fsType.GetMethod("AddFile").Invoke(fs, new object[] { "Second", 512 });
+            var stream = new MemoryStream();
+            var writer = new BinaryWriter(stream);
+            fsType.GetMethod("PreWrite").Invoke(fs, new object[] { writer });
+            writer.Write(new byte[1024]);
+            fsType.GetMethod("PostWrite").Invoke(fs, new object[] { writer });
+            stream.Position = 0;
+            var root = new NPOI.POIFS.FileSystem.POIFSFileSystem(stream).Root;
+            Assert.Equal(new[] { "Second", "Workbook" }, root.EntryNames.OrderBy(n => n));
         }
     }
 }

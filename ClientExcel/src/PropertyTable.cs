@@ -36,9 +36,8 @@ namespace Client.Excel
 			else
 			{
 				property = new Property(name, propType, parent.child, null, null);
-				// A new entry takes the previous child as prev and becomes the parent's child,
-				// linking siblings in both directions.
-				parent.child.next = property;
+				// A new entry takes the previous child as prev and becomes the parent's child; the
+				// previous child keeps its own links, so the siblings form a tree without a cycle.
 			}
 			parent.child = property;
 			property.startBlock = startBlock;
