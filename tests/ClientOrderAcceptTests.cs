@@ -74,5 +74,14 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AnOrdersFractionalVolumeIsReadFromTheMessage()
+        {
+            string xml = "<MisOrderformObject xmlns=\"http://schemas.datacontract.org/2004/07/Common.DataContract.EXP\"><GoodsSize>0.5</GoodsSize></MisOrderformObject>";
+            var order = (Common.DataContract.EXP.MisOrderformObject)new System.Runtime.Serialization.DataContractSerializer(typeof(Common.DataContract.EXP.MisOrderformObject))
+                .ReadObject(System.Xml.XmlReader.Create(new System.IO.StringReader(xml)));
+            Assert.Equal(0.5m, System.Convert.ToDecimal(order.GoodsSize));
+        }
     }
 }

@@ -48,7 +48,7 @@ namespace Common.DataContract.EXP
         /// 单位M3,用于对接运输中心：TMS
         /// </summary>
         [DataMember]
-        public long? GoodsSize { get; set; }
+        public decimal? GoodsSize { get; set; }
 
 
         /// <summary>
