@@ -76,12 +76,14 @@ namespace Tests
         }
 
         [Fact]
-        public void AnOrdersFractionalVolumeIsReadFromTheMessage()
+        public void AnOrdersFractionalMeasuresAreReadFromTheMessage()
         {
-            string xml = "<MisOrderformObject xmlns=\"http://schemas.datacontract.org/2004/07/Common.DataContract.EXP\"><GoodsSize>0.5</GoodsSize></MisOrderformObject>";
+            string xml = "<MisOrderformObject xmlns=\"http://schemas.datacontract.org/2004/07/Common.DataContract.EXP\"><GoodsSize>0.5</GoodsSize><GoodsValue>99.9</GoodsValue><GoodsWeight>1.25</GoodsWeight><RefundableAmount>7.5</RefundableAmount><ReplCost>12.5</ReplCost></MisOrderformObject>";
             var order = (Common.DataContract.EXP.MisOrderformObject)new System.Runtime.Serialization.DataContractSerializer(typeof(Common.DataContract.EXP.MisOrderformObject))
                 .ReadObject(System.Xml.XmlReader.Create(new System.IO.StringReader(xml)));
             Assert.Equal(0.5m, System.Convert.ToDecimal(order.GoodsSize));
+            Assert.Equal(new[] { 99.9m, 1.25m, 7.5m, 12.5m }, new[] { System.Convert.ToDecimal(order.GoodsValue), System.Convert.ToDecimal(order.GoodsWeight),
+                System.Convert.ToDecimal(order.RefundableAmount), System.Convert.ToDecimal(order.ReplCost) });
         }
     }
 }

@@ -56,7 +56,7 @@ namespace Common.DataContract.EXP
         /// 单位KG,用于对接运输中心：TMS
         /// </summary>
         [DataMember]
-        public long? GoodsWeight { get; set; }
+        public decimal? GoodsWeight { get; set; }
 
 
         /// <summary>
@@ -64,14 +64,14 @@ namespace Common.DataContract.EXP
         /// 贵重物品
         /// </summary>
         [DataMember]
-        public long? GoodsValue { get; set; }
+        public decimal? GoodsValue { get; set; }
 
 
         /// <summary>
         /// REPL_COST|double|8|FALSE|TRUE|FALSE|FALSE|FALSE||
         /// </summary>
         [DataMember]
-        public long? ReplCost { get; set; }
+        public decimal? ReplCost { get; set; }
 
 
         /// <summary>
@@ -253,7 +253,7 @@ namespace Common.DataContract.EXP
         /// REFUNDABLE_AMOUNT|double||FALSE|TRUE|FALSE|FALSE|FALSE||
         /// </summary>
         [DataMember]
-        public long? RefundableAmount { get; set; }
+        public decimal? RefundableAmount { get; set; }
 
 
         /// <summary>
