@@ -94,6 +94,34 @@ namespace Tests
         }
 
         [Fact]
+        public void AnotherSitesManifestHidesTheReceivingSiteChangeWithoutItsRight()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                string rights = Client.Pub.WinFormsUI.Docking.DockContent.userinfo.PopedomString;
+                Client.Pub.WinFormsUI.Docking.DockContent.userinfo.PopedomString = rights.Substring(0, 196) + "0" + rights.Substring(197);
+                bool visible = true;
+                OpenList(main, "430001", d => visible = PartForms.Find<Control>(d, "xButton1").Visible);
+                Client.Pub.WinFormsUI.Docking.DockContent.userinfo.PopedomString = rights;
+                Assert.False(visible);
+            }
+        }
+
+        /// <summary>
+        /// Finds the manifest by its load number in the search and opens its parcels; the action runs in them, then they close.
+        /// </summary>
+        private static void OpenList(MainForm main, string load, Action<frm_SendScanList> action)
+        {
+            Form form = main.OpenForm(typeof(frm_SendScanSearchMaster));
+            PartForms.Find<DateTimePicker>(form, "dtpSendTimeStart").Value = new DateTime(2025, 1, 1);
+            PartForms.Find<TextBox>(form, "txtPeiZaiCode").Text = load;
+            Assert.Empty(PartForms.Click(form, "btnPeiZai"));
+            AbnormalTypeTests.WhenOpen<frm_SendScanList>(d => { action(d); d.Close(); });
+            PartForms.Messages(() => typeof(frm_SendScanSearchMaster).GetMethod("GetFocusedRowData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+            form.Close();
+        }
+
+        [Fact]
         public void TheRemarkOfAManifestIsSaved()
         {
             using (MainForm main = PartForms.Main())

@@ -104,9 +104,8 @@ namespace Client.Exp.SendScanSearch
                 btnDel.Visible = false;
             }
 
-            // The receiving-station button is switched by permission only when the load was
-            // written by the user's own company; for other companies it keeps its designer state,
-            // visible and enabled.
+            // The receiving-station button is hidden without permission 196, whichever company
+            // wrote the load.
             if (WriteUnit == userinfo.CompanyName.ToString())
             {
                 if (Client.Pub.Tools.ClientTools.PopedomCheck(196, userinfo.PopedomString))
@@ -119,6 +118,11 @@ namespace Client.Exp.SendScanSearch
                     xButton1.Enabled = false;
                     xButton1.Visible = false;
                 }
+            }
+            else if (!Client.Pub.Tools.ClientTools.PopedomCheck(196, userinfo.PopedomString))
+            {
+                xButton1.Enabled = false;
+                xButton1.Visible = false;
             }
         }
         /// <summary>
