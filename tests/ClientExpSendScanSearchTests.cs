@@ -94,6 +94,26 @@ namespace Tests
         }
 
         [Fact]
+        public void ClosingTheCarrierSearchWithoutAPickKeepsTheCarrier()
+        {
+            Server.Database.Execute("UPDATE MisScanoutmaster SET CARRIER_ID = 1 WHERE SOM_ID = 430001");
+            using (MainForm main = PartForms.Main())
+            {
+                List<string> shown = null;
+                string carrier = null;
+                OpenList(main, "430001", d =>
+                {
+                    AbnormalTypeTests.WhenOpen<Client.Exp.ShareClass.frm_CarriersSearch>(c => c.Close());
+                    shown = PartForms.Click(d, "btn_Carrier");
+                    carrier = PartForms.Find<Control>(d, "txt_Carrier").Text;
+                });
+                Assert.Empty(shown);
+                Assert.Equal("顺达物流", carrier);
+            }
+            Server.Database.Execute("UPDATE MisScanoutmaster SET CARRIER_ID = NULL WHERE SOM_ID = 430001");
+        }
+
+        [Fact]
         public void AnotherSitesManifestHidesTheReceivingSiteChangeWithoutItsRight()
         {
             using (MainForm main = PartForms.Main())

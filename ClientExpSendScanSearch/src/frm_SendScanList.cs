@@ -543,9 +543,9 @@ namespace Client.Exp.SendScanSearch
         private void btn_Carrier_Click(object sender, EventArgs e)
         {
             var frm = new Client.Exp.ShareClass.frm_CarriersSearch();
-            frm.ShowDialog();
-            // The carrier fields and the server update use returnObj straight after the dialog
-            // closes, whether or not a carrier was picked.
+            // Closed without a carrier picked, the carrier fields and the server stay as they are.
+            if (frm.ShowDialog() != DialogResult.OK)
+                return;
             txt_Carrier.Text = frm.returnObj.CarriersName;
             txt_CarrierPhone.Text = frm.returnObj.Phone;
             txt_CarrierUserName.Text = frm.returnObj.LinkMan;
