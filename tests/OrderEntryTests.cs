@@ -60,6 +60,34 @@ namespace Tests
         }
 
         [Fact]
+        public void AnEditedOrderKeepsTheStateChosen()
+        {
+            System.Data.DataRow stored = Server.Database.Query("SELECT IS_RECEIVE, WRITE_TIME FROM MisOrderEntry WHERE CLIENT_NAME = @p0", "乙电子商行").Rows[0];
+            Server.Database.Execute("UPDATE MisOrderEntry SET IS_RECEIVE = '1' WHERE CLIENT_NAME = @p0", "乙电子商行");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_OrderEntry));
+                ((Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect)form.Controls.Find("companySelect1", true).Single()).SetCurCompanyID(1);
+                form.Controls.Find("txtClientName", true).Single().Text = "乙电子商行";
+                ((DateTimePicker)form.Controls.Find("dtpStartTime", true).Single()).Value = new DateTime(2026, 1, 1);
+                ((ComboBox)form.Controls.Find("cbo_IsReceive", true).Single()).SelectedItem = "已接收";
+                ((Button)form.Controls.Find("btnSearch", true).Single()).PerformClick();
+                List<string> shown = null;
+                AbnormalTypeTests.WhenOpen<frm_AddOrderEntry>(d =>
+                {
+                    ((ComboBox)d.Controls.Find("cboDstate", true).Single()).SelectedItem = "作废";
+                    shown = PartForms.Click(d, "btnAddOrderEntry");
+                    d.Close();
+                });
+                CarrierInfoManagementTests.Call(form, "gvOrderEntry_DoubleClick", null, EventArgs.Empty);
+                Assert.Equal(new[] { "保存成功！" }, shown);
+                Assert.Equal("1", Server.Database.Query("SELECT DSTATE FROM MisOrderEntry WHERE CLIENT_NAME = @p0", "乙电子商行").Rows[0][0].ToString());
+                form.Close();
+            }
+            Server.Database.Execute("UPDATE MisOrderEntry SET DSTATE = '0', IS_RECEIVE = @p0, WRITE_TIME = @p1 WHERE CLIENT_NAME = @p2", stored[0], stored[1], "乙电子商行");
+        }
+
+        [Fact]
         public void AnOrderWithAWeightThatIsNoNumberIsNotSaved()
         {
             object received = Server.Database.Query("SELECT IS_RECEIVE FROM MisOrderEntry WHERE CLIENT_NAME = @p0", "乙电子商行").Rows[0][0];

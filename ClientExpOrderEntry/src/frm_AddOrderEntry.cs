@@ -161,8 +161,8 @@ namespace Client.Exp.OrderEntry
                         cboDeliver.SelectedValue = Convert.ToInt32(DeliverName);
                     }
                 }
-                // Index 0 is the first item, "正常"; GetAddObject always sends Dstate "0" regardless
-                // of this box.
+                // Index 0 is the first item, "正常"; in edit mode GetAddObject sends this box's index
+                // as Dstate.
                 cboDstate.SelectedIndex = 0;
                 this.Text = "修改客户订单";
                 this.xLabel7.Enabled = true;
@@ -287,7 +287,7 @@ namespace Client.Exp.OrderEntry
             misOrderentry.TrusteeshipCode = long.Parse(cboDeliver.SelectedValue.ToString());
             misOrderentry.IsReceive = "0";
             misOrderentry.ObjectiveCity = this.txtObjectiveCity.Text;
-            misOrderentry.Dstate = "0";
+            misOrderentry.Dstate = this._flag == 1 ? this.cboDstate.SelectedIndex.ToString() : "0";
             misOrderentry.WriteCode = DockContent.userinfo.EmployeeCode;
             misOrderentry.WriteUnit = DockContent.userinfo.CompanyID;
             misOrderentry.WriteTime = DateTime.Now;
