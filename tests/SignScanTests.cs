@@ -65,5 +65,28 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void APaymentWarningDeletedIsGoneFromTheLocalStoreAndItsCount()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                // A parcel to be paid by transfer goes to the payment warnings when scanned.
+                Server.Database.Execute("INSERT INTO SignScanInfo (SL_ID, WORKID, WORKCODE, CLIENT_NAME, GET_PERSON, REPL_COST, FREIGHT, SETTLEMENTWAY, PAY_TYPE, DELIVER_UNIT, DELIVER_CODE, DELIVER_NAME, IS_SIGN, SCAN_TIME) VALUES (9, 6509, '880000000009', '甲公司', '赵九', 30, 10, '0', '1', 1, 1000, '管理员', '0', '2026-01-06 08:00:00')");
+                Form form = main.OpenForm(typeof(frm_SignScan));
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = "880000000009";
+                Assert.Empty(PartForms.Click(form, "btnAdd"));
+                GridView warnings = (GridView)typeof(frm_SignScan).GetField("gvWarningInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal("880000000009", warnings.GetRowCellValue(warnings.RowCount - 2, "WORKCODE"));
+                warnings.FocusedRowHandle = warnings.RowCount - 2;
+                ((ToolStripMenuItem)typeof(frm_SignScan).GetField("deleteWaringInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+                Assert.Empty(SignScanDA.GetWarningInfo("880000000009").Rows);
+                Assert.Equal((warnings.RowCount - 1).ToString(), PartForms.Find<Control>(form, "llbWarning").Text);
+                Server.Database.Execute("DELETE FROM SignScanInfo WHERE SL_ID = 9");
+                form.Close();
+            }
+        }
     }
 }

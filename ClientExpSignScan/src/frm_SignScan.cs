@@ -1500,10 +1500,12 @@ namespace Client.Exp.SignScan
             {
                 if (gvWarningInfo.GetRowCellValue(rows[i], "WORKCODE") != null && gvWarningInfo.GetRowCellValue(rows[i], "WORKCODE").ToString() != "")
                 {
-                    SignScanDA.DeleteSignScanObject(gvWarningInfo.GetRowCellValue(rows[i], "WORKCODE").ToString());
+                    SignScanDA.DeleteWarningObject(gvWarningInfo.GetRowCellValue(rows[i], "WORKCODE").ToString());
                     gvWarningInfo.DeleteRow(rows[i]);
                 }
             }
+
+            llbWarning.Text = (gvWarningInfo.RowCount - 1).ToString();
         }
 
         private void SplitContainer5Panel2Click(object sender, EventArgs e)
