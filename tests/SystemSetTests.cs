@@ -72,5 +72,15 @@ namespace Tests
             Assert.Equal(1, Server.Database.Query("SELECT * FROM SetSignunit WHERE UNITA = 2 AND UNITB = 1 AND DSTATE = '0'").Rows.Count);
             form.MdiParent.Dispose();
         }
+
+        [Fact]
+        public void SettingsWithoutADeliveryDeadlineLoad()
+        {
+            Server.Database.Execute("UPDATE SetSystemlogic SET Deliverydeadline = NULL WHERE Id = 1");
+            Form form = Open();
+            Assert.Equal("20:00", Find<Control>(form, "txtTuoTouDeadline").Text);
+            form.MdiParent.Dispose();
+            Server.Database.Execute("UPDATE SetSystemlogic SET Deliverydeadline = '18:00' WHERE Id = 1");
+        }
     }
 }

@@ -693,13 +693,13 @@
               {
                   ckISUPDATEREPLCOST.Checked = false;
               }
-              // An empty deadline leaves the box unchanged. A null deadline passes the test and
-              // then throws in ToString. The same applies to Correctdistributedeadline below.
-              if (obj.Deliverydeadline != "")
+              // An empty or null deadline leaves the box unchanged. The same applies to
+              // Correctdistributedeadline below.
+              if (!string.IsNullOrEmpty(obj.Deliverydeadline))
               {
                   txtZhongzhuanDeadline.Text = obj.Deliverydeadline.ToString();
               }
-              if (obj.Correctdistributedeadline != "")
+              if (!string.IsNullOrEmpty(obj.Correctdistributedeadline))
               {
                   txtTuoTouDeadline.Text = obj.Correctdistributedeadline.ToString();            
               }
