@@ -55,5 +55,37 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheDetailSheetPrintsWithTheTemplateChosenInTheDialog()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_NAME, CILIEN_NAME, GOODS_WEIGHT, REPL_COST, GET_PERSON, GET_ADDRESS, WRITE_UNIT, WRITE_CODE, DSTATE) VALUES (2109, 'P210009', 1, '电器', '星光贸易', 2.5, 0, '吴十', '上海市徐汇区', 3, 3101, '0')");
+                Form form = main.OpenForm(typeof(frm_SiteSendScan));
+                Find<LineControl>(form, "lineControl1").SelectData("总部京支线");
+                Find<TextBox>(form, "txtWorkCode").Text = "P210009";
+                Find<Button>(form, "btnAdd").PerformClick();
+                Find<CheckBox>(form, "chk_PrintList").Checked = true;
+                // The combined-item template lists the sub-waybill numbers on the detail sheet.
+                System.Data.DataTable detail = null;
+                Answer(DialogResult.OK);
+                OrganizationTests.WithDialog<frm_CheckMould>(
+                    () => OrganizationTests.WithDialog<frm_SiteSendPrite>(() => Find<Button>(form, "btnSave").PerformClick(), sheet =>
+                    {
+                        detail = (System.Data.DataTable)typeof(frm_SiteSendPrite).GetProperty("DetailTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(sheet);
+                        sheet.Close();
+                    }),
+                    mould =>
+                    {
+                        mould.Controls.OfType<RadioButton>().Single(r => r.Text == "组合品").Checked = true;
+                        ((Button)mould.AcceptButton).PerformClick();
+                    });
+                Assert.True(detail.Columns.Contains("SubWorkcodes"));
+                form.Close();
+            }
+        }
     }
 }

@@ -430,8 +430,8 @@ namespace Client.Exp.SiteSendScan
 
                 }
                 frm_CheckMould frmm = new frm_CheckMould();//选择单据类型
-                mouldType = frmm.MouldType;//单据类型改变
                 frmm.ShowDialog();
+                mouldType = frmm.MouldType;//单据类型改变
 
                 // The first argument 0 selects the detail sheet, and the second is the chosen
                 // template type.
