@@ -960,7 +960,7 @@ namespace Client.Exp.AbnormalScan
             {
                 for (int i=0;i<gv_WorkAbnormal.RowCount;i++)
                 {
-                    if (gv_WorkAbnormal.GetDataRow(i).GetColumnError("Workcode") != "")
+                    if (gv_WorkAbnormal.GetDataRow(i) != null && gv_WorkAbnormal.GetDataRow(i).GetColumnError("Workcode") != "")
                     {
                         MessageBox.Show("列表中存在错误数据，无法保存！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
