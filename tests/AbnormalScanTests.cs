@@ -47,5 +47,24 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheWaybillsOfALoadSheetAreSaved()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AbnormalScan));
+                // The load-sheet box and its button are hidden in the layout; their handler is what the button runs.
+                JobForm.Get<TextBox>(form, "txtPeiZaiCode").Text = "430001";
+                typeof(frm_AbnormalScan).GetMethod("btnPeiZaiAdd_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                var types = (ContextMenuStrip)typeof(frm_AbnormalScan).GetField("contextMenuStrip1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                System.Func<ToolStripItemCollection, ToolStripMenuItem> find = null;
+                find = items => items.OfType<ToolStripMenuItem>().Select(i => i.Text == "外包装破损" ? i : find(i.DropDownItems)).FirstOrDefault(i => i != null);
+                find(types.Items).PerformClick();
+                Assert.Contains("保存成功！", PartForms.Click(form, "xbtn_reserve"));
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisAbnormal WHERE WORK_ID = 66002 AND ABNOR_CONTENT LIKE '%外包装破损'").Rows[0][0]);
+                form.Close();
+            }
+        }
     }
 }

@@ -990,10 +990,6 @@ namespace Client.Exp.AbnormalScan
                     misConvertMisWorkStateObject = ListToMisWorkStateArray(listMisWorkcodeObjectBySom_Id);
                     misOperationstatusObject = ListToOpertionWorkStatusArray(listMisWorkcodeObjectBySom_Id);
                     netOperatetraceObject = ListToNetOperatetraceArray(listMisWorkcodeObjectBySom_Id);
-                    convertMisWorkStateArray = ListToArray(list);
-                    misConvertMisWorkStateObject = ListToMisWorkStateArray(list);
-                    misOperationstatusObject = ListToOpertionWorkStatusArray(list);
-                    netOperatetraceObject = ListToNetOperatetraceArray(list);
                 }
                 else
                 {
