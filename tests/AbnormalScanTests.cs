@@ -57,6 +57,7 @@ namespace Tests
                 // The load-sheet box and its button are hidden in the layout; their handler is what the button runs.
                 JobForm.Get<TextBox>(form, "txtPeiZaiCode").Text = "430001";
                 typeof(frm_AbnormalScan).GetMethod("btnPeiZaiAdd_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                Assert.DoesNotContain("保存成功！", PartForms.Click(form, "xbtn_reserve"));
                 var types = (ContextMenuStrip)typeof(frm_AbnormalScan).GetField("contextMenuStrip1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 System.Func<ToolStripItemCollection, ToolStripMenuItem> find = null;
                 find = items => items.OfType<ToolStripMenuItem>().Select(i => i.Text == "外包装破损" ? i : find(i.DropDownItems)).FirstOrDefault(i => i != null);

@@ -904,11 +904,11 @@ namespace Client.Exp.AbnormalScan
                 // The check is IndexOf > 0, so the keyword counts only when it is not at the start
                 // of the text. The delay check wins over the refusal check. For example, "时效\配送延迟"
                 // gives IsState "2".
-                if (AScan.AbnormaContent.IndexOf("配送延迟") > 0)
+                if ((AScan.AbnormaContent ?? "").IndexOf("配送延迟") > 0)
                 {
                     objMisOperationStatus.IsState = "2";
                 }
-                else if (AScan.AbnormaContent.IndexOf("全部拒收") > 0)
+                else if ((AScan.AbnormaContent ?? "").IndexOf("全部拒收") > 0)
                 {
                     objMisOperationStatus.IsState = "1";
                 }
