@@ -314,7 +314,7 @@ namespace Client.Exp.NetWorkCostImport
                 }
                 else if (_dataTable.Rows[i]["Cost_TypeAbnormal"].ToString() == "-1" && _dataTable.Rows[i]["Cost_TypeName"].ToString() != "")
                 {
-                    gv_NetWorkImport.GetDataRow(i).SetColumnError(gv_NetWorkImport.Columns["Cost_TypeName"].FieldName, "费用类型在系统中不存在");
+                    gv_NetWorkImport.GetDataRow(i).SetColumnError("Cost_TypeName", "费用类型在系统中不存在");
                 }
                 // An empty branch name gets the empty message, not the "not found" one. The
                 // same-branch test runs only after both name checks pass.
