@@ -563,12 +563,12 @@ namespace Client.Exp.NetWorkCostImport
                 MessageBox.Show("没有可以保存的数据！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            // Any error mark on the waybill, cost name, branch or fee columns blocks the whole
+            // Any error mark on the waybill, cost type, branch or fee columns blocks the whole
             // batch.
             for (int j = 0; j < gv_NetWorkImport.RowCount; j++)//表格不为空时，不允许保存到数据库的数据有错误
             {
                 if (gv_NetWorkImport.GetDataRow(j).GetColumnError(gv_NetWorkImport.Columns["WorkCode"].FieldName) != ""
-                    || gv_NetWorkImport.GetDataRow(j).GetColumnError(gv_NetWorkImport.Columns["CostName"].FieldName) != ""
+                    || gv_NetWorkImport.GetDataRow(j).GetColumnError("Cost_TypeName") != ""
                     || gv_NetWorkImport.GetDataRow(j).GetColumnError(gv_NetWorkImport.Columns["ReceiveUnitName"].FieldName) != ""
                     || gv_NetWorkImport.GetDataRow(j).GetColumnError(gv_NetWorkImport.Columns["PayableUnitName"].FieldName) != ""
                     || gv_NetWorkImport.GetDataRow(j).GetColumnError(gv_NetWorkImport.Columns["Fee"].FieldName) != "")
