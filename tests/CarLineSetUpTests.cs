@@ -51,6 +51,7 @@ namespace Tests
                     Find<TextBox>(d, "txtHour").Text = "12";
                     Find<TextBox>(d, "txtMinute").Text = "30";
                     Find<TextBox>(d, "txtDistance").Text = "1210";
+                    Find<TextBox>(d, "txtLateTime").Text = "20";
                     Find<Button>(d, "btnAddCarsRoute").PerformClick();
                     Answer(DialogResult.OK);
                     Find<Button>(d, "btnSave").PerformClick();
@@ -64,7 +65,7 @@ namespace Tests
                 found = (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gridCarsInfo").DataSource;
                 Assert.Equal(new[] { "沪京干线1号", "沪京干线2号" }, found.Rows.Cast<DataRow>().Select(r => r["CARS_NAME"].ToString()));
                 Assert.Equal("赵六", Server.Database.Query("SELECT DRIVER_NAME FROM SetCarsDriver WHERE CID = (SELECT C_ID FROM SetCars WHERE CARS_NAME = '沪京干线2号')").Rows[0][0]);
-                Assert.Equal(1210L, Server.Database.Query("SELECT DISTANCE FROM SetCarsroute WHERE CID = (SELECT C_ID FROM SetCars WHERE CARS_NAME = '沪京干线2号')").Rows[0][0]);
+                Assert.Equal(new object[] { 1210L, 20L }, Server.Database.Query("SELECT DISTANCE, LATE_TIME FROM SetCarsroute WHERE CID = (SELECT C_ID FROM SetCars WHERE CARS_NAME = '沪京干线2号')").Rows[0].ItemArray);
                 form.Close();
             }
         }

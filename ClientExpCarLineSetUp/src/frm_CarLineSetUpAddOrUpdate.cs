@@ -704,6 +704,8 @@ namespace Client.Exp.CarLineSetUp
                 // string would instead make Convert throw.
                 carsrouteobj.AgingHour = Convert.ToInt64(gvCarsRoute.GetRowCellValue(i, "AGING_HOUR") ?? 0);
                 carsrouteobj.AgingMinute = Convert.ToInt64(gvCarsRoute.GetRowCellValue(i, "AGING_MINUTE") ?? 0);
+                // The late time box may be left empty; an empty cell is sent as no late time.
+                carsrouteobj.LateTime = (gvCarsRoute.GetRowCellValue(i, "LATE_TIME") ?? "").ToString() == "" ? (long?)null : Convert.ToInt64(gvCarsRoute.GetRowCellValue(i, "LATE_TIME"));
                 carsrouteobj.Distance = Convert.ToInt64(gvCarsRoute.GetRowCellValue(i, "DISTANCE") ?? 0);
                 carsrouteobj.Dstate = gvCarsRoute.GetRowCellValue(i, "DSTATE").ToString() == "作废" ? "1" : "0";
 
