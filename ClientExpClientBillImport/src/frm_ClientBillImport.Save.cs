@@ -118,6 +118,8 @@ namespace Client.Exp.ClientBillImport
                     // example, 500 minus 120 gives 380.
                     Repl_Cost = Convert.ToDecimal(gvCollect.GetDataRow(0)["Repl_Cost"]) - Convert.ToDecimal(gvReplBill.GetDataRow(rows[i])["REPL_COST"]);
                 }
+                else if (gvCollect.GetDataRow(0)["Repl_Cost"] != null && gvCollect.GetDataRow(0)["Repl_Cost"].ToString() != "")
+                    Repl_Cost = Convert.ToDecimal(gvCollect.GetDataRow(0)["Repl_Cost"]);
                 // The running total is held at zero or above, so removing rows can never show a
                 // negative cash-on-delivery total.
                 if (Repl_Cost < 0) Repl_Cost = 0;
@@ -158,6 +160,8 @@ namespace Client.Exp.ClientBillImport
 
 
                 }
+                else if (gvCollect.GetDataRow(1)["Run_Cost"] != null && gvCollect.GetDataRow(1)["Run_Cost"].ToString() != "")
+                    Run_Cost = Convert.ToDecimal(gvCollect.GetDataRow(1)["Run_Cost"]);
                 if (Run_Cost < 0) Run_Cost = 0;
 
                 Work_Count = Convert.ToInt32(gvCollect.GetDataRow(1)["Work_Count"]);
@@ -197,6 +201,8 @@ namespace Client.Exp.ClientBillImport
 
 
                     }
+                    else if (gvCollect.GetDataRow(0)["Repl_Cost"] != null && gvCollect.GetDataRow(0)["Repl_Cost"].ToString() != "")
+                        Repl_Cost = Convert.ToDecimal(gvCollect.GetDataRow(0)["Repl_Cost"]);
                     if (Repl_Cost < 0) Repl_Cost = 0;
 
                     Work_Count = Convert.ToInt32(gvCollect.GetDataRow(0)["Work_Count"]);
@@ -236,6 +242,8 @@ namespace Client.Exp.ClientBillImport
 
 
                     }
+                    else if (gvCollect.GetDataRow(1)["Run_Cost"] != null && gvCollect.GetDataRow(1)["Run_Cost"].ToString() != "")
+                        Run_Cost = Convert.ToDecimal(gvCollect.GetDataRow(1)["Run_Cost"]);
                     if (Run_Cost < 0) Run_Cost = 0;
 
                     Work_Count = Convert.ToInt32(gvCollect.GetDataRow(1)["Work_Count"]);
