@@ -37,5 +37,23 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Server.Database.Query("SELECT COUNT(*) FROM MisOperationstatus WHERE WORK_ID = 1301 AND workcode = '130000001'").Rows[0][0]));
             Assert.Equal("4 3", Server.Database.Query("SELECT CURRENT_FLAG || ' ' || CURRENT_WORKSTATE FROM MisWorkState WHERE WORKID = 1301").Rows[0][0]);
         }
+
+        [Fact]
+        public void AWaybillOnlyTheServerFindsLeavesTheOthersWaitingInTheLocalCache()
+        {
+            // A waybill standing at another site: not among this site's waiting ones, the server's lookup finds it.
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_WEIGHT, CILIEN_NAME, REPL_COST, FREIGHT, PAY_TYPE, WORKCODE_TYPE, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (1309, '130900001', 1, 1.5, '甲公司', 50, 10, '0', '0', 2, 2101, datetime('now', 'localtime', '-1 day'), '0')");
+            Server.Database.Execute("INSERT INTO MisWorkState (WORKID, CURRENT_UNIT, CURRENT_CODE, CURRENT_TIME, TARGET_CODE) VALUES (1309, 2, 1000, datetime('now', 'localtime', '-1 hour'), 1)");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_DeliveryScan));
+                string[] waiting = DeliveryScanInfoDA.GetWayBillInfo().Rows.Cast<DataRow>().Select(r => r["workcode"].ToString()).ToArray();
+                Assert.NotEmpty(waiting);
+                PartForms.Find<Control>(form, "txtWorkCode").Text = "130900001";
+                PartForms.Click(form, "xBtnAdd");
+                Assert.Empty(waiting.Except(DeliveryScanInfoDA.GetWayBillInfo().Rows.Cast<DataRow>().Select(r => r["workcode"].ToString())));
+                form.Close();
+            }
+        }
     }
 }

@@ -23,13 +23,15 @@ namespace Client.Exp.DeliveryScan
         /// 插入待派送运单缓存数据
         /// </summary>
         /// <param name="resultPageSetAbnormal"></param>
-        private static void InsertAccess(DataTable resultPageSetAbnormal)
+        /// <param name="keepOld">true: the rows are added to the pending cache instead of replacing it</param>
+        private static void InsertAccess(DataTable resultPageSetAbnormal, bool keepOld = false)
         {
             //清理本地数据库旧数据
             SqliteHelper.DbHelperSQLite.connectionString = "Data Source=" + Application.StartupPath + @"\LocalDb\DeliveryScan.db";
-            // Every call wipes the whole pending cache first, so the table afterwards holds only
-            // the rows passed in this call; a null table leaves it empty.
-            SqliteHelper.DbHelperSQLite.ExecuteSql("delete from Mis_DeliveryScan");
+            // Unless keepOld is set, the call wipes the whole pending cache first, so the table
+            // afterwards holds only the rows passed in this call; a null table leaves it empty.
+            if (!keepOld)
+                SqliteHelper.DbHelperSQLite.ExecuteSql("delete from Mis_DeliveryScan");
 
             MIS_DeliveryScanObject deliver;
             if (resultPageSetAbnormal != null)
@@ -89,8 +91,9 @@ namespace Client.Exp.DeliveryScan
                         deliver.Delivertimes = Convert.ToInt64(row["DELIVERTIMES"].ToString());
                     sqllist.Add(DeliveryScanInfoDA.InsertDeliveryScan(deliver));
                 }
-                // All inserts run in one transaction; on failure the user sees a message and the
-                // pending cache stays empty, because the delete above has already run.
+                // All inserts run in one transaction; on failure the user sees a message and none
+                // of these rows is cached (without keepOld the cache stays empty, because the
+                // delete above has already run).
                 try
                 {
                     SqliteHelper.DbHelperSQLite.ExecuteSqlTran(sqllist);
@@ -296,9 +299,9 @@ namespace Client.Exp.DeliveryScan
                             row1["workcode_type"] = _idr.GetObjectFromID("运单类型", "", System.Convert.ToInt32(row1["workcode_type"].ToString().Trim())).ItemName;
                     }
 
-                    // The whole lookup result replaces the pending cache before the matching row
+                    // The lookup result is added to the pending cache before the matching row
                     // is pushed to the grid.
-                    InsertAccess(_sanList);
+                    InsertAccess(_sanList, true);
 
                     foreach (DataRow row in _sanList.Rows)
                     {
