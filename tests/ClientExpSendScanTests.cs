@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.SendScan;
@@ -60,6 +61,24 @@ namespace Tests
             Assert.Equal("2101", sent["LINE_CODE"].ToString());
             Assert.NotEqual(DBNull.Value, sent["WRITE_TIME"]);
             Assert.Equal("0", Server.Database.Query("SELECT w.SETTLEMENTWAY FROM MisScanoutlist l JOIN MisWorkcodeinfo w ON w.WORK_ID = l.WORK_ID WHERE w.WORKCODE = '170000010'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void AnOfflineScanTheUploadCannotAddStaysToBeUploaded()
+        {
+            // Scanned while offline with no line chosen: a number no waybill has.
+            frm_SendScan.InsertOfflineInfo("179999999", "", "", "1", "总部", "");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SendScan));
+                PartForms.Find<LineControl>(form, "lineControl2").Text = "总部京支线";
+                // Uploaded, the add finds no waybill and sets it aside as abnormal: the offline scan stays to be uploaded.
+                PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "btnUpload_Click", null, EventArgs.Empty));
+                DataRow kept = Assert.Single(frm_SendScan.SearchOfflineInfo().Select("WORKCODE = '179999999'"));
+                frm_SendScan.DeleteOfflineInfo(kept["ID"].ToString());
+                typeof(frm_SendScan).GetMethod("DeleteAbnormalData", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(string) }, null).Invoke(form, new object[] { "179999999" });
+                form.Close();
+            }
         }
     }
 }

@@ -438,11 +438,13 @@ namespace Client.Exp.SendScan
                         {
                             lineControl1.Text = lineControl2.Text.Trim();
                         }
-                        // The local record is deleted before it is re-added, so if BtnAddClick
-                        // fails the scan is not retried from the local store.
-                        DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(i, "ID").ToString());
+                        // The local record is deleted only once the add has put the scan in the
+                        // scan grid (or found it there already), so a failed add keeps it.
+                        int scanned = GetScanGoodsNum();
 
                         BtnAddClick(null, null);
+                        if (GetScanGoodsNum() > scanned || scanCodeList.Contains(gvOfflineInfo.GetRowCellValue(i, "WORKCODE").ToString()))
+                            DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(i, "ID").ToString());
                     }
                     // The grid is rebound only after the loop; GetRowCellValue(i) inside the loop
                     // reads the row list as it was before the deletes.
