@@ -411,8 +411,8 @@ namespace Client.Exp.SubmissionScan
         void TimArriveScanInfoTick(object sender, EventArgs e)//每隔1s把已收集到的数据，提交到服务端保存
         {
             // Each tick moves every row in the scanned grid to the received list. Rows are first
-            // removed from the grid and the local tables, then sent to the server in the
-            // background.
+            // removed from the grid, then sent to the server in the background, and leave the
+            // local tables once the server has answered.
             List<AlreadyWarehousingInfoOfSubmissionScanObject> list = GetScanInfoInsertAlreadyWarehousingInfo();// 获得已扫描数据中未插入的数据集
             if (list != null)
             {
@@ -1042,19 +1042,6 @@ namespace Client.Exp.SubmissionScan
                         j--;
                     }
                 }
-                try
-                {
-                    //从已扫描数据表中删除数据
-                    SubmissionScanInfoDA.DeleteScanInfo(alreadyWarehousingInfoOfSubmissionScanObject.Workcode);
-                    //从待入库数据表中删除数据
-                    SubmissionScanInfoDA.DeleteWaitWarehousingInfo(alreadyWarehousingInfoOfSubmissionScanObject.Workcode);
-                }
-                catch (Exception)
-                {
-                    // If a local delete fails, the whole result of this call is discarded and null
-                    // is returned. Both callers check for null and send nothing this round.
-                    return null;
-                }
                 // Steps back after each pass because DeleteRow at 915 moved the next scanned row
                 // into index i. Without this, every second row would be skipped.
                 i--;
@@ -1087,6 +1074,12 @@ namespace Client.Exp.SubmissionScan
             {
                 try
                 {
+                    // The scan leaves the local tables only once the server has answered for it,
+                    // whatever the answer; a failed call above returns first and keeps it there.
+                    //从已扫描数据表中删除数据
+                    SubmissionScanInfoDA.DeleteScanInfo(waybil.Workcode);
+                    //从待入库数据表中删除数据
+                    SubmissionScanInfoDA.DeleteWaitWarehousingInfo(waybil.Workcode);
                     // Results with IsSuccess 0 are queued for display as received. Any other value
                     // only marks the local scan row with IsInsert = 1.
                     if (waybil.IsSuccess == 0)
