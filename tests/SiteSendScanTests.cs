@@ -1,7 +1,10 @@
+using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Client;
 using Client.Exp.ShareClass;
+using Client.Exp.ShareClass.SqliteHelper;
 using Client.Exp.SiteSendScan;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -84,6 +87,25 @@ namespace Tests
                         ((Button)mould.AcceptButton).PerformClick();
                     });
                 Assert.True(detail.Columns.Contains("SubWorkcodes"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AnOfflineScanTheUploadCannotAddStaysToBeUploaded()
+        {
+            // Scanned while offline with no line chosen: a number no waybill has.
+            frm_SiteSendScan.InsertOfflineInfo("219999999", "", "", "1", "总部", "");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SiteSendScan));
+                Find<LineControl>(form, "lineControl2").Text = "总部京支线";
+                // Uploaded, the add finds no waybill and sets it aside as abnormal: the offline scan stays to be uploaded.
+                PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "btnUpload_Click", null, EventArgs.Empty));
+                DataRow kept = Assert.Single(frm_SiteSendScan.SearchOfflineInfo().Select("WORKCODE = '219999999'"));
+                // DeleteOfflineInfo leaves the helper on the form's store, where the abnormal row is removed too.
+                frm_SiteSendScan.DeleteOfflineInfo(kept["ID"].ToString());
+                DbHelperSQLite.ExecuteSql("DELETE FROM AbnormalData WHERE WorkCode = '219999999'");
                 form.Close();
             }
         }

@@ -389,11 +389,14 @@ namespace Client.Exp.SiteSendScan
                         {
                             lineControl1.Text = lineControl2.Text.Trim();
                         }
-                        // The cached row is deleted before it is resubmitted through BtnAddClick.
+                        // The cached row is deleted only once BtnAddClick has put the scan in the
+                        // scan grid (or found it there already), so a failed add keeps it.
                         // The grid is re-queried only after the loop, so the row indices used
                         // inside it come from the grid as loaded.
-                        DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(i, "ID").ToString());
+                        int scanned = GetScanGoodsNum();
                         BtnAddClick(null, null);
+                        if (GetScanGoodsNum() > scanned || scanCodeList.Contains(gvOfflineInfo.GetRowCellValue(i, "WORKCODE").ToString()))
+                            DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(i, "ID").ToString());
                     }
                     //处理完数据后 重新查询离线表
                     gcOfflineInfo.DataSource = SearchOfflineInfo(lineControl2.Text.Trim(), DockContent.userinfo.CompanyID.ToString());
