@@ -55,5 +55,25 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AWaybillLookupTheServerCannotAnswerEndsWithItsMessage()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_DeliveryScan));
+                // The lookup of a waybill this site does not wait for fails on the server: its message is shown, and nothing throws.
+                Server.Database.Execute("ALTER TABLE MisWorkorderSub RENAME TO MisWorkorderSubGone");
+                try
+                {
+                    Assert.Contains(PartForms.Messages(() => ((frm_DeliveryScan)form).WorkCodeAdd("130900002")), m => m.StartsWith("查询失败！"));
+                }
+                finally
+                {
+                    Server.Database.Execute("ALTER TABLE MisWorkorderSubGone RENAME TO MisWorkorderSub");
+                }
+                form.Close();
+            }
+        }
     }
 }

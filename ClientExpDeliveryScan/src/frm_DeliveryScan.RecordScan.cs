@@ -228,21 +228,21 @@ namespace Client.Exp.DeliveryScan
                 {
                     _sanList = GetWorkCodeInfo(strWorkCode);
                     // The fallback tables lack scantime, which InsertAccess(DataRow) reads, so the
-                    // column is added here. A null result would throw at this point, before the
-                    // null check below.
-                    _sanList.Columns.Add("scantime");
+                    // column is added here. A null result (a failed lookup) is left to the null
+                    // check below.
+                    _sanList?.Columns.Add("scantime");
                 }
                 else
                 {
                     if (_setSystemLogicXml.SetSystemlogicObject.Noarrivenotdelivery == "1")
                     {
                         _sanList = GetMisOperationstatusList(strWorkCode);
-                        _sanList.Columns.Add("scantime");
+                        _sanList?.Columns.Add("scantime");
                     }
                     else
                     {
                         _sanList = GetMisOperationstatusInfoList(strWorkCode);
-                        _sanList.Columns.Add("scantime");
+                        _sanList?.Columns.Add("scantime");
                     }
                 }
                 if (_sanList == null || _sanList.Rows.Count == 0)
