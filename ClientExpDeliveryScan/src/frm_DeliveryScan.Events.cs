@@ -202,8 +202,8 @@ namespace Client.Exp.DeliveryScan
         private void btnUpload_Click(object sender, EventArgs e)
         {
             // Offline scans can only be sent through the live service path, so uploading is
-            // refused while the client is offline.
-            if (ClientTools.OfflineState)
+            // refused while the client is offline (OfflineState false, as in AddWorkcode).
+            if (!ClientTools.OfflineState)
             {
                 MessageBox.Show("断网状态下不允许上传！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
