@@ -75,5 +75,30 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AnOfflineScanTheUploadCannotAddStaysToBeUploaded()
+        {
+            // Scanned while offline: a number no waybill has, and a waybill waiting for delivery.
+            DeliveryScanInfoDA.InsertOfflineInfo("139999999", "1301", "赵师傅", "1");
+            DeliveryScanInfoDA.InsertOfflineInfo("130000001", "1301", "赵师傅", "1");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_DeliveryScan));
+                // Uploaded online: the waybill is scanned and its record goes; the unknown number stays to be uploaded.
+                PartForms.Messages(() => CarrierInfoManagementTests.Call(form, "btnUpload_Click", null, EventArgs.Empty));
+                DataRow[] left = DeliveryScanInfoDA.SearchOfflineInfo("1").Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new[] { "139999999" }, left.Select(r => r["WORKCODE"].ToString()));
+                Assert.Contains(JobForm.Rows(form, "gridScanInfo").Rows.Cast<DataRow>(), r => r["workcode"].ToString() == "130000001");
+                DeliveryScanInfoDA.DeleteOfflineInfo(left[0]["ID"].ToString());
+                foreach (string code in new[] { "139999999", "130000001" })
+                {
+                    DeliveryScanInfoDA.DeleteWorkCode(code);
+                    DeliveryScanInfoDA.DeleteDeliveryScanInfo(code);
+                    DeliveryScanInfoDA.UpdateIsScan(code, 0);
+                }
+                form.Close();
+            }
+        }
     }
 }

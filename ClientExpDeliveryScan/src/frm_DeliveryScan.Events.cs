@@ -212,15 +212,21 @@ namespace Client.Exp.DeliveryScan
             if (gvOfflineInfo.RowCount != 0)
             {
                 // Each offline record is replayed through the normal add path by filling the
-                // waybill box and courier selector. The record is deleted from local storage
-                // before the add runs, so a failed add does not leave it queued for another
-                // upload.
+                // waybill box and courier selector. The record is deleted from local storage only
+                // once the add has put the waybill in the scan grid without a row error (or found
+                // it there already), so a failed add leaves it queued for another upload.
                 for (int i = 0; i < gvOfflineInfo.RowCount; i++)
                 {
-                    txtWorkCode.Text = gvOfflineInfo.GetRowCellValue(i, "WORKCODE").ToString();
+                    string workCode = gvOfflineInfo.GetRowCellValue(i, "WORKCODE").ToString();
+                    txtWorkCode.Text = workCode;
                     selectSendAMember.SelectedValue = gvOfflineInfo.GetRowCellValue(i, "DeliveryCode").ToString();
-                    DeliveryScanInfoDA.DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(i, "ID").ToString());
                     XBtnAddClick(null, null);
+                    for (int j = 0; j < gridSanList.RowCount; j++)
+                        if (!gridSanList.GetDataRow(j).HasErrors && (gridSanList.GetRowCellValue(j, "workcode").ToString() == workCode || ("," + gridSanList.GetRowCellValue(j, "SUB_CODE") + ",").Contains("," + workCode + ",")))
+                        {
+                            DeliveryScanInfoDA.DeleteOfflineInfo(gvOfflineInfo.GetRowCellValue(i, "ID").ToString());
+                            break;
+                        }
                 }
                 // The offline list is re-read from the local database after the loop, so the grid
                 // and its count show only records that were not consumed.
