@@ -73,12 +73,12 @@ namespace Tests
                 Find<Button>(form, "btnAdd").PerformClick();
                 Find<CheckBox>(form, "chk_PrintList").Checked = true;
                 // The combined-item template lists the sub-waybill numbers on the detail sheet.
-                System.Data.DataTable detail = null;
+                DataTable detail = null;
                 Answer(DialogResult.OK);
                 OrganizationTests.WithDialog<frm_CheckMould>(
                     () => OrganizationTests.WithDialog<frm_SiteSendPrite>(() => Find<Button>(form, "btnSave").PerformClick(), sheet =>
                     {
-                        detail = (System.Data.DataTable)typeof(frm_SiteSendPrite).GetProperty("DetailTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(sheet);
+                        detail = (DataTable)typeof(frm_SiteSendPrite).GetProperty("DetailTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(sheet);
                         sheet.Close();
                     }),
                     mould =>
