@@ -53,6 +53,28 @@ namespace Tests
         }
 
         [Fact]
+        public void NoAccountIsOpenedWhenNoSiteIsChosen()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AccountManagement));
+                Form dialog = null;
+                AbnormalTypeTests.WhenOpen<frm_OpenAnAccount>(d =>
+                {
+                    dialog = d;
+                    PartForms.Find<ComboBox>(d, "cboCompanyId").SelectedIndex = -1;
+                    PartForms.Find<Control>(d, "txtRecharge").Text = "100";
+                    PartForms.Find<Button>(d, "btnConfirm").PerformClick();
+                    d.Close();
+                });
+                Assert.Equal(new[] { "请选择开户站点！" }, PartForms.Click(form, "btnAccount"));
+                dialog.Dispose();
+                Assert.Equal(0L, Server.Database.Query("SELECT COUNT(*) FROM NetAccountsite WHERE INTER_UNIT = 0").Rows[0][0]);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ARechargeRaisesTheBalanceAndTheDeductionDetailListsIt()
         {
             using (MainForm main = PartForms.Main())

@@ -113,7 +113,12 @@ namespace Client.Exp.AccountManagement
         private NetAccountsiteObject GetInfoNew()
         {
             NetAccountsiteObject netAccountsite = new NetAccountsiteObject();
-            // With no site left in the list, SelectedValue is null and Convert.ToInt32 gives 0.
+            // With no site left in the list, or none chosen, SelectedValue is null: nothing is saved.
+            if (this.cboCompanyId.SelectedValue == null)
+            {
+                MessageBox.Show("请选择开户站点！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return null;
+            }
             netAccountsite.InterUnit = Convert.ToInt32(this.cboCompanyId.SelectedValue);
             netAccountsite.WriteCode = userinfo.EmployeeCode;
             netAccountsite.WriteUnit = userinfo.CompanyID;
