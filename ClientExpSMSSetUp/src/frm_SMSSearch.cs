@@ -376,7 +376,7 @@ namespace Client.Exp.SMSSetUp
         /// <returns></returns>
         private string GetExportSqlStr()
         {
-            string sqlstr = "select   S.CILIEN_NAME as 客户名称,S.OPERATE_NODE as 操作节点，S.NOTE_TEXT as 短信内容,  where 1=1 and S.DSTATE = '0'";
+            string sqlstr = "select   S.CILIEN_NAME as 客户名称,S.OPERATE_NODE as 操作节点,S.NOTE_TEXT as 短信内容 from SET_SMSTEMPLATE S where 1=1 and S.DSTATE = '0'";
             {
                 if (!string.IsNullOrEmpty(cboClient.Text.Trim()))
                 {
