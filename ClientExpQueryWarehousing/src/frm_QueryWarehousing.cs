@@ -238,7 +238,7 @@ namespace Client.Exp.QueryWarehousing
         private string GetExportSqlStr()
         {
             string strCondition = @"select w.WORKCODE as 运单号,nvl(I.CILIEN_NAME, '') 客户名称, nvl(o.TARGET_CODE, 0) 配送站点, nvl(I.WORKCODE_TYPE, '') 运单类型,
-                            nvl(I.GOODS_NUM, 0) 件数,S.act_num as 入库件数，nvl(I.REPL_COST, 0) 代收款, nvl(I.GET_ADDRESS, '') 地址,
+                            nvl(I.GOODS_NUM, 0) 件数,S.act_num as 入库件数,nvl(I.REPL_COST, 0) 代收款, nvl(I.GET_ADDRESS, '') 地址,
                             nvl(I.Settlementway,'') 结算方式,nvl(I.Freight,0) 运费,
                             S.write_time as 入库时间,
                             S.write_unit as 入库操作单位,S.write_code as 入库操作人, S.weight as 重量,S.act_weight as 称重重量
