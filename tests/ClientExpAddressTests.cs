@@ -62,6 +62,24 @@ namespace Tests
         }
 
         [Fact]
+        public void AnExportOfMoreAreasThanAPageAsksForAQueryThatRuns()
+        {
+            for (int i = 1; i <= 25; i++)
+                Server.Database.Execute("INSERT INTO SetCityarea (ID, AREACODE, PROVINCE, CITY, DISTRICT, PATH, SITE_UNIT, DSTATE) VALUES (@p0, @p0, '上海市', '上海市', '浦东新区', '张杨路', 1, '0')", 5100 + i);
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_Address_old));
+                PartForms.Click(form, "btnCheck");
+                Assert.Equal(new[] { "导出成功！" }, PartForms.Click(form, "btnExport"));
+                string sql = (string)Server.Database.Query("SELECT Sqlstr FROM ExportServicercord ORDER BY Id DESC LIMIT 1").Rows[0][0];
+                Server.Database.Execute("DELETE FROM SetCityarea WHERE ID BETWEEN 5101 AND 5125");
+                // The query the export run executes, here on the stand-in's table of the areas.
+                Assert.Contains("弄/号", Server.Database.Query(sql.Replace("SET_CITYAREA", "SetCityarea")).Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AMunicipalitysSignedAddressIsParsedToItsDistrict()
         {
             Server.Database.Execute("INSERT INTO SetAddress (ID, WORK_ID, ADDRESS, SIGN_UNIT) VALUES (5001, 5001, '上海市徐汇区漕溪北路8号', 1)");

@@ -1151,11 +1151,10 @@ namespace Client.Exp.Address
         /// <returns></returns>
         private string GetExportSqlStr()
         {
-            // This is only the select list and FROM/WHERE tail; the server side supplies the rest.
-            // The Chinese aliases become the exported column headers.
+            // The Chinese aliases become the exported column headers; those holding a slash are quoted.
             string strsql =
-                @"  C.ID as ID,C.AREACODE as 编号,C.PROVINCE as 省,C.CITY as 市,C.DISTRICT as 区,C.PATH as 路,
-            C.MARK as 弄/号,C.MANSION as 小区/大厦 ,C.POST_CODE as 邮编,C.SITE_UNIT as 站点,C.IS_OPERATE_COD as 可操作COD,
+                @"select  C.ID as ID,C.AREACODE as 编号,C.PROVINCE as 省,C.CITY as 市,C.DISTRICT as 区,C.PATH as 路,
+            C.MARK as ""弄/号"",C.MANSION as ""小区/大厦"" ,C.POST_CODE as 邮编,C.SITE_UNIT as 站点,C.IS_OPERATE_COD as 可操作COD,
             C.IS_OPERATE as 可服务,C.WRITE_TIME as 录入时间,C.WRITE_CODE as 写入人工号,C.WRITE_UNIT as 写入人单位编码,C.UPDATE_CODE as 修改人工号,
             C.UPDATE_TIME as 修改时间,C.UPDATE_UNIT as 修改人站点编码,C.DSTATE as 作废状态,C.SITE_NAME as 站点名称 from SET_CITYAREA C 
             where 1=1 ";
