@@ -50,6 +50,29 @@ namespace Tests
         }
 
         [Fact]
+        public void WhenTheStationListFailsAPickedStationFindsNoSettlingStation()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                // The station list the form loads fails on the server: its message is shown, and picking a station throws nothing.
+                Form form = null;
+                Server.Database.Execute("ALTER TABLE Company RENAME TO CompanyGone");
+                try
+                {
+                    Assert.Contains(PartForms.Messages(() => form = main.OpenForm(typeof(frm_ClientBillCreate))), m => m.StartsWith("查询站点信息失败!"));
+                }
+                finally
+                {
+                    Server.Database.Execute("ALTER TABLE CompanyGone RENAME TO Company");
+                }
+                Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect station = PartForms.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "cbo_Company");
+                Assert.Contains(PartForms.Messages(() => station.SetCurCompanyID(3)), m => m.Contains("没有可结算站点"));
+                Assert.Equal("", PartForms.Find<TextBox>(form, "txtChargesUnit").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ASettingIsAddedOnceAndVoided()
         {
             using (MainForm main = PartForms.Main())

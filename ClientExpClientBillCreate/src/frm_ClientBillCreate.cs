@@ -123,8 +123,9 @@ namespace Client.Exp.ClientBillCreate
             catch (Exception e)
             {
                 MessageBox.Show("查询站点信息失败!  NetOperatecostSrv1" + e, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // On failure the user sees the error and the list becomes null.
-                return null;
+                // On failure the user sees the error and the list is empty, so no station is found
+                // settling.
+                return new List<PubCompanyObject>();
             }
         }
 
