@@ -54,5 +54,33 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void VoidingAReturnLineSettlesTheOtherReturnLinesAmountAsRefunded()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                // Two return lines: 30 with freight 5 and 10 with freight 2, beside the seed's collected 100 and freight 12.
+                Server.Database.Execute("INSERT INTO NetClientbilllist (NCB_ID, CBM_ID, WORK_ID, DSTATE, BILL_TYPE, RUN_COST, REPLACE_COST, BACK_COST, ROUTING) VALUES (11409, 1, 9011001, '0', '2', 5, 0, 30, '0')");
+                Server.Database.Execute("INSERT INTO NetClientbilllist (NCB_ID, CBM_ID, WORK_ID, DSTATE, BILL_TYPE, RUN_COST, REPLACE_COST, BACK_COST, ROUTING) VALUES (11410, 1, 11402, '0', '2', 2, 0, 10, '0')");
+                try
+                {
+                    frm_ClientBillListSearchAudit audit = new frm_ClientBillListSearchAudit("1", "0", "", "0") { MdiParent = main };
+                    audit.Show();
+                    PartForms.Find<TabControl>(audit, "tabControl1").SelectedIndex = 2;
+                    System.Data.DataTable back = PartForms.Rows(audit, "gcBackBill");
+                    back.Rows[0]["CHECK"] = "True";
+                    back.Rows[1]["CHECK"] = "False";
+                    Assert.Equal(new[] { "作废成功！" }, PartForms.Messages(() => typeof(frm_ClientBillListSearchAudit).GetMethod("btnDeleteBill_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(audit, new object[] { null, EventArgs.Empty })));
+                    // Voiding the 30: 100 + 12 + 2 - 10.
+                    Assert.Equal(104m, Convert.ToDecimal(Server.Database.Query("SELECT SETTLEAMOUNT FROM NetClientbillmaster WHERE CBM_ID = 1").Rows[0][0]));
+                }
+                finally
+                {
+                    Server.Database.Execute("DELETE FROM NetClientbilllist WHERE NCB_ID IN (11409, 11410)");
+                    Server.Database.Execute("UPDATE NetClientbillmaster SET SETTLEAMOUNT = 100, REAL_RUNCOST = 0, REAL_BACKCOST = 0 WHERE CBM_ID = 1");
+                }
+            }
+        }
     }
 }

@@ -699,10 +699,10 @@ namespace Client.Exp.ClientBillSearch
                         BillMast.RealRuncost += CellToDecimal(gvBackBill.GetRowCellValue(i, "run_cost"));
                     }
                 }
-                // Here the unchecked return amount and its freight are both added, and the
+                // Here the unchecked return amount is subtracted and its freight added, and the
                 // collected and freight totals are added too. For example, back 30, freight 5,
-                // collected 150 and freight 20 give 205.
-                BillMast.Settleamount = BillMast.RealBackcost + BillMast.RealRuncost;
+                // collected 150 and freight 20 give 150 + 20 + 5 - 30 = 145.
+                BillMast.Settleamount = BillMast.RealRuncost - BillMast.RealBackcost;
                 if (gvCollect.GetRowCellValue(0, "Replcost") != null)
                 {
                     BillMast.Settleamount = BillMast.Settleamount + Convert.ToDecimal(gvCollect.GetRowCellValue(0, "Replcost"));
