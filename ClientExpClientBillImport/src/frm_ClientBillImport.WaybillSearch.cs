@@ -495,14 +495,14 @@ namespace Client.Exp.ClientBillImport
             }
             else
             {
-                if (obj.DataSetData.Tables["searchObj"].Rows.Count == 0)
+                if (obj.DataSetData.Tables["WorkCodeExport"].Rows.Count == 0)
                 {
                     gcReplBill.DataSource = null;
                 }
                 else
                 {
                     TransformInfo(obj);
-                    gcReplBill.DataSource = obj.DataSetData.Tables["searchObj"];
+                    gcReplBill.DataSource = obj.DataSetData.Tables["WorkCodeExport"];
                 }
             }
         }
