@@ -220,11 +220,12 @@ namespace Client.Exp.BusMonitor
             }
             else if (_IsTplflag == 1)
             {
-                // The third-party print form always receives _somId. When the form was opened with
-                // a batch-id string, _somId keeps its default of 0.
+                // The third-party print form receives _somId, or the batch-id string when the form
+                // was opened with one (_somId then keeps its default of 0).
                 var sileprint = new frm_TurnThirdPrint(0)
                 {
                     SomId = _somId,
+                    SomIdStr = _somIdstr,
                     WriteUnit = WriteUnit,
                     WriteTime = DateTime.Parse(txtWriteTime.Text),
                     ExpressUnit = txtWriteUnit.Text
@@ -360,7 +361,7 @@ namespace Client.Exp.BusMonitor
 
             if (_IsTplflag == 0)
             {
-                var finalyPrit = new frm_SiteSendPrite(1, 0) { WriteUnit = WriteUnit, ReceiveUnit = txtWriteUnit.Text, LineName = LineName, WriteTime = DateTime.Parse(txtWriteTime.Text), SomId = _somId };
+                var finalyPrit = new frm_SiteSendPrite(1, 0) { WriteUnit = WriteUnit, ReceiveUnit = txtWriteUnit.Text, LineName = LineName, WriteTime = DateTime.Parse(txtWriteTime.Text), SomId = _somId, SomIdStr = _somIdstr };
                 for (int i = 0; i < gvSomList.RowCount; i++)
                 {
                     // As in the manifest print, a blank ACT_NUM cell is skipped here.
@@ -382,7 +383,7 @@ namespace Client.Exp.BusMonitor
             }
             else if (_IsTplflag == 1)
             {
-                var finalyPrit = new frm_TurnThirdPrint(1) { SomId = _somId,WriteUnit = WriteUnit,ExpressUnit = txtWriteUnit.Text,WriteTime = DateTime.Parse(txtWriteTime.Text)};
+                var finalyPrit = new frm_TurnThirdPrint(1) { SomId = _somId,SomIdStr = _somIdstr,WriteUnit = WriteUnit,ExpressUnit = txtWriteUnit.Text,WriteTime = DateTime.Parse(txtWriteTime.Text)};
                 for (int i = 0; i < gvSomList.RowCount; i++)
                 {
                     if (gvSomList.GetRowCellValue(i, "ACT_NUM").ToString() != "")

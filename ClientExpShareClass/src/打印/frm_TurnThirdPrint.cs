@@ -20,6 +20,11 @@ namespace Client.Exp.ShareClass.打印
 
         public long SomId { get; set; }
 
+        /// <summary>
+        /// 批量配载时的各配载批次，以逗号分隔
+        /// </summary>
+        public string SomIdStr { get; set; } = string.Empty;
+
         public string WriteUnit { get; set; } = string.Empty;
 
         /// <summary>
@@ -44,7 +49,7 @@ namespace Client.Exp.ShareClass.打印
 
         protected override IEnumerable<string> HeaderLines()
         {
-            yield return "配载批次：" + SomId + "    发件单位：" + WriteUnit + "    快递公司：" + ExpressUnit;
+            yield return "配载批次：" + (SomIdStr.Length > 0 ? SomIdStr : SomId.ToString()) + "    发件单位：" + WriteUnit + "    快递公司：" + ExpressUnit;
             yield return "发件时间：" + WriteTime.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
