@@ -142,6 +142,36 @@ namespace Tests
         }
 
         [Fact]
+        public void ManifestsToACourierOpenedTogetherPrintWithTheirIds()
+        {
+            Server.Database.Execute("UPDATE MisScanoutmaster SET CARRIER_NAME = '甲快递' WHERE SOM_ID = 430001");
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_SendScanSearchMaster));
+                PartForms.Find<DateTimePicker>(form, "dtpSendTimeStart").Value = new DateTime(2025, 1, 1);
+                PartForms.Find<TextBox>(form, "txtPeiZaiCode").Text = "430001";
+                Assert.Empty(PartForms.Click(form, "btnPeiZai"));
+                JobForm.Rows(form, "gcSendScanMaster").Rows[0]["Check"] = true;
+                string header = null;
+                AbnormalTypeTests.WhenOpen<frm_SendScanList>(d =>
+                {
+                    OrganizationTests.WithDialog<Client.Exp.ShareClass.frm_CheckMould>(
+                        () => OrganizationTests.WithDialog<Client.Exp.ShareClass.打印.frm_TurnThirdPrint>(() => PartForms.Click(d, "btnPrint"), sheet =>
+                        {
+                            header = ((IEnumerable<string>)typeof(Client.Exp.ShareClass.打印.frm_TurnThirdPrint).GetMethod("HeaderLines", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sheet, null)).First();
+                            sheet.Close();
+                        }),
+                        mould => mould.Close());
+                    d.Close();
+                });
+                PartForms.Messages(() => typeof(frm_SendScanSearchMaster).GetMethod("BatchCheck_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }));
+                Assert.StartsWith("配载批次：430001 ", header);
+                form.Close();
+            }
+            Server.Database.Execute("UPDATE MisScanoutmaster SET CARRIER_NAME = NULL WHERE SOM_ID = 430001");
+        }
+
+        [Fact]
         public void TheRemarkOfAManifestIsSaved()
         {
             using (MainForm main = PartForms.Main())

@@ -200,6 +200,7 @@ namespace Client.Exp.SendScanSearch
             {
                 var st = new Client.Exp.ShareClass.打印.frm_TurnThirdPrint(0);
                 st.SomId = _somId;
+                st.SomIdStr = _somIdstr;
                 st.WriteUnit = WriteUnit;
                 st.WriteTime = DateTime.Parse(txtWriteTime.Text);
                 st.ExpressUnit = txtWriteUnit.Text;
@@ -313,6 +314,7 @@ namespace Client.Exp.SendScanSearch
                 st.LineName = LineName;
                 st.WriteTime = DateTime.Parse(txtWriteTime.Text);
                 st.SomId = _somId;
+                st.SomIdStr = _somIdstr;
                 //汇总与业务员无关，体现出运单数为要求                  
                 //如果有部分签收，按照实际数量进行打印汇总
                 for (int i = 0; i < gvSomList.RowCount; i++)
@@ -334,6 +336,7 @@ namespace Client.Exp.SendScanSearch
             {
                 var st = new Client.Exp.ShareClass.打印.frm_TurnThirdPrint(1);
                 st.SomId = _somId;
+                st.SomIdStr = _somIdstr;
                 st.WriteUnit = WriteUnit;
                 st.ExpressUnit = txtWriteUnit.Text;
                 st.WriteTime = DateTime.Parse(txtWriteTime.Text);
