@@ -39,7 +39,7 @@ namespace Client.Exp.OrderImportantMessage
 		{
 		    // Save relies on data loaded by pressing Enter in the waybill box. These checks run
 		    // before GetSaveDate, so no audit entries are built from invalid input.
-		    if (!_enter)
+		    if (!_enter || _misWorkcodeGlobal == null)
 		    {
                 MessageBox.Show("请按【Enter】键，加载需要修改的数据", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtWorkCode.Focus();
@@ -158,8 +158,8 @@ namespace Client.Exp.OrderImportantMessage
                 DateToControl(resultMisWork);
             }
             
-	        // This is assigned even when the query returned null or threw. Later reads of its
-	        // fields in GetSaveDate depend on a record having been loaded.
+	        // This is assigned even when the query returned null or threw; save refuses a null
+	        // record before GetSaveDate reads its fields.
 	        _misWorkcodeGlobal = resultMisWork;
 	    }
 
