@@ -1,3 +1,5 @@
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Client.Exp.OrderImportantMessage;
@@ -42,6 +44,26 @@ namespace Tests
                 Assert.Equal(new object[] { 90m, "0", "0" }, new[] { System.Convert.ToDecimal(saved["REPL_COST"]), saved["WORKCODE_TYPE"], saved["PAY_TYPE"] });
                 Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM MisUpdateTraces WHERE WORK_ID = 2701").Rows[0][0]);
                 Server.Database.Execute("UPDATE MisWorkcodeinfo SET REPL_COST = 0 WHERE WORK_ID = 2701");
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AnotherWaybillTypedWithoutEnterIsNotSavedOverTheOneLoaded()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_OrderMessageUpdate));
+                const string costs = "SELECT REPL_COST FROM MisWorkcodeinfo WHERE WORK_ID IN (13501, 2701) ORDER BY WORK_ID";
+                object[] before = Server.Database.Query(costs).Rows.Cast<DataRow>().Select(r => r[0]).ToArray();
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "135000001";
+                form.GetType().GetMethod("TxtWorkCodeKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
+                // 027000001 typed over it, Enter not pressed: neither waybill gets the amount.
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "027000001";
+                JobForm.Get<TextBox>(form, "txtNewReplCost").Text = "90";
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                Assert.Equal(before, Server.Database.Query(costs).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
                 form.Close();
             }
         }

@@ -39,7 +39,7 @@ namespace Client.Exp.OrderImportantMessage
 		{
 		    // Save relies on data loaded by pressing Enter in the waybill box. These checks run
 		    // before GetSaveDate, so no audit entries are built from invalid input.
-		    if (!_enter || _misWorkcodeGlobal == null)
+		    if (!_enter || _misWorkcodeGlobal == null || _misWorkcodeGlobal.Workcode != txtWorkCode.Text)
 		    {
                 MessageBox.Show("请按【Enter】键，加载需要修改的数据", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtWorkCode.Focus();
@@ -110,7 +110,7 @@ namespace Client.Exp.OrderImportantMessage
 			{
 				GetWorkCode();
 			    // The flag is set even when the lookup fails or finds nothing, and it is never
-			    // cleared. After one Enter, later saves skip this check.
+			    // cleared; save also checks that the record loaded is the typed waybill's.
 			    _enter = true;
 			}
 		}
