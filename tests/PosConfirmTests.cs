@@ -114,6 +114,25 @@ namespace Tests
         }
 
         [Fact]
+        public void ATradeWithCentsIsConfirmedWithItsAmountByTheOldConfirm()
+        {
+            Server.Database.Execute("INSERT INTO MisPostrade (PT_ID, WORK_CODE, DSTATE, PAYABLE_AMOUNT, IS_CONFORMSTATE, TRANSACTION_NUM, CERTIFICATE_NUM) VALUES (120102, 'P120102', '0', 12.34, '0', 'T120102', 'L120102')");
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientPosConfirm_old));
+                Find<ComboBox>(form, "cboPosOperators").Text = "易宝支付";
+                WhenOpenDialogOpens(Workbook(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "P120102", "12.34", "T120102", "L120102" }));
+                Find<Button>(form, "btnImport").PerformClick();
+                // The matched trade, its amount in cents, is confirmed and keeps its amount.
+                Assert.Equal(new[] { "保存成功！" }, PartForms.Messages(() => Find<Button>(form, "btnSave").PerformClick()));
+                DataRow trade = Server.Database.Query("SELECT IS_CONFORMSTATE, CAST(PAYABLE_AMOUNT AS TEXT) AS AMOUNT FROM MisPostrade WHERE PT_ID = 120102").Rows[0];
+                Assert.Equal("1", trade["IS_CONFORMSTATE"]);
+                Assert.Equal("12.34", trade["AMOUNT"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ATemplateIsListedRenamedAndAnEmptyNameRefused()
         {
             using (LoginForm login = StartTests.Login("1000", "admin")) { }

@@ -477,7 +477,7 @@ namespace Client.Exp.PosConfirm
                         // only when the layout has a station column.
                         misPostradeObj.DeliveryDeptNo = Convert.ToInt64(gvPosTradeView.GetRowCellValue(i, "delivery_dept_no"));
                     }
-                    misPostradeObj.PayableAmount = Convert.ToInt64(gvPosTradeView.GetRowCellValue(i, gvPosTradeView.Columns["实收金额"].FieldName));
+                    misPostradeObj.PayableAmount = Convert.ToDecimal(gvPosTradeView.GetRowCellValue(i, gvPosTradeView.Columns["实收金额"].FieldName));
                     misPostradeObj.IsConformstate = "1";
                     misPostradeObj.ConformCode = DockContent.userinfo.EmployeeCode;
                     misPostradeObj.ConfirmTime = System.DateTime.Now;

@@ -38,11 +38,10 @@ namespace Common.DataContract.EXP
         /// </summary>
         private System.String isSub;//是否分摊
         /// <summary>
-        /// This is held as a long, unlike the decimal amounts in D_MIS_PayCostDetails, so it
-        /// carries whole numbers only. A value such as 12.50 cannot be stored without scaling or
-        /// rounding first.
+        /// This is held as a decimal, like the amounts in D_MIS_PayCostDetails, so a value such as
+        /// 12.50 is carried as it is.
         /// </summary>
-        private System.Nullable<long> payableAmount;//应付金额
+        private System.Nullable<decimal> payableAmount;//应付金额
         private System.String tracNo;//车牌号
         /// <summary>
         /// DeliveryMan and DeliveryDeptNo are IDs carried beside the names DeliveryName and
@@ -139,7 +138,7 @@ namespace Common.DataContract.EXP
         /// 应付金额
         /// </summary>
         [DataMember]
-        public System.Nullable<long> PayableAmount
+        public System.Nullable<decimal> PayableAmount
         {
             get { return this.payableAmount; }
             set { this.payableAmount = value; }
