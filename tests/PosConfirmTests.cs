@@ -133,6 +133,26 @@ namespace Tests
         }
 
         [Fact]
+        public void AWaybillWithNoTradeGetsOneWithItsCentsByTheOldConfirm()
+        {
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, WRITE_UNIT, DSTATE) VALUES (120101, 'P120101', 1, 1, '0')");
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientPosConfirm_old));
+                Find<ComboBox>(form, "cboPosOperators").Text = "易宝支付";
+                WhenOpenDialogOpens(Workbook(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "P120101", "20.50", "T120101", "L120101" }));
+                Find<Button>(form, "btnImport").PerformClick();
+                // The waybill with no trade gets a confirmed one, with the amount in cents.
+                Assert.Equal(new[] { "保存成功！" }, PartForms.Messages(() => Find<Button>(form, "btnSave").PerformClick()));
+                DataRow trade = Server.Database.Query("SELECT WORK_ID, IS_CONFORMSTATE, CAST(PAYABLE_AMOUNT AS TEXT) AS AMOUNT FROM MisPostrade WHERE WORK_CODE = 'P120101'").Rows.Cast<DataRow>().Single();
+                Assert.Equal(120101L, trade["WORK_ID"]);
+                Assert.Equal("1", trade["IS_CONFORMSTATE"]);
+                Assert.Equal("20.5", trade["AMOUNT"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ATemplateIsListedRenamedAndAnEmptyNameRefused()
         {
             using (LoginForm login = StartTests.Login("1000", "admin")) { }

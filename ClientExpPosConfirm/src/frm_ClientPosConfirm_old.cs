@@ -511,7 +511,7 @@ namespace Client.Exp.PosConfirm
                     misPostradeObj.Dstate = "0";
                     if (gvPosTradeView.GetRowCellValue(i, gvPosTradeView.Columns["实收金额"].FieldName) != null)
                     {
-                        misPostradeObj.PayableAmount = Convert.ToInt64(gvPosTradeView.GetRowCellValue(i, gvPosTradeView.Columns["实收金额"].FieldName));
+                        misPostradeObj.PayableAmount = Convert.ToDecimal(gvPosTradeView.GetRowCellValue(i, gvPosTradeView.Columns["实收金额"].FieldName));
                     }
                     // PosOperators is "0" for 支付宝 and "1" for 易宝支付. Any other combo text leaves it
                     // unset.
