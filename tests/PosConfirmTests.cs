@@ -82,6 +82,28 @@ namespace Tests
         }
 
         [Fact]
+        public void ATemplateListTheServerCannotGiveLeavesTheStandardTemplate()
+        {
+            using (var main = JobForm.Main())
+            {
+                // The templates cannot be read: the message is shown, and the form opens on the standard template alone.
+                Server.Database.Execute("ALTER TABLE CrmPostemplatemaster RENAME TO CrmPostemplatemasterGone");
+                Form form = null;
+                try
+                {
+                    Assert.Contains(PartForms.Messages(() => form = main.OpenForm(typeof(frm_ClientPosConfirm))), m => m.StartsWith("查询出错！"));
+                }
+                finally
+                {
+                    Server.Database.Execute("ALTER TABLE CrmPostemplatemasterGone RENAME TO CrmPostemplatemaster");
+                }
+                Assert.Equal(new[] { "标准模板" }, Find<ComboBox>(form, "cboPosOperators").Items.Cast<DataRowView>().Select(r => r["TEMPLATE_NAME"].ToString()));
+                Assert.Contains("运单号", ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AWaybillWithNoTradeIsTakenForANewOneByTheOldConfirm()
         {
             using (var main = JobForm.Main())

@@ -62,7 +62,7 @@ namespace Client.Exp.PosConfirm
         //查询并设置模板
         private void SearchPosTemplateMaster()
         {
-            DataTable dt = new DataTable();
+            DataTable dt = new Common.DataSet.Exp.CrmPostemplatemaster_DS().CrmPostemplatemaster;
             CrmPostemplatemasterObject ctmObject = new CrmPostemplatemasterObject
             {
                 Dstate = "0"
