@@ -104,6 +104,29 @@ namespace Tests
         }
 
         [Fact]
+        public void AStandardTemplateTheServerCannotGiveLeavesTheGridWithoutATemplate()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientPosConfirm));
+                ComboBox templates = Find<ComboBox>(form, "cboPosOperators");
+                templates.SelectedIndex = 1;
+                // Going back to the standard template, whose fields cannot be read: the message is shown, and the import asks for a template.
+                Server.Database.Execute("ALTER TABLE CrmPosnormaltemplate RENAME TO CrmPosnormaltemplateGone");
+                try
+                {
+                    Assert.Contains(PartForms.Messages(() => templates.SelectedIndex = 0), m => m.StartsWith("查询出错！"));
+                }
+                finally
+                {
+                    Server.Database.Execute("ALTER TABLE CrmPosnormaltemplateGone RENAME TO CrmPosnormaltemplate");
+                }
+                Assert.Equal(new[] { "请首先选择模板！" }, PartForms.Messages(() => Find<Button>(form, "btnImport").PerformClick()));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AWaybillWithNoTradeIsTakenForANewOneByTheOldConfirm()
         {
             using (var main = JobForm.Main())

@@ -141,6 +141,11 @@ namespace Client.Exp.PosConfirm
             // previous template do not linger beside the new ones.
             ClearAllColumns();
             this.columndt.Columns.Clear();
+            // No table (its query failed and showed its message) leaves the grid without a template.
+            if (dt == null)
+            {
+                return;
+            }
             //创建表格
             for (int i = dt.Rows.Count - 1; i >= 0; i--)
             {
