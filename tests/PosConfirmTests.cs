@@ -127,6 +127,30 @@ namespace Tests
         }
 
         [Fact]
+        public void AnImportWhoseTradesTheServerCannotGiveCannotBeSaved()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientPosConfirm));
+                string[] header = Client.Exp.ShareClass.ImportFromExcel.Read(System.IO.Path.Combine(Application.StartupPath, "ImportTemplate", "POS.xls")).Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
+                WhenOpenDialogOpens(Workbook(header, header.Select(h => h == "运单号" ? "P120001" : h == "实收金额" ? "35.5" : "").ToArray()));
+                // The trades cannot be read: the message is shown, and the row is marked, so saving is refused.
+                Server.Database.Execute("ALTER TABLE MisPostrade RENAME TO MisPostradeGone");
+                try
+                {
+                    Assert.Contains(PartForms.Messages(() => Find<Button>(form, "btnImport").PerformClick()), m => m.StartsWith("查询出错！"));
+                }
+                finally
+                {
+                    Server.Database.Execute("ALTER TABLE MisPostradeGone RENAME TO MisPostrade");
+                }
+                Assert.Equal(new[] { "表格中存在错误信息！" }, PartForms.Messages(() => Find<Button>(form, "btnSave").PerformClick()));
+                Assert.Equal("0", Server.Database.Query("SELECT IS_CONFORMSTATE FROM MisPostrade WHERE PT_ID = 12001").Rows[0][0]);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AWaybillWithNoTradeIsTakenForANewOneByTheOldConfirm()
         {
             using (var main = JobForm.Main())

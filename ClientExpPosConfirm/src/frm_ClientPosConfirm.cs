@@ -316,7 +316,8 @@ namespace Client.Exp.PosConfirm
             catch (Exception ex)
             {
                 MessageBox.Show(string.Format("查询出错！\n{0}\n MisPostradeSrv1.SelectPosTemplateList", ex.Message), "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                return null;
+                // No trade was found, so every imported row is marked and none can be saved.
+                return dt;
             }
             return dt;
         }
