@@ -222,6 +222,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AnAmountWithACommaIsMarkedByTheOldConfirm()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientPosConfirm_old));
+                Find<ComboBox>(form, "cboPosOperators").Text = "易宝支付";
+                WhenOpenDialogOpens(Workbook(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "131000001", "20,50", "T13101", "L13101" }));
+                Find<Button>(form, "btnImport").PerformClick();
+                // Not an amount of the form 20.50: marked, so it is not saved as 2050.
+                DataRow row = ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource).Rows[0];
+                Assert.Equal("该POS交易记录实收金额该输入数字！", row.GetColumnError("实收金额"));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ATemplateIsListedRenamedAndAnEmptyNameRefused()
         {
             using (LoginForm login = StartTests.Login("1000", "admin")) { }

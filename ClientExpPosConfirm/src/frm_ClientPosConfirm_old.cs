@@ -208,10 +208,10 @@ namespace Client.Exp.PosConfirm
                 // is skipped rather than throwing.
                 if (gvPosTradeView.Columns["实收金额"] != null)
                 {
-                    // The amount must be digits, optionally followed by one character and exactly
-                    // two more digits. For example, "12" and "12.50" pass, while "12.5" and ""
+                    // The amount must be digits, optionally followed by a point and exactly two
+                    // more digits. For example, "12" and "12.50" pass, while "12.5", "12,50" and ""
                     // fail.
-                    hasRight = Regex.IsMatch(Convert.ToString(gvPosTradeView.GetRowCellValue(i, gvPosTradeView.Columns["实收金额"].FieldName)), "^[0-9]+(.[0-9]{2})?$");
+                    hasRight = Regex.IsMatch(Convert.ToString(gvPosTradeView.GetRowCellValue(i, gvPosTradeView.Columns["实收金额"].FieldName)), "^[0-9]+(\\.[0-9]{2})?$");
                     if (!hasRight)
                     {
                         SetCellErrorInfo(gvPosTradeView.Columns["实收金额"].FieldName, "该POS交易记录实收金额该输入数字！", i);
