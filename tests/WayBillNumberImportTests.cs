@@ -60,5 +60,25 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AnImportedBlankOrPartUnitNameIsMarkedAsNotFound()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_WayBillNumberImport));
+                string file = NetWorkCostImportTests.Sheet(new[] { "运单号", "所属单位", "公共号段", "电子面单" },
+                    new[] { "6000011", "", "否", "否" }, new[] { "6000012", "上海", "否", "否" });
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
+                Assert.Empty(PartForms.Click(form, "btnImport"));
+                GridView grid = (GridView)((GridControl)form.Controls.Find("gcInfo", true).Single()).MainView;
+                Assert.Equal("单位不存在", grid.GetDataRow(0).GetColumnError("ALLOCATIONUNIT"));
+                Assert.Equal("单位不存在", grid.GetDataRow(1).GetColumnError("ALLOCATIONUNIT"));
+                System.IO.File.Delete(file);
+                form.Close();
+            }
+        }
     }
 }

@@ -64,12 +64,11 @@ namespace Client.Exp.WayBillNumberImport
                     dr["WORKCODE"] = drTemp["运单号"].ToString();
                     dr["ISPUBLIC"] = drTemp["公共号段"].ToString();
                     dr["ISELECTRONICS"] = drTemp["电子面单"].ToString();
-                    // A unit name matches when it contains the spreadsheet text, and the last
-                    // matching company wins. With companies "North" and "North East", the text
-                    // "North" resolves to "North East" if it comes second.
+                    // A unit matches only when its name equals the spreadsheet text; a blank or
+                    // partial name matches none and is marked below as not found.
                     for (int i = 0; i < _companyXml.GetCompanyBind().Length; i++)
                     {
-                        if (_companyXml.GetCompanyBind()[i].Name.Contains(drTemp["所属单位"].ToString()))
+                        if (_companyXml.GetCompanyBind()[i].Name == drTemp["所属单位"].ToString())
                         {
                             dr["ALLOCATIONUNIT"] = _companyXml.GetCompanyBind()[i].ID;
                         }   
