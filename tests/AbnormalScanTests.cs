@@ -49,6 +49,21 @@ namespace Tests
         }
 
         [Fact]
+        public void AWaybillScannedTwiceIsListedOnce()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AbnormalScan));
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "660000000002";
+                JobForm.Click(form, "btn_add");
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "660000000002";
+                JobForm.Click(form, "btn_add");
+                Assert.Equal(1, JobForm.Rows(form, "gc_Abnormalwork").Rows.Count);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void TheWaybillsOfALoadSheetAreSaved()
         {
             using (var main = JobForm.Main())

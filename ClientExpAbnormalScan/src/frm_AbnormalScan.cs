@@ -576,9 +576,10 @@ namespace Client.Exp.AbnormalScan
             
             foreach (AbnormalScanObject AScan in list)
             {
-                // If code equals a Workcode already in list, a sound plays and the code is not
+                // code comes quoted ('A1'), list holds the codes unquoted. If code without its
+                // quotes equals a Workcode already in list, a sound plays and the code is not
                 // looked up again.
-                if (AScan.Workcode == code)
+                if (AScan.Workcode == code.Replace("'", ""))
                 {
                     SpeechRead.PlayMedia(1);
                     return;
