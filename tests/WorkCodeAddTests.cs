@@ -136,6 +136,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AWeightThatIsNoNumberIsRefusedWithAMessage()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeAdd));
+                PartForms.Find<TextBox>(form, "txtSortAreaCode").Text = "广州";
+                PartForms.Find<TextBox>(form, "txtGoodWeight").Text = "2kg";
+                Assert.Equal(new[] { "输入的重量格式不正确！" }, PartForms.Messages(() => Leave(form, "txtGoodWeight_Leave")));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AWaybillEditedWithItsFreightClearedIsSavedWithNone()
         {
             Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_WEIGHT, FREIGHT, REPL_COST, WRITE_UNIT, RECEIVE_TIME, WORKCODE_TYPE, SETTLEMENTWAY, PAY_TYPE, DSTATE) VALUES (24003, '0240003', 1, 2, 8, 5, 1, '2026-03-02 09:00:00', '0', '0', '0', '0')");

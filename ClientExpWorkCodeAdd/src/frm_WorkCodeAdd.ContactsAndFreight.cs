@@ -227,8 +227,18 @@ namespace Client.Exp.WorkCodeAdd
                 {
                     // More than 15 selects order type index 0; 15 or less selects index 1. The
                     // index is then passed as the order type string to GetFreight. Text that is
-                    // not a number throws here, because nothing catches it.
-                    if (Convert.ToDecimal(txtGoodWeight.Text) > 15)
+                    // not a number is refused with a message, and no freight is calculated.
+                    decimal txtgoodweight = 0;
+                    try
+                    {
+                        txtgoodweight = Convert.ToDecimal(txtGoodWeight.Text);
+                    }
+                    catch
+                    {
+                        MessageBox.Show("输入的重量格式不正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
+                    }
+                    if (txtgoodweight > 15)
                     {
                         cboOrderType.SelectedIndex = 0;
                     }
