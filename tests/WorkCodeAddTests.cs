@@ -149,6 +149,27 @@ namespace Tests
         }
 
         [Fact]
+        public void AWaybillWhoseWeightIsNoNumberIsNotSaved()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeAdd));
+                PartForms.Find<TextBox>(form, "txtWorkCode").Text = "0240009";
+                PartForms.Find<TextBox>(form, "txtGoodWeight").Text = "2kg";
+                PartForms.Find<ComboBox>(form, "cboGetPersonInfo").Text = "钱七";
+                PartForms.Find<TextBox>(form, "txtGetAddress").Text = "北京市朝阳区建国路1号";
+                PartForms.Find<TextBox>(form, "clientControl12").Text = "收件甲公司";
+                PartForms.Find<ComboBox>(form, "cboGetMember").Text = "赵师傅";
+                PartForms.Find<ComboBox>(form, "cboSETTLEMENTWAY").Text = "到付";
+                PartForms.Find<TextBox>(form, "txtFreight").Text = "10";
+                Assert.Equal(new[] { "输入的重量格式不正确！" }, PartForms.Click(form, "btnSave"));
+                Assert.Equal(0, Server.Database.Query("SELECT * FROM MisWorkcodeinfo WHERE WORKCODE = '0240009'").Rows.Count);
+                // The refused weight keeps the focus; leaving it on close shows its message again.
+                PartForms.Messages(form.Close);
+            }
+        }
+
+        [Fact]
         public void AWaybillEditedWithItsFreightClearedIsSavedWithNone()
         {
             Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, GOODS_NUM, GOODS_WEIGHT, FREIGHT, REPL_COST, WRITE_UNIT, RECEIVE_TIME, WORKCODE_TYPE, SETTLEMENTWAY, PAY_TYPE, DSTATE) VALUES (24003, '0240003', 1, 2, 8, 5, 1, '2026-03-02 09:00:00', '0', '0', '0', '0')");

@@ -266,6 +266,16 @@ namespace Client.Exp.WorkCodeAdd
                 }
             }
 
+            // Weight text that is not a number is refused here, before GetSaveData and
+            // GetEditData convert it.
+            decimal goodWeight;
+            if (txtGoodWeight.Text.Trim() != "" && !decimal.TryParse(txtGoodWeight.Text.Trim(), out goodWeight))
+            {
+                MessageBox.Show("输入的重量格式不正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                txtGoodWeight.Focus();
+                return false;
+            }
+
             //字符长度验证
             if (txtGoodName.Visible && txtGoodName.Text.Trim() != "")
             {
