@@ -64,6 +64,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AStationCannotSaveAWaybillHeldByAnotherUnit()
+        {
+            StartTests.Login("2101", "2101").Dispose();
+            using (var main = new Client.MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_AbnormalScan));
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "660000000002";
+                JobForm.Click(form, "btn_add");
+                Assert.Contains("列表中存在错误数据，无法保存！", PartForms.Click(form, "xbtn_reserve"));
+                form.Close();
+            }
+            StartTests.Login("1000", "admin").Dispose();
+        }
+
+        [Fact]
         public void TheWaybillsOfALoadSheetAreSaved()
         {
             using (var main = JobForm.Main())

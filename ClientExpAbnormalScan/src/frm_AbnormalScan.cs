@@ -406,15 +406,14 @@ namespace Client.Exp.AbnormalScan
                 }
                 DataTable dt = new DataTable();
                 // Marker remarks are cleared here before the rows are built. The "not in this
-                // unit" marker is cleared for every company. The "already signed" marker is
-                // cleared only for CompanyID 1.
+                // unit" and "already signed" markers are cleared only for CompanyID 1.
                 foreach (AbnormalScanObject obj in list)
                 {
                     if (obj.AbnormaRemark == "运单号已签收，无法操作" && userinfo.CompanyID == 1)
                     {
                         obj.AbnormaRemark = "";
                     }
-                    if (obj.AbnormaRemark == "运单不在本单位，无法操作")
+                    if (obj.AbnormaRemark == "运单不在本单位，无法操作" && userinfo.CompanyID == 1)
                     {
                         obj.AbnormaRemark = "";
                     }
