@@ -64,6 +64,21 @@ namespace Tests
         }
 
         [Fact]
+        public void AnUnknownNumberStillBlocksSavingAfterACellIsEdited()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AbnormalScan));
+                JobForm.Get<CheckBox>(form, "chkOne").Checked = false;
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "660000000002\r\n101999999";
+                JobForm.Click(form, "btn_add");
+                ((DevExpress.XtraGrid.Views.Grid.GridView)JobForm.Get<DevExpress.XtraGrid.GridControl>(form, "gc_Abnormalwork").MainView).SetRowCellValue(0, "Carriers", "顺达物流");
+                Assert.Contains("列表中存在错误数据，无法保存！", PartForms.Click(form, "xbtn_reserve"));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AStationCannotSaveAWaybillHeldByAnotherUnit()
         {
             StartTests.Login("2101", "2101").Dispose();

@@ -775,6 +775,13 @@ namespace Client.Exp.AbnormalScan
                 }
                 DataTable dt = new DataTable();
                 dt = ListToDataTable(list);
+                // The rebuilt rows keep the column errors of the rows shown, so a marked waybill
+                // still blocks saving in btn_reserve_Click.
+                DataTable shown = this.gc_Abnormalwork.DataSource as DataTable;
+                for (int i = 0; shown != null && i < shown.Rows.Count && i < dt.Rows.Count; i++)
+                {
+                    dt.Rows[i].SetColumnError("Workcode", shown.Rows[i].GetColumnError("Workcode"));
+                }
                 this.gc_Abnormalwork.DataSource = null;
                 this.gc_Abnormalwork.DataSource = dt;
             }
