@@ -59,6 +59,11 @@ namespace Tests
                 JobForm.Get<TextBox>(form, "txtWorkCode").Text = "660000000002";
                 JobForm.Click(form, "btn_add");
                 Assert.Equal(1, JobForm.Rows(form, "gc_Abnormalwork").Rows.Count);
+                // Again in a batch with another waybill: only the other one is added.
+                JobForm.Get<CheckBox>(form, "chkOne").Checked = false;
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "660000000002\r\n880000000001";
+                JobForm.Click(form, "btn_add");
+                Assert.Equal(2, JobForm.Rows(form, "gc_Abnormalwork").Rows.Count);
                 form.Close();
             }
         }

@@ -298,6 +298,12 @@ namespace Client.Exp.AbnormalScan
                 //首先初始化变量！
                 flog = false;
                 tempA = new AbnormalScanObject();
+                // A code already in list, from an earlier scan or earlier in this batch, is not
+                // added again.
+                if (list.Exists(a => a.Workcode == s))
+                {
+                    continue;
+                }
 
                 foreach (AbnormalScanObject AScan in exception)
                 {
