@@ -73,6 +73,27 @@ namespace Tests
         }
 
         [Fact]
+        public void AStationThatSettlesNoBillsBillsAsTheSettlingStationAboveIt()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                // The user's station 上海分公司 settles no bills: both pickers' settling station is 总部 above it.
+                Client.Pub.WinFormsUI.Docking.DockContent.userinfo.CompanyID = 2;
+                Server.Database.Execute("UPDATE Company SET Isaccount = 0 WHERE ID = 2");
+                try
+                {
+                    Form form = main.OpenForm(typeof(frm_ClientBillCreate));
+                    Assert.Equal("总部 总部", PartForms.Find<TextBox>(form, "txtChargesUnit").Text + " " + PartForms.Find<TextBox>(form, "txtPayChargesUnit").Text);
+                    form.Close();
+                }
+                finally
+                {
+                    Server.Database.Execute("UPDATE Company SET Isaccount = 1 WHERE ID = 2");
+                }
+            }
+        }
+
+        [Fact]
         public void ASettingIsAddedOnceAndVoided()
         {
             using (MainForm main = PartForms.Main())

@@ -83,16 +83,16 @@ namespace Client.Exp.ClientBillCreate
             ckcbo_costtype.Text = "全部";
             cbo_Company.SetTopCompany = 1;
             cbo_Company.Init();
-            cbo_Company.SetCurCompanyID(userinfo.CompanyID);
             cbo_PayCompany.SetTopCompany = 1;
             cbo_PayCompany.Init();
-            cbo_PayCompany.SetCurCompanyID(userinfo.CompanyID);
-            // Both station ids start as the user's own station, taken from the pickers after
-            // SetCurCompanyID.
+            // Both station ids start as the pickers' top station; SetCurCompanyID then picks the
+            // user's own station, whose AfterSelect handlers set the settling station up its chain.
             ChargeUnitId = long.Parse(cbo_Company.GetSelectValue);
             txtChargesUnit.Text = cbo_Company.GetText;
             PayChargeUnitId = long.Parse(cbo_PayCompany.GetSelectValue);
             txtPayChargesUnit.Text = cbo_PayCompany.GetText;
+            cbo_Company.SetCurCompanyID(userinfo.CompanyID);
+            cbo_PayCompany.SetCurCompanyID(userinfo.CompanyID);
             // The default range covers today, from 00:00:00 to 23:59:59.
             dtp_AStartDate.Value = Convert.ToDateTime(DateTime.Now.ToString("yyyy年MM月dd日 00:00:00"));
             dtp_AEndDate.Value = Convert.ToDateTime(DateTime.Now.ToString("yyyy年MM月dd日 23:59:59"));
