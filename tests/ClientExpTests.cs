@@ -33,6 +33,8 @@ namespace Tests
                 PartForms.Find<TextBox>(form, "txt_COST_REMARK").Text = "三月中转费";
                 string number = Regex.Match(PartForms.Click(form, "btn_save").Single(), @"账单编号为：(\d+)").Groups[1].Value;
                 Assert.Equal("1", Server.Database.Query("SELECT IS_BILL FROM NetOperatecost WHERE OC_ID = 53001").Rows[0][0]);
+                // Its settling unit is the receiving station picked, the user's own.
+                Assert.Equal("1", Server.Database.Query("SELECT SETTLEMENT_UNIT FROM NetSitebillmaster WHERE SBM_ID = @p0", long.Parse(number)).Rows[0][0].ToString());
                 // Billed, the cost is not offered for a second bill.
                 PartForms.Find<TextBox>(form, "txt_workcode").Text = "053000001";
                 Assert.Empty(PartForms.Click(form, "btnWorkCode"));

@@ -354,8 +354,8 @@ namespace Client.Exp.ClientBillCreate
                 netSitebillmasterObject_t.WriteTime = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                 netSitebillmasterObject_t.AuditStatus = "0";
                 netSitebillmasterObject_t.CostRemark = txt_COST_REMARK.Text;
-                // CompanyId is set only by btn_Select, so after a waybill-only query it holds the
-                // value from an earlier query or null.
+                // CompanyId is the receiving station picked when the last query, by conditions or
+                // by waybill, ran.
                 netSitebillmasterObject_t.SettlementUnit = CompanyId;
                 netSitebillmasterObject_t.ChargesUnit = ChargeUnitId;
                 netSitebillmasterObject_t.PayChargesUnit = PayChargeUnitId;
@@ -440,6 +440,7 @@ namespace Client.Exp.ClientBillCreate
             if (!string.IsNullOrEmpty(txt_workcode.Text))
             {
                 netOperatecostObject.WorkCode = txt_workcode.Text;
+                CompanyId = long.Parse(cbo_Company.GetSelectValue);
                 s.Show("");
                 try
                 {
