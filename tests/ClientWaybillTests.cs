@@ -23,7 +23,7 @@ namespace Tests
             PartForms.Find<CompanySelect>(form, "comExpect").SetCurCompanyID(1);
             PartForms.Find<CompanySelect>(form, "comActUnit").SetCurCompanyID(1);
             PartForms.Click(form, "btnCheck");
-            return PartForms.Rows(form, "gcWaybill").Rows.Cast<DataRow>().SingleOrDefault(r => (long)r["RA_ID"] == raId);
+            return PartForms.Rows(form, "gcWaybill")?.Rows.Cast<DataRow>().SingleOrDefault(r => (long)r["RA_ID"] == raId);
         }
 
         [Fact]
@@ -46,6 +46,19 @@ namespace Tests
             });
             PartForms.Find<Button>(form, "btnAdd").PerformClick();
             Assert.Contains("已经存在实际对应站点", refused);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void ANameTypedOverTheChosenClientNoLongerSearchesItsRules()
+        {
+            Form form = PartForms.Main().OpenForm(typeof(frm_ClientWaybill));
+            ClientControl1 client = PartForms.Find<ClientControl1>(form, "cboClient");
+            client.SelectedIndex = client.FindStringExact("甲贸易公司");
+            Assert.Null(Rule(form, 6101));
+            // 甲贸易 names no client: the box filters by none, so 星光贸易's rule is listed too.
+            client.Text = "甲贸易";
+            Assert.NotNull(Rule(form, 6101));
             form.MdiParent.Dispose();
         }
 

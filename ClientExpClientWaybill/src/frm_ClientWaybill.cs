@@ -31,6 +31,10 @@ namespace Client.Exp.ClientWaybill
         private bool _flag;//查询标记 
 
         private string clintnumstr = "";
+        /// <summary>
+        /// The box text the selector events wrote with clintnumstr.
+        /// </summary>
+        private string clintnamestr = "";
         public frm_ClientWaybill()
         {
             InitializeComponent();
@@ -116,11 +120,11 @@ namespace Client.Exp.ClientWaybill
             // Only rows with state "0" are queried. The export SQL uses the same filter, DSTATE =
             // 0.
             resultobj.Dstate="0";
-            if (!string.IsNullOrEmpty(cboClient.Text.Trim()))
+            if (!string.IsNullOrEmpty(cboClient.Text.Trim()) && cboClient.Text == this.clintnamestr)
             {
-                // Sends the code list built by the selector events, not the box text. The box text
-                // is only checked for being non-empty. A stale clintnumstr is sent if the text was
-                // typed by hand.
+                // Sends the code list built by the selector events while the box shows the text
+                // they wrote. A name typed over it filters by no client, as in a box where none
+                // was chosen.
                 resultobj.ClientNums=this.clintnumstr;
             }
             if (comExpect.GetSelectValue != null)
@@ -273,6 +277,7 @@ namespace Client.Exp.ClientWaybill
                 this.clintnumstr = this.clintnumstr.Substring(0, this.clintnumstr.Length - 1);
                 shortnamestr = shortnamestr.Substring(0, shortnamestr.Length - 1);
                 this.cboClient.Text = shortnamestr;
+                this.clintnamestr = this.cboClient.Text;
             }
         }
 
@@ -282,6 +287,7 @@ namespace Client.Exp.ClientWaybill
             // A single choice replaces any earlier multi-select list, so the query uses only this
             // client.
             this.clintnumstr = this.cboClient.ClientNum.ToString();
+            this.clintnamestr = this.cboClient.Text;
         }
 
         //导出  Excel
@@ -349,7 +355,7 @@ namespace Client.Exp.ClientWaybill
             // Values are spliced straight into the SQL text, so each one is added only if it is a
             // comma list of integers. If a selection fails that check, its filter is dropped and
             // the export covers more rows, not fewer.
-            if (!string.IsNullOrEmpty(cboClient.Text.Trim()) && IsNumberList(this.clintnumstr))
+            if (!string.IsNullOrEmpty(cboClient.Text.Trim()) && cboClient.Text == this.clintnamestr && IsNumberList(this.clintnumstr))
             {
                 sqlstr += " and e.CLIENT_NUM in (" + this.clintnumstr + ")";
             }
