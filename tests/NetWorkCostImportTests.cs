@@ -60,5 +60,18 @@ namespace Tests
             }
             File.Delete(file);
         }
+
+        [Fact]
+        public void AnAmountOfOnlyAPointIsRefusedAsWrongFormat()
+        {
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_NetWorkCostImport));
+                PartForms.Find<Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect>(form, "cbo_ReceieveUnit").SetCurCompanyID(3);
+                PartForms.Find<TextBox>(form, "txt_money").Text = ".";
+                Assert.Equal(new[] { "金额格式不正确！" }, PartForms.Click(form, "btn_Insert"));
+                form.Close();
+            }
+        }
     }
 }

@@ -165,19 +165,20 @@ namespace Client.Exp.NetWorkCostImport
                     return;
                 }
             }
+            decimal money;
             if (txt_money.Text == "")
             {
                 stateBar.Close();
                 MessageBox.Show("请输入费用金额！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            else if (decimal.Parse(txt_money.Text).ToString("f2") == "0.00")
+            else if (decimal.TryParse(txt_money.Text, out money) && money.ToString("f2") == "0.00")
             {
                 stateBar.Close();
                 MessageBox.Show("费用金额不可为“0”！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            else if (txt_money.Text.IndexOf('.') == 0)
+            else if (!decimal.TryParse(txt_money.Text, out money) || txt_money.Text.IndexOf('.') == 0)
             {
                 stateBar.Close();
                 MessageBox.Show("金额格式不正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
