@@ -43,6 +43,15 @@ namespace Tests
         }
 
         [Fact]
+        public void ASheetEntryWritesItsVisibilityBeforeItsType()
+        {
+            Type type = typeof(Client.Excel.ImportExportToExcel).Assembly.GetType("Client.Excel.BOUNDSHEET");
+            object entry = Activator.CreateInstance(type, Enum.ToObject(type.GetNestedType("SheetType"), 2), Enum.ToObject(type.GetNestedType("HiddenState"), 1), "Chart1");
+            byte[] data = (byte[])type.GetProperty("Data").GetValue(entry);
+            Assert.Equal(new byte[] { 1, 2 }, data.Skip(4).Take(2));
+        }
+
+        [Fact]
         public void TheStorageWriterKeepsTwoFilesUnderTheRootReadable()
         {
             Type fsType = typeof(Client.Excel.ImportExportToExcel).Assembly.GetType("Client.Excel.PseudoFileSystem");

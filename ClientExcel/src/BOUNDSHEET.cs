@@ -44,8 +44,8 @@ namespace Client.Excel
 		public override void WriteData(BinaryWriter bw)
 		{
 			bw.Write((uint) filePtrToSheet);
-			bw.Write((byte) sheet);
 			bw.Write((byte) hidden);
+			bw.Write((byte) sheet);
 			bw.Write((ushort) sheetName.Length); // note: max length of sheet name is 31
 			// Only the low byte of each character is kept, so characters above 0xFF are not kept
 			// intact.
