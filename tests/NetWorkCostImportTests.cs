@@ -73,5 +73,22 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AnImportedPartOfABranchNameIsMarkedAsNotFound()
+        {
+            string file = Sheet(new[] { "费用名称", "应收单位", "应付单位", "金额", "运单号", "客户名称", "备注" },
+                new[] { "中转费", "分公司", "总部", "12", "", "丙公司", "部分名称" });
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_NetWorkCostImport));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
+                Assert.Empty(PartForms.Click(form, "btn_Import"));
+                DevExpress.XtraGrid.Views.Grid.GridView grid = (DevExpress.XtraGrid.Views.Grid.GridView)PartForms.Find<DevExpress.XtraGrid.GridControl>(form, "gc_NetWorkCost").MainView;
+                Assert.Equal("应收单位在系统中不存在", grid.GetDataRow(0).GetColumnError("ReceiveUnitName"));
+                form.Close();
+            }
+            File.Delete(file);
+        }
     }
 }

@@ -416,20 +416,21 @@ namespace Client.Exp.NetWorkCostImport
                 netOperatecostObject.CostName = dr["费用名称"].ToString();
                 netOperatecostObject.ReceiveUnitName = dr["应收单位"].ToString();
                 netOperatecostObject.PayableUnitName = dr["应付单位"].ToString();
-                // Branch names match by substring, and the last company that matches wins. An
-                // empty name is contained in every company name, so it takes the last company's
-                // ID. The empty check in SearchDateTableError flags such rows.
+                // A branch matches only by its whole name; a name that matches none is marked as
+                // not found (an empty one gets the empty mark in SearchDateTableError).
                 for (int j = 0; j < companyXml.GetCompanyBind().Length; j++)
                 {
-                    if (companyXml.GetCompanyBind()[j].Name.Contains(netOperatecostObject.ReceiveUnitName))    //应收
+                    if (companyXml.GetCompanyBind()[j].Name == netOperatecostObject.ReceiveUnitName)    //应收
                     {
                         netOperatecostObject.ReceiveUnit = companyXml.GetCompanyBind()[j].ID;
                     }
-                    if (companyXml.GetCompanyBind()[j].Name.Contains(netOperatecostObject.PayableUnitName))   //应付
+                    if (companyXml.GetCompanyBind()[j].Name == netOperatecostObject.PayableUnitName)   //应付
                     {
                         netOperatecostObject.PayableUnit = companyXml.GetCompanyBind()[j].ID;
                     }
                 }
+                if (netOperatecostObject.ReceiveUnit == null) netOperatecostObject.ReceiveUnitAbnormal = "-1";
+                if (netOperatecostObject.PayableUnit == null) netOperatecostObject.PayableUnitAbnormal = "-1";
                 // An amount that does not parse leaves Fee null instead of stopping the import, so
                 // the bad row is still shown and marked.
                 try
