@@ -53,5 +53,31 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ARepeatIsUnmarkedWhenTheNumberBeforeItIsChanged()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_UpdateAddress));
+                GridView grid = (GridView)((GridControl)form.Controls.Find("gcUpdateAddressInfo", true).Single()).MainView;
+                int first = grid.RowCount - 1;
+                Type(grid, first, "7900031");
+                Type(grid, first + 1, "7900031");
+                Type(grid, first, "7900032");
+                Assert.Equal("", grid.GetDataRow(first + 1).GetColumnError("WORKCODE"));
+                form.Close();
+            }
+        }
+
+        /// <summary>Types a waybill number into a row as a user does (the row and the column focused).</summary>
+        static void Type(GridView grid, int row, string code)
+        {
+            grid.FocusedRowHandle = row;
+            grid.FocusedColumn = grid.Columns["WORKCODE"];
+            grid.SetRowCellValue(row, "WORKCODE", code);
+        }
     }
 }

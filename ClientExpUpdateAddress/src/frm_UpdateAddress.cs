@@ -182,7 +182,7 @@ namespace Client.Exp.UpdateAddress
                     dicExistWorkCode.Add(gvWorkCodeImport.GetRowCellValue(i, gvWorkCodeImport.Columns[columnindex].FieldName).ToString().Trim(), i);
                     // Only a duplicate message is cleared here, so a length or blank error set by
                     // CheckCurData stays on the row.
-                    if (gvWorkCodeImport.GetDataRow(i).GetColumnError(columnindex).IndexOf(@"重复") >= 0)
+                    if (gvWorkCodeImport.GetDataRow(i).GetColumnError(gvWorkCodeImport.Columns[columnindex].FieldName).IndexOf(@"重复") >= 0)
                     {
                         gvWorkCodeImport.GetDataRow(i).SetColumnError(gvWorkCodeImport.Columns[columnindex].FieldName, "");
                     }
