@@ -72,6 +72,25 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void ARepeatRightAfterAClearedNumberStaysMarked()
+        {
+            using (LoginForm login = StartTests.Login("1000", "admin")) { }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Form form = main.OpenForm(typeof(frm_UpdateAddress));
+                GridView grid = (GridView)((GridControl)form.Controls.Find("gcUpdateAddressInfo", true).Single()).MainView;
+                int first = grid.RowCount - 1;
+                Type(grid, first, "7900041");
+                Type(grid, first + 1, "7900042");
+                Type(grid, first + 2, "7900042");
+                Type(grid, first, "");
+                Assert.Contains("重复", grid.GetDataRow(first + 1).GetColumnError("WORKCODE"));
+                form.Close();
+            }
+        }
+
         /// <summary>Types a waybill number into a row as a user does (the row and the column focused).</summary>
         static void Type(GridView grid, int row, string code)
         {

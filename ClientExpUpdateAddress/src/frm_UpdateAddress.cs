@@ -173,8 +173,9 @@ namespace Client.Exp.UpdateAddress
                     || gvWorkCodeImport.GetRowCellValue(i, gvWorkCodeImport.Columns[columnindex].FieldName).ToString().Trim() == "")
                 {
                     // A row with a blank shipment number is deleted from the view rather than
-                    // flagged.
+                    // flagged; the index steps back to check the row that moved into its place.
                     gvWorkCodeImport.DeleteRow(i);
+                    i--;
                     continue;
                 }
                 if (!dicExistWorkCode.ContainsKey(gvWorkCodeImport.GetRowCellValue(i, gvWorkCodeImport.Columns[columnindex].FieldName).ToString().Trim()))
