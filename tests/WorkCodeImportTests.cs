@@ -130,6 +130,20 @@ namespace Tests
         }
 
         [Fact]
+        public void NumbersLongerThanANumberHoldsAreMarkedTooLarge()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeImport));
+                JobForm.Get<ComboBox>(form, "cboGetMember").SelectedIndex = 0;
+                Import(form, new[] { "运单号", "收件人", "重量", "件数" }, new[] { "026200021", "韩梅", "123456789012345678901234567890", "12345678901234567890" });
+                DataRow marked = JobForm.Rows(form, "gcWorkCodeImport").Rows[0];
+                Assert.Equal(new[] { "重量值太大！", "件数值太大！" }, new[] { marked.GetColumnError("重量"), marked.GetColumnError("件数") });
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void TheNumbersHandedOutToTheSiteAreFilledIn()
         {
             using (var main = JobForm.Main())

@@ -161,10 +161,10 @@ namespace Client.Exp.WorkCodeImport
                             msg = curColumnProperty.NtName + "必须为整数！";
                             return msg;
                         }
-                        // Rejects values outside 0 to 99999. Convert.ToInt64 is safe here only
-                        // because IsMatchNumber already passed, but a digit string longer than
-                        // Int64 can hold throws OverflowException instead of returning a message.
-                        if (!(Convert.ToInt64(curValue) >= 0L && Convert.ToInt64(curValue) < 100000L))
+                        // Rejects values outside 0 to 99999. IsMatchNumber already passed, so a
+                        // digit string that fails to parse is longer than Int64 holds: too large.
+                        long number;
+                        if (!(long.TryParse(Convert.ToString(curValue), out number) && number >= 0L && number < 100000L))
                         {
                             msg = curColumnProperty.NtName + "值太大！";
                             return msg;
@@ -179,7 +179,9 @@ namespace Client.Exp.WorkCodeImport
                             msg = curColumnProperty.NtName + "必须为两位小数！";
                             return msg;
                         }
-                        if (Convert.ToDecimal(curValue) < 0 || Convert.ToDecimal(curValue) >= 100000)
+                        // A digit string longer than a decimal holds fails to parse: too large.
+                        decimal amount;
+                        if (!decimal.TryParse(Convert.ToString(curValue), out amount) || amount < 0 || amount >= 100000)
                         {
                             msg = curColumnProperty.NtName + "值太大！";
                             return msg;
