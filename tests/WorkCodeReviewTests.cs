@@ -70,5 +70,27 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AChangedGoodsPaymentAloneReplacesItsCollectionEntry()
+        {
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, FREIGHT, REPL_COST, SETTLEMENTWAY, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (2711, '027000011', 10, 5, '0', 1, 1000, '2026-12-01 09:00:00', '0')");
+            Server.Database.Execute("INSERT INTO NetChargecollection (ID, WORK_ID, WORKCODE, COSTTYPE, COST, DSTATE) VALUES (2711, 2711, '027000011', '0', 5, '0')");
+            Server.Database.Execute("INSERT INTO MisSignlist (SL_ID, WORK_ID, DELIVERY_CODE, WRITE_UNIT, WRITE_TIME, DSTATE) VALUES (2711, 2711, 1301, 1, '2026-12-02 09:00:00', '0')");
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeReview));
+                MisWorkcodeinfoObject waybill = Search(form, "027000011").Single();
+                waybill.Check = true;
+                waybill.ReplCost = 20;
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                // Only the goods payment changed: its 代收款 (0) entry of 5 is replaced by one of 20.
+                Assert.Equal(new[] { "0:1:5", "0:0:20" }, Server.Database.Query("SELECT COSTTYPE || ':' || DSTATE || ':' || CAST(COST AS INTEGER) FROM NetChargecollection WHERE WORK_ID = 2711 ORDER BY ID")
+                    .Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
+                Server.Database.Execute("DELETE FROM MisSignlist WHERE SL_ID = 2711; DELETE FROM MisWorkcodeinfo WHERE WORK_ID = 2711");
+                form.Close();
+            }
+        }
     }
 }

@@ -841,7 +841,7 @@ namespace Client.Exp.WorkCodeReview
         /// DealData and SearchInfo set, so a search must have run first. Worked case: OldFreight
         /// 10, Freight 15, Settlementway "到付", DELIVERY_CODE set, SignFlag "0", Registration "0".
         /// NetVerList then gets "到付运费" at 15 plus a "现付运费" entry with Dstate "1". NetCharge gets
-        /// "代收款" carrying ReplCost and "到付款" at 15, both with Verificationstate "0".
+        /// "到付款" at 15 with Verificationstate "0"; a changed ReplCost adds "代收款" carrying it.
         /// </summary>
         private MisWorkCode GetWorkCodeInfo(int rowindex)
         {
@@ -1131,9 +1131,9 @@ namespace Client.Exp.WorkCodeReview
                     }
                 }
             }
-            // This runs only when Freight differs from OldFreight. The charge record carries the
+            // This runs only when ReplCost differs from OldReplCost. The charge record carries the
             // current ReplCost as its Cost and "代收款" as its type.
-            if (Convert.ToDecimal(gvWorkCodeInfo.GetRowCellValue(rowindex, "OldFreight").ToString()) != Convert.ToDecimal(gvWorkCodeInfo.GetRowCellValue(rowindex, "Freight").ToString()))//到付金额不相等
+            if (Convert.ToDecimal(gvWorkCodeInfo.GetRowCellValue(rowindex, "OldReplCost").ToString()) != Convert.ToDecimal(gvWorkCodeInfo.GetRowCellValue(rowindex, "ReplCost").ToString()))//代收款金额不相等
             {
                 // Unlike the verification-sheet rules, this condition does not check Registration.
                 // Registration only chooses Verificationstate below.
