@@ -92,5 +92,24 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AWaybillWithNoReceiverMadeMonthlyIsSaved()
+        {
+            Server.Database.Execute("INSERT INTO MisWorkcodeinfo (WORK_ID, WORKCODE, FREIGHT, SETTLEMENTWAY, RECEIVER, WRITE_UNIT, WRITE_CODE, RECEIVE_TIME, DSTATE) VALUES (2712, '027000012', 10, '0', NULL, 1, 1000, '2026-12-01 09:00:00', '0')");
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_WorkCodeReview));
+                MisWorkcodeinfoObject waybill = Search(form, "027000012").Single();
+                waybill.Check = true;
+                waybill.Settlementway = "月结";
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                // The monthly freight is booked to the site that wrote it, with no receiver.
+                Assert.Equal(1L, Server.Database.Query("SELECT COUNT(*) FROM NetVerificationsheet WHERE WORK_ID = 2712 AND COST_TYPE = '月结运费' AND GET_MONEY = 10 AND HAND_CODE IS NULL").Rows[0][0]);
+                Server.Database.Execute("DELETE FROM MisWorkcodeinfo WHERE WORK_ID = 2712");
+                form.Close();
+            }
+        }
     }
 }

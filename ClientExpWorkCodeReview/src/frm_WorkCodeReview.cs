@@ -1100,15 +1100,15 @@ namespace Client.Exp.WorkCodeReview
                         NetVerObj.HandUnitName = _companyXml.GetCompanyNameFromID(Convert.ToInt32(gvWorkCodeInfo.GetRowCellValue(rowindex, "WriteUnit").ToString()));//写入站点
                         // HandCode is set only when Receiver holds a value. HandName is still
                         // looked up from Receiver's text either way.
-                        if (gvWorkCodeInfo.GetRowCellValue(rowindex, "Receiver") != DBNull.Value)
+                        if (gvWorkCodeInfo.GetRowCellValue(rowindex, "Receiver") != null)
                         {
-                            if (gvWorkCodeInfo.GetRowCellValue(rowindex, "Receiver") != "")
+                            if (gvWorkCodeInfo.GetRowCellValue(rowindex, "Receiver").ToString() != "")
                             {
                                 NetVerObj.HandCode = Convert.ToInt32(gvWorkCodeInfo.GetRowCellValue(rowindex, "Receiver").ToString());
                             }
                         }
                         //写入人
-                        NetVerObj.HandName = _pubEmployeeInfoXml.GetEmployeeNameByCode(gvWorkCodeInfo.GetRowCellValue(rowindex, "Receiver").ToString());
+                        NetVerObj.HandName = _pubEmployeeInfoXml.GetEmployeeNameByCode(Convert.ToString(gvWorkCodeInfo.GetRowCellValue(rowindex, "Receiver")));
 
                         NetVerObj.GetMoney = Convert.ToDecimal(gvWorkCodeInfo.GetRowCellValue(rowindex, "Freight").ToString());
                         // The cost type is the settlement name plus "运费". For example, "现付" with
