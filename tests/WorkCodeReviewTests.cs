@@ -111,5 +111,29 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void WhenTheTemplateCannotBeReadACellCanStillBeEdited()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = null;
+                Server.Database.Execute("ALTER TABLE CrmNormaltemplate RENAME TO CrmNormaltemplateGone");
+                try
+                {
+                    Assert.Contains(PartForms.Messages(() => form = main.OpenForm(typeof(frm_WorkCodeReview))), m => m.StartsWith("查询出错！"));
+                }
+                finally
+                {
+                    Server.Database.Execute("ALTER TABLE CrmNormaltemplateGone RENAME TO CrmNormaltemplate");
+                }
+                Search(form, "027000001");
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)JobForm.Get<GridControl>(form, "gcWorkCodeInfo").MainView;
+                view.FocusedColumn = view.Columns["GoodsName"];
+                view.SetRowCellValue(0, "GoodsName", "书");
+                Assert.Equal("书", view.GetRowCellValue(0, "GoodsName"));
+                form.Close();
+            }
+        }
     }
 }

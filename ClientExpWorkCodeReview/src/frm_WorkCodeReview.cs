@@ -1246,8 +1246,8 @@ namespace Client.Exp.WorkCodeReview
 
             CrmNormaltemplateObject SearchObj = new CrmNormaltemplateObject();
             SearchObj.Dstate = "0";
-            // If the service call fails, this stays an empty result object, because the catch
-            // keeps no error.
+            // If the service call fails, the error is shown and this becomes a result with an empty
+            // template table, so cell edits find no column to check.
             _normalTemplate = new Common.DataContract.EXP.ResultPageCrmNormaltemplate();
             StateBar stateBar = new StateBar();
             stateBar.Show("");//显示画面
@@ -1258,10 +1258,11 @@ namespace Client.Exp.WorkCodeReview
                 _normalTemplate = proxy.SearchNormalTemplate(SearchObj);
                 stateBar.Close();
             }
-            catch
+            catch (Exception exc)
             {
                 stateBar.Close();
-
+                MessageBox.Show(string.Format("查询出错！{0} MisWorkcodeSrvLoadClientTemplate3", exc.Message), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                _normalTemplate.DataSetData = new Common.DataSet.Exp.CrmNormaltemplate_DS();
             }
         }
 
