@@ -67,5 +67,19 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ASaveWithNothingChangedOnlyWarns()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_OrderMessageUpdate));
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "135000001";
+                form.GetType().GetMethod("TxtWorkCodeKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
+                JobForm.Get<TextBox>(form, "txtNewReplCost").Text = JobForm.Get<TextBox>(form, "txtOldReplCost").Text;
+                Assert.Equal(new[] { "您当前没有修改任何数据" }, PartForms.Messages(() => JobForm.Click(form, "btnSave")));
+                form.Close();
+            }
+        }
     }
 }

@@ -69,7 +69,10 @@ namespace Client.Exp.OrderImportantMessage
                 txtNewReplCost.Focus();
                 return;
             }
-            GetSaveDate();
+            if (!GetSaveDate())
+            {
+                return;
+            }
             var stateBar = new StateBar();
             stateBar.Show("");
 
@@ -177,7 +180,7 @@ namespace Client.Exp.OrderImportantMessage
 	        }
 
 	    }
-        public void GetSaveDate()//获取需要存储的数据
+        public bool GetSaveDate()//获取需要存储的数据
         {
             MisUpdateTracesObject misUpdate;
             var isTrueReplCost = "";
@@ -265,12 +268,14 @@ namespace Client.Exp.OrderImportantMessage
                 _list.Add(misUpdate);
                 _misWork.PayType = cboPayType.SelectedValue.ToString();
             }
-            // This warning is shown only when none of the three fields differ. GetSaveDate returns
-            // nothing, so btnSave_Click goes on to call the save service afterwards.
+            // This warning is shown only when none of the three fields differ. GetSaveDate then
+            // returns false, so btnSave_Click calls no save service.
             if (isTrueReplCost != "" && isTrueOrderType != "" && isTruePayType != "")
             {
                 MessageBox.Show("您当前没有修改任何数据", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
             }
+            return true;
         }
 	    public MisWorkcodeObject GetWorkIdByWorkCode()
 	    {
