@@ -81,5 +81,38 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AFailedSaveGivesNothingToTheNextWaybill()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_OrderMessageUpdate));
+                MethodInfo enter = form.GetType().GetMethod("TxtWorkCodeKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "135000001";
+                enter.Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
+                JobForm.Get<TextBox>(form, "txtNewReplCost").Text = JobForm.Get<TextBox>(form, "txtOldReplCost").Text;
+                ComboBox orderType = JobForm.Get<ComboBox>(form, "cboOrderType");
+                orderType.SelectedIndex = orderType.FindStringExact("回单");
+                Server.Database.Execute("ALTER TABLE MisWorkcodeinfo RENAME TO MisWorkcodeinfoGone");
+                try
+                {
+                    Assert.Contains(PartForms.Messages(() => JobForm.Click(form, "btnSave")), m => m.StartsWith("保存出错！"));
+                }
+                finally
+                {
+                    Server.Database.Execute("ALTER TABLE MisWorkcodeinfoGone RENAME TO MisWorkcodeinfo");
+                }
+                // The next waybill, its amount alone changed, keeps its type.
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "027000001";
+                enter.Invoke(form, new object[] { null, new KeyEventArgs(Keys.Return) });
+                JobForm.Get<TextBox>(form, "txtNewReplCost").Text = "90";
+                Answer(DialogResult.OK);
+                JobForm.Click(form, "btnSave");
+                Assert.Equal("0", Server.Database.Query("SELECT WORKCODE_TYPE FROM MisWorkcodeinfo WHERE WORK_ID = 2701").Rows[0][0]);
+                Server.Database.Execute("UPDATE MisWorkcodeinfo SET REPL_COST = 0 WHERE WORK_ID = 2701; DELETE FROM MisUpdateTraces WHERE WORK_ID = 2701");
+                form.Close();
+            }
+        }
     }
 }

@@ -95,8 +95,8 @@ namespace Client.Exp.OrderImportantMessage
             {
                 MessageBox.Show("保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ClearDate();
-                // The trace list and the update object are replaced only after a save returns 0. After
-                // an exception or a non-zero result they stay, and the next GetSaveDate adds to them.
+                // The trace list and the update object are replaced after a save returns 0. After an
+                // exception or a non-zero result they stay until the next GetSaveDate starts them afresh.
                 _list = new List<MisUpdateTracesObject>();
                 _misWork = new MisWorkcodeinfoObject();
             }
@@ -186,6 +186,9 @@ namespace Client.Exp.OrderImportantMessage
             var isTrueReplCost = "";
             var isTrueOrderType = "";
             var isTruePayType = "";
+            // Each save is built afresh, so what a failed save held goes to no other waybill.
+            _list = new List<MisUpdateTracesObject>();
+            _misWork = new MisWorkcodeinfoObject();
 		   if (!string.IsNullOrEmpty(txtNewReplCost.Text)) 
             if (txtNewReplCost.Text==_misWorkcodeGlobal.ReplCost.ToString())
             {
