@@ -136,7 +136,7 @@ namespace Tests
             PartForms.Find<DateTimePicker>(form, "dtpSendTimeStart").Value = new DateTime(2025, 1, 1);
             PartForms.Find<TextBox>(form, "txtPeiZaiCode").Text = load;
             Assert.Empty(PartForms.Click(form, "btnPeiZai"));
-            AbnormalTypeTests.WhenOpen<frm_SendScanList>(d => { action(d); d.Close(); });
+            AbnormalTypeTests.WhenOpen<frm_SendScanList>(d => { try { action(d); } finally { d.Close(); } });
             PartForms.Messages(() => typeof(frm_SendScanSearchMaster).GetMethod("GetFocusedRowData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
             form.Close();
         }
@@ -169,6 +169,24 @@ namespace Tests
                 form.Close();
             }
             Server.Database.Execute("UPDATE MisScanoutmaster SET CARRIER_NAME = NULL WHERE SOM_ID = 430001");
+        }
+
+        [Fact]
+        public void AManifestWithoutWaybillsPrintsItsDetailWithItsId()
+        {
+            Server.Database.Execute("INSERT INTO MisScanoutmaster (SOM_ID, SENDCODE, WRITE_UNIT, WRITE_CODE, RECEIVE_UNIT, TOTAL_NUM, TOTAL_HAV, TOTAL_WEIGHT, WRITE_TIME, DSTATE) VALUES (180005, 'FJ180005', 1, 1000, 2, 0, 0, 0, '2025-02-02 06:00:00', '0')");
+            using (MainForm main = PartForms.Main())
+            {
+                string header = null;
+                OpenList(main, "180005", d => OrganizationTests.WithDialog<Client.Exp.ShareClass.frm_CheckMould>(
+                    () => OrganizationTests.WithDialog<Client.Exp.ShareClass.frm_SiteSendPrite>(() => PartForms.Click(d, "btnPrint"), sheet =>
+                    {
+                        header = ((IEnumerable<string>)typeof(Client.Exp.ShareClass.frm_SiteSendPrite).GetMethod("HeaderLines", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sheet, null)).First();
+                        sheet.Close();
+                    }),
+                    mould => mould.Close()));
+                Assert.StartsWith("配载批次：180005 ", header);
+            }
         }
 
         [Fact]

@@ -173,11 +173,11 @@ namespace Client.Exp.BusMonitor
             {
                 var sileprint = new frm_SiteSendPrite(0, mouldType);
                 // An empty _somIdstr means the form was opened for a single batch. In that case
-                // the batch id is read from the first grid row, so printing throws when the grid
-                // has no rows or no data source.
+                // the batch id is the one the form was opened with, so a batch without waybills
+                // prints too.
                 if (_somIdstr == "")
                 {
-                    sileprint.SomId = long.Parse(gvSomList.GetRowCellValue(0, "SOM_ID").ToString());
+                    sileprint.SomId = _somId;
                 }
                 else
                 {

@@ -159,9 +159,9 @@ namespace Client.Exp.SendScanSearch
                 //批量配载物资批次
                 if (_somIdstr== "")
                 {
-                    // With a single load the id is read from the first grid row, so this needs at
-                    // least one row to be loaded; on an empty grid there is no row 0 to read.
-                    st.SomId = Int64.Parse(gvSomList.GetRowCellValue(0, "SOM_ID").ToString());
+                    // With a single load the id is the one the form was opened with, so a load
+                    // without waybills prints too.
+                    st.SomId = _somId;
                 }
                 else
                 {
