@@ -127,6 +127,28 @@ namespace Tests
         }
 
         [Fact]
+        public void ACustomTemplateTheServerCannotGiveLeavesTheGridWithoutATemplate()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_ClientPosConfirm));
+                // Choosing a custom template whose fields cannot be read: the message is shown, and the standard grid is not kept to import against.
+                Server.Database.Execute("ALTER TABLE CrmPostemplatelist RENAME TO CrmPostemplatelistGone");
+                try
+                {
+                    Assert.Contains(PartForms.Messages(() => Find<ComboBox>(form, "cboPosOperators").SelectedIndex = 1), m => m.StartsWith("保存出错！"));
+                }
+                finally
+                {
+                    Server.Database.Execute("ALTER TABLE CrmPostemplatelistGone RENAME TO CrmPostemplatelist");
+                }
+                Assert.Null(Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource);
+                Assert.Equal(new[] { "请首先选择模板！" }, PartForms.Messages(() => Find<Button>(form, "btnImport").PerformClick()));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AnImportWhoseTradesTheServerCannotGiveCannotBeSaved()
         {
             using (var main = JobForm.Main())

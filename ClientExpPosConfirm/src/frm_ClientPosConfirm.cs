@@ -129,6 +129,8 @@ namespace Client.Exp.PosConfirm
             catch (Exception ex)
             {
                 MessageBox.Show(string.Format("保存出错！\n{0}\n MisPostradeSrv1.SelectPosTemplateList", ex.Message), "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                // The previous template's grid is not kept, so the import asks for a template.
+                SetGridColumn(null);
                 return;
             }
             SetGridColumn(zdyTemplate);
