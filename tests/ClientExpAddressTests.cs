@@ -80,6 +80,26 @@ namespace Tests
         }
 
         [Fact]
+        public void AnImportedPartOfASiteNameTakesNoOtherSite()
+        {
+            string ids = string.Join(",", Server.Database.Query("SELECT ID FROM SetCityarea WHERE DSTATE = '0'").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+            string file = WorkCodeImportTests.SheetFile(new[] { "省", "市", "区/县", "路", "弄/号", "小区/大厦", "邮编", "站点" }, new[] { "上海市", "上海市", "浦东新区", "张衡路", "", "", "", "分公司" });
+            using (MainForm main = PartForms.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_Address_old));
+                WorkCodeImportTests.WhenOpenDialogOpens(file);
+                PartForms.Click(form, "btnImport");
+                Assert.Contains("保存成功！", PartForms.Click(form, "btnSave"));
+                // "分公司" is no site's whole name: 北京分公司, the last site containing it, is not taken.
+                object site = Server.Database.Query("SELECT SITE_UNIT FROM SetCityarea WHERE PATH = '张衡路'").Rows[0][0];
+                Server.Database.Execute("DELETE FROM SetCityarea WHERE PATH = '张衡路'; UPDATE SetCityarea SET DSTATE = '0' WHERE ID IN (" + ids + ")");
+                Assert.Equal(System.DBNull.Value, site);
+                form.Close();
+            }
+            System.IO.File.Delete(file);
+        }
+
+        [Fact]
         public void AMunicipalitysSignedAddressIsParsedToItsDistrict()
         {
             Server.Database.Execute("INSERT INTO SetAddress (ID, WORK_ID, ADDRESS, SIGN_UNIT) VALUES (5001, 5001, '上海市徐汇区漕溪北路8号', 1)");

@@ -393,11 +393,11 @@ namespace Client.Exp.Address
                 if (gvCheck.GetRowCellValue(i, "SITE_UNIT") != null)
                 {
 
-                    // Every company whose name contains the cell text is checked in turn, so with
-                    // several matches the last one in the list supplies the ID and name.
+                    // A site matches only by its whole name; a name that matches none leaves the
+                    // area with no site.
                     for (int j = 0; j < xml.GetCompanyBind().Length; j++)
                     {
-                        if (xml.GetCompanyBind()[j].Name.Contains(gvCheck.GetRowCellValue(i, "SITE_UNIT").ToString()))
+                        if (xml.GetCompanyBind()[j].Name == gvCheck.GetRowCellValue(i, "SITE_UNIT").ToString())
                         {
                             obj.SiteUnit = xml.GetCompanyBind()[j].ID;
                             obj.SiteName = xml.GetCompanyBind()[j].Name;
