@@ -179,8 +179,10 @@ namespace Client.Exp.WorkCodeReview
                             return errormessage;
                         }
                         // Integers must fall in [0, 99999]. For example, 100000 is rejected as too
-                        // large, and so is -1, under the same message.
-                        if (!(Convert.ToInt64(curValue) < 100000 && Convert.ToInt64(curValue) >= 0))
+                        // large, and so is -1, under the same message. IsMatchNumber already passed,
+                        // so a digit string that fails to parse is longer than Int64 holds: too large.
+                        long number;
+                        if (!(long.TryParse(Convert.ToString(curValue), out number) && number < 100000 && number >= 0))
                         {
                             errormessage = curColumnProperty.NtName + "值太大";
                             return errormessage;
