@@ -324,7 +324,7 @@ namespace Client.Exp.WorkCodeImport
                     // The first occurrence of a number keeps its index, and a duplicate mark left
                     // from an earlier run is cleared from it. Later occurrences are marked with
                     // the first row's position plus one, so index 0 shows as row 1.
-                    if (gvWorkCodeImport.GetDataRow(j).GetColumnError(columnindex).IndexOf("重复") >= 0)
+                    if (gvWorkCodeImport.GetDataRow(j).GetColumnError(gvWorkCodeImport.Columns[columnindex].FieldName).IndexOf("重复") >= 0)
                     {
                         gvWorkCodeImport.GetDataRow(j).SetColumnError(gvWorkCodeImport.Columns[columnindex].FieldName, "");
                     }
