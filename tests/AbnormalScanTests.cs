@@ -84,6 +84,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ATopLevelTypeIsSavedWithItsId()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AbnormalScan));
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "660000000002";
+                JobForm.Click(form, "btn_add");
+                var types = (ContextMenuStrip)typeof(frm_AbnormalScan).GetField("contextMenuStrip1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                types.Items.Cast<ToolStripItem>().First(i => i.Text == "地址错误").PerformClick();
+                Assert.Contains("保存成功！", PartForms.Click(form, "xbtn_reserve"));
+                Assert.Equal(6L, Server.Database.Query("SELECT ABNORSETID FROM MisAbnormal WHERE WORK_ID = 66002 AND ABNOR_CONTENT = '地址错误'").Rows[0][0]);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AStationCannotSaveAWaybillHeldByAnotherUnit()
         {
             StartTests.Login("2101", "2101").Dispose();

@@ -198,7 +198,7 @@ namespace Client.Exp.AbnormalScan
             for (int i = 0; i < drs.Length; i++)
             {
                 dr = drs[i];
-                contextMenuStrip.Items.Add(dr["ABNORMAL_NAME"].ToString());
+                contextMenuStrip.Items.Add(dr["ABNORMAL_NAME"].ToString()).Name = dr["SA_ID"].ToString();
                 // The item just added is always the last one, so Items.Count - 1 is the item for
                 // dr.
                 this.SetSubMenu((ToolStripMenuItem)contextMenuStrip.Items[contextMenuStrip.Items.Count - 1], int.Parse(dr["SA_ID"].ToString()), int.Parse(dr["IS_CREATBYDATE"].ToString()));
