@@ -134,5 +134,28 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ASheetRowWhoseContentNamesNoTypeIsLeftWithoutContent()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AbnormalScan));
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "abnormal-" + System.Guid.NewGuid().ToString("N") + ".xls");
+                var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+                var sheet = book.CreateSheet("Sheet1");
+                string[][] cells = { new[] { "运单号", "异常内容", "备注" }, new[] { "660000000002", "外包装坏", "" }, new[] { "880000000001", "异常信息\\破损\\外包装坏\\压扁", "" } };
+                for (int r = 0; r < cells.Length; r++)
+                    for (int c = 0; c < 3; c++)
+                        (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(cells[r][c]);
+                using (var stream = System.IO.File.Create(file)) book.Write(stream);
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
+                JobForm.Click(form, "btnImport");
+                System.IO.File.Delete(file);
+                Assert.Equal(new object[] { "", "" }, JobForm.Rows(form, "gc_Abnormalwork").Rows.Cast<DataRow>().Select(r => r["AbnormaContent"]));
+                Assert.Contains("请完成异常信息后保存！", PartForms.Click(form, "xbtn_reserve"));
+                form.Close();
+            }
+        }
     }
 }

@@ -864,17 +864,21 @@ namespace Client.Exp.AbnormalScan
 
             return objs;
         }
-        private int GetAbnromalId(string AbnormalContent)
+        private int? GetAbnromalId(string AbnormalContent)
         {
             // Uses the last path segment. If that name is not in AbnormalData, as with a date
-            // entry, it uses the one before it. One of the two must match a row.
+            // entry, it uses the one before it. If neither matches a row, it returns null.
             string[] stringlist = AbnormalContent.Split('\\');
             string sqlwhere = "ABNORMAL_NAME='" + stringlist[stringlist.Length - 1].Replace("'", "''") + "'";
             DataRow[] drs = AbnormalData.Select(sqlwhere);
-            if (drs.Length == 0)
+            if (drs.Length == 0 && stringlist.Length > 1)
             {
                 sqlwhere = "ABNORMAL_NAME='" + stringlist[stringlist.Length - 2].Replace("'", "''") + "'";
                 drs = AbnormalData.Select(sqlwhere);
+            }
+            if (drs.Length == 0)
+            {
+                return null;
             }
             return int.Parse(drs[0]["SA_ID"].ToString());
         }
@@ -1372,8 +1376,13 @@ namespace Client.Exp.AbnormalScan
                             obj.AbnormaRemark = dr["备注"].ToString();
                         }                        
                         // The 异常内容 text must end with a type name from AbnormalData, in the last
-                        // or second-to-last segment.
+                        // or second-to-last segment. Otherwise the content is left empty, so the save
+                        // asks for the type to be chosen.
                         obj.As_Id = GetAbnromalId(dr["异常内容"].ToString());
+                        if (obj.As_Id == null)
+                        {
+                            obj.AbnormaContent = "";
+                        }
                     }
                 }
             }
