@@ -157,5 +157,19 @@ namespace Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ACarrierIsEnteredOnALoadSheetWithNoCostOrRemark()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AbnormalScan));
+                JobForm.Get<TextBox>(form, "txtPeiZaiCode").Text = "430001";
+                typeof(frm_AbnormalScan).GetMethod("btnPeiZaiAdd_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)JobForm.Get<DevExpress.XtraGrid.GridControl>(form, "gc_Abnormalwork").MainView;
+                Assert.Empty(PartForms.Messages(() => view.SetRowCellValue(0, "Carriers", "顺达物流")));
+                form.Close();
+            }
+        }
     }
 }

@@ -731,7 +731,7 @@ namespace Client.Exp.AbnormalScan
                                 // An empty cost leaves Producecost unchanged. Text that cannot be
                                 // parsed shows a message and stops the handler before the grid is
                                 // rebound.
-                                if (!string.IsNullOrEmpty(this.gv_WorkAbnormal.GetRowCellValue(e.RowHandle, "Producecost").ToString()))
+                                if (!string.IsNullOrEmpty(Convert.ToString(this.gv_WorkAbnormal.GetRowCellValue(e.RowHandle, "Producecost"))))
                                 {
                                     listMisWorkcodeObjectBySom_Id[index].Producecost = Convert.ToDecimal(this.gv_WorkAbnormal.GetRowCellValue(e.RowHandle, "Producecost").ToString());
                                 }
@@ -741,8 +741,8 @@ namespace Client.Exp.AbnormalScan
                                 MessageBox.Show("输入的产生费用格式错误，请重新输入！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
                             }
-                            listMisWorkcodeObjectBySom_Id[index].Carriers = this.gv_WorkAbnormal.GetRowCellValue(e.RowHandle, "Carriers").ToString();
-                            listMisWorkcodeObjectBySom_Id[index].AbnormaRemark = this.gv_WorkAbnormal.GetRowCellValue(e.RowHandle, "AbnormaRemark").ToString();
+                            listMisWorkcodeObjectBySom_Id[index].Carriers = Convert.ToString(this.gv_WorkAbnormal.GetRowCellValue(e.RowHandle, "Carriers"));
+                            listMisWorkcodeObjectBySom_Id[index].AbnormaRemark = Convert.ToString(this.gv_WorkAbnormal.GetRowCellValue(e.RowHandle, "AbnormaRemark"));
                             break;
                         }
                     }
