@@ -69,6 +69,23 @@ namespace Tests
         }
 
         [Fact]
+        public void ScannedWaybillsStayListedWhenAnImportIsCancelled()
+        {
+            using (var main = JobForm.Main())
+            {
+                Form form = main.OpenForm(typeof(frm_AbnormalScan));
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "660000000002";
+                JobForm.Click(form, "btn_add");
+                ClientPubLoginLogTests.WhenSaveDialogOpens("", "Cancel");
+                JobForm.Click(form, "btnImport");
+                JobForm.Get<TextBox>(form, "txtWorkCode").Text = "880000000001";
+                JobForm.Click(form, "btn_add");
+                Assert.Equal(2, JobForm.Rows(form, "gc_Abnormalwork").Rows.Count);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AnUnknownNumberStillBlocksSavingAfterACellIsEdited()
         {
             using (var main = JobForm.Main())

@@ -1293,8 +1293,6 @@ namespace Client.Exp.AbnormalScan
 
         private void btnImport_Click(object sender, EventArgs e)
         {
-            // An import replaces any previously scanned waybills.
-            list = new List<AbnormalScanObject>();
             DataTable dtAbnormalData = ImportFromExcel.Import();
             if (dtAbnormalData == null)
             {
@@ -1327,6 +1325,8 @@ namespace Client.Exp.AbnormalScan
                 MessageBox.Show("没有要导入的数据", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            // An import replaces any previously scanned waybills.
+            list = new List<AbnormalScanObject>();
             string result = strWorkcode;
             strWorkcode = "";
             if (result.Length > 0)
