@@ -29,14 +29,7 @@ namespace Tests
                 Assert.Equal("运单号不存在，无法操作", listed["101999999"]["AbnormaRemark"]);
 
                 // A sheet of waybills with their types: the unknown number is marked and nothing is saved.
-                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "abnormal-" + System.Guid.NewGuid().ToString("N") + ".xls");
-                var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
-                var sheet = book.CreateSheet("Sheet1");
-                string[][] cells = { new[] { "运单号", "异常内容", "备注" }, new[] { "660000000002", "异常信息\\破损\\外包装破损", "盒子压扁" }, new[] { "101999999", "破损", "" } };
-                for (int r = 0; r < cells.Length; r++)
-                    for (int c = 0; c < 3; c++)
-                        (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(cells[r][c]);
-                using (var stream = System.IO.File.Create(file)) book.Write(stream);
+                string file = NetWorkCostImportTests.Sheet(new[] { "运单号", "异常内容", "备注" }, new[] { "660000000002", "异常信息\\破损\\外包装破损", "盒子压扁" }, new[] { "101999999", "破损", "" });
                 ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
                 JobForm.Click(form, "btnImport");
                 System.IO.File.Delete(file);
@@ -158,14 +151,7 @@ namespace Tests
             using (var main = JobForm.Main())
             {
                 Form form = main.OpenForm(typeof(frm_AbnormalScan));
-                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "abnormal-" + System.Guid.NewGuid().ToString("N") + ".xls");
-                var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
-                var sheet = book.CreateSheet("Sheet1");
-                string[][] cells = { new[] { "运单号", "异常内容", "备注" }, new[] { "660000000002", "外包装坏", "" }, new[] { "880000000001", "异常信息\\破损\\外包装坏\\压扁", "" } };
-                for (int r = 0; r < cells.Length; r++)
-                    for (int c = 0; c < 3; c++)
-                        (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(cells[r][c]);
-                using (var stream = System.IO.File.Create(file)) book.Write(stream);
+                string file = NetWorkCostImportTests.Sheet(new[] { "运单号", "异常内容", "备注" }, new[] { "660000000002", "外包装坏", "" }, new[] { "880000000001", "异常信息\\破损\\外包装坏\\压扁", "" });
                 ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
                 JobForm.Click(form, "btnImport");
                 System.IO.File.Delete(file);

@@ -83,11 +83,11 @@ namespace Tests
         public void AnImportedPartOfASiteNameTakesNoOtherSite()
         {
             string ids = string.Join(",", Server.Database.Query("SELECT ID FROM SetCityarea WHERE DSTATE = '0'").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
-            string file = WorkCodeImportTests.SheetFile(new[] { "省", "市", "区/县", "路", "弄/号", "小区/大厦", "邮编", "站点" }, new[] { "上海市", "上海市", "浦东新区", "张衡路", "", "", "", "分公司" });
+            string file = NetWorkCostImportTests.Sheet(new[] { "省", "市", "区/县", "路", "弄/号", "小区/大厦", "邮编", "站点" }, new[] { "上海市", "上海市", "浦东新区", "张衡路", "", "", "", "分公司" });
             using (MainForm main = PartForms.Main())
             {
                 Form form = main.OpenForm(typeof(frm_Address_old));
-                WorkCodeImportTests.WhenOpenDialogOpens(file);
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
                 PartForms.Click(form, "btnImport");
                 Assert.Contains("保存成功！", PartForms.Click(form, "btnSave"));
                 // "分公司" is no site's whole name: 北京分公司, the last site containing it, is not taken.

@@ -50,7 +50,7 @@ namespace Tests
             {
                 main.Show();
                 Form form = main.OpenForm(typeof(frm_ExchangeGoods));
-                PosConfirmTests.WhenOpenDialogOpens(PosConfirmTests.Workbook(new[] { "运单号", "换单号" }, new[] { "", "115000000002" }));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(NetWorkCostImportTests.Sheet(new[] { "运单号", "换单号" }, new[] { "", "115000000002" }), "Open");
                 CarrierInfoManagementTests.Call(form, "btnImport_Click", null, EventArgs.Empty);
                 DataRow row = (CarrierInfoManagementTests.Find<DevExpress.XtraGrid.GridControl>(form, "gcExchangeWorkCode").MainView as GridView).GetDataRow(0);
                 Assert.Equal("115000000002", row["换单号"]);

@@ -20,46 +20,6 @@ namespace Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        /// <summary>
-        /// A workbook of one sheet: the header row, then the rows.
-        /// </summary>
-        public static string Workbook(params string[][] rows)
-        {
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pos-" + System.Guid.NewGuid().ToString("N") + ".xls");
-            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
-            var sheet = book.CreateSheet("POS");
-            for (int r = 0; r < rows.Length; r++)
-            {
-                var row = sheet.CreateRow(r);
-                for (int c = 0; c < rows[r].Length; c++)
-                    row.CreateCell(c).SetCellValue(rows[r][c]);
-            }
-            using (var stream = System.IO.File.Create(file)) book.Write(stream);
-            return file;
-        }
-
-        /// <summary>
-        /// Types the file name into the open dialog the import shows and opens it.
-        /// </summary>
-        public static void WhenOpenDialogOpens(string file)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("FileDialog") || f.GetType().Name.Contains("DialogForm"));
-                if (dialog == null) return;
-                timer.Dispose();
-                foreach (ComboBox box in All(dialog).OfType<ComboBox>().Where(c => c.DropDownStyle != ComboBoxStyle.DropDownList)) box.Text = file;
-                All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-            };
-            timer.Start();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        }
-
         [Fact]
         public void AnUnknownWaybillOfTheBankFileIsFlaggedAndAKnownTradeMatches()
         {
@@ -68,11 +28,11 @@ namespace Tests
                 Form form = main.OpenForm(typeof(frm_ClientPosConfirm));
                 // With the standard template, a file laid out as the template the form offers is taken, an amount unlike the trade's marked.
                 string[] header = Client.Exp.ShareClass.ImportFromExcel.Read(System.IO.Path.Combine(Application.StartupPath, "ImportTemplate", "POS.xls")).Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
-                WhenOpenDialogOpens(Workbook(header, header.Select(h => h == "运单号" ? "P120001" : h == "实收金额" ? "25" : "").ToArray()));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(NetWorkCostImportTests.Sheet(header, header.Select(h => h == "运单号" ? "P120001" : h == "实收金额" ? "25" : "").ToArray()), "Open");
                 Assert.Empty(PartForms.Messages(() => Find<Button>(form, "btnImport").PerformClick()));
                 Assert.Equal("实收金额与系统中金额不符", ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource).Rows[0].GetColumnError("实收金额"));
                 Find<ComboBox>(form, "cboPosOperators").SelectedIndex = 1;
-                WhenOpenDialogOpens(Workbook(new[] { "订单号", "金额", "终端号" }, new[] { "P120001", "35.5", "T12001" }, new[] { "P120999", "10", "T12001" }));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(NetWorkCostImportTests.Sheet(new[] { "订单号", "金额", "终端号" }, new[] { "P120001", "35.5", "T12001" }, new[] { "P120999", "10", "T12001" }), "Open");
                 Find<Button>(form, "btnImport").PerformClick();
                 DataTable rows = (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource;
                 Assert.False(rows.Rows[0].HasErrors);
@@ -155,7 +115,7 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_ClientPosConfirm));
                 string[] header = Client.Exp.ShareClass.ImportFromExcel.Read(System.IO.Path.Combine(Application.StartupPath, "ImportTemplate", "POS.xls")).Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
-                WhenOpenDialogOpens(Workbook(header, header.Select(h => h == "运单号" ? "P120001" : h == "实收金额" ? "35.5" : "").ToArray()));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(NetWorkCostImportTests.Sheet(header, header.Select(h => h == "运单号" ? "P120001" : h == "实收金额" ? "35.5" : "").ToArray()), "Open");
                 // The trades cannot be read: the message is shown, and the row is marked, so saving is refused.
                 Server.Database.Execute("ALTER TABLE MisPostrade RENAME TO MisPostradeGone");
                 try
@@ -179,7 +139,7 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_ClientPosConfirm_old));
                 Find<ComboBox>(form, "cboPosOperators").Text = "易宝支付";
-                WhenOpenDialogOpens(Workbook(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "131000001", "20.00", "T13101", "L13101" }));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(NetWorkCostImportTests.Sheet(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "131000001", "20.00", "T13101", "L13101" }), "Open");
                 Find<Button>(form, "btnImport").PerformClick();
                 DataRow row = ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource).Rows[0];
                 Assert.Equal("13101", row["work_id"].ToString());
@@ -196,7 +156,7 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_ClientPosConfirm_old));
                 Find<ComboBox>(form, "cboPosOperators").Text = "易宝支付";
-                WhenOpenDialogOpens(Workbook(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "P120002", "60.00", "T99999", "" }));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(NetWorkCostImportTests.Sheet(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "P120002", "60.00", "T99999", "" }), "Open");
                 Find<Button>(form, "btnImport").PerformClick();
                 DataRow row = ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource).Rows[0];
                 Assert.Equal("该POS交易记录POS终端号错误！", row.GetColumnError("POS终端号"));
@@ -212,7 +172,7 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_ClientPosConfirm_old));
                 Find<ComboBox>(form, "cboPosOperators").Text = "易宝支付";
-                WhenOpenDialogOpens(Workbook(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "P120102", "12.34", "T120102", "L120102" }));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(NetWorkCostImportTests.Sheet(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "P120102", "12.34", "T120102", "L120102" }), "Open");
                 Find<Button>(form, "btnImport").PerformClick();
                 // The matched trade, its amount in cents, is confirmed and keeps its amount.
                 Assert.Equal(new[] { "保存成功！" }, PartForms.Messages(() => Find<Button>(form, "btnSave").PerformClick()));
@@ -231,7 +191,7 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_ClientPosConfirm_old));
                 Find<ComboBox>(form, "cboPosOperators").Text = "易宝支付";
-                WhenOpenDialogOpens(Workbook(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "P120101", "20.50", "T120101", "L120101" }));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(NetWorkCostImportTests.Sheet(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "P120101", "20.50", "T120101", "L120101" }), "Open");
                 Find<Button>(form, "btnImport").PerformClick();
                 // The waybill with no trade gets a confirmed one, with the amount in cents.
                 Assert.Equal(new[] { "保存成功！" }, PartForms.Messages(() => Find<Button>(form, "btnSave").PerformClick()));
@@ -250,7 +210,7 @@ namespace Tests
             {
                 Form form = main.OpenForm(typeof(frm_ClientPosConfirm_old));
                 Find<ComboBox>(form, "cboPosOperators").Text = "易宝支付";
-                WhenOpenDialogOpens(Workbook(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "131000001", "20,50", "T13101", "L13101" }));
+                ClientPubLoginLogTests.WhenSaveDialogOpens(NetWorkCostImportTests.Sheet(new[] { "运单号", "实收金额", "POS终端号", "交易流水号" }, new[] { "131000001", "20,50", "T13101", "L13101" }), "Open");
                 Find<Button>(form, "btnImport").PerformClick();
                 // Not an amount of the form 20.50: marked, so it is not saved as 2050.
                 DataRow row = ((DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gcPosTradeInfo").DataSource).Rows[0];

@@ -66,7 +66,7 @@ namespace Tests
                 string file = System.IO.Path.Combine(folder, "131000001_021.pdf");
                 System.IO.File.WriteAllText(file, "%PDF");
                 Assert.True(JobForm.Get<Client.Exp.ShareClass.ClientControl1>(form, "clientControl11").IsExistClient("丙公司"));
-                PosConfirmTests.WhenOpenDialogOpens(file);
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
                 Assert.Empty(PartForms.Click(form, "btnTour"));
                 DataRow row = JobForm.Rows(form, "gridUpload").Rows[0];
                 Assert.Equal("131000001_021.pdf", row["FILE_NAME"]);
@@ -82,7 +82,7 @@ namespace Tests
                 Server.Database.Execute("DELETE FROM MisBackdocuments WHERE FILE_NAME = '131000001_021.pdf'");
 
                 // The next slip taken after the save is listed, not lost.
-                PosConfirmTests.WhenOpenDialogOpens(file);
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
                 Assert.Empty(PartForms.Click(form, "btnTour"));
                 Assert.Equal("131000001_021.pdf", JobForm.Rows(form, "gridUpload").Rows[0]["FILE_NAME"]);
                 form.Close();

@@ -78,8 +78,8 @@ namespace Tests
             {
                 main.Show();
                 var form = (frm_SpecialLineExceptionManagement)main.OpenForm(typeof(frm_SpecialLineExceptionManagement));
-                string file = WorkCodeImportTests.SheetFile(new[] { "运单号" }, new[] { "660000000001" }, new[] { "669999999999" });
-                WorkCodeImportTests.WhenOpenDialogOpens(file);
+                string file = NetWorkCostImportTests.Sheet(new[] { "运单号" }, new[] { "660000000001" }, new[] { "669999999999" });
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
                 JobForm.Click(form, "btnImport");
                 File.Delete(file);
                 GridView view = (GridView)JobForm.Get<GridControl>(form, "gc_info").MainView;

@@ -9,7 +9,6 @@ using Client.Exp.WorkCodeImport;
 using Client.Exp.WorkCodeReview;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using NPOI.HSSF.UserModel;
 using Xunit;
 using static Tests.AbnormalTypeTests;
 
@@ -34,43 +33,6 @@ namespace Tests
         }
 
         /// <summary>
-        /// Writes the rows (the first holds the column names) to a new .xls file and returns its path.
-        /// </summary>
-        public static string SheetFile(params string[][] cells)
-        {
-            string file = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xls");
-            HSSFWorkbook book = new HSSFWorkbook();
-            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Sheet1");
-            for (int r = 0; r < cells.Length; r++)
-                for (int c = 0; c < cells[r].Length; c++)
-                    (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(cells[r][c]);
-            using (FileStream stream = File.Create(file)) book.Write(stream);
-            return file;
-        }
-
-        /// <summary>
-        /// Gives the next file dialog the file and accepts it.
-        /// </summary>
-        public static void WhenOpenDialogOpens(string file)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("DialogForm"));
-                if (dialog == null) return;
-                timer.Dispose();
-                foreach (ComboBox box in All(dialog).OfType<ComboBox>().Where(b => b.DropDownStyle == ComboBoxStyle.DropDown)) box.Text = file;
-                dialog.AcceptButton.PerformClick();
-            };
-            timer.Start();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        }
-
-        /// <summary>
         /// Imports a sheet of the standard template's columns (no 收货员) with one row, through the import button's file dialog.
         /// </summary>
         private static void Import(Form form, string code)
@@ -80,8 +42,8 @@ namespace Tests
 
         private static void Import(Form form, params string[][] cells)
         {
-            string file = SheetFile(cells);
-            WhenOpenDialogOpens(file);
+            string file = NetWorkCostImportTests.Sheet(cells);
+            ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
             JobForm.Click(form, "btnImport");
             File.Delete(file);
         }

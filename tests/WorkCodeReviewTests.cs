@@ -51,7 +51,7 @@ namespace Tests
                 var cells = new Dictionary<string, string> { { "运单号", "027000001" }, { "运费", "12" }, { "保险费", "1" }, { "重量", "3" } };
                 for (int c = 0; c < header.LastCellNum; c++) row.CreateCell(c).SetCellValue(cells[header.GetCell(c).StringCellValue]);
                 using (FileStream stream = File.Create(file)) book.Write(stream);
-                WorkCodeImportTests.WhenOpenDialogOpens(file);
+                ClientPubLoginLogTests.WhenSaveDialogOpens(file, "Open");
                 PartForms.Click(form, "btnImport");
                 File.Delete(file);
                 waybill = ((List<MisWorkcodeinfoObject>)JobForm.Get<GridControl>(form, "gcWorkCodeInfo").DataSource).Single(w => w.Workcode == "027000001");
